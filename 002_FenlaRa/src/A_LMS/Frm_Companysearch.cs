@@ -1,0 +1,1370 @@
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using DevExpress.XtraReports.UI;
+using Newtonsoft.Json;
+using DorvaTixCommon;
+using DorvaTixCommon.Util;
+using FenlaRa.ContractClient;
+using GalleLioReport.ErpReport;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Drawing;
+using System.Media;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using DorvaTixCommon.Func;
+
+namespace FenlaRa.A_LMS
+{
+	public partial class Frm_Companysearch : UserControl
+	{
+		private DataTable dtF;
+
+		private string _thisShopCode;
+
+		public DataTable DtF
+		{
+			get
+			{
+				return this.dtF;
+			}
+			set
+			{
+				this.dtF = value;
+			}
+		}
+
+		private ControlStyle gstyle = new ControlStyle();
+
+		public Frm_Companysearch()
+		{
+			this.InitializeComponent();
+		}
+
+		private void gridView3_DoubleClick(object sender, EventArgs e)
+		{
+		}
+
+		private void Frm_Companysearch_Load(object sender, EventArgs e)
+		{
+			if (!Client.Instance.Operater.Function.G3)
+			{
+				this.txt_Num.Visible = false;
+				this.label3.Visible = false;
+			}
+			this._thisShopCode = Client.Instance.Operater.Shopcode;
+			this.gstyle.setDgv(this.gridView3);
+			this.cm_shop.Properties.DataSource = Client.Instance.getAllShop().Tables[0];
+			this.cm_shop.Properties.DisplayMember = "shopname";
+			this.cm_shop.Properties.ValueMember = "id";
+			this.cm_shop.Properties.NullText = "--订单店面--";
+			this.cm_shop.EditValue = Client.Instance.Operater.Shopcode;
+			this.super_StartDate.DateTime = DateTime.Now;
+			this.super_EndDate.DateTime = DateTime.Now;
+			MyDataTable myDataTable = new MyDataTable();
+			myDataTable.Add("应回件日", "应回件日");
+			myDataTable.Add("订单日期", "订单日期");
+			myDataTable.Add("送件日期", "送件日期");
+			myDataTable.Add("回件日期", "回件日期");
+			myDataTable.Add("未回件", "未回件");
+			myDataTable.Add("未回逾期件", "未回逾期件");
+			myDataTable.Add("已回逾期件", "已回逾期件");
+			myDataTable.Add("准时回件", "准时回件");
+			myDataTable.Add("应回整件完成", "应回整件完成");
+			myDataTable.Add("退件数", "退件数");
+			this.cm_datatype.Properties.DataSource = myDataTable.Dt;
+			this.cm_datatype.Properties.DisplayMember = "value";
+			this.cm_datatype.Properties.ValueMember = "key";
+			this.cm_datatype.Properties.NullText = "--日期类型--";
+			this.cmb_ManuName.Properties.DataSource = Client.Instance.getDateSetting("s_foundryfirmset", this._thisShopCode, "").Tables[0];
+			this.cmb_ManuName.Properties.DisplayMember = "manufacturers_name";
+			this.cmb_ManuName.Properties.ValueMember = "mfsid";
+			this.cmb_ManuName.Properties.NullText = "--代工厂商--";
+			this.cm_taktable.Properties.DataSource = Client.Instance.getDateSetting("s_taktable", this._thisShopCode, "").Tables[0];
+			this.cm_taktable.Properties.DisplayMember = "takaddress";
+			this.cm_taktable.Properties.ValueMember = "id";
+			this.cm_taktable.Properties.NullText = "--取 件 点--";
+			this.txt_TimeoutCount.Text = "0";
+			this.txt_PassBackCount.Text = "0";
+			this.txt_OntimeCount.Text = "0";
+			this.txt_RejectCount.Text = "0";
+			this.label2.Text = "制作中 0 件";
+			this.txt_AllCount.Text = "共 0 件";
+		}
+
+		private void btn_sel_Click(object sender, EventArgs e)
+		{
+			if (!Client.Instance.Operater.Function.G8)
+			{
+                XtraMessageBox.Show("抱歉您没有相关操作权限！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				return;
+			}
+			string text = "";
+			if (this.cm_datatype.EditValue != null)
+			{
+				switch (this.cm_datatype.Text)
+				{
+					case "未回件":
+						text = string.Concat(new string[]
+						{
+							text,
+							" c.ShouldReturnDate between '",
+							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
+							"' and '",
+							this.super_EndDate.DateTime.ToString("yyyyMMdd"),
+							"' and (c.ReturnDate is null) and (c.Reject=0)  "
+						});
+						break;
+					case "未回逾期件":
+						text = string.Concat(new string[]
+						{
+							text,
+							" c.ShouldReturnDate between '",
+							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
+							"' and '",
+							this.super_EndDate.DateTime.ToString("yyyyMMdd"),
+							"' and (c.ReturnDate is null) and (c.Reject=0) and (c.ShouldReturnDate!='')and(c.ShouldReturnDate is not null) and (c.ShouldReturnDate<'",
+							DateTime.Now.ToString("yyyyMMdd"),
+							"') "
+						});
+						break;
+					case "已回逾期件":
+						text = string.Concat(new string[]
+						{
+							text,
+							" c.ShouldReturnDate between '",
+							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
+							"' and '",
+							this.super_EndDate.DateTime.ToString("yyyyMMdd"),
+							"' and (c.ReturnDate!='' and c.ReturnDate is not null) and (c.Reject=0) and (c.ShouldReturnDate!='')and(c.ShouldReturnDate is not null) and (c.ReturnDate>c.ShouldReturnDate) "
+						});
+						break;
+					case "准时回件":
+						text = string.Concat(new string[]
+						{
+							text,
+							" c.ShouldReturnDate between '",
+							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
+							"' and '",
+							this.super_EndDate.DateTime.ToString("yyyyMMdd"),
+							"' and (c.ReturnDate!='' and c.ReturnDate is not null) and (c.Reject=0) and (c.ShouldReturnDate!='')and(c.ShouldReturnDate is not null) and (c.ReturnDate<=c.ShouldReturnDate) "
+						});
+						break;
+					case "应回件日":
+						text = string.Concat(new string[]
+						{
+							text,
+							" c.ShouldReturnDate between '",
+							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
+							"' and '",
+							this.super_EndDate.DateTime.ToString("yyyyMMdd"),
+							"'  "
+						});
+						break;
+					case "退件数":
+						text = string.Concat(new string[]
+						{
+							text,
+							" c.ShouldReturnDate between '",
+							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
+							"' and '",
+							this.super_EndDate.DateTime.ToString("yyyyMMdd"),
+							"' and (c.Reject=1)  "
+						});
+						break;
+					case "应回整件完成":
+						text = string.Concat(new string[]
+						{
+							text,
+							" c.ShouldReturnDate between '",
+							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
+							"' and '",
+							this.super_EndDate.DateTime.ToString("yyyyMMdd"),
+							"' and iswhethercantake=1 "
+						});
+						break;
+					case "送件日期":
+						text = string.Concat(new string[]
+						{
+							text,
+							" c.ReferredDate between '",
+							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
+							"' and '",
+							this.super_EndDate.DateTime.ToString("yyyyMMdd"),
+							"' "
+						});
+						break;
+					case "订单日期":
+						text = string.Concat(new string[]
+						{
+							text,
+							" b.targetdate between '",
+							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
+							"' and '",
+							this.super_EndDate.DateTime.ToString("yyyyMMdd"),
+							"' "
+						});
+						break;
+					case "回件日期":
+						text = string.Concat(new string[]
+						{
+							text,
+							" c.ReturnDate between '",
+							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
+							"' and '",
+							this.super_EndDate.DateTime.ToString("yyyyMMdd"),
+							"' "
+						});
+						break;
+				}
+			}
+			if (this.cmb_ManuName.EditValue != null)
+			{
+				string manuName = this.cmb_ManuName.Text.Trim().Replace("'", "''");
+				if (text.Length > 0)
+				{
+					text = text + "  and manufacturersname='" + manuName + "' ";
+				}
+				else
+				{
+					text = text + "  manufacturersname='" + manuName + "' ";
+				}
+			}
+			if (this.cmb_goodsName.EditValue != null)
+			{
+				string goodsName = this.cmb_goodsName.Text.Trim().Replace("'", "''");
+				if (text.Length > 0)
+				{
+					text = text + "  and projectsname='" + goodsName + "' ";
+				}
+				else
+				{
+					text = text + "  projectsname='" + goodsName + "' ";
+				}
+				text = text + "  and projectsname='" + goodsName + "' ";
+			}
+			if (this.cm_taktable.EditValue != null)
+			{
+				string takAddress = this.cm_taktable.Text.Trim().Replace("'", "''");
+				if (text.Length > 0)
+				{
+					text = text + "  and b.take_takaddress='" + takAddress + "' ";
+				}
+				else
+				{
+					text = text + "  b.take_takaddress='" + takAddress + "' ";
+				}
+			}
+			if (this.txt_Search.EditValue != null && this.txt_Search.Text.Trim().Length > 0)
+			{
+				string searchKey = this.txt_Search.Text.Trim().Replace("'", "''");
+				if (text.Length > 0)
+				{
+					text = string.Concat(new string[]
+					{
+						text,
+						" and (b.orderId like '%",
+						searchKey,
+						"%' or a.mname like '%",
+						searchKey,
+						"%' or a.mphone like '%",
+						searchKey,
+						"%' or a.wname like '%",
+						searchKey,
+						"%' or a.wphone like '%",
+						searchKey,
+						"%')"
+					});
+				}
+				else
+				{
+					text = string.Concat(new string[]
+					{
+						text,
+						" (b.orderId like '%",
+						searchKey,
+						"%' or a.mname like '%",
+						searchKey,
+						"%' or a.mphone like '%",
+						searchKey,
+						"%' or a.wname like '%",
+						searchKey,
+						"%' or a.wphone like '%",
+						searchKey,
+						"%')"
+					});
+				}
+			}
+			if (this.cm_shop.EditValue != null)
+			{
+				if (text.Length > 0)
+				{
+					text = string.Concat(new object[]
+					{
+						text,
+						" and b.shop_code='",
+						this.cm_shop.EditValue,
+						"' "
+					});
+				}
+				else
+				{
+					text = string.Concat(new object[]
+					{
+						text,
+						"  b.shop_code='",
+						this.cm_shop.EditValue,
+						"' "
+					});
+				}
+			}
+			if (text.Length > 0)
+			{
+				text = text + " and  (b.shop_code='" + Client.Instance.Operater.Shopcode + "' or b.shareshoplist like'%" + Client.Instance.Operater.Shopcode + ",%')  ";
+			}
+			else
+			{
+				text = text + "   (b.shop_code='" + Client.Instance.Operater.Shopcode + "' or b.shareshoplist like'%" + Client.Instance.Operater.Shopcode + ",%')  ";
+			}
+			if (text.Length <= 0)
+			{
+                XtraMessageBox.Show("请选择要查询的条件！", "系统提示");
+				this.DtF = null;
+				this.gridControl3.DataSource = this.DtF;
+				this.SetDgv3BtnNum();
+				return;
+			}
+			this.BindGridview(text);
+			this.SetDgv3BtnNum();
+		}
+
+		private void BindGridview(string wherestr)
+		{
+			string text = "";
+			StringBuilder stringBuilder = new StringBuilder();
+			text = "select b.orderId,b.targetdate,b.package_name,a.customerid,a.mphone, a.wphone,b.shop_name,\r\nb.shop_code,\r\nCONCAT_WS('/',a.mname, a.wname) as xingming,CONCAT_WS('/',a.mphone, a.wphone) as shouji,b.take_takaddress,a.mname, a.wname, c.fdid,   c.itemnum, c.itemname, c.itemsize, c.mfsid, c.manufacturersname, c.projectnum, c.projectsname, c.projectcount, c.projectprice, c.subtotal, c.referreddate, c.shouldreturndate, c.returndate, c.Remark, CASE c.Reject WHEN 1 THEN '退件' else  '' END AS Reject,c.urgencyflag, c.shopcode, c.sorting, c.pcout, c.addp, c.sendman, c.sendtime,c.backman, c.backtime, c.dutier, c.location, c.tranphoto,c.prosize, c.proprice, c.flowwater, case whethercantake  when 1 then '完成' else '' end as whethercantake, case whether_already_take  when 1 then '已取' else '' end as whether_already_take,d.id,c.shop_code as Sshop_code,c.shop_name  as Sshop_name \r\nFROM c_foundryprojecttable c  inner join c_customerorder b on c.orderId = b.orderId  inner join  c_customerinfo a on b.customerid = a.customerid  left join c_consumptioncontent d on  c.orderId=d.orderId and c.itemnum=d.id  \r\nwhere 1=1   ";
+			if (!string.IsNullOrEmpty(wherestr))
+			{
+				text = text + " and " + wherestr;
+			}
+			this.DtF = Client.Instance.exeSql(text).Tables[0];
+			this.gridControl3.DataSource = this.DtF;
+			this.SetShuChu();
+		}
+
+		private void gridView3_MouseDown(object sender, MouseEventArgs e)
+		{
+			GridHitInfo gridHitInfo = this.gridView3.CalcHitInfo(new Point(e.X, e.Y));
+			if (e.Button == MouseButtons.Left && e.Clicks == 2 && gridHitInfo.InRow && ((GridView)sender).FocusedRowHandle > -1)
+			{
+				DataRow dataRow = ((GridView)sender).GetFocusedDataRow();
+				if (gridHitInfo.Column.ToString() == "整件")
+				{
+					if (!Client.Instance.Operater.Function.F3)
+					{
+                        XtraMessageBox.Show("抱歉您没有相关操作权限！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+						return;
+					}
+					if (((GridView)sender).GetFocusedRowCellDisplayText("whethercantake") == "")
+					{
+						Client instance = Client.Instance;
+						List<string> list = new List<string>();
+						list.Add(string.Concat(new string[]
+						{
+							"update c_consumptioncontent set whethercantake=1,take_can_date='",
+							DateTime.Now.ToString("yyyyMMdd"),
+							"' where id='",
+							((GridView)sender).GetFocusedRowCellDisplayText("id"),
+							"' "
+						}));
+						if (instance.bill(list))
+						{
+							dataRow["whethercantake"] = "完成";
+						}
+					}
+					else
+					{
+						if (((GridView)sender).GetFocusedRowCellDisplayText("whether_already_take") == "已取")
+						{
+                            XtraMessageBox.Show(((GridView)sender).GetFocusedRowCellDisplayText("itemname") + "产品已取件不可修改取消完成！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+							return;
+						}
+						if (Client.Instance.bill(new List<string>
+						{
+							"update c_consumptioncontent set whethercantake=0,take_can_date=null where id='" + ((GridView)sender).GetFocusedRowCellDisplayText("id") + "' "
+						}))
+						{
+							dataRow["whethercantake"] = "";
+						}
+					}
+					this.AlterComplete(((GridView)sender).GetFocusedRowCellDisplayText("orderId"));
+					return;
+				}
+				else
+				{
+					if (!Client.Instance.Operater.Function.G2)
+					{
+                        XtraMessageBox.Show("抱歉您没有相关操作权限！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+						return;
+					}
+					string focusedRowCellDisplayText = ((GridView)sender).GetFocusedRowCellDisplayText("xingming");
+					string focusedRowCellDisplayText2 = ((GridView)sender).GetFocusedRowCellDisplayText("orderId");
+					string focusedRowCellDisplayText3 = ((GridView)sender).GetFocusedRowCellDisplayText("customerid");
+					string focusedRowCellDisplayText4 = ((GridView)sender).GetFocusedRowCellDisplayText("mname");
+					string focusedRowCellDisplayText5 = ((GridView)sender).GetFocusedRowCellDisplayText("wname");
+					string focusedRowCellDisplayText6 = ((GridView)sender).GetFocusedRowCellDisplayText("take_takaddress");
+					string focusedRowCellDisplayText7 = ((GridView)sender).GetFocusedRowCellDisplayText("targetdate");
+					if (dataRow == null)
+					{
+						return;
+					}
+					Frm_OpLms frm_OpLms = new Frm_OpLms(focusedRowCellDisplayText2, focusedRowCellDisplayText, 5, focusedRowCellDisplayText3, null, this, focusedRowCellDisplayText4, focusedRowCellDisplayText5, focusedRowCellDisplayText6, focusedRowCellDisplayText7);
+					frm_OpLms.Dr = dataRow;
+					frm_OpLms.ShowDialog();
+					this.DtF.Merge(frm_OpLms.Dt);
+					this.gridControl3.DataSource = this.DtF;
+					this.SetDgv3BtnNum();
+					return;
+				}
+			}
+		}
+
+		private void btn_listlms_Click(object sender, EventArgs e)
+		{
+			if (this.gridView3.SelectedRowsCount == 0)
+			{
+                XtraMessageBox.Show("请选择要送件的产品！", "系统提示");
+				return;
+			}
+			if (!Client.Instance.Operater.Function.G2)
+			{
+                XtraMessageBox.Show("抱歉您没有相关操作权限！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				return;
+			}
+			DataRow focusedDataRow = this.gridView3.GetFocusedDataRow();
+			int[] selectedRows = this.gridView3.GetSelectedRows();
+			string focusedRowCellDisplayText = this.gridView3.GetFocusedRowCellDisplayText("xingming");
+			string focusedRowCellDisplayText2 = this.gridView3.GetFocusedRowCellDisplayText("orderId");
+			string focusedRowCellDisplayText3 = this.gridView3.GetFocusedRowCellDisplayText("customerid");
+			string focusedRowCellDisplayText4 = this.gridView3.GetFocusedRowCellDisplayText("mname");
+			string focusedRowCellDisplayText5 = this.gridView3.GetFocusedRowCellDisplayText("wname");
+			string focusedRowCellDisplayText6 = this.gridView3.GetFocusedRowCellDisplayText("take_takaddress");
+			string focusedRowCellDisplayText7 = this.gridView3.GetFocusedRowCellDisplayText("targetdate");
+			if (focusedDataRow == null)
+			{
+				return;
+			}
+			Frm_OpLms frm_OpLms = new Frm_OpLms(focusedRowCellDisplayText2, focusedRowCellDisplayText, 6, focusedRowCellDisplayText3, selectedRows, this, focusedRowCellDisplayText4, focusedRowCellDisplayText5, focusedRowCellDisplayText6, focusedRowCellDisplayText7);
+			frm_OpLms.Dr = focusedDataRow;
+			frm_OpLms.ShowDialog();
+			this.SetDgv3BtnNum();
+		}
+
+		private void btn_cancels_Click(object sender, EventArgs e)
+		{
+			if (this.gridView3.SelectedRowsCount == 0)
+			{
+                XtraMessageBox.Show("请选择要删除的数据！", "系统提示");
+				return;
+			}
+			if (!Client.Instance.Operater.Function.G5)
+			{
+                XtraMessageBox.Show("抱歉您没有相关操作权限！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				return;
+			}
+            if (XtraMessageBox.Show("确定要删除选中客户？", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
+			{
+				return;
+			}
+			int num = 0;
+			int[] selectedRows = this.gridView3.GetSelectedRows();
+			string str = this.gridView3.GetDataRow(selectedRows[0])["orderId"].ToString();
+			for (int i = 0; i < selectedRows.Length; i++)
+			{
+				if (this.gridView3.GetDataRow(selectedRows[i] - num)["UrgencyFlag"].ToString() != "0" && this.gridView3.GetDataRow(selectedRows[i] - num)["UrgencyFlag"].ToString() != "")
+				{
+					DataTable dataTable = new DataTable();
+					dataTable = Client.Instance.getDateSetting("s_foundryfirmset", this._thisShopCode, " mfsid='" + this.gridView3.GetDataRow(selectedRows[i] - num)["MFSID"].ToString() + "'").Tables[0];
+					if (dataTable.Rows.Count > 0)
+					{
+						string text = dataTable.Rows[0]["ShopIP"].ToString();
+						string text2 = dataTable.Rows[0]["IpPwd"].ToString();
+						string text3 = dataTable.Rows[0]["ShopCode"].ToString();
+						string text4 = dataTable.Rows[0]["Joinflag"].ToString();
+						if (text4 == "1")
+						{
+							string text5 = this.gridView3.GetDataRow(selectedRows[i] - num)["orderId"].ToString();
+							string text6 = this.gridView3.GetDataRow(selectedRows[i] - num)["sorting"].ToString();
+							if (this.IsinWorkShop(text3, text5, text6, text, text2) == 0)
+							{
+                                XtraMessageBox.Show("连接车间数据库失败", "系统提示");
+							}
+							if (this.IsinWorkShop(text3, text5, text6, text, text2) == 1)
+							{
+                                XtraMessageBox.Show("该产品在车间已经入件，不能删除，请联系车间人员", "系统提示");
+								return;
+							}
+							try
+							{
+								this.DelPlaceOrderInfo(text3, text5, text6, text, text2);
+							}
+							catch (Exception ex)
+							{
+                                XtraMessageBox.Show("删除车间表数据失败" + ex.ToString(), "系统提示");
+								return;
+							}
+						}
+						else
+						{
+                            XtraMessageBox.Show("车间设置错误，删除失败！", "系统提示");
+							return;
+						}
+					}
+				}
+				int num2 = selectedRows[i];
+				List<string> list = new List<string>();
+				list.Add("delete from c_foundryprojecttable  where fdid='" + this.gridView3.GetDataRow(selectedRows[i] - num)["fdid"].ToString() + "'");
+				if (this.gridView3.GetDataRow(selectedRows[i] - num)["itemname"].ToString() != "")
+				{
+					DataTable dataTable2 = Client.Instance.exeSql("select send_count from c_consumptioncontent where send_count<=0 and  id='" + this.gridView3.GetDataRow(selectedRows[i] - num)["ItemNum"].ToString() + "'").Tables[0];
+					if (dataTable2.Rows.Count > 0)
+					{
+						list.Add("Update c_consumptioncontent set send_count=0 where  id='" + this.gridView3.GetDataRow(selectedRows[i] - num)["ItemNum"].ToString() + "'");
+					}
+					else
+					{
+						list.Add("Update c_consumptioncontent set send_count=send_count-1 where  id='" + this.gridView3.GetDataRow(selectedRows[i] - num)["ItemNum"].ToString() + "'");
+					}
+				}
+				if (Client.Instance.bill(list))
+				{
+					this.gridView3.DeleteRow(num2 - num);
+					num++;
+				}
+			}
+			this.SetDgv3BtnNum();
+            XtraMessageBox.Show("删除成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+		}
+
+		private void button103_Click(object sender, EventArgs e)
+		{
+			if (this.gridView3.SelectedRowsCount == 0)
+			{
+                XtraMessageBox.Show("请选择要回件的产品！", "系统提示");
+				return;
+			}
+			if (!Client.Instance.Operater.Function.G3)
+			{
+                XtraMessageBox.Show("抱歉您没有相关操作权限！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				return;
+			}
+            if (XtraMessageBox.Show("确定要将选中的产品回件？", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
+			{
+				return;
+			}
+			int[] selectedRows = this.gridView3.GetSelectedRows();
+			for (int i = 0; i < selectedRows.Length; i++)
+			{
+				if (!(this.gridView3.GetDataRow(selectedRows[i])["returndate"].ToString() != ""))
+				{
+					List<string> list = new List<string>();
+					list.Add(string.Concat(new object[]
+					{
+						"update c_foundryprojecttable set backman='",
+						Client.Instance.Operater.UserName,
+						"',returndate='",
+						DateTime.Now.ToString("yyyyMMdd"),
+						"',backtime='",
+						DateTime.Now,
+						"' where fdid='",
+						this.gridView3.GetDataRow(selectedRows[i])["fdid"].ToString(),
+						"'"
+					}));
+					if (Client.Instance.bill(list))
+					{
+						this.gridView3.GetDataRow(selectedRows[i])["backman"] = Client.Instance.Operater.UserName;
+						this.gridView3.GetDataRow(selectedRows[i])["returndate"] = DateTime.Now;
+					}
+				}
+			}
+			this.SetDgv3BtnNum();
+            XtraMessageBox.Show("回件成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+		}
+
+		private void btn_Repair_Click(object sender, EventArgs e)
+		{
+			if (this.gridView3.SelectedRowsCount == 0)
+			{
+                XtraMessageBox.Show("请选择要修改的产品！", "系统提示");
+				return;
+			}
+			if (this.gridView3.FocusedRowHandle > -1)
+			{
+				if (!Client.Instance.Operater.Function.G4)
+				{
+                    XtraMessageBox.Show("抱歉您没有相关操作权限！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+					return;
+				}
+				DataRow focusedDataRow = this.gridView3.GetFocusedDataRow();
+				string focusedRowCellDisplayText = this.gridView3.GetFocusedRowCellDisplayText("xingming");
+				string focusedRowCellDisplayText2 = this.gridView3.GetFocusedRowCellDisplayText("orderId");
+				string focusedRowCellDisplayText3 = this.gridView3.GetFocusedRowCellDisplayText("customerid");
+				if (focusedDataRow == null)
+				{
+					return;
+				}
+				Frm_OpLms frm_OpLms = new Frm_OpLms(focusedRowCellDisplayText2, focusedRowCellDisplayText, 3, focusedRowCellDisplayText3);
+				frm_OpLms.Dr = focusedDataRow;
+				frm_OpLms.ShowDialog();
+				this.SetDgv3BtnNum();
+			}
+		}
+
+		public void SetDgv3BtnNum()
+		{
+			int num = 0;
+			int num2 = 0;
+			int num3 = 0;
+			int num4 = 0;
+			int num5 = 0;
+			string text = DateTime.Now.ToString("yyyyMMdd");
+			try
+			{
+				for (int i = 0; i < this.gridView3.DataRowCount; i++)
+				{
+					string text2 = this.gridView3.GetDataRow(i)["Reject"].ToString();
+					string text3 = "";
+					if (this.gridView3.GetDataRow(i)["returndate"].ToString() != "")
+					{
+						text3 = Convert.ToDateTime(this.gridView3.GetDataRow(i)["returndate"].ToString()).ToString("yyyyMMdd");
+					}
+					string text4 = "";
+					if (this.gridView3.GetDataRow(i)["shouldreturndate"].ToString() != "")
+					{
+						text4 = Convert.ToDateTime(this.gridView3.GetDataRow(i)["shouldreturndate"].ToString()).ToString("yyyyMMdd");
+					}
+					if (text2 == "退件")
+					{
+						num++;
+					}
+					else
+					{
+						if (text3 == "")
+						{
+							if (text4 == "")
+							{
+								num2++;
+							}
+							else
+							{
+								if (long.Parse(text4) <= long.Parse(text))
+								{
+									num3++;
+								}
+								else
+								{
+									num2++;
+								}
+							}
+						}
+						else
+						{
+							if (text4 == "")
+							{
+								num4++;
+							}
+							else
+							{
+								if (long.Parse(text3) > long.Parse(text4))
+								{
+									num5++;
+								}
+								else
+								{
+									num4++;
+								}
+							}
+						}
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show("添加客户状态失败" + ex.ToString(), "提示");
+			}
+			this.txt_TimeoutCount.Text = num3.ToString();
+			this.txt_OntimeCount.Text = num4.ToString();
+			this.txt_PassBackCount.Text = num5.ToString();
+			this.txt_RejectCount.Text = num.ToString();
+			this.label2.Text = "制作中 " + num2.ToString() + " 件";
+			this.txt_AllCount.Text = "共 " + this.gridView3.DataRowCount + " 件";
+		}
+
+		private void gridView3_RowCellStyle(object sender, RowCellStyleEventArgs e)
+		{
+			string dateTime = DateTime.Now.ToString("yyyyMMdd");
+			string rowCellDisplayText = this.gridView3.GetRowCellDisplayText(e.RowHandle, this.gridView3.Columns["Reject"]);
+			string rowCellDisplayText2 = this.gridView3.GetRowCellDisplayText(e.RowHandle, this.gridView3.Columns["returndate"]);
+			string rowCellDisplayText3 = this.gridView3.GetRowCellDisplayText(e.RowHandle, this.gridView3.Columns["shouldreturndate"]);
+			if (e.Column.FieldName == "rownum")
+			{
+				if (rowCellDisplayText == "退件")
+				{
+					e.Appearance.BackColor = this.txt_RejectCount.BackColor;
+					return;
+				}
+				if (rowCellDisplayText2 == "")
+				{
+					if (rowCellDisplayText3 != "" && long.Parse(rowCellDisplayText3) <= long.Parse(dateTime))
+					{
+						e.Appearance.BackColor = this.txt_TimeoutCount.BackColor;
+						return;
+					}
+				}
+				else
+				{
+					if (rowCellDisplayText3 == "")
+					{
+						e.Appearance.BackColor = this.txt_OntimeCount.BackColor;
+						return;
+					}
+					if (long.Parse(rowCellDisplayText2) > long.Parse(rowCellDisplayText3))
+					{
+						e.Appearance.BackColor = this.txt_PassBackCount.BackColor;
+						return;
+					}
+					e.Appearance.BackColor = this.txt_OntimeCount.BackColor;
+				}
+			}
+		}
+
+		private void AlterComplete(string orderId)
+		{
+			DataTable dataTable = Client.Instance.exeSql(string.Concat(new string[]
+			{
+				"select count(orderId) from c_consumptioncontent where  transfer_certificate = 1 and categories = '摄影' and sorting <> 0 and (whethercantake<>1 or whethercantake is null)  and orderId = '",
+				orderId,
+				"'"
+			})).Tables[0];
+			if (dataTable.Rows[0][0].ToString() == "0")
+			{
+				DataTable dataTable2 = Client.Instance.exeSql("select iswhethercantake from c_customerorder where orderId='" + orderId + "'").Tables[0];
+				if ((dataTable2.Rows[0]["iswhethercantake"] == null || dataTable2.Rows[0]["iswhethercantake"].ToString() == "") || dataTable2.Rows[0]["iswhethercantake"].ToString() == "0")
+				{
+					Client.Instance.bill(new List<string>
+					{
+						"update c_customerorder  set iswhethercantake=1  , whethercantakedate='" + DateTime.Now.ToString("yyyyMMdd") + "'  where  orderId='" + orderId + "'"
+					});
+					return;
+				}
+			}
+			else
+			{
+				Client.Instance.bill(new List<string>
+				{
+					"update c_customerorder  set iswhethercantake=0, whethercantakedate=null  where  orderId='" + orderId + "'"
+				});
+			}
+		}
+
+		private void btn_whethercantake_Click(object sender, EventArgs e)
+		{
+			if (this.gridView3.SelectedRowsCount == 0)
+			{
+                XtraMessageBox.Show("请选择要整件的产品！", "系统提示");
+				return;
+			}
+			if (!Client.Instance.Operater.Function.F3)
+			{
+                XtraMessageBox.Show("抱歉您没有相关操作权限！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				return;
+			}
+            if (XtraMessageBox.Show("确定要将选中的产品整件？", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) != DialogResult.Yes)
+			{
+				return;
+			}
+			int[] selectedRows = this.gridView3.GetSelectedRows();
+			for (int i = 0; i < selectedRows.Length; i++)
+			{
+				if (!(this.gridView3.GetDataRow(selectedRows[i])["whethercantake"].ToString() != ""))
+				{
+					List<string> list = new List<string>();
+					list.Add(string.Concat(new string[]
+					{
+						"update c_consumptioncontent set whethercantake = 1, take_can_date = '",
+						DateTime.Now.ToString("yyyyMMdd"),
+						"' where id = '",
+						this.gridView3.GetDataRow(selectedRows[i])["id"].ToString(),
+						"' "
+					}));
+					if (Client.Instance.bill(list))
+					{
+						this.gridView3.GetDataRow(selectedRows[i])["whethercantake"] = "完成";
+						this.AlterComplete(this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString());
+					}
+				}
+			}
+            XtraMessageBox.Show("整件成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+		}
+
+		private void cmb_ManuName_EditValueChanged(object sender, EventArgs e)
+		{
+			if (this.cmb_ManuName.EditValue == null)
+			{
+				this.cmb_goodsName.Properties.DataSource = null;
+				return;
+			}
+			this.cmb_goodsName.Properties.DisplayMember = "project_name";
+			this.cmb_goodsName.Properties.ValueMember = "id";
+			this.cmb_goodsName.Properties.DataSource = Client.Instance.getDateSetting("s_foundry_projectset", this._thisShopCode, " foundry_firmId='" + this.cmb_ManuName.EditValue.ToString() + "'").Tables[0];
+			this.cmb_goodsName.Properties.NullText = "--代工产品--";
+		}
+
+		private void cmb_ManuName_KeyDown(object sender, KeyEventArgs e)
+		{
+			if (e.KeyCode == Keys.Back)
+			{
+				LookUpEdit lookUpEdit = (LookUpEdit)sender;
+				lookUpEdit.EditValue = null;
+			}
+		}
+
+		private void txt_Num_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			if (e.KeyChar == '\r')
+			{
+				string text = "";
+				Application.DoEvents();
+				if (this.txt_Num.Text.Contains(" "))
+				{
+					string text2 = this.txt_Num.Text.Substring(0, this.txt_Num.Text.IndexOf(' '));
+					string text3 = this.txt_Num.Text.Substring(this.txt_Num.Text.IndexOf(' ') + 1);
+					if (text3.Contains(" "))
+					{
+						text3 = text3.Substring(0, text3.LastIndexOf(' '));
+						if (text3.Length > 2)
+						{
+							text = text3.Substring(0, text3.Length - 2).Replace("'", "''");
+							text3 = text3.Substring(text3.Length - 2);
+							this.txt_Search.Text = text;
+							this.BindGridview("(b.orderId='" + text + "') ");
+							this.SetDgv3BtnNum();
+							DataTable dataTable = Client.Instance.exeSql("select targetdate from c_customerorder where orderId='" + text + "'").Tables[0];
+							if (dataTable.Rows.Count > 0)
+							{
+								if (text3 != "" && Regex.IsMatch(text3, "^[0-9]+$"))
+								{
+									if (text3.Substring(0, 1).ToString() == "0")
+									{
+										text3 = text3.Substring(1);
+									}
+									if (text2 != "")
+									{
+										Regex regex = new Regex("^[0-9]+$");
+										if (!regex.IsMatch(text2))
+										{
+											text2 = "";
+										}
+									}
+									if (text2 != "")
+									{
+										DataTable dataTable2 = Client.Instance.exeSql(string.Concat(new string[]
+										{
+											"select orderId,itemname,fdid,Sorting from c_foundryprojecttable where orderId='",
+											text,
+											"' and sorting=",
+											text3,
+											" and ReturnDate is null"
+										})).Tables[0];
+										if (dataTable2.Rows.Count > 1)
+										{
+											List<string> list = new List<string>();
+											list.Add(string.Concat(new object[]
+											{
+												"update c_foundryprojecttable set returndate='",
+												DateTime.Now.ToString("yyyyMMdd"),
+												"',backman='",
+												Client.Instance.Operater.UserName,
+												"' where orderId='",
+												text,
+												"' and sorting=",
+												text3,
+												" and returndate is null and fdid=",
+												text2
+											}));
+											if (!Client.Instance.bill(list))
+											{
+												list.Clear();
+												list.Add(string.Concat(new string[]
+												{
+													"update c_consumptioncontent set whethercantake=0,take_can_date=null where orderId='",
+													text,
+													"' and sorting=",
+													text3
+												}));
+												Client.Instance.bill(list);
+                                                XtraMessageBox.Show("回件失败！", "系统提示");
+											}
+											this.BindGridview("(b.orderId='" + text + "') ");
+											this.SetDgv3BtnNum();
+											SystemSounds.Beep.Play();
+											this.txt_Num.Text = "";
+											this.txt_Num.Focus();
+											Application.DoEvents();
+											return;
+										}
+										List<string> list2 = new List<string>();
+										list2.Add(string.Concat(new string[]
+										{
+											"update c_consumptioncontent set whethercantake=1,take_can_date='",
+											DateTime.Now.ToString("yyyyMMdd"),
+											"' where orderId='",
+											text,
+											"' and sorting=",
+											text3
+										}));
+										if (Client.Instance.bill(list2))
+										{
+											this.AlterComplete(text);
+											list2.Clear();
+											DataTable dataTable3 = Client.Instance.exeSql(string.Concat(new string[]
+											{
+												"select fdid from c_foundryprojecttable where orderId='",
+												text,
+												"' and sorting=",
+												text3,
+												" and returndate is null  and fdid=",
+												text2
+											})).Tables[0];
+											if (dataTable3.Rows.Count > 0)
+											{
+												list2.Add(string.Concat(new object[]
+												{
+													"update c_foundryprojecttable set returndate='",
+													DateTime.Now.ToString("yyyyMMdd"),
+													"',backman='",
+													Client.Instance.Operater.UserName,
+													"' where orderId='",
+													text,
+													"' and sorting=",
+													text3,
+													" and returndate is null and fdid=",
+													text2
+												}));
+												if (!Client.Instance.bill(list2))
+												{
+													list2.Clear();
+													list2.Add(string.Concat(new string[]
+													{
+														"update c_consumptioncontent set whethercantake=0,take_can_date=null where orderId='",
+														text,
+														"' and sorting=",
+														text3
+													}));
+													Client.Instance.bill(list2);
+                                                    XtraMessageBox.Show("回件失败！", "系统提示");
+												}
+											}
+											else
+											{
+												list2.Clear();
+												list2.Add(string.Concat(new string[]
+												{
+													"update c_consumptioncontent set whethercantake=0,take_can_date=null where orderId='",
+													text,
+													"' and sorting=",
+													text3
+												}));
+												Client.Instance.bill(list2);
+                                                XtraMessageBox.Show("该产品已回件或者未送件，请检查送件产品！", "系统提示");
+											}
+											this.BindGridview("(b.orderId='" + text + "') ");
+											this.SetDgv3BtnNum();
+											SystemSounds.Beep.Play();
+											this.txt_Num.Text = "";
+											this.txt_Num.Focus();
+											Application.DoEvents();
+											return;
+										}
+										else
+										{
+                                            XtraMessageBox.Show("该条码无法对应系统的客户消费项目", "系统提示");
+											this.txt_Num.Text = "";
+											this.txt_Num.Focus();
+											return;
+										}
+									}
+									else
+									{
+										List<string> list3 = new List<string>();
+										list3.Add(string.Concat(new string[]
+										{
+											"update c_consumptioncontent set whethercantake=1,take_can_date='",
+											DateTime.Now.ToString("yyyyMMdd"),
+											"' where orderId='",
+											text,
+											"' and sorting=",
+											text3
+										}));
+										if (Client.Instance.bill(list3))
+										{
+											this.AlterComplete(text);
+											list3.Clear();
+											DataTable dataTable4 = Client.Instance.exeSql(string.Concat(new string[]
+											{
+												"select fdid from c_foundryprojecttable where orderId='",
+												text,
+												"' and sorting=",
+												text3,
+												" and returndate is null "
+											})).Tables[0];
+											if (dataTable4.Rows.Count > 0)
+											{
+												list3.Add(string.Concat(new string[]
+												{
+													"update c_foundryprojecttable set returndate='",
+													DateTime.Now.ToString("yyyyMMdd"),
+													"',backman='",
+													Client.Instance.Operater.UserName,
+													"' where orderId='",
+													text,
+													"' and sorting=",
+													text3,
+													" and returndate is null "
+												}));
+												if (!Client.Instance.bill(list3))
+												{
+													list3.Clear();
+													list3.Add(string.Concat(new string[]
+													{
+														"update c_consumptioncontent set whethercantake=0,take_can_date=null where orderId='",
+														text,
+														"' and sorting=",
+														text3
+													}));
+													Client.Instance.bill(list3);
+                                                    XtraMessageBox.Show("回件失败！", "系统提示");
+												}
+											}
+											else
+											{
+												list3.Clear();
+												list3.Add(string.Concat(new string[]
+												{
+													"update c_consumptioncontent set whethercantake=0,take_can_date=null where orderId='",
+													text,
+													"' and sorting=",
+													text3
+												}));
+												Client.Instance.bill(list3);
+                                                XtraMessageBox.Show("该产品已回件或者未送件，请检查送件产品！", "系统提示");
+											}
+											this.BindGridview("(b.orderId='" + text + "') ");
+											this.SetDgv3BtnNum();
+											SystemSounds.Beep.Play();
+											this.txt_Num.Text = "";
+											this.txt_Num.Focus();
+											Application.DoEvents();
+											return;
+										}
+										else
+										{
+                                            XtraMessageBox.Show("该条码无法对应系统的客户消费项目", "系统提示");
+											this.txt_Num.Text = "";
+											this.txt_Num.Focus();
+											return;
+										}
+									}
+								}
+								else
+								{
+                                    XtraMessageBox.Show("该条码无法对应系统的客户消费项目", "系统提示");
+									this.txt_Num.Text = "";
+									this.txt_Num.Focus();
+								}
+							}
+							else
+							{
+                                XtraMessageBox.Show("该条码无法对应系统的客户消费项目", "系统提示");
+								this.txt_Num.Text = "";
+								this.txt_Num.Focus();
+							}
+						}
+						else
+						{
+                            XtraMessageBox.Show("该条码无法对应系统的客户消费项目", "系统提示");
+							this.txt_Num.Text = "";
+							this.txt_Num.Focus();
+						}
+					}
+					else
+					{
+                        XtraMessageBox.Show("该条码无法识别", "系统提示");
+						this.txt_Num.Text = "";
+						this.txt_Num.Focus();
+					}
+				}
+				else
+				{
+					this.txt_Num.Text = "";
+					this.txt_Num.Focus();
+                    XtraMessageBox.Show("该条码无法识别", "系统提示");
+				}
+			}
+		}
+
+		private void SetShuChu()
+		{
+			int num = 0;
+			float num2 = 0f;
+			float num3 = 0f;
+			float num4 = 0f;
+			for (int i = 0; i < this.gridView3.DataRowCount; i++)
+			{
+				int pcoutCount = (this.gridView3.GetDataRow(i)["Pcout"].ToString() == "") ? 0 : int.Parse(this.gridView3.GetDataRow(i)["Pcout"].ToString());
+				int num5 = (this.gridView3.GetDataRow(i)["AddP"].ToString() == "") ? 0 : int.Parse(this.gridView3.GetDataRow(i)["AddP"].ToString());
+				num = pcoutCount + num5;
+				num2 += float.Parse(this.gridView3.GetDataRow(i)["ProSize"].ToString()) * float.Parse(num.ToString());
+				num3 += float.Parse(this.gridView3.GetDataRow(i)["ProPrice"].ToString()) * float.Parse(num.ToString());
+				num4 += float.Parse(this.gridView3.GetDataRow(i)["Subtotal"].ToString());
+			}
+			this.txt_SumProSize.Text = "总输出面积： " + num2;
+			this.txt_SumProPrice.Text = "总输出价格： " + num3;
+			this.txt_sumSubtotal.Text = "产品价格： " + num4;
+		}
+
+		public int IsinWorkShop(string ShopCode, string Cid, string Sorting, string ShopIP, string IpPwd)
+		{
+			DataTable dataTable = new DataTable();
+			string sQLString = " select poID from PlaceOrderInfo  where ShopNumber=@ShopNumber and CustomerID =@CustomerID and Sorting=@Sorting and Isqtpd=1 and ConditionFlag<>''";
+			try
+			{
+				dataTable = this.ShopQuery(sQLString, ShopIP, IpPwd, new SqlParameter("@ShopNumber", ShopCode), new SqlParameter("@CustomerID", Cid), new SqlParameter("@Sorting", (Sorting == "") ? "0" : Sorting));
+			}
+			catch (Exception)
+			{
+				return 0;
+			}
+			if (dataTable.Rows.Count > 0)
+			{
+				return 1;
+			}
+			return 2;
+		}
+
+		private DataTable ShopQuery(string SQLString, string ShopIP, string IpPwd, params SqlParameter[] parameters)
+		{
+			string connectionString = "server=" + ShopIP + ";database=WSMDB;uid=sa;pwd=" + IpPwd + "";
+			DataTable result;
+			using (SqlConnection sqlConnection = new SqlConnection(connectionString))
+			{
+				DataTable dataTable = new DataTable();
+				sqlConnection.Open();
+				SqlDataAdapter sqlDataAdapter = new SqlDataAdapter(SQLString, sqlConnection);
+				sqlDataAdapter.SelectCommand.Parameters.AddRange(parameters);
+				sqlDataAdapter.Fill(dataTable);
+				result = dataTable;
+			}
+			return result;
+		}
+
+		public void DelPlaceOrderInfo(string ShopCode, string Cid, string Sorting, string ShopIP, string IpPwd)
+		{
+			string sQLString = "Delete from PlaceOrderInfo where ShopNumber=@ShopNumber and CustomerID =@CustomerID and Sorting=@Sorting and Isqtpd=1 and ConditionFlag=''";
+			this.ShopExecuteSql(sQLString, ShopIP, IpPwd, new SqlParameter("@ShopNumber", ShopCode), new SqlParameter("@CustomerID", Cid), new SqlParameter("@Sorting", (Sorting == "") ? "0" : Sorting));
+		}
+
+		private int ShopExecuteSql(string SQLString, string ShopIP, string IpPwd, params SqlParameter[] parameters)
+		{
+			string connectionString = "server=" + ShopIP + ";database=WSMDB;uid=sa;pwd=" + IpPwd + "";
+			int result;
+			using (SqlConnection sqlConnection = new SqlConnection(connectionString))
+			{
+				int num = -1;
+				using (SqlCommand sqlCommand = new SqlCommand(SQLString, sqlConnection))
+				{
+					sqlCommand.Parameters.AddRange(parameters);
+					try
+					{
+						sqlConnection.Open();
+						num = sqlCommand.ExecuteNonQuery();
+					}
+					catch (SqlException)
+					{
+						sqlConnection.Close();
+					}
+					result = num;
+				}
+			}
+			return result;
+		}
+
+		private void txt_Search_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			if (e.KeyChar == '\r')
+			{
+				this.btn_sel_Click(null, null);
+			}
+		}
+
+		private void btn_print_Click(object sender, EventArgs e)
+		{
+			if (this.gridView3.SelectedRowsCount == 0)
+			{
+                XtraMessageBox.Show("请选择要打印的产品！", "系统提示");
+				return;
+			}
+			DataTable dataTable = new DataTable();
+			DataTable dataTable2 = new DataTable();
+			dataTable.Columns.Add("订单编号1");
+			dataTable.Columns.Add("送件日");
+			dataTable.Columns.Add("应回件日");
+			dataTable.Columns.Add("代工厂商");
+			dataTable.Columns.Add("代工项目");
+			dataTable.Columns.Add("数量");
+			dataTable.Columns.Add("备注");
+			dataTable2.Columns.Add("订单编号");
+			dataTable2.Columns.Add("男士姓名");
+			dataTable2.Columns.Add("女士姓名");
+			dataTable2.Columns.Add("男士手机");
+			dataTable2.Columns.Add("女士手机");
+			dataTable2.Columns.Add("取件点");
+			dataTable.Columns.Add("P数");
+			dataTable.Columns.Add("单价");
+			dataTable.Columns.Add("小计");
+			dataTable.Columns.Add("输出价格");
+			dataTable.Columns.Add("产品价格");
+			dataTable.Columns.Add("消费项目");
+			dataTable.Columns.Add("预约日期");
+			dataTable.Columns.Add("输出面积");
+			int[] selectedRows = this.gridView3.GetSelectedRows();
+			ArrayList arrayList = new ArrayList();
+			string text = "";
+			string text2 = "";
+			for (int i = 0; i < selectedRows.Length; i++)
+			{
+				DataRow dataRow = dataTable2.NewRow();
+				if (arrayList.Contains(this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString()))
+				{
+					text = text + this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString() + ",";
+				}
+				else
+				{
+					arrayList.Add(this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString());
+					text2 = text2 + this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString() + ",";
+					dataRow["订单编号"] = this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString();
+					dataRow["男士姓名"] = this.gridView3.GetDataRow(selectedRows[i])["mname"].ToString();
+					dataRow["女士姓名"] = this.gridView3.GetDataRow(selectedRows[i])["wname"].ToString();
+					dataRow["男士手机"] = this.gridView3.GetDataRow(selectedRows[i])["mphone"].ToString();
+					dataRow["女士手机"] = this.gridView3.GetDataRow(selectedRows[i])["wphone"].ToString();
+					dataRow["取件点"] = this.gridView3.GetDataRow(selectedRows[i])["take_takaddress"].ToString();
+					dataTable2.Rows.Add(dataRow);
+				}
+				DataRow dataRow2 = dataTable.NewRow();
+				if (this.gridView3.GetDataRow(selectedRows[i])["referreddate"].ToString() != "")
+				{
+					dataRow2["送件日"] = Convert.ToDateTime(this.gridView3.GetDataRow(selectedRows[i])["referreddate"].ToString()).ToString("yyyyMMdd");
+				}
+				else
+				{
+					dataRow2["送件日"] = "";
+				}
+				if (this.gridView3.GetDataRow(selectedRows[i])["shouldreturndate"].ToString() != "")
+				{
+					dataRow2["应回件日"] = Convert.ToDateTime(this.gridView3.GetDataRow(selectedRows[i])["shouldreturndate"].ToString()).ToString("yyyyMMdd");
+				}
+				else
+				{
+					dataRow2["应回件日"] = "";
+				}
+				dataRow2["代工厂商"] = this.gridView3.GetDataRow(selectedRows[i])["manufacturersname"].ToString();
+				dataRow2["订单编号1"] = this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString();
+				dataRow2["代工项目"] = this.gridView3.GetDataRow(selectedRows[i])["projectsname"].ToString();
+				dataRow2["数量"] = this.gridView3.GetDataRow(selectedRows[i])["projectcount"].ToString();
+				dataRow2["备注"] = this.gridView3.GetDataRow(selectedRows[i])["Remark"].ToString();
+				dataRow2["消费项目"] = this.gridView3.GetDataRow(selectedRows[i])["itemname"].ToString();
+				dataRow2["P数"] = this.gridView3.GetDataRow(selectedRows[i])["pcout"].ToString();
+				dataRow2["单价"] = this.gridView3.GetDataRow(selectedRows[i])["projectprice"].ToString();
+				dataRow2["小计"] = this.gridView3.GetDataRow(selectedRows[i])["subtotal"].ToString();
+				dataRow2["产品价格"] = dataRow2["产品价格"] + this.txt_sumSubtotal.Text.ToString();
+				dataRow2["预约日期"] = this.gridView3.GetDataRow(selectedRows[i])["targetdate"].ToString();
+				dataRow2["输出面积"] = this.gridView3.GetDataRow(selectedRows[i])["prosize"].ToString();
+				dataRow2["输出价格"] = this.gridView3.GetDataRow(selectedRows[i])["proprice"].ToString();
+				dataTable.Rows.Add(dataRow2);
+			}
+			DataSet dataSet = new DataSet();
+			dataTable2.TableName = "客户信息";
+			dataSet.Tables.Add(dataTable2.Copy());
+			dataTable.TableName = "代工信息";
+			dataSet.Tables.Add(dataTable.Copy());
+			Rpt_ERPFoundry rpt_ERPFoundry = new Rpt_ERPFoundry(dataSet);
+			rpt_ERPFoundry.ShowRibbonDesignerDialog();
+		}
+
+		private void btn_printTM_Click(object sender, EventArgs e)
+		{
+			if (this.gridView3.SelectedRowsCount == 0)
+			{
+                XtraMessageBox.Show("请选择要打印条码的产品！", "系统提示");
+				return;
+			}
+			if (!Client.Instance.Operater.Function.G6)
+			{
+                XtraMessageBox.Show("抱歉您没有相关操作权限！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+				return;
+			}
+			int[] selectedRows = this.gridView3.GetSelectedRows();
+			for (int i = 0; i < selectedRows.Length; i++)
+			{
+				DataTable dataTable = new DataTable();
+				dataTable.Columns.Add("订单编号");
+				dataTable.Columns.Add("客户姓名");
+				dataTable.Columns.Add("取件点");
+				dataTable.Columns.Add("条码编号");
+				dataTable.Columns.Add("店名");
+				dataTable.Columns.Add("应回件日");
+				DataRow dataRow = dataTable.NewRow();
+				string text = this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString();
+				dataRow["订单编号"] = text;
+				dataRow["客户姓名"] = this.gridView3.GetDataRow(selectedRows[i])["xingming"].ToString();
+				dataRow["取件点"] = this.gridView3.GetDataRow(selectedRows[i])["take_takaddress"].ToString();
+				if (this.gridView3.GetDataRow(selectedRows[i])["shouldreturndate"].ToString() != "")
+				{
+					dataRow["应回件日"] = Convert.ToDateTime(this.gridView3.GetDataRow(selectedRows[i])["shouldreturndate"].ToString()).ToString("yyyyMMdd");
+				}
+				else
+				{
+					dataRow["应回件日"] = "";
+				}
+				string text2 = this.gridView3.GetDataRow(selectedRows[i])["Sorting"].ToString();
+				if (text2.Length == 1)
+				{
+					text2 = "0" + text2;
+				}
+				dataRow["条码编号"] = " " + text + text2 + " ";
+				dataRow["店名"] = this._thisShopCode;
+				dataTable.Rows.Add(dataRow);
+				DataSet dataSet = new DataSet();
+				dataTable.TableName = "条码信息";
+				dataSet.Tables.Add(dataTable.Copy());
+				Rpt_PrintNumTM rpt_PrintNumTM = new Rpt_PrintNumTM(dataSet);
+				rpt_PrintNumTM.ShowRibbonDesignerDialog();
+			}
+		}
+
+		private void gridView3_CustomDrawRowIndicator(object sender, RowIndicatorCustomDrawEventArgs e)
+		{
+			if (e.Info.IsRowIndicator && e.RowHandle >= 0)
+			{
+				e.Info.DisplayText = (e.RowHandle + 1).ToString();
+			}
+		}
+	}
+}
