@@ -1,6 +1,5 @@
 using DorvaTixCommon.Contract;
 using DorvaTixCommon.Util;
-using FenviRio.model;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,3 @@
-using ObsaRix.Utils;
 using log4net;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -1,5 +1,4 @@
 using DorvaTixCommon.Contract;
-using DorvaTixCommon.Utility;
 using FenviRio.ContractImpl;
 using System;
 using System.Collections.Generic;

@@ -1,7 +1,6 @@
 using log4net;
 using MySql.Data.MySqlClient;
 using DorvaTixCommon.Contract;
-using DorvaTixCommon.Utility;
 using FenviRio.ContractImpl;
 using FenviRio.MySqlDal;
 using System;

@@ -5,10 +5,8 @@ using System.ServiceModel;
 using System.Threading;
 using FenviRio.ContractImpl;
 using DorvaTixCommon.Util;
-using DorvaTixCommon.Basic;
 using DorvaTixCommon.Contract;
 using BaByLZN;
-using FenviRio.Database;
 using System.Windows.Forms;
 using FenviRio.DBUtility;
 

@@ -4,9 +4,7 @@ using System.ServiceModel;
 using System.Threading;
 using FenviRio.ContractImpl;
 using DorvaTixCommon.Util;
-using DorvaTixCommon.Basic;
 using DorvaTixCommon.Contract;
-using FenviRio.InterfaceImp;
 using System.Data;
 
 namespace FenviRio.Service
