@@ -61,7 +61,7 @@ namespace FenviRio.ContractImpl
             OperationContext context = OperationContext.Current;
             RemoteEndpointMessageProperty prop = context.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] as RemoteEndpointMessageProperty;
             IErpCallback callback = OperationContext.Current.GetCallbackChannel<IErpCallback>();
-            string clientip = prop.Address;
+            string clientip = prop?.Address;
             if (Server.Instance.ServerConfig.Authorize == "outernet")
             {
 

@@ -89,7 +89,7 @@ namespace FenviRio.ContractImpl
         {
             RemoteEndpointMessageProperty clientEndpoint = OperationContext.Current.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] as RemoteEndpointMessageProperty;
             DorvaTixCommon.Contract.ISpCallback callback = OperationContext.Current.GetCallbackChannel<DorvaTixCommon.Contract.ISpCallback>();
-            string ipaddress = clientEndpoint.Address;
+            string ipaddress = clientEndpoint?.Address;
             if (Server.Instance.ServerConfig.Authorize == "outernet")
             {
             }
