@@ -1,6 +1,9 @@
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Data;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using DorvaTixCommon.Config;
 using log4net;
 using MySql.Data.MySqlClient;
@@ -13,6 +16,18 @@ namespace FenviRio.DBUtility
     public abstract class DbHelperMySQL
     {
         private static readonly ILog logger = LogManager.GetLogger(typeof(DbHelperMySQL));
+
+        static DbHelperMySQL()
+        {
+            // MariaDB 10.6+ 把 utf8 称为 utf8mb3(SHOW WARNINGS、desc 等结果列),MySql.Data 6.9 不认识这个名字:按 utf8 处理
+            Type map = typeof(MySqlConnection).Assembly.GetType("MySql.Data.MySqlClient.CharSetMap");
+            RuntimeHelpers.RunClassConstructor(map.TypeHandle);
+            IDictionary mapping = (IDictionary)map.GetField("mapping", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            lock (mapping.SyncRoot)
+            {
+                if (!mapping.Contains("utf8mb3")) mapping["utf8mb3"] = mapping["utf8"];
+            }
+        }
 
         /// <summary>
         /// 由库配置拼出连接串;database 为空时用配置中的库名
@@ -28,6 +43,7 @@ namespace FenviRio.DBUtility
             builder.CharacterSet = "utf8";
             builder.ConvertZeroDateTime = true;
             builder.SslMode = MySqlSslMode.None;
+            builder.AutoEnlist = false;
             return builder.ConnectionString;
         }
 
