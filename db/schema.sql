@@ -60,7 +60,7 @@ CREATE TABLE `c_customer_dresstable` (
   `area` VARCHAR(100),
   `orderId` VARCHAR(100),
   `shop_code` VARCHAR(100),
-  `jibie` INT DEFAULT 0,
+  `jibie` VARCHAR(100),
   `customerid` VARCHAR(100),
   `photoid` VARCHAR(100),
   `spid` VARCHAR(100),
@@ -81,7 +81,7 @@ CREATE TABLE `c_customer_phototable` (
   `area` VARCHAR(100),
   `photoid` VARCHAR(100),
   `customerid` VARCHAR(100),
-  `jibie` INT DEFAULT 0,
+  `jibie` VARCHAR(100),
   `shop_name` VARCHAR(100),
   PRIMARY KEY (id)
 ) DEFAULT CHARSET=utf8mb4;
@@ -99,7 +99,7 @@ CREATE TABLE `c_customer_sptable` (
   `customerid` VARCHAR(100),
   `settime` VARCHAR(50),
   `area` VARCHAR(100),
-  `jibie` INT DEFAULT 0,
+  `jibie` VARCHAR(100),
   `shop_name` VARCHAR(100),
   PRIMARY KEY (id)
 ) DEFAULT CHARSET=utf8mb4;
@@ -366,6 +366,8 @@ CREATE TABLE `c_customerorder_servicefc` (
   `returndate` VARCHAR(50),
   `dressreturtime` VARCHAR(50),
   `makeuproom` VARCHAR(100),
+  `isfccheck` INT DEFAULT 0,
+  `fccheckstaff` VARCHAR(100),
   `designer` VARCHAR(100),
   `qj_psjdate` VARCHAR(100) DEFAULT '',
   `sj_sendnumber` INT DEFAULT 0,
@@ -851,14 +853,14 @@ CREATE TABLE `qj_sendrecord` (
 
 CREATE TABLE `s_all_control_time` (
   id INT NOT NULL AUTO_INCREMENT,
-  `timecount` VARCHAR(50),
+  `timecount` INT DEFAULT 0,
   `pctype` INT DEFAULT 0,
   `pcday` VARCHAR(50),
   `shop_code` VARCHAR(100),
   `pctime` VARCHAR(50),
   `setkey` VARCHAR(100),
   `area` VARCHAR(100),
-  `jibie` INT DEFAULT 0,
+  `jibie` VARCHAR(100),
   `settime` VARCHAR(50),
   PRIMARY KEY (id)
 ) DEFAULT CHARSET=utf8mb4;
@@ -909,7 +911,7 @@ CREATE TABLE `s_consumptionitem` (
   `outmeasure` VARCHAR(100),
   `iscanuse` INT DEFAULT 0,
   `setkey` VARCHAR(100),
-  `iscanupdate` VARCHAR(50),
+  `iscanupdate` INT DEFAULT 0,
   PRIMARY KEY (id)
 ) DEFAULT CHARSET=utf8mb4;
 
@@ -919,7 +921,7 @@ CREATE TABLE `s_consumptionitem_subtype` (
   `ckssubtype` VARCHAR(100),
   `shop_code` VARCHAR(100),
   `setkey` VARCHAR(100),
-  `iscanupdate` VARCHAR(50),
+  `iscanupdate` INT DEFAULT 0,
   PRIMARY KEY (id)
 ) DEFAULT CHARSET=utf8mb4;
 
@@ -1033,7 +1035,7 @@ CREATE TABLE `s_foundry_projectset` (
   `project_name` VARCHAR(100),
   `foundry_name` VARCHAR(100),
   `foundry_price` DECIMAL(18,2) DEFAULT 0,
-  `makedays` VARCHAR(50),
+  `makedays` INT DEFAULT 0,
   `price_1p` DECIMAL(18,2) DEFAULT 0,
   `price_cover` DECIMAL(18,2) DEFAULT 0,
   `setkey` VARCHAR(100),
@@ -1118,8 +1120,13 @@ CREATE TABLE `s_introducertype` (
 
 CREATE TABLE `s_kanbantimeset` (
   id INT NOT NULL AUTO_INCREMENT,
-  `timecount` VARCHAR(50),
+  `timecount` INT DEFAULT 0,
   `shop_code` VARCHAR(100),
+  `pctime` VARCHAR(50),
+  `area` VARCHAR(100),
+  `setkey` VARCHAR(100),
+  `jibie` VARCHAR(100),
+  `settime` VARCHAR(50),
   PRIMARY KEY (id)
 ) DEFAULT CHARSET=utf8mb4;
 
@@ -1222,13 +1229,15 @@ CREATE TABLE `s_packageset` (
 
 CREATE TABLE `s_pcdefault_monthset` (
   id INT NOT NULL AUTO_INCREMENT,
-  `timecount` VARCHAR(50),
+  `timecount` INT DEFAULT 0,
   `pcday` VARCHAR(50),
   `pctype` INT DEFAULT 0,
   `shop_code` VARCHAR(100),
   `pctime` VARCHAR(50),
   `setkey` VARCHAR(100),
   `area` VARCHAR(100),
+  `jibie` VARCHAR(100),
+  `settime` VARCHAR(50),
   PRIMARY KEY (id)
 ) DEFAULT CHARSET=utf8mb4;
 
@@ -1287,10 +1296,13 @@ CREATE TABLE `s_producttypeset` (
 
 CREATE TABLE `s_qjtimeset` (
   id INT NOT NULL AUTO_INCREMENT,
-  `timecount` VARCHAR(50),
+  `timecount` INT DEFAULT 0,
   `pctime` VARCHAR(50),
   `shop_code` VARCHAR(100),
   `area` VARCHAR(100),
+  `setkey` VARCHAR(100),
+  `jibie` VARCHAR(100),
+  `settime` VARCHAR(50),
   PRIMARY KEY (id)
 ) DEFAULT CHARSET=utf8mb4;
 
