@@ -11,6 +11,14 @@ namespace DevExpress.Utils
     public enum WordWrap { Default, Wrap, NoWrap }
     public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
 
+    /// <summary>报表控件的浮点位置。</summary>
+    public struct PointFloat
+    {
+        public PointFloat(float x, float y) { X = x; Y = y; }
+        public float X { get; set; }
+        public float Y { get; set; }
+    }
+
     public class FormatInfo
     {
         public string FormatString { get; set; } = "";
