@@ -581,10 +581,54 @@ namespace DevExpress.XtraReports.UI
 
         public void CreateDocument() { Layout(); }
 
+        /// <summary>各页画成 100 dpi 的位图（1 单位 = 1/100 英寸 = 1 像素）。</summary>
+        internal List<Bitmap> RenderPages()
+        {
+            List<List<Placed>> pages = Layout();
+            var list = new List<Bitmap>();
+            int w = Landscape ? PageHeight : PageWidth, h = Landscape ? PageWidth : PageHeight;
+            for (int i = 0; i < pages.Count; i++)
+            {
+                var bmp = new Bitmap(w, h);
+                bmp.SetResolution(100, 100);
+                using (Graphics g = Graphics.FromImage(bmp))
+                {
+                    g.Clear(Color.White);
+                    g.PageUnit = GraphicsUnit.Pixel;
+                    DrawPage(g, pages[i], i + 1, pages.Count);
+                }
+                list.Add(bmp);
+            }
+            return list;
+        }
+
+        /// <summary>预览窗：逐页显示填好数据的报表，可打印。</summary>
         public void ShowPreviewDialog()
         {
-            using (var dlg = new PrintPreviewDialog { Document = CreatePrintDocument(), Width = 900, Height = 700, Text = DisplayName })
-                dlg.ShowDialog();
+            List<Bitmap> pages = RenderPages();
+            int index = 0;
+            using (var form = new Form { Text = string.IsNullOrEmpty(DisplayName) ? "打印预览" : DisplayName, Size = new Size(Math.Min(PageWidth + 60, 1000), 760), StartPosition = FormStartPosition.CenterScreen })
+            {
+                var panel = new Panel { Dock = DockStyle.Fill, AutoScroll = true, BackColor = Color.Gray };
+                var box = new PictureBox { SizeMode = PictureBoxSizeMode.AutoSize, Location = new Point(10, 10) };
+                panel.Controls.Add(box);
+                var bar = new ToolStrip();
+                var info = new ToolStripLabel();
+                Action show = () => { box.Image = pages[index]; info.Text = (index + 1) + " / " + pages.Count; };
+                bar.Items.Add("打印", null, (s, e) =>
+                {
+                    try { Print(); }
+                    catch (Exception ex) { MessageBox.Show(form, ex.Message, "打印", MessageBoxButtons.OK, MessageBoxIcon.Warning); }
+                });
+                bar.Items.Add("上一页", null, (s, e) => { if (index > 0) { index--; show(); } });
+                bar.Items.Add("下一页", null, (s, e) => { if (index < pages.Count - 1) { index++; show(); } });
+                bar.Items.Add(info);
+                form.Controls.Add(panel);
+                form.Controls.Add(bar);
+                show();
+                form.ShowDialog();
+            }
+            foreach (Bitmap b in pages) b.Dispose();
         }
 
         public void ShowPreview() { ShowPreviewDialog(); }
