@@ -108,7 +108,7 @@ namespace DevExpress.XtraEditors.Repository
     {
         public bool ImmediatePopup { get; set; }
         public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
-        public bool AllowDropDownWhenReadOnly { get; set; }
+        public DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
         public System.Drawing.Size PopupFormSize { get; set; }
         public DefaultBoolean ShowPopupShadow { get; set; }
     }

@@ -166,6 +166,7 @@ namespace DevExpress.XtraEditors
         }
 
         public override void SelectAll() { box.SelectAll(); }
+        public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }
         public int SelectionStart { get { return box.SelectionStart; } set { box.SelectionStart = value; } }
         public int SelectionLength { get { return box.SelectionLength; } set { box.SelectionLength = value; } }
         public string SelectedText { get { return box.SelectedText; } set { box.SelectedText = value; } }
@@ -586,6 +587,7 @@ namespace DevExpress.XtraEditors
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageLocation ImageLocation { get; set; }
+        public BorderStyles ButtonStyle { get; set; }
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
 
         protected override void OnCreateControl()
@@ -639,11 +641,13 @@ namespace DevExpress.XtraEditors
     public class GroupControl : GroupBox, ISupportInitialize
     {
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
+        public AppearanceObject Appearance { get; } = new AppearanceObject();
 
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
             if (AppearanceCaption.Options.UseFont && AppearanceCaption.Font != null) Font = AppearanceCaption.Font;
+            if (Appearance.Options.UseBackColor) BackColor = Appearance.BackColor;
         }
 
         public void BeginInit() { }
@@ -691,6 +695,17 @@ namespace DevExpress.XtraEditors
 
         public int Count { get { return items.Count; } }
         public CheckedListBoxItem this[int index] { get { return items[index]; } }
+
+        /// <summary>Value 等于 value 的项，没有时为 null。</summary>
+        public CheckedListBoxItem this[object value]
+        {
+            get
+            {
+                foreach (CheckedListBoxItem i in items)
+                    if (Equals(i.Value, value) || Convert.ToString(i.Value) == Convert.ToString(value)) return i;
+                return null;
+            }
+        }
 
         public int Add(object value) { return Add(value as CheckedListBoxItem ?? new CheckedListBoxItem(value)); }
         public int Add(object value, bool isChecked) { return Add(new CheckedListBoxItem(value, isChecked)); }

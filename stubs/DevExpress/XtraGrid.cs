@@ -205,7 +205,7 @@ namespace DevExpress.XtraGrid.Columns
         public override string ToString() { return caption.Length > 0 ? caption : fieldName; }
     }
 
-    public class GridColumnSummaryItemCollection : List<GridColumnSummaryItem>
+    public class GridColumnSummaryItemCollection : List<GridSummaryItem>
     {
     }
 

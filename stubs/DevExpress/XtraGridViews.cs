@@ -29,7 +29,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Tag { get; set; }
         public string ViewCaption { get; set; } = "";
         public string PaintStyleName { get; set; } = "";
-        public System.Windows.Forms.BorderStyle BorderStyle { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 
         public GridControl GridControl
         {
@@ -622,8 +622,60 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
 
+    /// <summary>表格各部分的外观；可存成 XML 再读回。</summary>
     public class GridViewAppearances
     {
+        public GridViewAppearances() { }
+        public GridViewAppearances(GridView view) { }
+        public AppearanceObject HorzLine { get; } = new AppearanceObject();
+        public AppearanceObject VertLine { get; } = new AppearanceObject();
+
+        private IEnumerable<KeyValuePair<string, AppearanceObject>> All()
+        {
+            foreach (var p in GetType().GetProperties())
+                if (p.PropertyType == typeof(AppearanceObject)) yield return new KeyValuePair<string, AppearanceObject>(p.Name, (AppearanceObject)p.GetValue(this));
+        }
+
+        public void SaveLayoutToXml(string xmlFile)
+        {
+            var doc = new XmlDocument();
+            XmlElement root = doc.CreateElement("Appearances");
+            doc.AppendChild(root);
+            var fc = new FontConverter();
+            foreach (var kv in All())
+            {
+                XmlElement el = doc.CreateElement(kv.Key);
+                el.SetAttribute("BackColor", kv.Value.BackColor.ToArgb().ToString());
+                el.SetAttribute("BackColor2", kv.Value.BackColor2.ToArgb().ToString());
+                el.SetAttribute("ForeColor", kv.Value.ForeColor.ToArgb().ToString());
+                if (kv.Value.Font != null) el.SetAttribute("Font", fc.ConvertToInvariantString(kv.Value.Font));
+                root.AppendChild(el);
+            }
+            doc.Save(xmlFile);
+        }
+
+        private static Color ColorOf(string argb)
+        {
+            int v = int.Parse(argb);
+            return v == 0 ? Color.Empty : Color.FromArgb(v);
+        }
+
+        public void RestoreLayoutFromXml(string xmlFile)
+        {
+            var doc = new XmlDocument();
+            doc.Load(xmlFile);
+            var fc = new FontConverter();
+            foreach (var kv in All())
+            {
+                var el = doc.DocumentElement[kv.Key];
+                if (el == null) continue;
+                kv.Value.BackColor = ColorOf(el.GetAttribute("BackColor"));
+                kv.Value.BackColor2 = ColorOf(el.GetAttribute("BackColor2"));
+                kv.Value.ForeColor = ColorOf(el.GetAttribute("ForeColor"));
+                if (el.HasAttribute("Font")) kv.Value.Font = (Font)fc.ConvertFromInvariantString(el.GetAttribute("Font"));
+            }
+        }
+
         public AppearanceObject Row { get; } = new AppearanceObject();
         public AppearanceObject EvenRow { get; } = new AppearanceObject();
         public AppearanceObject OddRow { get; } = new AppearanceObject();
@@ -753,8 +805,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowCellStyleEventHandler RowCellStyle;
         public event DevExpress.XtraEditors.Controls.ConvertEditValueEventHandler CustomFilterDisplayText;
 
-        /// <summary>分组的列数（本替身不分组显示，只数 GroupIndex 设了的列）。</summary>
-        public int GroupCount { get { return Columns.Count(c => c.GroupIndex >= 0); } }
+        /// <summary>分组的列数（本替身只记下这个数，不分组显示）。</summary>
+        public int GroupCount { get; set; }
         public void ExpandAllGroups() { }
         public void CollapseAllGroups() { }
 
