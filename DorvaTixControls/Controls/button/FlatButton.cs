@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -24,6 +25,15 @@ namespace DorvaTixControls.Controls.button
     public class button1 : FlatButton
     {
         public button1() : base(Color.FromArgb(40, 182, 246), Color.White, Color.FromArgb(40, 182, 246)) { }
+
+        /// <summary>按钮第一次显示前触发一次。</summary>
+        public event EventHandler Load;
+
+        protected override void OnCreateControl()
+        {
+            base.OnCreateControl();
+            Load?.Invoke(this, EventArgs.Empty);
+        }
     }
 
     /// <summary>次要按钮（登录窗口的取消）：浅灰底深色字。</summary>
