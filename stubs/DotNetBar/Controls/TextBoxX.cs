@@ -18,13 +18,13 @@ namespace DevComponents.DotNetBar.Controls
         protected override void OnBackColorChanged(System.EventArgs e)
         {
             base.OnBackColorChanged(e);
-            ApplyBorder();
+            if (Border != null) ApplyBorder();
         }
 
         // 设了边框就画单线边框；边框色与底色相同时等于看不见，就不画
         private void ApplyBorder()
         {
-            bool visible = Border.HasBorder && (Border.BorderColor.IsEmpty || Border.BorderColor != BackColor);
+            bool visible = Border.HasBorder && (Border.BorderColor.IsEmpty || Border.BorderColor.ToArgb() != BackColor.ToArgb());
             BorderStyle = visible ? BorderStyle.FixedSingle : (Border.HasBorder ? BorderStyle.None : BorderStyle.Fixed3D);
         }
     }
