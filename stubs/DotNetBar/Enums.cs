@@ -10,7 +10,7 @@ namespace DevComponents.DotNetBar
     public enum eBorderType { SingleLine, DashedLine, RaisedInner }
 
     [Flags]
-    public enum eBorderSide { None = 0, Left = 1, Right = 2, Top = 4, Bottom = 8 }
+    public enum eBorderSide { None = 0, Right = 2, Top = 4, Bottom = 8 }
 
     public enum eStyleBorderType { Solid }
 

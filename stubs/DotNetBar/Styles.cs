@@ -51,7 +51,7 @@ namespace DevComponents.DotNetBar
     {
         private StringAlignment _alignment = StringAlignment.Near;
         private eBorderType? _border;
-        private eBorderSide _borderSide = eBorderSide.Left | eBorderSide.Right | eBorderSide.Top | eBorderSide.Bottom;
+        private eBorderSide? _borderSide; // 未设置时四边都画
         private int _gradientAngle;
         private Font _font;
         internal event EventHandler Changed;
@@ -73,11 +73,13 @@ namespace DevComponents.DotNetBar
 
         public StringAlignment Alignment { get { return _alignment; } set { _alignment = value; OnChanged(); } }
         public eBorderType Border { get { return _border ?? eBorderType.SingleLine; } set { _border = value; OnChanged(); } }
-        public eBorderSide BorderSide { get { return _borderSide; } set { _borderSide = value; OnChanged(); } }
+        public eBorderSide BorderSide { get { return _borderSide ?? eBorderSide.None; } set { _borderSide = value; OnChanged(); } }
         public int GradientAngle { get { return _gradientAngle; } set { _gradientAngle = value; OnChanged(); } }
         public Font Font { get { return _font; } set { _font = value; OnChanged(); } }
 
         internal bool HasBorder { get { return _border.HasValue && _borderSide != eBorderSide.None; } }
+
+        private bool Side(eBorderSide side) { return !_borderSide.HasValue || (_borderSide.Value & side) != 0; }
 
         private void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
 
@@ -96,10 +98,10 @@ namespace DevComponents.DotNetBar
             {
                 if (Border == eBorderType.DashedLine) pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Dash;
                 int r = bounds.Right - 1, bt = bounds.Bottom - 1;
-                if ((_borderSide & eBorderSide.Left) != 0) g.DrawLine(pen, bounds.Left, bounds.Top, bounds.Left, bt);
-                if ((_borderSide & eBorderSide.Right) != 0) g.DrawLine(pen, r, bounds.Top, r, bt);
-                if ((_borderSide & eBorderSide.Top) != 0) g.DrawLine(pen, bounds.Left, bounds.Top, r, bounds.Top);
-                if ((_borderSide & eBorderSide.Bottom) != 0) g.DrawLine(pen, bounds.Left, bt, r, bt);
+                if (!_borderSide.HasValue) g.DrawLine(pen, bounds.Left, bounds.Top, bounds.Left, bt);
+                if (Side(eBorderSide.Right)) g.DrawLine(pen, r, bounds.Top, r, bt);
+                if (Side(eBorderSide.Top)) g.DrawLine(pen, bounds.Left, bounds.Top, r, bounds.Top);
+                if (Side(eBorderSide.Bottom)) g.DrawLine(pen, bounds.Left, bt, r, bt);
             }
         }
     }
