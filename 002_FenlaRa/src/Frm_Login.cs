@@ -5,11 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using DorvaTixCommon.Util;
 using System.IO;
-using DorvaTixControls.Helpers;
 using FenlaRa.Helps;
 using FenlaRa.ContractClient;
 using DorvaTixCommon.Contract;
-using DorvaTixControls.DorvaTixControls;
 using DorvaTixControls.Controls;
 
 namespace FenlaRa
@@ -249,6 +247,7 @@ namespace FenlaRa
                 ContractClient.Client.Instance.ReciveNewMessage -= Instance_ReciveNewMessage;
                 ContractClient.Client.Instance.RemoteLoginMessage -= Instance_RemoteLoginMessage;
                 isonly = true;
+                timer1.Start();
             }
             else
             {

@@ -8,7 +8,6 @@ using DorvaTixCommon.Model;
 using DorvaTixCommon.Config;
 using System.IO;
 using System.Xml.Serialization;
-using ServiceModelEx;
 using System.Threading;
 using System.Windows.Forms;
 
