@@ -5,7 +5,6 @@ namespace FenlaRa.ContractClient
     using System.Data;
     using System.ServiceModel;
     using DorvaTixCommon.Contract;
-    using DorvaTixCommon.Message.Request;
     using DorvaTixCommon.Util;
 
     public class ErpClient : DuplexClientBase<IErpContract>, IErpContract

@@ -3,10 +3,8 @@ using System.ServiceModel;
 using System.Data;
 
 using DorvaTixCommon.Contract;
-using DorvaTixCommon.ToolUtil;
 using DorvaTixCommon.Model;
 using DorvaTixCommon.Util;
-using DorvaTixCommon.Message.Request;
 
 namespace FenlaRa.ContractClient
 {
