@@ -1,0 +1,249 @@
+using System;
+using System.Collections.Specialized;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.ServiceModel;
+using System.Threading;
+using System.Windows.Forms;
+using DorvaTixCommon.Contract;
+using FenlaRa.ContractClient;
+using FenlaRa.Helps;
+using FenviRio;
+using FenviRio.DBUtility;
+using FenviRio.Service;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+// Client.Instance is one per process: the client tests and the others that use it run one by one.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FenlaRa.Tests
+{
+    /// <summary>
+    /// The server started behind its serial check (server_config.ini through Server's own LoadConfig, then
+    /// Init and StartService of every service), the web platform stand-in started by .ci/run, and the
+    /// client started as Program starts it, with its login window on a UI thread of its own.
+    /// WEBPLATFORM_URL, WEBPLATFORM_DB, DORVATIX_DB and DORVATIX_LOGDB override the platform url and the databases.
+    /// </summary>
+    public class ClientStartFixture : IDisposable
+    {
+        public readonly string Tag = Guid.NewGuid().ToString("N").Substring(0, 8);
+        public string Staff, Number, Pwd;
+        public string WebUrl;
+        public Frm_Login Login;
+
+        static AbstractServerService[] Services
+        {
+            get { return new AbstractServerService[] { ClientService.Instance, OperationService.Instance, MessageSendService.Instance, ErpClientService.Instance, SpClientService.Instance }; }
+        }
+
+        // Until db/schema.sql is loaded by .ci/run: the tables these tests read or write.
+        static readonly string[] MainTables =
+        {
+            "CREATE TABLE IF NOT EXISTS c_functiontable (id INT AUTO_INCREMENT PRIMARY KEY, gangwei_code VARCHAR(50), gangwei_name VARCHAR(50), shop_code VARCHAR(50), popedom1 VARCHAR(200), popedom2 VARCHAR(200), popedom3 VARCHAR(200), popedom4 VARCHAR(200), popedom5 VARCHAR(200), popedom6 VARCHAR(200), popedom7 VARCHAR(200), popedom8 VARCHAR(200), popedom9 VARCHAR(200), popedom10 VARCHAR(200), popedom11 VARCHAR(200), popedom12 VARCHAR(200), popedom13 VARCHAR(200), popedom14 VARCHAR(200), popedom15 VARCHAR(200), popedom16 VARCHAR(200), popedom17 VARCHAR(200))",
+            "CREATE TABLE IF NOT EXISTS z_message_remind (id INT AUTO_INCREMENT PRIMARY KEY, staffnumber VARCHAR(50), title VARCHAR(200), info TEXT, senddate DATETIME, state INT, operrecord INT)",
+        };
+        static readonly string LogTable = "CREATE TABLE IF NOT EXISTS action_log (id INT AUTO_INCREMENT PRIMARY KEY, module VARCHAR(50), controller VARCHAR(100), action VARCHAR(50), old_data TEXT, data TEXT, customer_id VARCHAR(50), staff_name VARCHAR(50), staff_id VARCHAR(50), ip VARCHAR(50), update_time DATETIME, create_time DATETIME, delete_time DATETIME)";
+
+        public ClientStartFixture()
+        {
+            // Server and client read BaseDirectory + name; under Mono's xunit it has no trailing slash.
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            if (!bin.EndsWith("/")) System.IO.File.Copy(System.IO.Path.Combine(bin, "server_config.ini"), bin + "server_config.ini", true);
+            Assert.True((bool)typeof(Server).GetMethod("LoadConfig", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Server.Instance, null));
+            var cfg = Server.Instance.ServerConfig;
+            cfg.WeddingDB.DataBase = Environment.GetEnvironmentVariable("DORVATIX_DB") ?? cfg.WeddingDB.DataBase;
+            cfg.WeddingDB.LogDataBase = Environment.GetEnvironmentVariable("DORVATIX_LOGDB") ?? cfg.WeddingDB.LogDataBase;
+            cfg.SpDB.DataBase = Environment.GetEnvironmentVariable("DORVATIX_SPDB") ?? cfg.SpDB.DataBase;
+            WebUrl = Environment.GetEnvironmentVariable("WEBPLATFORM_URL") ?? cfg.Web.Suxuanhttp.Replace("erp/", "");
+            cfg.Web.Suxuanhttp = WebUrl + "erp/";
+            cfg.Web.Crmhttp = WebUrl + "crm/";
+            cfg.Web.Viphttp = WebUrl + "vip/";
+            foreach (string sql in MainTables) DbHelperMySQL.ExecuteSql(sql);
+            DbHelperMySQL.ExecuteSqlLog(LogTable);
+            foreach (AbstractServerService s in Services) Assert.True(s.Init(), s.GetType().Name + ".Init");
+            foreach (AbstractServerService s in Services) s.StartService();
+
+            // A staff member of a new shop on the platform, and the rights of the staff's post.
+            Staff = "cs" + Tag; Number = "CS" + Tag; Pwd = "pw" + Tag;
+            using (var conn = new MySqlConnection(DbHelperMySQL.BuildConnectionString(cfg.WeddingDB, Environment.GetEnvironmentVariable("WEBPLATFORM_DB") ?? "webplatform")))
+            {
+                conn.Open();
+                long brand = Exec(conn, "insert into brandclass(brandclass) values(@p0)", "品牌" + Tag);
+                Exec(conn, "insert into shop(shop_code, shop_name, sn, brandclass_id) values(@p0, @p1, 'CS', @p2)", "S" + Tag, "门店" + Tag, brand);
+                Exec(conn, "insert into staff(staffnumber, staffname, password, shop_code, main_position_code, main_work_type, work_type) values(@p0, @p1, md5(@p2), @p3, @p4, 'MS', ',MS,')", Number, Staff, Pwd, "S" + Tag, "G" + Tag);
+            }
+            DbHelperMySQL.ExecuteSql("insert into c_functiontable(gangwei_code, gangwei_name, shop_code, popedom1) values(@g, '店长', @s, '1,2')",
+                new MySqlParameter("@g", "G" + Tag), new MySqlParameter("@s", "S" + Tag));
+
+            // Program: InitConfig (erp_config.ini beside the exe), a first connect, OpenCommunication, Frm_Login.
+            System.IO.File.WriteAllText(bin + "erp_config.ini", "<?xml version=\"1.0\"?><c_erp_config><Server>127.0.0.1</Server><Port>18200</Port></c_erp_config>");
+            Assert.True(Client.Instance.InitConfig());
+            Assert.True(Client.Instance.ConnectERPServer());
+            Assert.True(Client.Instance.ConnectERPExtendServer());
+            Client.Instance.OpenCommunication();
+            var ui = new Thread(() => { Login = new Frm_Login(); Application.Run(Login); });
+            ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
+            ui.Start();
+            WaitFor(() => Login != null && Login.IsHandleCreated && Login.Visible);
+        }
+
+        static long Exec(MySqlConnection conn, string sql, params object[] args)
+        {
+            var cmd = new MySqlCommand(sql, conn);
+            for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
+            cmd.ExecuteNonQuery();
+            return cmd.LastInsertedId;
+        }
+
+        public static void WaitFor(Func<bool> cond, int ms = 20000)
+        {
+            for (int waited = 0; !cond() && waited < ms; waited += 100) Thread.Sleep(100);
+            Assert.True(cond(), "timed out");
+        }
+
+        public void Dispose()
+        {
+            foreach (AbstractServerService s in Services) s.StopService();
+        }
+    }
+
+    [CollectionDefinition("client")]
+    public class ClientCollection : ICollectionFixture<ClientStartFixture> { }
+
+    [Collection("client")]
+    public class ClientStartTests
+    {
+        readonly ClientStartFixture fx;
+
+        public ClientStartTests(ClientStartFixture fx)
+        {
+            this.fx = fx;
+        }
+
+        static T Open<T>() where T : Form
+        {
+            return Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+        }
+
+        T Field<T>(string name)
+        {
+            return (T)typeof(Frm_Login).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(fx.Login);
+        }
+
+        /// <summary>Fills name and password and clicks 登录 on the login window's thread (which may stay in a message box).</summary>
+        void PasswordLogin(string name, string pwd)
+        {
+            fx.Login.Invoke((Action)(() => { Field<Control>("txt_username").Text = name; Field<Control>("txt_pwd").Text = pwd; }));
+            fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(fx.Login, new object[] { null, null })));
+        }
+
+        /// <summary>The text of the message box the login window shows, which is then closed.</summary>
+        static string MessageText()
+        {
+            Form box = null;
+            ClientStartFixture.WaitFor(() => (box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible)) != null);
+            string text = string.Join("|", box.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
+            box.Invoke((Action)box.Close);
+            return text;
+        }
+
+        Frm_MainItem LoginMain()
+        {
+            PasswordLogin(fx.Staff, fx.Pwd);
+            ClientStartFixture.WaitFor(() => Open<Frm_MainItem>() != null && !fx.Login.Visible);
+            return Open<Frm_MainItem>();
+        }
+
+        void Logout(Frm_MainItem main)
+        {
+            main.Invoke((Action)(() => typeof(Frm_MainItem).GetMethod("btn_logout_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, new object[] { null, null })));
+            ClientStartFixture.WaitFor(() => fx.Login.Visible && Open<Frm_MainItem>() == null);
+        }
+
+        long LoginRecords()
+        {
+            return Convert.ToInt64(DbHelperMySQL.QueryLog("select count(*) from action_log where controller = '登录' and staff_id = '" + fx.Number + "'").Tables[0].Rows[0][0]);
+        }
+
+        [Fact]
+        public void PasswordLogin_OpensMainWindow_WritesActionLog_LogoutShowsLoginAgain()
+        {
+            long before = LoginRecords();
+            Frm_MainItem main = LoginMain();
+            Assert.Equal(fx.Number, Client.Instance.Operater.UserID);
+            Assert.True(Client.Instance.Operater.Function.A1);
+            Assert.Contains(fx.Staff, string.Join(" ", main.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).Select(c => c.Text)));
+            ClientStartFixture.WaitFor(() => LoginRecords() == before + 1);
+            Logout(main);
+            Assert.False(FenviRio.ContractImpl.ErpImpl.LoginMonitors.ContainsKey(fx.Number));
+        }
+
+        [Fact]
+        public void EmptyName_EmptyPassword_WrongPassword_ShowTheirMessages()
+        {
+            PasswordLogin("", fx.Pwd);
+            Assert.Contains("请输入姓名！", MessageText());
+            PasswordLogin(fx.Staff, " ");
+            Assert.Contains("请输入密码！", MessageText());
+            PasswordLogin(fx.Staff, "wrong" + fx.Pwd);
+            Assert.Contains("用户名或密码错误", MessageText());
+            Assert.True(fx.Login.Visible);
+            Assert.Null(Open<Frm_MainItem>());
+        }
+
+        [Fact]
+        public void QrLogin_LogsInOnceTheCodeIsConfirmed()
+        {
+            // The timer asks for a code (state 1: polling it) and shows it in the QR control.
+            string url = null;
+            ClientStartFixture.WaitFor(() => (url = (string)fx.Login.Invoke((Func<string>)(() => Field<int>("state") == 1 ? Field<Control>("barCodeControl1").Text : null))) != null);
+            Thread.Sleep(2000);
+            Assert.True(fx.Login.Visible);
+            using (var web = new WebClient())
+                web.UploadValues(url, new NameValueCollection { { "staffname", fx.Staff }, { "password", fx.Pwd } });
+            ClientStartFixture.WaitFor(() => Open<Frm_MainItem>() != null && !fx.Login.Visible);
+            Assert.Equal(fx.Number, Client.Instance.Operater.UserID);
+            Logout(Open<Frm_MainItem>());
+        }
+
+        [Fact]
+        public void SecondLoginElsewhere_ShowsWarningInFirstClient()
+        {
+            Frm_MainItem main = LoginMain();
+            var other = new DuplexChannelFactory<IErpContract>(new InstanceContext(new OtherClient()), "ErpClient").CreateChannel();
+            Assert.True(other.LoginERP(new CurrentOperater { UserID = fx.Number, UserName = fx.Staff }));
+            ClientStartFixture.WaitFor(() => Open<Frm_WarnClose>() != null);
+            Frm_WarnClose warn = Open<Frm_WarnClose>();
+            // OK would end this process; the test closes the warning without it.
+            warn.Invoke((Action)(() => { warn.DialogResult = DialogResult.Cancel; }));
+            other.ExitERP(new CurrentOperater { UserID = fx.Number });
+            ((ICommunicationObject)other).Close();
+            Logout(main);
+        }
+
+        [Fact]
+        public void StoredReminder_PopsUpForTheLoggedInUser()
+        {
+            Frm_MainItem main = LoginMain();
+            DbHelperMySQL.ExecuteSql("insert into z_message_remind(staffnumber, title, info, senddate, state, operrecord) values(@n, '取件提醒', @i, now() - interval 1 minute, 0, 0)",
+                new MySqlParameter("@n", fx.Number), new MySqlParameter("@i", "订单" + fx.Tag + "今日取件"));
+            ClientStartFixture.WaitFor(() => Open<Frm_Rminding>() != null);
+            Frm_Rminding popup = Open<Frm_Rminding>();
+            Assert.Contains("订单" + fx.Tag + "今日取件", (string)popup.Invoke((Func<string>)(() => popup.Controls[0].Text)));
+            popup.Invoke((Action)popup.Close);
+            Logout(main);
+        }
+
+        [CallbackBehavior(UseSynchronizationContext = false)]
+        class OtherClient : IErpCallback
+        {
+            public void Check(DateTime time) { }
+            public void NotifyRemindInfo(int id, string title, string info) { }
+            public void NotifyRemoteLogin() { }
+            public void GetNetWork(string time) { }
+        }
+    }
+}
