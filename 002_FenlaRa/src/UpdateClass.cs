@@ -5,6 +5,7 @@ namespace FenlaRa
     using System.IO;
     using System.Windows.Forms;
     using FenlaRa.SXUpdate;
+    using FenlaRa.ContractClient;
 
     public class UpdateClass
     {
