@@ -9,11 +9,6 @@ namespace FenlaRa
 {
     public partial class A_PhotoSet : UserControl
     {
-        private static string SqlText(object value)
-        {
-            return Convert.ToString(value).Replace("'", "''");
-        }
-
         private void btn_qj_updatetime_Click(object sender, EventArgs e)
         {
             if (string.IsNullOrEmpty(txt_qjcount.Text))

@@ -5,8 +5,6 @@ using DevExpress.XtraEditors;
 using System.Collections.Generic;
 using DorvaTixCommon.Util;
 using FenlaRa.ContractClient;
-using FenlaRa.ReportSX;
-using FenlaRa.ContractReport;
 using MetroFramework.Controls;
 using DevExpress.XtraPrinting;
 using DorvaTixControls.Button;

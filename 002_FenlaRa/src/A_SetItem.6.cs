@@ -4,14 +4,11 @@ using DevComponents.DotNetBar.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using Microsoft.VisualBasic;
 using DorvaTixCommon;
-using FenlaRa.DBProvider;
-using DorvaTixReport;
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Newtonsoft.Json;
-using static NetAccount.NetAccountHelper;
 using DevExpress.XtraGrid.Columns;
 
 using DevExpress.XtraEditors;

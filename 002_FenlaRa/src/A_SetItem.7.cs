@@ -11,8 +11,6 @@ using DevExpress.XtraCharts.Native;
 using DevExpress.XtraCharts.Designer;
 using System.Windows.Forms.DataVisualization.Charting;
 using DevExpress.XtraGrid;
-using BaseFunction;
-using ServiceModel;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraPrinting;
 using Newtonsoft.Json;

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using FenlaRa.UserControlSet.Control.A_SetSystem;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

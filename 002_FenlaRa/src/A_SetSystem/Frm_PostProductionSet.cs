@@ -16,7 +16,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using FenlaRa.ContractClient;
 using FenlaRa.A_SetSystem;
-using FenlaRa.Moudel;
 using DorvaTixCommon;
 using DorvaTixControls;
 
