@@ -35,10 +35,10 @@ namespace FenlaRa.A_SetSystem
             return g;
         }
 
-        /// <summary>一排一排摆放控件（超出宽度换行），容器停靠在 dock 边</summary>
+        /// <summary>一排一排摆放控件（超出宽度换行：先设了宽度的容器按其宽度，否则 1180），容器停靠在 dock 边</summary>
         public static Control Bar(Control panel, DockStyle dock, params Control[] items)
         {
-            int x = 10, y = 10, width = 1180;
+            int x = 10, y = 10, width = panel.Width > 300 ? panel.Width - 10 : 1180;
             foreach (Control c in items)
             {
                 int w = c is Label ? Math.Max(70, TextRenderer.MeasureText(c.Text, c.Font).Width + 6)
