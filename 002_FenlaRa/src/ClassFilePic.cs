@@ -9,8 +9,8 @@ using DevExpress.XtraReports.UI;
 namespace FenlaRa
 {
     /// <summary>
-    /// Static and instance helpers for pictures, file copy and charts. JpgResample.dll must be
-    /// loadable when a native method is first called, or a DllNotFoundException is raised there.
+    /// Static and instance helpers for pictures, file copy and charts. RotatePic calls the native
+    /// JpgResample.dll, which must be loadable then, or a DllNotFoundException is raised there.
     /// </summary>
     public class ClassFilePic
     {
@@ -24,9 +24,15 @@ namespace FenlaRa
         public static void ResizeImage(string strOrigImgPath, string strNewImgPath, int nNewWidth, int nNewHeight)
         {
 
-            // Quality is always 95 here. The width and height go straight to the native call with
-            // no aspect handling on the managed side.
-            ResamplePicA(strOrigImgPath, strNewImgPath, nNewWidth, nNewHeight, 95);
+            // Quality is always 95 here. The picture is fitted inside nNewWidth x nNewHeight,
+            // keeping its aspect ratio, and saved as JPEG.
+            using (Image imgOrig = imageInput(strOrigImgPath))
+            using (Bitmap imgNew = ResizeImage(imgOrig, nNewWidth, nNewHeight))
+            {
+                System.Drawing.Imaging.EncoderParameters quality = new System.Drawing.Imaging.EncoderParameters(1);
+                quality.Param[0] = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 95L);
+                imgNew.Save(strNewImgPath, Array.Find(System.Drawing.Imaging.ImageCodecInfo.GetImageEncoders(), c => c.FormatID == System.Drawing.Imaging.ImageFormat.Jpeg.Guid), quality);
+            }
         }
 
         //从图像文件中读到图像数据缓存到文件中
