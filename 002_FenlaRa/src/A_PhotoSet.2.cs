@@ -6,10 +6,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using FenlaRa.ContractClient;
-using DorvaTixCommon.Extensions;
-using DorvaTixCommon.Others;
 using System.ServiceModel;
-using DorvaTixCommon.CsvServices;
 
 namespace FenlaRa
 {

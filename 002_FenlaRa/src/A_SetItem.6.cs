@@ -12,7 +12,6 @@ using Newtonsoft.Json;
 using DevExpress.XtraGrid.Columns;
 
 using DevExpress.XtraEditors;
-using DevExpress.XtraBars;
 
 
 namespace FenlaRa

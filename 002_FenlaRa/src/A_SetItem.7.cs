@@ -5,10 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Rendering;
-using DevExpress.XtraCharts;
-using DevExpress.XtraCharts.Native;
-using DevExpress.XtraCharts.Designer;
 using System.Windows.Forms.DataVisualization.Charting;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors.Repository;
@@ -17,7 +13,6 @@ using Newtonsoft.Json;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraReports.UI;
 using DorvaTixCommon;
-using DevExpress.XtraSplashScreen;
 
 namespace FenlaRa
 {

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms; 
 using System.Drawing;
 using DevExpress.XtraEditors;
-using DevExpress.XtraLayout.Utils;
 using DevExpress.Utils;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
@@ -17,7 +16,6 @@ using System.Windows;
 
 using Newtonsoft.Json;
 using System.ServiceModel;
-using DorvaTixCommon.iService;
 
 
 namespace FenlaRa

@@ -1,10 +1,7 @@
 using DevExpress.XtraEditors;
-using DorvaTixCommon.Log;
 using DorvaTixCommon.Util;
 using DorvaTixControls;
 using DorvaTixControls.Button;
-using DorvaTixControls.Controls.dgv;
-using DorvaTixControls.Controls.dialog;
 using FenlaRa.ContractClient;
 using System;
 using System.Collections.Generic;

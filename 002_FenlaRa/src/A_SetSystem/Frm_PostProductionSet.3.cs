@@ -4,9 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DorvaTixCommon.UIControl;
 using FenlaRa.ContractClient;
-using DorvaTixCommon.Tools;
 
 namespace FenlaRa.A_SetSystem
 {
