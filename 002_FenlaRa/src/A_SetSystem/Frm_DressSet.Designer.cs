@@ -248,7 +248,6 @@ namespace FenlaRa.A_SetSystem
             gridView7.FocusedRowChanged += gridView7_FocusedRowChanged;
             gridView8.FocusedRowChanged += gridView8_FocusedRowChanged;
             gridView9.FocusedRowChanged += gridView9_FocusedRowChanged;
-            button1021.Load += button1021_Load;
 
             xtraTabControl1.Dock = DockStyle.Fill;
             xtraTabControl1.TabPages.AddRange(new DevExpress.XtraTab.XtraTabPage[] {
