@@ -8,7 +8,7 @@ namespace FenlaRa.A_SetSystem
 {
     /// <summary>
     /// 整体设定：本店的系统初始设定（s_systeminitialset，一店一行；各开关与公休日也由拍照设定页写入）。
-    /// 每一项一行，改值后保存
+    /// 每一项一行，改值后保存（清空的项写为空值）
     /// </summary>
     public class Frm_AllShopSet : UserControl
     {
@@ -35,8 +35,7 @@ namespace FenlaRa.A_SetSystem
             DataTable dt = Client.Instance.getDateSetting("s_systeminitialset", Shop, "").Tables[0];
             if (dt.Rows.Count == 0)
             {
-                Dictionary<string, object> dic = new Dictionary<string, object> { { "shop_code", Shop } };
-                Client.Instance.addDateSetting("s_systeminitialset", Shop, dic, dic, false);
+                Client.Instance.addDateSetting("s_systeminitialset", Shop, null, new Dictionary<string, object> { { "shop_code", Shop } }, false);
                 dt = Client.Instance.getDateSetting("s_systeminitialset", Shop, "").Tables[0];
             }
             setRow = dt.Rows.Count > 0 ? dt.Rows[0] : null;
@@ -46,27 +45,38 @@ namespace FenlaRa.A_SetSystem
             if (setRow != null)
                 foreach (DataColumn c in dt.Columns)
                     if (c.ColumnName != "id" && c.ColumnName != "shop_code" && c.ColumnName != "setkey")
-                        items.Rows.Add(c.ColumnName, setRow[c].ToString());
+                        items.Rows.Add(c.ColumnName, setRow[c] == DBNull.Value ? "" : Frm_Set_ShopSet.ValueText(setRow[c]));
             items.AcceptChanges();
             dgv_set.DataSource = items;
             dgv_set.Columns[0].ReadOnly = true;
         }
 
-        /// <summary>只写改过的项</summary>
+        /// <summary>本店的一行换成改后的值（同一 id）；写不进时放回原来的值</summary>
         public string Save()
         {
             dgv_set.EndEdit();
             DataTable items = (DataTable)dgv_set.DataSource;
-            int changed = 0;
+            if (setRow == null || items.GetChanges() == null) return "没有修改。";
+            Dictionary<string, object> old = new Dictionary<string, object>();
+            foreach (DataColumn c in setRow.Table.Columns)
+                if (c.ColumnName != "setkey" && setRow[c] != DBNull.Value)
+                    old.Add(c.ColumnName, Frm_Set_ShopSet.ValueText(setRow[c]));
+            Dictionary<string, object> now = new Dictionary<string, object>(old);
             foreach (DataRow r in items.Rows)
             {
-                if (r.RowState != DataRowState.Modified) continue;
-                if (!Client.Instance.alertbaseSet("s_systeminitialset", r["值", DataRowVersion.Original].ToString(), r["值"].ToString(), r["设定项"].ToString(), Shop))
-                    return "保存失败：" + r["设定项"];
-                changed++;
+                string name = r["设定项"].ToString(), value = r["值"].ToString();
+                if (value == "") now.Remove(name);
+                else now[name] = value;
+            }
+            if (!Client.Instance.delDateSetting("s_systeminitialset", Shop, "1 = 1")) return "保存失败！";
+            if (Client.Instance.addDateSetting("s_systeminitialset", Shop, null, now, false) != "")
+            {
+                Client.Instance.addDateSetting("s_systeminitialset", Shop, null, old, false);
+                LoadSet();
+                return "保存失败！";
             }
             LoadSet();
-            return changed == 0 ? "没有修改。" : "保存成功！";
+            return "保存成功！";
         }
     }
 }

@@ -45,7 +45,8 @@ namespace FenlaRa.A_SetSystem
             };
         }
 
-        private static string ValueText(object v)
+        /// <summary>写回数据库用的文字：日期按 yyyy-MM-dd HH:mm:ss，数字按不变区域</summary>
+        internal static string ValueText(object v)
         {
             return v is DateTime ? ((DateTime)v).ToString("yyyy-MM-dd HH:mm:ss") : Convert.ToString(v, CultureInfo.InvariantCulture);
         }

@@ -1,0 +1,230 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using FenlaRa.A_SetSystem;
+using FenviRio.DBUtility;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace FenlaRa.Tests
+{
+    /// <summary>
+    /// 系统设定：从登录进入，打开系统设定（模块 N），在各设定页上按按钮，看数据库
+    /// </summary>
+    [Collection("client")]
+    public class SettingsTests
+    {
+        const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+        readonly ClientStartFixture fx;
+
+        public SettingsTests(ClientStartFixture fx)
+        {
+            this.fx = fx;
+        }
+
+        string Shop { get { return "S" + fx.Tag; } }
+
+        static T F<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, All).GetValue(o);
+        }
+
+        T Ui<T>(Func<T> f)
+        {
+            return (T)fx.Login.Invoke(f);
+        }
+
+        void Ui(Action a)
+        {
+            fx.Login.Invoke(a);
+        }
+
+        void Text(object o, string field, string text)
+        {
+            Ui(() => F<Control>(o, field).Text = text);
+        }
+
+        /// <summary>在界面线程按下处理方法；依次回答它弹出的消息框（默认确定），返回各消息框的文字</summary>
+        string Press(object target, string handler, params DialogResult[] answers)
+        {
+            IAsyncResult call = fx.Login.BeginInvoke((Action)(() => target.GetType().GetMethod(handler, All).Invoke(target, new object[] { null, EventArgs.Empty })));
+            List<string> texts = new List<string>();
+            while (!call.IsCompleted)
+            {
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                if (box == null) { Thread.Sleep(50); continue; }
+                texts.Add(string.Join("|", box.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
+                DialogResult r = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.OK;
+                box.Invoke((Action)(() => box.DialogResult = r));
+                ClientStartFixture.WaitFor(() => box.IsDisposed || !box.Visible);
+            }
+            fx.Login.EndInvoke(call);
+            return string.Join("\n", texts);
+        }
+
+        long Count(string sql, params object[] args)
+        {
+            return Convert.ToInt64(DbHelperMySQL.Query(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray()).Tables[0].Rows[0][0]);
+        }
+
+        /// <summary>登录（岗位带系统设定的 N1–N12 权限），打开系统设定；结束时关掉并注销</summary>
+        void InSystemSet(Action<Frm_SystemSet> job)
+        {
+            DbHelperMySQL.ExecuteSql("update c_functiontable set popedom14 = '1,2,3,4,5,6,7,8,9,10,11,12' where gangwei_code = @g", new MySqlParameter("@g", "G" + fx.Tag));
+            fx.Login.Invoke((Action)(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; }));
+            fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", All).Invoke(fx.Login, new object[] { null, null })));
+            ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_MainItem>().Any(f => f.Visible) && !fx.Login.Visible);
+            Frm_MainItem main = Application.OpenForms.OfType<Frm_MainItem>().First(f => f.Visible);
+            Frm_SystemSet set = Ui(() => { Frm_SystemSet s = new Frm_SystemSet(); s.Show(); return s; });
+            try
+            {
+                job(set);
+            }
+            finally
+            {
+                Ui(() => set.Close());
+                main.Invoke((Action)(() => typeof(Frm_MainItem).GetMethod("btn_logout_Click", All).Invoke(main, new object[] { null, null })));
+                ClientStartFixture.WaitFor(() => fx.Login.Visible);
+            }
+        }
+
+        /// <summary>点左边的菜单打开设定页</summary>
+        T Page<T>(Frm_SystemSet set, string menu, string field) where T : Control
+        {
+            Press(set, menu);
+            ClientStartFixture.WaitFor(() => F<T>(set, field) != null);
+            return F<T>(set, field);
+        }
+
+        [Fact]
+        public void StoreSettings_PickupPoint_AddRefusesDuplicateAndEmpty_RenameDelete()
+        {
+            InSystemSet(set =>
+            {
+                // 有 N2 权限时门市设定随窗口打开
+                A_SetItem item = F<A_SetItem>(set, "frmMenshi");
+                Text(item, "textEdit13", "取件点" + fx.Tag);
+                Assert.Contains("新增成功", Press(item, "button106_Click"));
+                Assert.Contains("数据已存在", Press(item, "button106_Click"));
+                Text(item, "textEdit13", " ");
+                Assert.Contains("请输入取件点", Press(item, "button106_Click"));
+                Assert.Equal(1, Count("select count(*) from s_taktable where shop_code = @p0 and takaddress = @p1", Shop, "取件点" + fx.Tag));
+
+                Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(item, "gridView3").FocusedRowHandle = 0);
+                Text(item, "textEdit13", "新取件点" + fx.Tag);
+                Press(item, "button105_Click");
+                Assert.Equal(1, Count("select count(*) from s_taktable where shop_code = @p0 and takaddress = @p1", Shop, "新取件点" + fx.Tag));
+                Assert.Contains("删除成功", Press(item, "button104_Click"));
+                Assert.Equal(0, Count("select count(*) from s_taktable where shop_code = @p0", Shop));
+            });
+        }
+
+        [Fact]
+        public void PhotoSettings_PhotoType_And_DailyPhotoQuota()
+        {
+            InSystemSet(set =>
+            {
+                A_PhotoSet photo = Page<A_PhotoSet>(set, "lab_a04_Click", "frmPhoto");
+                Text(photo, "textEdit14", "婚纱照" + fx.Tag);
+                Assert.Contains("新增成功", Press(photo, "button109_Click"));
+                Assert.Equal(1, Count("select count(*) from s_phototype where shop_code = @p0 and phototype = @p1", Shop, "婚纱照" + fx.Tag));
+
+                // 三天、每天上午 10 点 5 组
+                Ui(() =>
+                {
+                    F<DorvaTixControls.Controls.SuperTimeDay>(photo, "superTimeDay1").Text = "2030-01-01";
+                    F<DorvaTixControls.Controls.SuperTimeDay>(photo, "superTimeDay2").Text = "2030-01-03";
+                    F<Control>(photo, "txt_time").Text = "10:00";
+                    F<Control>(photo, "txt_count").Text = "5";
+                });
+                Assert.Contains("设置成功", Press(photo, "button106_Click"));
+                Assert.Equal(3, Count("select count(*) from s_pcdefault_monthset where pctype = 0 and shop_code = @p0 and pcday between '20300101' and '20300103' and timecount = 5", Shop));
+            });
+        }
+
+        [Fact]
+        public void DressSettings_Kind_DressWithPicture_BrowseImage_ImportFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "dress" + fx.Tag) + "/";
+            Directory.CreateDirectory(dir);
+            FenlaRa.ContractClient.Client.Instance.Config.DressPath = dir;
+            InSystemSet(set =>
+            {
+                Frm_DressSet dress = Page<Frm_DressSet>(set, "lab_a02_Click", "frmDress");
+                Text(dress, "textEdit13", "婚纱" + fx.Tag);
+                Assert.Contains("新增成功", Press(dress, "button1021_Click"));
+                Assert.Equal(1, Count("select count(*) from s_dress_kindset where shop_code = @p0 and category_name = @p1", Shop, "婚纱" + fx.Tag));
+
+                Ui(() =>
+                {
+                    F<Control>(dress, "txt_fdid").Text = "a" + fx.Tag;
+                    F<Control>(dress, "txt_shoujia").Text = "800";
+                    F<Control>(dress, "txt_jinhuo").Text = "300";
+                });
+                Assert.Contains("礼服添加成功", Press(dress, "button1015_Click"));
+                Assert.Equal(1, Count("select count(*) from s_dress_infoset where shop_code = @p0 and fdid = @p1", Shop, "A" + fx.Tag));
+
+                // 主图 800x600 → 浏览图在 400x400 内，宽 400
+                using (Bitmap b = new Bitmap(800, 600)) b.Save(dir + "A" + fx.Tag + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(dress, "gridView6").FocusedRowHandle = 0);
+                Press(dress, "button11_Click");
+                string browse = Directory.GetFiles(dir).Single(f => f.ToUpper().EndsWith("A" + fx.Tag.ToUpper() + "-Z.JPG"));
+                using (Image z = Image.FromFile(browse)) Assert.Equal(new Size(400, 300), z.Size);
+
+                // 汇入：有主图的编号记主图，另一张新编号的图建一条礼服
+                using (Bitmap b = new Bitmap(20, 20)) b.Save(dir + "B" + fx.Tag + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                Assert.Contains("汇入完成", Press(dress, "button1014_Click"));
+                Assert.Equal(2, Count("select count(*) from s_dress_infoset where shop_code = @p0 and master_graphic = 1", Shop));
+            });
+        }
+
+        [Fact]
+        public void PostProductionSettings_PickupType_AddRefusesEmpty()
+        {
+            InSystemSet(set =>
+            {
+                Frm_PostProductionSet pps = Page<Frm_PostProductionSet>(set, "lab_a05_Click", "frmPPS");
+                Assert.Contains("请填写取件类型", Press(pps, "btn_ty_add_Click"));
+                Text(pps, "txt_sendtype", "快递" + fx.Tag);
+                Press(pps, "btn_ty_add_Click");
+                Assert.Equal(1, Count("select count(*) from s_sendtypeset where shop_code = @p0 and sendtype = @p1", Shop, "快递" + fx.Tag));
+            });
+        }
+
+        [Fact]
+        public void MissingPages_VipDiscount_AddRefusesDuplicate_Update_Delete_AndAllShopSetSaves()
+        {
+            InSystemSet(set =>
+            {
+                Frm_VipDiscount vip = Page<Frm_VipDiscount>(set, "labelX2_Click", "frmVipDis");
+                SetTableGrid grid = vip.Discounts;
+                string r = Ui(() =>
+                {
+                    grid.Edits[0].Text = "金卡" + fx.Tag;
+                    grid.Edits[1].Text = "0.8";
+                    return grid.AddRow() + grid.AddRow();
+                });
+                Assert.Equal("新增成功！名称已存在！", r);
+                Assert.Equal("修改成功！", Ui(() => { grid.Edits[1].Text = "0.7"; return grid.UpdateRow(); }));
+                Assert.Equal(1, Count("select count(*) from s_vipdiscount where shop_code = @p0 and discount_name = @p1 and discount = 0.7", Shop, "金卡" + fx.Tag));
+                Assert.Equal("删除成功！", Ui(() => grid.DeleteRow()));
+                Assert.Equal(0, Count("select count(*) from s_vipdiscount where shop_code = @p0", Shop));
+
+                Frm_AllShopSet all = Page<Frm_AllShopSet>(set, "labelX5_Click", "fallset");
+                Assert.Equal("保存成功！", Ui(() =>
+                {
+                    DataTable items = (DataTable)all.dgv_set.DataSource;
+                    items.Select("设定项 = 'photorestday'")[0]["值"] = "3";
+                    return all.Save();
+                }));
+                Assert.Equal(1, Count("select count(*) from s_systeminitialset where shop_code = @p0 and photorestday = '3'", Shop));
+            });
+        }
+    }
+}
