@@ -9,27 +9,22 @@ using FenviRio.DBUtility;
 using FenviRio.Service;
 using Xunit;
 
+// The server is a set of singletons: test classes of this assembly run one after another.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace FenviRio.Tests
 {
     [CollectionDefinition("server")]
     public class ServerCollection : ICollectionFixture<ServerFixture> { }
 
     /// <summary>
-    /// Starts the server behind its serial check: loads server_config.ini through Server's own
+    /// Starts the server behind its serial check (tables from db/schema*.sql, loaded by .ci/run): loads server_config.ini through Server's own
     /// LoadConfig, then Init and StartService of every service, as Server.Init/Start do.
     /// DORVATIX_DB / DORVATIX_LOGDB / DORVATIX_SPDB override the database names.
     /// </summary>
     public class ServerFixture : IDisposable
     {
         public const string Base = "net.tcp://127.0.0.1:18000/DorvaTixTech/";
-
-        // Fallback for the tables these tests touch, until db/schema.sql is loaded by .ci/run.
-        static readonly string[] MainTables =
-        {
-            "CREATE TABLE IF NOT EXISTS s_consumptionitem_subtype (id INT AUTO_INCREMENT PRIMARY KEY, category VARCHAR(50), ckssubtype VARCHAR(50), shop_code VARCHAR(50), setkey VARCHAR(50), iscanupdate SMALLINT)",
-            "CREATE TABLE IF NOT EXISTS c_customerorder (id INT AUTO_INCREMENT PRIMARY KEY, orderId VARCHAR(50), customerid VARCHAR(50), shop_code VARCHAR(50))",
-        };
-        static readonly string LogTable = "CREATE TABLE IF NOT EXISTS action_log (id INT AUTO_INCREMENT PRIMARY KEY, module VARCHAR(50), controller VARCHAR(100), action VARCHAR(50), old_data TEXT, data TEXT, customer_id VARCHAR(50), staff_name VARCHAR(50), staff_id VARCHAR(50), ip VARCHAR(50), update_time DATETIME, create_time DATETIME, delete_time DATETIME)";
 
         public static AbstractServerService[] Services
         {
@@ -40,13 +35,7 @@ namespace FenviRio.Tests
 
         public ServerFixture()
         {
-            // Server reads BaseDirectory + "server_config.ini"; in xunit's AppDomain under Mono the
-            // base directory has no trailing slash, so the shipped file is put where it looks.
-            string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "server_config.ini");
-            if (ConfigPath != shipped) File.Copy(shipped, ConfigPath, true);
             Assert.True(LoadConfig());
-            foreach (string sql in MainTables) DbHelperMySQL.ExecuteSql(sql);
-            DbHelperMySQL.ExecuteSqlLog(LogTable);
             foreach (AbstractServerService s in Services) Assert.True(s.Init(), s.GetType().Name + ".Init");
             foreach (AbstractServerService s in Services) s.StartService();
         }
@@ -59,7 +48,11 @@ namespace FenviRio.Tests
         /// <summary>Server's private LoadConfig, then the database overrides.</summary>
         public static bool LoadConfig()
         {
-            bool ok = (bool)typeof(Server).GetMethod("LoadConfig", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Server.Instance, null);
+            // Server reads BaseDirectory + "server_config.ini"; in xunit's AppDomain under Mono the
+            // base directory has no trailing slash, so the shipped file is put where it looks.
+            string shipped = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "server_config.ini");
+            if (ConfigPath != shipped && File.Exists(shipped)) File.Copy(shipped, ConfigPath, true);
+            bool ok = ServerLoadConfig();
             if (ok)
             {
                 var cfg = Server.Instance.ServerConfig;
@@ -68,6 +61,12 @@ namespace FenviRio.Tests
                 cfg.SpDB.DataBase = Environment.GetEnvironmentVariable("DORVATIX_SPDB") ?? cfg.SpDB.DataBase;
             }
             return ok;
+        }
+
+        /// <summary>Server's own private LoadConfig.</summary>
+        public static bool ServerLoadConfig()
+        {
+            return (bool)typeof(Server).GetMethod("LoadConfig", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Server.Instance, null);
         }
 
         public static T Open<T>(object callback, string name)

@@ -7,6 +7,7 @@ using System.ServiceModel;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using DorvaTixCommon.Config;
 using DorvaTixCommon.Contract;
 using DorvaTixCommon.Util;
 using FenviRio.ContractImpl;
@@ -27,11 +28,25 @@ namespace FenviRio.Tests
     }
 
     [Collection("server")]
-    public class ServerTests
+    public class ServerTests : IDisposable
     {
         static readonly string Today = DateTime.Now.ToString("yyMMdd");
         readonly string tag = Guid.NewGuid().ToString("N").Substring(0, 8);
         readonly IErpContract erp = ServerFixture.Open<IErpContract>(new ErpCallback(), "Erp");
+        // The settings the tests change, put back afterwards (the server saves its config to disk).
+        readonly c_web_config web = Server.Instance.ServerConfig.Web;
+        readonly string[] saved = Settings(Server.Instance.ServerConfig);
+
+        static string[] Settings(c_chb_config c)
+        {
+            return new[] { c.Authorize, c.Web.Suxuanhttp, c.Web.Suxuanmxmx, c.Web.Crmhttp, c.Web.Viphttp, c.Web.ConnectCrm, c.Web.ConnectVip };
+        }
+
+        public void Dispose()
+        {
+            Server.Instance.ServerConfig.Authorize = saved[0];
+            web.Suxuanhttp = saved[1]; web.Suxuanmxmx = saved[2]; web.Crmhttp = saved[3]; web.Viphttp = saved[4]; web.ConnectCrm = saved[5]; web.ConnectVip = saved[6];
+        }
 
         static Form WaitForm(Func<Form, bool> match)
         {
@@ -53,7 +68,7 @@ namespace FenviRio.Tests
             File.Delete(ini);
             try
             {
-                Assert.False(ServerFixture.LoadConfig());
+                Assert.False(ServerFixture.ServerLoadConfig());
                 Assert.Contains("<c_chb_config", File.ReadAllText(ini));
                 Assert.Equal("", Server.Instance.ServerConfig.Web.Suxuanhttp);
             }
@@ -139,15 +154,8 @@ namespace FenviRio.Tests
         {
             // Mono gives no RemoteEndpointMessageProperty on net.tcp, so the address is unknown.
             Server.Instance.ServerConfig.Authorize = "intranet";
-            try
-            {
-                Assert.False(erp.LoginERP(new CurrentOperater { UserID = "U" + tag }));
-                Assert.False(ErpImpl.LoginMonitors.ContainsKey("U" + tag));
-            }
-            finally
-            {
-                Server.Instance.ServerConfig.Authorize = "outernet";
-            }
+            Assert.False(erp.LoginERP(new CurrentOperater { UserID = "U" + tag }));
+            Assert.False(ErpImpl.LoginMonitors.ContainsKey("U" + tag));
         }
 
         [Fact]
@@ -170,7 +178,6 @@ namespace FenviRio.Tests
         [Fact]
         public void GetBaseSet_PostsWithToken_AndTurnsTheReplyIntoTables()
         {
-            var web = Server.Instance.ServerConfig.Web;
             using (var platform = new TinyPlatform(18050))
             {
                 web.Suxuanhttp = platform.Url + "erp/";
@@ -196,7 +203,6 @@ namespace FenviRio.Tests
         [Fact]
         public void SynQueues_PostEachItem_AndRetryAFailedOneAtMostThreeTimes()
         {
-            var web = Server.Instance.ServerConfig.Web;
             using (var platform = new TinyPlatform(18052))
             {
                 web.ConnectCrm = "1";

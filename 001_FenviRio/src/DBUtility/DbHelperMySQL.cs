@@ -1,9 +1,6 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Data;
-using System.Reflection;
-using System.Runtime.CompilerServices;
 using DorvaTixCommon.Config;
 using log4net;
 using MySql.Data.MySqlClient;
@@ -16,18 +13,6 @@ namespace FenviRio.DBUtility
     public abstract class DbHelperMySQL
     {
         private static readonly ILog logger = LogManager.GetLogger(typeof(DbHelperMySQL));
-
-        static DbHelperMySQL()
-        {
-            // MariaDB 10.6+ 把 utf8 称为 utf8mb3(SHOW WARNINGS、desc 等结果列),MySql.Data 6.9 不认识这个名字:按 utf8 处理
-            Type map = typeof(MySqlConnection).Assembly.GetType("MySql.Data.MySqlClient.CharSetMap");
-            RuntimeHelpers.RunClassConstructor(map.TypeHandle);
-            IDictionary mapping = (IDictionary)map.GetField("mapping", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            lock (mapping.SyncRoot)
-            {
-                if (!mapping.Contains("utf8mb3")) mapping["utf8mb3"] = mapping["utf8"];
-            }
-        }
 
         /// <summary>
         /// 由库配置拼出连接串;database 为空时用配置中的库名
@@ -44,7 +29,7 @@ namespace FenviRio.DBUtility
             builder.ConvertZeroDateTime = true;
             builder.SslMode = MySqlSslMode.None;
             builder.AutoEnlist = false;
-            return builder.ConnectionString;
+            return builder.ConnectionString + ";commandinterceptors=" + typeof(CollationInterceptor).AssemblyQualifiedName;
         }
 
         public static string connectionString
@@ -186,6 +171,20 @@ namespace FenviRio.DBUtility
                     return 0;
                 }
             }
+        }
+    }
+
+    /// <summary>
+    /// MariaDB 10.10 起 SHOW COLLATION 含 id 为空的行,字符集名写作 utf8mb3,MySql.Data 6.9 连接时都读不了:
+    /// 换成只含有 id 的行、utf8mb3 记作 utf8 的同列查询
+    /// </summary>
+    public class CollationInterceptor : BaseCommandInterceptor
+    {
+        public override bool ExecuteReader(string sql, CommandBehavior behavior, ref MySqlDataReader returnValue)
+        {
+            if (sql != "SHOW COLLATION") return false;
+            returnValue = new MySqlCommand("select ID as id, replace(CHARACTER_SET_NAME, 'utf8mb3', 'utf8') as charset from information_schema.COLLATIONS where ID is not null", ActiveConnection).ExecuteReader(behavior);
+            return true;
         }
     }
 
