@@ -93,14 +93,14 @@ namespace FenviRio.Tests
             "insert into sm_yhmbinfo (orderId,spid,mbstate,xgtcount,sjcount,yixuancount,mbremarks,mbday,mbstaff,createtime,shop_code,shop_name,setkey) values ('1','1','1','1','1','1','1','1','1','1','1','1','1')", // A_ShuMa/Frm_AddYHMB.cs:146
             "insert into sm_yqmxinfo (photoid,orderId,mxstate,xpstaff,xpwcday,xpcount,texiaocount,zxpcount,xpremarks,createtime,shop_code,shop_name,filesizes,setkey) values ('1','1','1','1','1','1','1','1','1','1','1','1','1','1')", // A_ShuMa/Frm_AddYQMX.cs:156
             "insert into sm_yqzhuandanginfo (photoid,orderId,yqzdstate,tiaosestaff,zdday,zdcount,zdremark,createtime,shop_code,shop_name,setkey) values ('1','1','1','1','1','1','1','1','1','1','1')", // A_ShuMa/Frm_AddYQZD.cs:150
-            "desc uploadrecord", // Service/ErpClientService.cs:112 (desc of a table it upgrades)
+            "desc uploadrecord", // Service/ErpClientService.cs:112 form (made at :449; nothing here queries it)
             "update z_message_remind set state = 1 where id in (1)", // Service/ErpClientService.cs:260
             "INSERT INTO z_sms_waitsend(telnum, telcontent, sendtime, opertime, smstate, shop_code, shop_name, yx,ms_remarks) VALUES ('1','1','1','1',0,'1','',0,'')", // Service/MessageSendService.cs:365
         };
 
         static readonly string[] Sp =
         {
-            "desc x_allwarn", // Service/SpClientService.cs:197 (desc of a table it upgrades; x_allwarn is made at :300)
+            "desc x_allwarn", // Service/SpClientService.cs:197 form (made at :300; nothing here queries it)
             "delete from x_phopo where id in (select id from (select id from x_phopo group by orderId, PhotoNum having count(*) > 1) as temp )", // Service/SpClientService.cs:331
             "INSERT INTO x_shortkeys (keyname, keyvalue) VALUES('SpecialCKey', '')", // Service/SpClientService.cs:257
             "desc x_systeminit", // Service/SpClientService.cs:197
