@@ -40,7 +40,7 @@ namespace FenlaRa.Tests
             try
             {
                 Assert.StartsWith("UpdateServer ready", server.StandardOutput.ReadLine());
-                Client.Instance.Config = new c_erp_config { Server = "127.0.0.1", UpdatePort = 18310, Version = "2.0.0" };
+                Client.Instance.Config = new c_erp_config { Server = "127.0.0.1", UpdatePort = "18310", Version = "2.0.0" };
 
                 Assert.True(StartUpdate());
                 Assert.Equal("new file", File.ReadAllText(probe));
