@@ -1,6 +1,9 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using DorvaTixCommon.Config;
 using FenlaRa.ContractClient;
 using Xunit;
@@ -19,6 +22,21 @@ namespace FenlaRa.Tests
             return version != "" && version != Client.Instance.Config.Version && update.doUpdate();
         }
 
+        private static bool FreePort(int port)
+        {
+            try
+            {
+                TcpListener listener = new TcpListener(IPAddress.Loopback, port);
+                listener.Start();
+                listener.Stop();
+                return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
+        }
+
         [Fact]
         public void OlderVersionFetchesNewFilesAndSavesVersion_EqualVersionStartsWithoutUpdate()
         {
@@ -30,8 +48,9 @@ namespace FenlaRa.Tests
             string probe = Path.Combine(bin, "updater_test", "probe.txt");
             string ini = Path.Combine(bin, "erp_config.ini");
             byte[] iniBefore = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
+            string port = Enumerable.Range(18300, 100).First(FreePort).ToString();
             string exe = Path.GetFullPath(Path.Combine(bin, "../../../../stubs/UpdateServer/bin", new DirectoryInfo(bin).Name, "UpdateServer.exe"));
-            Process server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" 18310 \"" + served + "\"")
+            Process server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + served + "\"")
             {
                 UseShellExecute = false,
                 RedirectStandardInput = true,
@@ -40,7 +59,7 @@ namespace FenlaRa.Tests
             try
             {
                 Assert.StartsWith("UpdateServer ready", server.StandardOutput.ReadLine());
-                Client.Instance.Config = new c_erp_config { Server = "127.0.0.1", UpdatePort = "18310", Version = "2.0.0" };
+                Client.Instance.Config = new c_erp_config { Server = "127.0.0.1", UpdatePort = port, Version = "2.0.0" };
 
                 Assert.True(StartUpdate());
                 Assert.Equal("new file", File.ReadAllText(probe));
@@ -53,7 +72,10 @@ namespace FenlaRa.Tests
             }
             finally
             {
-                server.Kill();
+                if (!server.HasExited)
+                {
+                    server.Kill();
+                }
                 server.WaitForExit();
                 Directory.Delete(served, true);
                 if (Directory.Exists(Path.GetDirectoryName(probe)))
