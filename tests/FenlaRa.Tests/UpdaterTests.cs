@@ -48,6 +48,7 @@ namespace FenlaRa.Tests
             string probe = Path.Combine(bin, "updater_test", "probe.txt");
             string ini = Path.Combine(bin, "erp_config.ini");
             byte[] iniBefore = File.Exists(ini) ? File.ReadAllBytes(ini) : null;
+            c_erp_config configBefore = Client.Instance.Config;
             string port = Enumerable.Range(18300, 100).First(FreePort).ToString();
             string exe = Path.GetFullPath(Path.Combine(bin, "../../../../stubs/UpdateServer/bin", new DirectoryInfo(bin).Name, "UpdateServer.exe"));
             Process server = Process.Start(new ProcessStartInfo("mono", "\"" + exe + "\" " + port + " \"" + served + "\"")
@@ -77,6 +78,7 @@ namespace FenlaRa.Tests
                     server.Kill();
                 }
                 server.WaitForExit();
+                Client.Instance.Config = configBefore;
                 Directory.Delete(served, true);
                 if (Directory.Exists(Path.GetDirectoryName(probe)))
                 {
