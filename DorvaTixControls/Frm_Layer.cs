@@ -6,7 +6,7 @@ namespace DorvaTixControls
 {
     /// <summary>
     /// 弹出窗体的基类：无系统边框，顶部 40 像素标题栏显示 Formtext，右侧关闭按钮，拖动标题栏移动窗体。
-    /// 子类把自己的控件放在标题栏下面。
+    /// 子类把自己的控件放在标题栏下面（上边距 40 像素，停靠的控件从标题栏下开始）。
     /// </summary>
     public class Frm_Layer : Form
     {
@@ -50,8 +50,9 @@ namespace DorvaTixControls
             lab_close.MouseEnter += (s, e) => lab_close.BackColor = Color.FromArgb(232, 17, 35);
             lab_close.MouseLeave += (s, e) => lab_close.BackColor = Color.Transparent;
 
-            pan_title.Dock = DockStyle.Top;
-            pan_title.Height = TitleHeight;
+            // 标题栏不停靠：窗体上边距留出 40 像素，子类停靠的控件都排在标题栏下面
+            pan_title.Bounds = new Rectangle(0, 0, ClientSize.Width, TitleHeight);
+            pan_title.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
             pan_title.BackColor = TitleColor;
             pan_title.Name = "pan_title";
             pan_title.Controls.Add(lab_title);
@@ -64,6 +65,7 @@ namespace DorvaTixControls
             BackColor = Color.White;
             FormBorderStyle = FormBorderStyle.None;
             StartPosition = FormStartPosition.CenterScreen;
+            Padding = new Padding(0, TitleHeight, 0, 0);
             Controls.Add(pan_title);
             ResumeLayout(false);
         }
