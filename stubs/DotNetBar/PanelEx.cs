@@ -21,13 +21,6 @@ namespace DevComponents.DotNetBar
         public eDotNetBarStyle ColorSchemeStyle { get; set; }
         public bool MarkupUsesStyleAlignment { get; set; }
 
-        [Browsable(true)]
-        public override string Text
-        {
-            get { return base.Text; }
-            set { base.Text = value; Invalidate(); }
-        }
-
         private void ApplyStyle()
         {
             Color back = Style.BackColor1.Resolve();
