@@ -20,14 +20,10 @@ namespace DevExpress.XtraEditors.Repository
         public string Name { get; set; }
         public bool AutoHeight { get; set; } = true;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDisabled { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceFocused { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceReadOnly { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public BorderStyles BorderStyle { get; set; }
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public FormatInfo EditFormat { get; } = new FormatInfo();
-        public DefaultBoolean AllowFocused { get; set; } = DefaultBoolean.Default;
         public object Tag { get; set; }
 
         public bool ReadOnly
@@ -37,17 +33,8 @@ namespace DevExpress.XtraEditors.Repository
         }
 
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
 
         internal void RaiseEditValueChanged(object sender) { EditValueChanged?.Invoke(sender, EventArgs.Empty); }
-        internal bool RaiseEditValueChanging(object sender, object oldValue, object newValue)
-        {
-            if (EditValueChanging == null) return true;
-            var e = new ChangingEventArgs(oldValue, newValue);
-            EditValueChanging(sender, e);
-            return !e.Cancel;
-        }
-
         /// <summary>属性变了，让所属编辑器重新套用。</summary>
         protected void OnChanged()
         {
@@ -58,7 +45,7 @@ namespace DevExpress.XtraEditors.Repository
         public void EndInit() { if (initCount > 0) initCount--; OnChanged(); }
 
         /// <summary>把编辑值按显示格式转成文本。</summary>
-        public virtual string GetDisplayText(object editValue)
+        internal virtual string GetDisplayText(object editValue)
         {
             return DisplayFormat.Format(editValue);
         }
@@ -69,25 +56,21 @@ namespace DevExpress.XtraEditors.Repository
         private int maxLength;
         private char passwordChar;
         private string nullText = "";
-        private CharacterCasing casing;
 
         public MaskProperties Mask { get; } = new MaskProperties();
         public int MaxLength { get { return maxLength; } set { maxLength = value; OnChanged(); } }
         public char PasswordChar { get { return passwordChar; } set { passwordChar = value; OnChanged(); } }
         public string NullText { get { return nullText; } set { nullText = value ?? ""; OnChanged(); } }
-        public CharacterCasing CharacterCasing { get { return casing; } set { casing = value; OnChanged(); } }
         public bool ValidateOnEnterKey { get; set; }
         public HorzAlignment TextAlignment { get; set; }
 
-        public override string GetDisplayText(object editValue)
+        internal override string GetDisplayText(object editValue)
         {
             if (Mask.UseMaskAsDisplayFormat && Mask.MaskType == MaskType.DateTime && editValue is DateTime d)
                 return d.ToString(Mask.EditMask);
             return base.GetDisplayText(editValue);
         }
     }
-
-    public enum CharacterCasing { Normal, Upper, Lower }
 
     public class RepositoryItemMemoEdit : RepositoryItemTextEdit
     {
@@ -100,8 +83,6 @@ namespace DevExpress.XtraEditors.Repository
         private TextEditStyles style;
         public EditorButtonCollection Buttons { get; } = new EditorButtonCollection();
         public TextEditStyles TextEditStyle { get { return style; } set { style = value; OnChanged(); } }
-        public event ButtonPressedEventHandler ButtonClick;
-        internal void RaiseButtonClick(object sender, EditorButton b) { ButtonClick?.Invoke(sender, new ButtonPressedEventArgs(b)); }
     }
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
@@ -109,8 +90,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool ImmediatePopup { get; set; }
         public DefaultBoolean AllowNullInput { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean AllowDropDownWhenReadOnly { get; set; }
-        public System.Drawing.Size PopupFormSize { get; set; }
-        public DefaultBoolean ShowPopupShadow { get; set; }
     }
 
     public class RepositoryItemDateEdit : RepositoryItemPopupBase
@@ -119,14 +98,8 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTimeEdit CalendarTimeProperties { get { return calendarTime ?? (calendarTime = new RepositoryItemTimeEdit()); } }
         public DateTime MinValue { get; set; } = DateTime.MinValue;
         public DateTime MaxValue { get; set; } = DateTime.MaxValue;
-        public DefaultBoolean ShowClear { get; set; }
-        public bool ShowToday { get; set; } = true;
-        public DevExpress.XtraEditors.Repository.VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
-        public DefaultBoolean VistaDisplayMode { get; set; }
-        public bool VistaEditTime { get; set; }
     }
 
-    public enum VistaCalendarViewStyle { Default, MonthView, YearView, YearsGroupView, CenturyView, All }
 
     public class RepositoryItemTimeEdit : RepositoryItemButtonEdit
     {
@@ -136,13 +109,11 @@ namespace DevExpress.XtraEditors.Repository
     {
         public ComboBoxItemCollection Items { get; } = new ComboBoxItemCollection();
         public RepositoryItemComboBox() { Items.Changed = OnChanged; }
-        public int DropDownRows { get; set; } = 7;
     }
 
     public class RepositoryItemImageComboBox : RepositoryItemComboBox
     {
         public new ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
-        public object SmallImages { get; set; }
     }
 
     public class RepositoryItemLookUpEdit : RepositoryItemPopupBase
@@ -156,11 +127,7 @@ namespace DevExpress.XtraEditors.Repository
         public LookUpColumnInfoCollection Columns { get; } = new LookUpColumnInfoCollection();
         public SearchMode SearchMode { get; set; } = SearchMode.AutoComplete;
         public int SortColumnIndex { get; set; }
-        public bool ShowHeader { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
-        public int DropDownRows { get; set; } = 7;
-        public int PopupWidth { get; set; }
-        public bool AutoSearchColumnIndex { get; set; }
 
         public object DataSource { get { return dataSource; } set { dataSource = value; OnChanged(); } }
         public string DisplayMember { get { return displayMember; } set { displayMember = value ?? ""; OnChanged(); } }
@@ -217,19 +184,12 @@ namespace DevExpress.XtraEditors.Repository
             return null;
         }
 
-        public object GetDataSourceValue(string fieldName, int rowIndex)
-        {
-            IList rows = GetRows();
-            return rowIndex >= 0 && rowIndex < rows.Count ? FieldOf(rows[rowIndex], fieldName) : null;
-        }
-
-        public override string GetDisplayText(object editValue)
+        internal override string GetDisplayText(object editValue)
         {
             object row = GetDataSourceRowByKeyValue(editValue);
             return row == null ? "" : GetRowDisplayText(row);
         }
 
-        public void PopulateColumns() { }
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
@@ -239,11 +199,9 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueGrayed { get; set; }
         public string DisplayValueChecked { get; set; }
         public string DisplayValueUnchecked { get; set; }
-        public string DisplayValueGrayed { get; set; }
         public bool FullFocusRect { get; set; }
         public StyleIndeterminate NullStyle { get; set; }
         public string Caption { get; set; } = "";
-        public bool AllowGrayed { get; set; }
     }
 
     public class RepositoryItemRadioGroup : RepositoryItem
@@ -257,7 +215,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         private PictureSizeMode sizeMode;
         public PictureSizeMode SizeMode { get { return sizeMode; } set { sizeMode = value; OnChanged(); } }
-        public bool ShowMenu { get; set; } = true;
         public string NullText { get; set; } = "";
     }
 
@@ -268,14 +225,6 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPopupContainerEdit : RepositoryItemPopupBase
     {
-        public System.Windows.Forms.Control PopupControl { get; set; }
-    }
-
-    public class RepositoryItemSpinEdit : RepositoryItemButtonEdit
-    {
-        public decimal MinValue { get; set; }
-        public decimal MaxValue { get; set; }
-        public bool IsFloatValue { get; set; } = true;
     }
 
     public class RepositoryItemCollection : List<RepositoryItem>

@@ -145,8 +145,6 @@ namespace DevExpress.XtraCharts
 
     public class Series : ChartElement
     {
-        public Series() { }
-        public Series(string name, ViewType viewType) { Name = name; View = viewType == ViewType.Pie ? new PieSeriesView() : viewType == ViewType.Doughnut ? new DoughnutSeriesView() : (SeriesViewBase)new LineSeriesView(); }
         public string Name { get; set; } = "";
         public int SeriesID { get; set; }
         public SeriesViewBase View { get; set; }
@@ -178,8 +176,6 @@ namespace DevExpress.XtraCharts
             }
         }
     }
-
-    public enum ViewType { Bar, Line, Pie, Doughnut }
 
     public class SeriesCollection : List<Series> { }
 
@@ -255,7 +251,6 @@ namespace DevExpress.XtraCharts
         public Color TextColor { get; set; }
         public int TextOffset { get; set; }
         public int VerticalIndent { get; set; }
-        public DefaultBoolean Visibility { get; set; } = DefaultBoolean.Default;
     }
 
     /// <summary>图表：设置 DataSource 后各序列从表中取点，画在内层的 DataVisualization 图表上。</summary>
@@ -289,7 +284,7 @@ namespace DevExpress.XtraCharts
             set { dataSource = value; RefreshData(); }
         }
 
-        public void RefreshData()
+        private void RefreshData()
         {
             DataTable t = dataSource as DataTable ?? (dataSource as DataView)?.ToTable() ?? ((dataSource as DataSet)?.Tables.Count > 0 ? ((DataSet)dataSource).Tables[0] : null);
             foreach (Series s in Series) s.Fill(t);

@@ -35,7 +35,6 @@ namespace DevExpress.XtraEditors
         public RepositoryItem Properties { get { return properties; } }
 
         public event EventHandler EditValueChanged;
-        public event ChangingEventHandler EditValueChanging;
 
         public virtual object EditValue
         {
@@ -43,14 +42,11 @@ namespace DevExpress.XtraEditors
             set { SetEditValue(value, true); }
         }
 
-        /// <summary>改值：触发 EditValueChanging/EditValueChanged，updateInner 为真时刷新内层控件。</summary>
+        /// <summary>改值：值变了就触发 EditValueChanged；updateInner 为真时刷新内层控件。</summary>
         protected void SetEditValue(object value, bool updateInner)
         {
             if (settingValue) return;
-            if (Equals(editValue, value) && !(value == null && editValue != null)) { if (updateInner) UpdateInner(); return; }
-            var ce = new ChangingEventArgs(editValue, value);
-            EditValueChanging?.Invoke(this, ce);
-            if (ce.Cancel || !properties.RaiseEditValueChanging(this, editValue, value)) { UpdateInner(); return; }
+            if (Equals(editValue, value)) { if (updateInner) UpdateInner(); return; }
             editValue = value;
             settingValue = true;
             try { if (updateInner) UpdateInner(); }
@@ -104,9 +100,6 @@ namespace DevExpress.XtraEditors
             Controls.Add(inner);
         }
 
-        public bool IsModified { get; set; }
-        public virtual void SelectAll() { }
-        public void DoValidate() { }
         public LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new LookAndFeel.UserLookAndFeel();
     }
 
@@ -154,7 +147,6 @@ namespace DevExpress.XtraEditors
             box.ReadOnly = Properties.ReadOnly;
             box.PasswordChar = Properties.PasswordChar;
             box.MaxLength = Properties.MaxLength > 0 ? Properties.MaxLength : 32767;
-            box.CharacterCasing = (System.Windows.Forms.CharacterCasing)(int)Properties.CharacterCasing;
             box.BorderStyle = Properties.BorderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
             base.ApplyProperties();
         }
@@ -165,11 +157,8 @@ namespace DevExpress.XtraEditors
             set { EditValue = value; }
         }
 
-        public override void SelectAll() { box.SelectAll(); }
         public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }
-        public int SelectionStart { get { return box.SelectionStart; } set { box.SelectionStart = value; } }
-        public int SelectionLength { get { return box.SelectionLength; } set { box.SelectionLength = value; } }
-        public string SelectedText { get { return box.SelectedText; } set { box.SelectedText = value; } }
+        public void SelectAll() { box.SelectAll(); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); if (!box.Focused) box.Focus(); }
     }
 
@@ -178,13 +167,6 @@ namespace DevExpress.XtraEditors
         protected override TextBox CreateBox() { return new TextBox { Multiline = true, ScrollBars = ScrollBars.Vertical, AcceptsReturn = true }; }
         protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemMemoEdit(); }
         public new RepositoryItemMemoEdit Properties { get { return (RepositoryItemMemoEdit)properties; } }
-    }
-
-    public class ButtonEdit : TextEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemButtonEdit(); }
-        public new RepositoryItemButtonEdit Properties { get { return (RepositoryItemButtonEdit)properties; } }
-        public event ButtonPressedEventHandler ButtonClick;
     }
 
     /// <summary>日期编辑：EditValue 为 DateTime 或 null；null 时文本为空。</summary>
@@ -318,54 +300,6 @@ namespace DevExpress.XtraEditors
             combo.Enabled = !readOnly;
         }
 
-        public void ShowPopup() { combo.DroppedDown = true; }
-        public void ClosePopup() { combo.DroppedDown = false; }
-        public bool IsPopupOpen { get { return combo.DroppedDown; } }
-    }
-
-    public class ComboBoxEdit : PopupBaseEdit
-    {
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemComboBox(); }
-        public new RepositoryItemComboBox Properties { get { return (RepositoryItemComboBox)properties; } }
-
-        public event EventHandler SelectedIndexChanged;
-
-        public int SelectedIndex
-        {
-            get { return Properties.Items.IndexOf(EditValue); }
-            set { EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null; }
-        }
-
-        public object SelectedItem { get { return SelectedIndex >= 0 ? EditValue : null; } set { EditValue = value; } }
-
-        protected override void OnInnerSelected(int index) { SelectedIndex = index; }
-        protected override void OnInnerTextCommitted(string text)
-        {
-            if (combo.DropDownStyle == ComboBoxStyle.DropDown && text != Text) EditValue = text;
-        }
-
-        protected override void OnEditValueChanged()
-        {
-            base.OnEditValueChanged();
-            SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-        }
-
-        public override string Text
-        {
-            get { return EditValue == null ? "" : EditValue.ToString(); }
-            set { EditValue = value; }
-        }
-
-        protected override void UpdateInner() { ShowComboState(SelectedIndex, Text); }
-
-        internal override void ApplyProperties()
-        {
-            var items = new List<string>();
-            foreach (object o in Properties.Items) items.Add(Convert.ToString(o));
-            SetComboItems(items);
-            ApplyStyle(Properties.TextEditStyle, Properties.ReadOnly);
-            base.ApplyProperties();
-        }
     }
 
     /// <summary>
@@ -396,14 +330,9 @@ namespace DevExpress.XtraEditors
             }
         }
 
-        public object GetSelectedDataRow()
+        private object GetSelectedDataRow()
         {
             return Properties.GetDataSourceRowByKeyValue(EditValue);
-        }
-
-        public object GetColumnValue(string fieldName)
-        {
-            return RepositoryItemLookUpEdit.FieldOf(GetSelectedDataRow(), fieldName);
         }
 
         /// <summary>显示文本；没选中时为空串。设置时选中显示文本相同的行。</summary>
@@ -444,47 +373,6 @@ namespace DevExpress.XtraEditors
             combo.AutoCompleteSource = combo.AutoCompleteMode == AutoCompleteMode.None ? AutoCompleteSource.None : AutoCompleteSource.ListItems;
             base.ApplyProperties();
         }
-    }
-
-    public class CheckEdit : BaseEdit
-    {
-        private readonly CheckBox check;
-        private bool updating;
-
-        public CheckEdit()
-        {
-            check = new CheckBox { Dock = DockStyle.Fill };
-            check.CheckedChanged += (s, e) => { if (!updating) Checked = check.Checked; };
-            Forward(check);
-            base.EditValue = false;
-        }
-
-        protected override RepositoryItem CreateRepositoryItem() { return new RepositoryItemCheckEdit(); }
-        public new RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)properties; } }
-        public event EventHandler CheckedChanged;
-
-        public bool Checked
-        {
-            get { return Equals(EditValue, Properties.ValueChecked) || (EditValue != null && Convert.ToString(EditValue) == Convert.ToString(Properties.ValueChecked)); }
-            set { EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked; }
-        }
-
-        public CheckState CheckState
-        {
-            get { return Checked ? CheckState.Checked : CheckState.Unchecked; }
-            set { Checked = value == CheckState.Checked; }
-        }
-
-        protected override void OnEditValueChanged() { base.OnEditValueChanged(); CheckedChanged?.Invoke(this, EventArgs.Empty); }
-
-        protected override void UpdateInner()
-        {
-            updating = true;
-            try { check.Checked = Checked; check.Text = Properties.Caption; }
-            finally { updating = false; }
-        }
-
-        public override string Text { get { return Properties.Caption; } set { Properties.Caption = value; UpdateInner(); } }
     }
 
     public class RadioGroup : BaseEdit
@@ -652,15 +540,6 @@ namespace DevExpress.XtraEditors
 
         public void BeginInit() { }
         public void EndInit() { }
-    }
-
-    public class XtraForm : Form
-    {
-        public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
-    }
-
-    public class XtraUserControl : UserControl
-    {
     }
 
     public class CheckedListBoxItem

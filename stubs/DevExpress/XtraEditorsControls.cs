@@ -97,20 +97,7 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void ConvertEditValueEventHandler(object sender, ConvertEditValueEventArgs e);
 
-    public class ButtonPressedEventArgs : EventArgs
-    {
-        public ButtonPressedEventArgs(EditorButton button) { Button = button; }
-        public EditorButton Button { get; }
-    }
-    public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
-    public class ChangingEventArgs : System.ComponentModel.CancelEventArgs
-    {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; }
-        public object NewValue { get; set; }
-    }
-    public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
 }
 
 namespace DevExpress.XtraEditors.Mask
@@ -124,9 +111,6 @@ namespace DevExpress.XtraEditors.Mask
         public MaskType MaskType { get; set; }
         public bool UseMaskAsDisplayFormat { get; set; }
         public AutoCompleteType AutoComplete { get; set; }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
 
         /// <summary>键入后的文本能否接受：数字掩码只收数字和小数点。</summary>
         internal bool Accepts(string text)

@@ -15,7 +15,6 @@ namespace DevExpress.XtraGrid
     public class GridControl : UserControl, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
-        public const int NewItemRowHandle = int.MinValue + 1;
 
         internal readonly DataGridView Grid;
         private object dataSource;
@@ -56,7 +55,6 @@ namespace DevExpress.XtraGrid
         public GridLevelTree LevelTree { get; } = new GridLevelTree();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridEmbeddedNavigator EmbeddedNavigator { get; } = new GridEmbeddedNavigator();
-        public bool UseEmbeddedNavigator { get; set; }
         public string DataMember { get; set; } = "";
 
         /// <summary>数据源（DataTable、DataView、DataSet 或 IList）；设置后主视图立即显示其行。</summary>
@@ -73,7 +71,6 @@ namespace DevExpress.XtraGrid
         public void RefreshDataSource() { (mainView as ColumnView)?.Bind(); }
         public void BeginUpdate() { }
         public void EndUpdate() { }
-        public void ForceInitialize() { }
 
         public void ExportToXls(string filePath) { (mainView as ColumnView)?.ExportToXls(filePath); }
         public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options) { ExportToXls(filePath); }
@@ -97,7 +94,6 @@ namespace DevExpress.XtraGrid
     public class GridLevelNode
     {
         public string RelationName { get; set; }
-        public BaseView LevelTemplate { get; set; }
         public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
     }
 
@@ -145,12 +141,8 @@ namespace DevExpress.XtraGrid.Columns
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
-        public bool AllowFocus { get; set; } = true;
         public DefaultBoolean AllowMerge { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
 
     public class GridColumn
@@ -195,7 +187,6 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
-        public RepositoryItem ColumnEdit { get; set; }
         public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
         public int GroupIndex { get; set; } = -1;
         public ColumnView View { get { return view; } }
@@ -233,21 +224,6 @@ namespace DevExpress.XtraGrid.Columns
         }
 
         public void Add(GridColumn column) { column.view = view; list.Add(column); view.ColumnsChanged(); }
-
-        public GridColumn AddField(string fieldName)
-        {
-            var c = new GridColumn { FieldName = fieldName, Caption = fieldName };
-            Add(c);
-            return c;
-        }
-
-        public GridColumn AddVisible(string fieldName, string caption)
-        {
-            var c = new GridColumn { FieldName = fieldName, Caption = caption };
-            Add(c);
-            c.Visible = true;
-            return c;
-        }
 
         public void AddRange(GridColumn[] columns)
         {

@@ -27,7 +27,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public string Name { get; set; } = "";
         public object Tag { get; set; }
-        public string ViewCaption { get; set; } = "";
         public string PaintStyleName { get; set; } = "";
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 
@@ -67,7 +66,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Value { get; }
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; }
-        public bool IsForGroupRow { get { return false; } }
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
@@ -94,18 +92,14 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public GridColumnCollection Columns { get; }
         public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
-        public string ActiveFilterString { get; set; } = "";
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event CellValueChangedEventHandler CellValueChanging;
         public event EventHandler DoubleClick;
         public event EventHandler Click;
         public event MouseEventHandler MouseDown;
-        public event MouseEventHandler MouseUp;
         public event KeyEventHandler KeyDown;
-        public event EventHandler FocusedColumnChanged;
 
         internal DataGridView Grid { get { return GridControl?.Grid; } }
 
@@ -134,7 +128,6 @@ namespace DevExpress.XtraGrid.Views.Base
             g.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
             g.Click += (s, e) => Click?.Invoke(this, e);
             g.MouseDown += (s, e) => MouseDown?.Invoke(this, ToControlArgs(e));
-            g.MouseUp += (s, e) => MouseUp?.Invoke(this, ToControlArgs(e));
             g.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
             g.DataError += (s, e) => { e.ThrowException = false; };
             if (GridControl.DataSource != null) Bind();
@@ -209,7 +202,7 @@ namespace DevExpress.XtraGrid.Views.Base
                     g.Columns.Add(new DataGridViewCheckBoxColumn { Name = CheckColumnName, HeaderText = "", Width = 30, ReadOnly = false });
                 foreach (GridColumn c in Columns.Where(x => x.Visible).OrderBy(x => x.VisibleIndex))
                 {
-                    bool isBool = c.ColumnEdit is RepositoryItemCheckEdit || (table != null && table.Columns.Contains(c.FieldName) && table.Columns[c.FieldName].DataType == typeof(bool));
+                    bool isBool = c.UnboundType == DevExpress.Data.UnboundColumnType.Boolean || (table != null && table.Columns.Contains(c.FieldName) && table.Columns[c.FieldName].DataType == typeof(bool));
                     DataGridViewColumn col = isBool ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                     col.HeaderText = c.Caption;
                     col.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name;
@@ -250,7 +243,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public int RowCount { get { return DataRowCount; } }
 
         public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < DataRowCount; }
-        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
 
         public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? Grid.Rows[rowHandle].DataBoundItem : null; }
 
@@ -261,7 +253,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
-        public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
 
         /// <summary>行的数据源序号（在绑定列表中的位置）。</summary>
         public int GetDataSourceRowIndex(int rowHandle)
@@ -294,20 +285,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return null;
         }
 
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValue(rowHandle, column.FieldName, value); }
 
-        public void SetRowCellValue(int rowHandle, string fieldName, object value)
-        {
-            DataRow r = GetDataRow(rowHandle);
-            if (r != null && r.Table.Columns.Contains(fieldName)) r[fieldName] = value ?? DBNull.Value;
-            else
-                foreach (DataGridViewColumn c in Grid.Columns)
-                    if (c.Tag is GridColumn gc && gc.FieldName == fieldName) Grid.Rows[rowHandle].Cells[c.Index].Value = value;
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, Resolve(fieldName), value));
-        }
-
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
-        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column, value); }
 
         /// <summary>单元格显示文本：按列的显示格式，再经 CustomColumnDisplayText。</summary>
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
@@ -335,7 +313,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column); }
         public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(FocusedRowHandle, fieldName); }
         public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(FocusedRowHandle, column); }
-        public object GetFocusedValue() { return FocusedColumn == null ? null : GetFocusedRowCellValue(FocusedColumn); }
 
         // ---- 焦点 ----
 
@@ -382,14 +359,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 DataGridView g = Grid;
                 if (g == null || value == null || g.CurrentCell == null) return;
                 foreach (DataGridViewColumn c in g.Columns)
-                    if (c.Tag == value) { g.CurrentCell = g.Rows[g.CurrentCell.RowIndex].Cells[c.Index]; FocusedColumnChanged?.Invoke(this, EventArgs.Empty); return; }
+                    if (c.Tag == value) { g.CurrentCell = g.Rows[g.CurrentCell.RowIndex].Cells[c.Index]; return; }
             }
         }
 
-        public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { FocusedRowHandle = DataRowCount - 1; }
-        public void MoveNext() { FocusedRowHandle = focusedHandle + 1; }
-        public void MovePrev() { FocusedRowHandle = focusedHandle - 1; }
 
         // ---- 选择 ----
 
@@ -409,23 +382,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
 
-        public void SelectRow(int rowHandle)
-        {
-            if (!IsValidRowHandle(rowHandle)) return;
-            if (CheckBoxSelect) { checkedRows.Add(Grid.Rows[rowHandle].DataBoundItem); Grid.InvalidateRow(rowHandle); }
-            else Grid.Rows[rowHandle].Selected = true;
-        }
-
-        public void UnselectRow(int rowHandle)
-        {
-            if (!IsValidRowHandle(rowHandle)) return;
-            if (CheckBoxSelect) { checkedRows.Remove(Grid.Rows[rowHandle].DataBoundItem); Grid.InvalidateRow(rowHandle); }
-            else Grid.Rows[rowHandle].Selected = false;
-        }
-
-        public void SelectAll() { for (int i = 0; i < DataRowCount; i++) SelectRow(i); }
-        public void ClearSelection() { checkedRows.Clear(); Grid?.ClearSelection(); Grid?.Invalidate(); }
-        public bool IsRowSelected(int rowHandle) { return GetSelectedRows().Contains(rowHandle); }
 
         // ---- 删除 ----
 
@@ -451,18 +407,8 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public void RefreshData() { Grid?.Refresh(); }
-        public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.InvalidateRow(rowHandle); }
         public void BeginUpdate() { }
         public void EndUpdate() { Grid?.Invalidate(); }
-        public void BeginDataUpdate() { }
-        public void EndDataUpdate() { Grid?.Invalidate(); }
-        public void PostEditor() { Grid?.CommitEdit(DataGridViewDataErrorContexts.Commit); }
-        public bool UpdateCurrentRow() { Grid?.EndEdit(); return true; }
-        public void CloseEditor() { Grid?.EndEdit(); }
-        public void ShowEditor() { Grid?.BeginEdit(true); }
-        public void PopulateColumns() { Columns.Clear(); BuildColumns(); }
-        public void BestFitColumns() { Grid?.AutoResizeColumns(); }
 
         // ---- 事件 ----
 
@@ -567,7 +513,6 @@ namespace DevExpress.XtraGrid.Views.Base
             form.Show(GridControl?.FindForm());
         }
 
-        public void HideCustomization() { }
 
         /// <summary>导出为 Excel 能打开的 XML 表格（SpreadsheetML），内容是可见列的显示文本。</summary>
         public void ExportToXls(string filePath)
@@ -704,8 +649,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowCellMerge { get; set; }
         public bool ShowColumnHeaders { get; set; } = true;
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
-        public bool RowAutoHeight { get; set; }
     }
 
     public class GridOptionsBehavior
@@ -715,7 +658,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DefaultBoolean AllowAddRows { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean AllowDeleteRows { get; set; } = DefaultBoolean.Default;
         public EditorShowMode EditorShowMode { get; set; }
-        public bool AutoExpandAllGroups { get; set; }
     }
 
     public class GridOptionsSelection
@@ -723,7 +665,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool MultiSelect { get; set; }
         public GridMultiSelectMode MultiSelectMode { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
     }
 
     public class GridOptionsCustomization
@@ -738,8 +679,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsMenu
     {
         public bool EnableColumnMenu { get; set; } = true;
-        public bool EnableGroupPanelMenu { get; set; } = true;
-        public bool EnableFooterMenu { get; set; } = true;
     }
 
     public class RowIndicatorCustomDrawEventArgs : EventArgs
@@ -808,7 +747,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>分组的列数（本替身只记下这个数，不分组显示）。</summary>
         public int GroupCount { get; set; }
         public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
 
         protected override bool OptionsMultiSelect { get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.RowSelect; } }
         protected override bool ShowCheckColumn { get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; } }
@@ -850,7 +788,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (g == null) return info;
             Point p = g.PointToClient(GridControl.PointToScreen(pt));
             DataGridView.HitTestInfo ht = g.HitTest(p.X, p.Y);
-            info.HitPoint = pt;
             if (ht.Type == DataGridViewHitTestType.Cell || ht.Type == DataGridViewHitTestType.RowHeader)
             {
                 info.RowHandle = ht.RowIndex;
@@ -862,7 +799,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             else if (ht.Type == DataGridViewHitTestType.ColumnHeader)
             {
                 info.InColumn = true;
-                info.InColumnPanel = true;
                 info.Column = ColumnAt(ht.ColumnIndex);
                 info.HitTest = GridHitTest.Column;
             }
@@ -915,9 +851,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public bool InRow { get; internal set; }
         public bool InRowCell { get; internal set; }
         public bool InColumn { get; internal set; }
-        public bool InColumnPanel { get; internal set; }
         public GridHitTest HitTest { get; internal set; }
-        public Point HitPoint { get; internal set; }
     }
 }
 
@@ -925,15 +859,13 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 {
     public class BandedGridColumn : GridColumn
     {
-        public GridBand OwnerBand { get; internal set; }
-        public int RowIndex { get; set; }
     }
 
     public class BandedGridColumnCollection : List<BandedGridColumn>
     {
         private readonly GridBand band;
         internal BandedGridColumnCollection(GridBand band) { this.band = band; }
-        public new void Add(BandedGridColumn column) { column.OwnerBand = band; base.Add(column); }
+        public new void Add(BandedGridColumn column) { base.Add(column); }
     }
 
     public class GridBand
@@ -948,13 +880,11 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public bool Visible { get; set; } = true;
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public BandedGridColumnCollection Columns { get; }
-        public GridBandCollection Children { get; } = new GridBandCollection();
         public override string ToString() { return Caption; }
     }
 
     public class GridBandCollection : List<GridBand>
     {
-        public GridBand AddBand(string caption) { var b = new GridBand { Caption = caption }; Add(b); return b; }
     }
 
     public class BandedGridView : GridView
@@ -962,7 +892,4 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public GridBandCollection Bands { get; } = new GridBandCollection();
     }
 
-    public class AdvBandedGridView : BandedGridView
-    {
-    }
 }

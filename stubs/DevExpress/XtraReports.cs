@@ -274,7 +274,6 @@ namespace DevExpress.XtraReports.UI
     {
         public DevExpress.XtraPrinting.BarCode.BarCodeGeneratorBase Symbology { get; set; } = new DevExpress.XtraPrinting.BarCode.QRCodeGenerator();
         public bool AutoModule { get; set; } = true;
-        public float Module { get; set; } = 2;
         public bool ShowText { get; set; } = true;
 
         internal override void DrawContent(Graphics g, RectangleF r, RenderContext ctx)
@@ -445,7 +444,6 @@ namespace DevExpress.XtraReports.UI
 
     public class DetailReportBand : XtraReportBase
     {
-        public int Level { get; set; }
         public override float HeightF { get { return 0; } set { } }
     }
 
@@ -460,14 +458,11 @@ namespace DevExpress.XtraReports.UI
         public int PageWidth { get; set; } = 850;
         public int PageHeight { get; set; } = 1100;
         public PaperKind PaperKind { get; set; } = PaperKind.Letter;
-        public string PaperName { get; set; } = "";
         public bool Landscape { get; set; }
         public string Version { get; set; } = "";
         public ReportUnit ReportUnit { get; set; }
         public string PrinterName { get; set; } = "";
         public string DisplayName { get; set; } = "";
-        public bool ShowPrintMarginsWarning { get; set; } = true;
-        public bool RequestParameters { get; set; } = true;
 
         internal float ContentWidth { get { return (Landscape ? PageHeight : PageWidth) - Margins.Left - Margins.Right; } }
 
@@ -489,7 +484,7 @@ namespace DevExpress.XtraReports.UI
             foreach (DataRow row in rows)
             {
                 AddBand<DetailBand>(this, flow, row);
-                foreach (DetailReportBand sub in Bands.OfType<DetailReportBand>().OrderBy(b => b.Level))
+                foreach (DetailReportBand sub in Bands.OfType<DetailReportBand>())
                 {
                     IList<DataRow> subRows = sub.DetailRows(src);
                     if (row != null && sub.DataMember.Contains("."))
@@ -631,7 +626,6 @@ namespace DevExpress.XtraReports.UI
             foreach (Bitmap b in pages) b.Dispose();
         }
 
-        public void ShowPreview() { ShowPreviewDialog(); }
 
         public void Print() { CreatePrintDocument().Print(); }
 
@@ -639,17 +633,6 @@ namespace DevExpress.XtraReports.UI
         {
             PrinterName = printerName;
             Print();
-        }
-
-        public bool? PrintDialog()
-        {
-            PrintDocument doc = CreatePrintDocument();
-            using (var dlg = new System.Windows.Forms.PrintDialog { Document = doc, UseEXDialog = true })
-            {
-                if (dlg.ShowDialog() != DialogResult.OK) return false;
-                doc.Print();
-                return true;
-            }
         }
 
         // ---- 布局文件 ----
@@ -718,8 +701,6 @@ namespace DevExpress.XtraReports.UI
         // ---- 设计窗 ----
 
         public void ShowRibbonDesignerDialog() { ReportDesignerForm.Run(this); }
-        public void ShowDesignerDialog() { ReportDesignerForm.Run(this); }
-        public void ShowRibbonDesigner() { ReportDesignerForm.Run(this); }
     }
 
     /// <summary>带区和控件与 XML 之间的读写。</summary>

@@ -11,8 +11,6 @@ namespace DevExpress.XtraTab
     {
         public XtraTabPage() { UseVisualStyleBackColor = true; }
         public XtraTabPage(string text) : base(text) { UseVisualStyleBackColor = true; }
-        public bool PageVisible { get; set; } = true;
-        public bool PageEnabled { get { return Enabled; } set { Enabled = value; } }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
@@ -22,7 +20,6 @@ namespace DevExpress.XtraTab
         public AppearanceObject HeaderActive { get; } = new AppearanceObject();
         public AppearanceObject HeaderDisabled { get; } = new AppearanceObject();
         public AppearanceObject HeaderHotTracked { get; } = new AppearanceObject();
-        public AppearanceObject PageClient { get; } = new AppearanceObject();
     }
 
     public class TabPageChangedEventArgs : EventArgs
@@ -65,7 +62,6 @@ namespace DevExpress.XtraTab
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public TabPageAppearance AppearancePage { get; } = new TabPageAppearance();
         public int MaxTabPageWidth { get; set; }
-        public DefaultBoolean ShowTabHeader { get; set; } = DefaultBoolean.Default;
 
         public event TabPageChangedEventHandler SelectedPageChanged;
 

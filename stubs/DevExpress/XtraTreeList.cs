@@ -29,14 +29,6 @@ namespace DevExpress.XtraTreeList
     }
     public delegate void CheckNodeEventHandler(object sender, CheckNodeEventArgs e);
 
-    public class FocusedNodeChangedEventArgs : EventArgs
-    {
-        public FocusedNodeChangedEventArgs(TreeListNode oldNode, TreeListNode node) { OldNode = oldNode; Node = node; }
-        public TreeListNode OldNode { get; }
-        public TreeListNode Node { get; }
-    }
-    public delegate void FocusedNodeChangedEventHandler(object sender, FocusedNodeChangedEventArgs e);
-
     public class TreeListAppearanceCollection
     {
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
@@ -48,14 +40,6 @@ namespace DevExpress.XtraTreeList
     {
         public bool ShowCheckBoxes { get; set; }
         public bool ShowIndicator { get; set; } = true;
-        public bool ShowColumns { get; set; } = true;
-        public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
-    }
-
-    public class TreeListOptionsBehavior
-    {
-        public bool Editable { get; set; } = true;
     }
 
     /// <summary>
@@ -67,13 +51,11 @@ namespace DevExpress.XtraTreeList
         internal readonly TreeView view;
         private object dataSource;
         private bool syncing;
-        private TreeListNode focused;
 
         public TreeList()
         {
             view = new TreeView { Dock = DockStyle.Fill, HideSelection = false, BorderStyle = BorderStyle.FixedSingle };
             view.BeforeCheck += View_BeforeCheck;
-            view.AfterSelect += (s, e) => SetFocused(e.Node?.Tag as TreeListNode);
             view.Click += (s, e) => OnClick(e);
             view.DoubleClick += (s, e) => OnDoubleClick(e);
             view.MouseDown += (s, e) => OnMouseDown(e);
@@ -84,38 +66,21 @@ namespace DevExpress.XtraTreeList
 
         public string KeyFieldName { get; set; } = "ID";
         public string ParentFieldName { get; set; } = "ParentID";
-        public object RootValue { get; set; } = 0;
         public string DataMember { get; set; } = "";
         public TreeListColumnCollection Columns { get; }
         public TreeListNodes Nodes { get; }
         public TreeListAppearanceCollection Appearance { get; } = new TreeListAppearanceCollection();
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
-        public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public int RowHeight { get; set; } = -1;
         public int ColumnPanelRowHeight { get; set; } = -1;
 
         public event CheckNodeEventHandler BeforeCheckNode;
         public event NodeEventHandler AfterCheckNode;
-        public event FocusedNodeChangedEventHandler FocusedNodeChanged;
 
         public object DataSource
         {
             get { return dataSource; }
             set { dataSource = value; RefreshDataSource(); }
-        }
-
-        public TreeListNode FocusedNode
-        {
-            get { return focused; }
-            set { view.SelectedNode = value?.ui; SetFocused(value); }
-        }
-
-        private void SetFocused(TreeListNode node)
-        {
-            if (node == focused) return;
-            TreeListNode old = focused;
-            focused = node;
-            FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, node));
         }
 
         private DataTable Table
@@ -137,7 +102,6 @@ namespace DevExpress.XtraTreeList
                 view.BeginUpdate();
                 view.Nodes.Clear();
                 Nodes.Clear();
-                focused = null;
                 DataTable t = Table;
                 if (t != null)
                 {
@@ -221,7 +185,6 @@ namespace DevExpress.XtraTreeList
         }
 
         public void ExpandAll() { view.ExpandAll(); }
-        public void CollapseAll() { view.CollapseAll(); }
         public void BeginUpdate() { view.BeginUpdate(); }
         public void EndUpdate() { view.EndUpdate(); }
 
@@ -237,16 +200,7 @@ namespace DevExpress.XtraTreeList
             }
         }
 
-        public TreeListNode FindNodeByFieldValue(string fieldName, object value)
-        {
-            return AllNodes().FirstOrDefault(n => Equals(n.GetValue(fieldName), value) || Convert.ToString(n.GetValue(fieldName)) == Convert.ToString(value));
-        }
 
-        public TreeListNode FindNodeByKeyID(object keyId) { return FindNodeByFieldValue(KeyFieldName, keyId); }
-
-        public List<TreeListNode> GetAllCheckedNodes() { return AllNodes().Where(n => n.CheckState == CheckState.Checked).ToList(); }
-        public void CheckAll() { foreach (TreeListNode n in AllNodes()) n.CheckState = CheckState.Checked; }
-        public void UncheckAll() { foreach (TreeListNode n in AllNodes()) n.CheckState = CheckState.Unchecked; }
 
         public void BeginInit() { }
         public void EndInit() { view.CheckBoxes = OptionsView.ShowCheckBoxes; ApplyAppearance(); }
@@ -272,8 +226,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public TreeListNodes Nodes { get; }
         public TreeListNode ParentNode { get; internal set; }
         public object Tag { get; set; }
-        public int Level { get { return ParentNode == null ? 0 : ParentNode.Level + 1; } }
-        public bool HasChildren { get { return Nodes.Count > 0; } }
         public int Id { get { return row == null ? -1 : row.Table.Rows.IndexOf(row); } }
 
         public CheckState CheckState
@@ -303,14 +255,6 @@ namespace DevExpress.XtraTreeList.Nodes
         public object GetValue(TreeListColumn column) { return column == null ? null : GetValue(column.FieldName); }
         public object GetValue(int columnIndex) { return GetValue(TreeList.Columns[columnIndex]); }
 
-        public void SetValue(string fieldName, object value)
-        {
-            if (row == null || !row.Table.Columns.Contains(fieldName)) return;
-            row[fieldName] = value ?? DBNull.Value;
-            if (ui != null) ui.Text = TreeList.DisplayText(this);
-        }
-
-        public string GetDisplayText(string fieldName) { return Convert.ToString(GetValue(fieldName)); }
         public void ExpandAll() { ui?.ExpandAll(); }
     }
 
@@ -324,8 +268,6 @@ namespace DevExpress.XtraTreeList.Nodes
 
         public int Count { get { return list.Count; } }
         public TreeListNode this[int index] { get { return list[index]; } }
-        public TreeListNode FirstNode { get { return list.FirstOrDefault(); } }
-        public TreeListNode LastNode { get { return list.LastOrDefault(); } }
 
         internal void Add(TreeListNode node)
         {
@@ -367,7 +309,6 @@ namespace DevExpress.XtraTreeList.Columns
         public TreeListColumn this[string fieldName] { get { return list.FirstOrDefault(c => c.FieldName == fieldName); } }
         public void Add(TreeListColumn c) { list.Add(c); }
         public void AddRange(TreeListColumn[] cs) { list.AddRange(cs); }
-        public TreeListColumn AddField(string fieldName) { var c = new TreeListColumn { FieldName = fieldName, Caption = fieldName }; list.Add(c); return c; }
         public void Clear() { list.Clear(); }
         public IEnumerator<TreeListColumn> GetEnumerator() { return list.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return list.GetEnumerator(); }
