@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraCharts: ChartControl series filled from a DataSource and drawn by System.Windows.Forms.DataVisualization.
+// Stand-in for DevExpress.XtraCharts: ChartControl series filled from a DataSource and drawn with GDI+ (line, bar, pie, doughnut, legend, annotations).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -7,7 +7,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.Utils;
-using Charting = System.Windows.Forms.DataVisualization.Charting;
 
 namespace DevExpress.XtraCharts
 {
@@ -253,17 +252,24 @@ namespace DevExpress.XtraCharts
         public int VerticalIndent { get; set; }
     }
 
-    /// <summary>图表：设置 DataSource 后各序列从表中取点，画在内层的 DataVisualization 图表上。</summary>
+    /// <summary>
+    /// 图表：设置 DataSource 后各序列从表中取点，自己用 GDI+ 画出（折线、柱形、饼图、环形图、图例、注释）。
+    /// （Mono 的 DataVisualization 图表只是空壳，加序列即抛 NotImplementedException，所以不用它。）
+    /// </summary>
     public class ChartControl : Control, ISupportInitialize
     {
-        private readonly Charting.Chart chart;
+        private static readonly Color[] Palette =
+        {
+            Color.FromArgb(79, 129, 189), Color.FromArgb(192, 80, 77), Color.FromArgb(155, 187, 89), Color.FromArgb(128, 100, 162),
+            Color.FromArgb(75, 172, 198), Color.FromArgb(247, 150, 70), Color.FromArgb(44, 77, 117), Color.FromArgb(119, 44, 42)
+        };
         private object dataSource;
 
         public ChartControl()
         {
-            chart = new Charting.Chart { Dock = DockStyle.Fill };
-            Controls.Add(chart);
-            AnnotationRepository.Changed = Render;
+            SetStyle(ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw | ControlStyles.UserPaint, true);
+            BackColor = Color.White;
+            AnnotationRepository.Changed = Invalidate;
         }
 
         public SeriesCollection Series { get; } = new SeriesCollection();
@@ -275,7 +281,7 @@ namespace DevExpress.XtraCharts
         public Series[] SeriesSerializable
         {
             get { return Series.ToArray(); }
-            set { Series.Clear(); Series.AddRange(value); Render(); }
+            set { Series.Clear(); Series.AddRange(value); Invalidate(); }
         }
 
         public object DataSource
@@ -288,61 +294,134 @@ namespace DevExpress.XtraCharts
         {
             DataTable t = dataSource as DataTable ?? (dataSource as DataView)?.ToTable() ?? ((dataSource as DataSet)?.Tables.Count > 0 ? ((DataSet)dataSource).Tables[0] : null);
             foreach (Series s in Series) s.Fill(t);
-            Render();
+            Invalidate();
         }
 
-        /// <summary>把序列、图例、注释重建到内层图表。</summary>
-        private void Render()
+        private SeriesViewBase ViewOf(Series s) { return s.View ?? SeriesTemplate.View; }
+
+        protected override void OnPaint(PaintEventArgs e)
         {
-            chart.Series.Clear();
-            chart.ChartAreas.Clear();
-            chart.Legends.Clear();
-            chart.Annotations.Clear();
-            var area = new Charting.ChartArea("area") { BackColor = Color.Transparent };
-            area.AxisX.MajorGrid.LineColor = Color.Gainsboro;
-            area.AxisY.MajorGrid.LineColor = Color.Gainsboro;
-            chart.ChartAreas.Add(area);
-            var legend = new Charting.Legend("legend");
-            if (Legend.Font != null) legend.Font = Legend.Font;
-            if (!Legend.TextColor.IsEmpty) legend.ForeColor = Legend.TextColor;
-            if (!Legend.Border.Color.IsEmpty) { legend.BorderColor = Legend.Border.Color; legend.BorderWidth = Legend.Border.Thickness; }
-            chart.Legends.Add(legend);
-            chart.BackColor = BackColor;
-            foreach (Series s in Series.Where(x => x.Visible))
-            {
-                var ms = new Charting.Series(string.IsNullOrEmpty(s.Name) ? "Series " + chart.Series.Count : s.Name) { ChartArea = "area", Legend = "legend" };
-                SeriesViewBase view = s.View ?? SeriesTemplate.View;
-                if (view is DoughnutSeriesView) ms.ChartType = Charting.SeriesChartType.Doughnut;
-                else if (view is PieSeriesView) ms.ChartType = Charting.SeriesChartType.Pie;
-                else if (view is LineSeriesView line)
+            base.OnPaint(e);
+            Graphics g = e.Graphics;
+            g.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
+            var visible = Series.Where(x => x.Visible).ToList();
+            Font font = Legend.Font ?? Font;
+            Rectangle area = new Rectangle(10, 10, Width - 20, Height - 20);
+            if (visible.Count == 0 || area.Width < 20 || area.Height < 20) return;
+            bool pie = visible.All(s => ViewOf(s) is PieSeriesView);
+            // 图例：折线/柱形列出序列，饼图列出第一个序列的各点
+            var legend = pie ? visible[0].Points.Select((p, i) => new KeyValuePair<string, Color>(p.Argument, Palette[i % Palette.Length])).ToList()
+                             : visible.Select((s, i) => new KeyValuePair<string, Color>(s.Name, Palette[i % Palette.Length])).ToList();
+            int legendW = legend.Count == 0 ? 0 : (int)legend.Max(kv => g.MeasureString(kv.Key, font).Width) + 30;
+            int rowH = font.Height + 4;
+            using (var tb = new SolidBrush(Legend.TextColor.IsEmpty ? ForeColor : Legend.TextColor))
+                for (int i = 0; i < legend.Count; i++)
                 {
-                    ms.ChartType = Charting.SeriesChartType.Line;
-                    ms.BorderWidth = line.LineStyle.Thickness;
-                    ms.BorderDashStyle = (Charting.ChartDashStyle)(int)line.LineStyle.DashStyle;
-                    if (line.MarkerVisibility == DefaultBoolean.True) { ms.MarkerStyle = Charting.MarkerStyle.Circle; ms.MarkerSize = line.LineMarkerOptions.Size; }
+                    int y = area.Top + i * rowH;
+                    using (var b = new SolidBrush(legend[i].Value)) g.FillRectangle(b, area.Right - legendW, y + 2, 14, font.Height - 2);
+                    g.DrawString(legend[i].Key, font, tb, area.Right - legendW + 18, y);
                 }
-                else ms.ChartType = Charting.SeriesChartType.Column;
-                ms.IsValueShownAsLabel = s.LabelsVisibility == DefaultBoolean.True;
-                if (s.Label?.Font != null) ms.Font = s.Label.Font;
-                foreach (SeriesPoint p in s.Points) ms.Points.AddXY(p.Argument, p.Values.Length > 0 ? p.Values[0] : 0);
-                chart.Series.Add(ms);
+            area.Width -= legendW + 10;
+            if (area.Width < 20) return;
+            if (pie) DrawPies(g, visible, area, font);
+            else DrawXY(g, visible, area, font);
+        }
+
+        private void DrawPies(Graphics g, List<Series> list, Rectangle area, Font font)
+        {
+            int w = area.Width / list.Count;
+            for (int si = 0; si < list.Count; si++)
+            {
+                Series s = list[si];
+                var view = (PieSeriesView)ViewOf(s);
+                int d = Math.Max(10, Math.Min(w, area.Height) - 2 * font.Height);
+                var rect = new Rectangle(area.Left + si * w + (w - d) / 2, area.Top + (area.Height - d) / 2, d, d);
+                double total = s.Points.Sum(p => p.Values.Length > 0 ? Math.Max(0, p.Values[0]) : 0);
+                if (total <= 0) { g.DrawEllipse(Pens.Gray, rect); continue; }
+                float start = -90;
+                int dir = view.SweepDirection == PieSweepDirection.Clockwise ? 1 : -1;
+                var mids = new Dictionary<SeriesPoint, float>();
+                for (int i = 0; i < s.Points.Count; i++)
+                {
+                    SeriesPoint p = s.Points[i];
+                    float sweep = (float)(360 * Math.Max(0, p.Values[0]) / total) * dir;
+                    using (var b = new SolidBrush(Palette[i % Palette.Length])) g.FillPie(b, rect, start, sweep);
+                    g.DrawPie(Pens.White, rect, start, sweep);
+                    mids[p] = start + sweep / 2;
+                    start += sweep;
+                }
+                if (view is DoughnutSeriesView)
+                    using (var b = new SolidBrush(BackColor)) g.FillEllipse(b, rect.X + d / 4, rect.Y + d / 4, d / 2, d / 2);
+                // 注释：挂在某点上的文字画在该块中线外侧，并连一条线
+                foreach (TextAnnotation a in AnnotationRepository.OfType<TextAnnotation>())
+                {
+                    var anchor = a.AnchorPoint as SeriesPointAnchorPoint;
+                    float mid;
+                    if (anchor?.SeriesPoint == null || !mids.TryGetValue(anchor.SeriesPoint, out mid)) continue;
+                    double rad = mid * Math.PI / 180;
+                    float cx = rect.X + d / 2f, cy = rect.Y + d / 2f, r = d / 2f;
+                    PointF edge = new PointF(cx + (float)(r * Math.Cos(rad)), cy + (float)(r * Math.Sin(rad)));
+                    PointF outer = new PointF(cx + (float)((r + font.Height) * Math.Cos(rad)), cy + (float)((r + font.Height) * Math.Sin(rad)));
+                    g.DrawLine(Pens.Gray, edge, outer);
+                    SizeF sz = g.MeasureString(a.Text, font);
+                    g.DrawString(a.Text, font, Brushes.Black, outer.X - (Math.Cos(rad) < 0 ? sz.Width : 0), outer.Y - sz.Height / 2);
+                }
             }
-            foreach (TextAnnotation a in AnnotationRepository.OfType<TextAnnotation>())
-            {
-                var ma = new Charting.TextAnnotation { Text = a.Text, Name = string.IsNullOrEmpty(a.Name) ? "ann" + chart.Annotations.Count : a.Name };
-                if (a.AnchorPoint is SeriesPointAnchorPoint sp && sp.SeriesPoint != null)
+        }
+
+        private void DrawXY(Graphics g, List<Series> list, Rectangle area, Font font)
+        {
+            var args = new List<string>();
+            foreach (Series s in list) foreach (SeriesPoint p in s.Points) if (!args.Contains(p.Argument)) args.Add(p.Argument);
+            double max = list.SelectMany(s => s.Points).Select(p => p.Values.Length > 0 ? p.Values[0] : 0).DefaultIfEmpty(0).Max();
+            double min = Math.Min(0, list.SelectMany(s => s.Points).Select(p => p.Values.Length > 0 ? p.Values[0] : 0).DefaultIfEmpty(0).Min());
+            if (max <= min) max = min + 1;
+            int left = area.Left + (int)g.MeasureString(max.ToString("0.##"), font).Width + 6;
+            var plot = new Rectangle(left, area.Top + 4, area.Right - left, area.Height - font.Height - 10);
+            using (var grid = new Pen(Color.Gainsboro))
+                for (int i = 0; i <= 4; i++)
                 {
-                    for (int i = 0; i < Series.Count && ma.AnchorDataPoint == null; i++)
-                    {
-                        int idx = Series[i].Points.IndexOf(sp.SeriesPoint);
-                        if (idx >= 0 && i < chart.Series.Count) ma.AnchorDataPoint = chart.Series[i].Points[idx];
-                    }
+                    float y = plot.Bottom - plot.Height * i / 4f;
+                    g.DrawLine(grid, plot.Left, y, plot.Right, y);
+                    string t = (min + (max - min) * i / 4).ToString("0.##");
+                    g.DrawString(t, font, Brushes.Gray, left - g.MeasureString(t, font).Width - 2, y - font.Height / 2f);
                 }
-                chart.Annotations.Add(ma);
+            g.DrawLine(Pens.Gray, plot.Left, plot.Bottom, plot.Right, plot.Bottom);
+            float step = args.Count == 0 ? 0 : plot.Width / (float)args.Count;
+            for (int i = 0; i < args.Count; i++)
+            {
+                SizeF sz = g.MeasureString(args[i], font);
+                g.DrawString(args[i], font, Brushes.Gray, plot.Left + step * (i + 0.5f) - sz.Width / 2, plot.Bottom + 2);
+            }
+            Func<double, float> yOf = v => (float)(plot.Bottom - plot.Height * (v - min) / (max - min));
+            int bars = list.Count(s => !(ViewOf(s) is LineSeriesView)), bar = 0;
+            for (int si = 0; si < list.Count; si++)
+            {
+                Series s = list[si];
+                Color c = Palette[si % Palette.Length];
+                var pts = s.Points.Select(p => new PointF(plot.Left + step * (args.IndexOf(p.Argument) + 0.5f), yOf(p.Values.Length > 0 ? p.Values[0] : 0))).ToArray();
+                if (ViewOf(s) is LineSeriesView line)
+                {
+                    using (var pen = new Pen(c, line.LineStyle.Thickness) { DashStyle = (System.Drawing.Drawing2D.DashStyle)Math.Max(0, (int)line.LineStyle.DashStyle - 1) })
+                        if (pts.Length > 1) g.DrawLines(pen, pts);
+                    if (line.MarkerVisibility == DefaultBoolean.True)
+                        using (var b = new SolidBrush(c))
+                            foreach (PointF p in pts) g.FillEllipse(b, p.X - 3, p.Y - 3, 6, 6);
+                }
+                else
+                {
+                    float bw = step * 0.8f / Math.Max(1, bars);
+                    using (var b = new SolidBrush(c))
+                        foreach (PointF p in pts) g.FillRectangle(b, p.X - step * 0.4f + bar * bw, Math.Min(p.Y, yOf(0)), bw, Math.Abs(yOf(0) - p.Y));
+                    bar++;
+                }
+                if (s.LabelsVisibility == DefaultBoolean.True)
+                    for (int i = 0; i < pts.Length; i++)
+                        g.DrawString(s.Points[i].Values[0].ToString("0.##"), s.Label?.Font ?? font, Brushes.Black, pts[i].X + 2, pts[i].Y - font.Height);
             }
         }
 
         public void BeginInit() { }
-        public void EndInit() { Render(); }
+        public void EndInit() { Invalidate(); }
     }
 }

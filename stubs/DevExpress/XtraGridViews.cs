@@ -199,7 +199,7 @@ namespace DevExpress.XtraGrid.Views.Base
                         Columns.Add(new GridColumn { FieldName = dc.ColumnName, Caption = dc.ColumnName, Name = "col" + dc.ColumnName, Visible = true });
                 g.Columns.Clear();
                 if (ShowCheckColumn)
-                    g.Columns.Add(new DataGridViewCheckBoxColumn { Name = CheckColumnName, HeaderText = "", Width = 30, ReadOnly = false });
+                    g.Columns.Add(new DataGridViewCheckBoxColumn { Name = CheckColumnName, HeaderText = "", Width = 30, ReadOnly = false, AutoSizeMode = DataGridViewAutoSizeColumnMode.None });
                 foreach (GridColumn c in Columns.Where(x => x.Visible).OrderBy(x => x.VisibleIndex))
                 {
                     bool isBool = c.UnboundType == DevExpress.Data.UnboundColumnType.Boolean || (table != null && table.Columns.Contains(c.FieldName) && table.Columns[c.FieldName].DataType == typeof(bool));
