@@ -178,7 +178,8 @@ namespace DevExpress.XtraEditors
         public DateEdit()
         {
             picker = new DateTimePicker { Dock = DockStyle.Fill, Format = DateTimePickerFormat.Custom, ShowCheckBox = false };
-            picker.ValueChanged += (s, e) => { if (!updating) SetEditValue(picker.Value, true); };
+            // 格式里没有时分时只取日期部分
+            picker.ValueChanged += (s, e) => { if (!updating) SetEditValue(FormatString.IndexOfAny(new[] { 'H', 'h' }) < 0 ? picker.Value.Date : picker.Value, true); };
             picker.KeyDown += (s, e) => { if (e.KeyCode == Keys.Delete && !Properties.ReadOnly && Properties.AllowNullInput != DefaultBoolean.False) EditValue = null; };
             Forward(picker);
             UpdateInner();

@@ -45,7 +45,7 @@ namespace DevExpress.XtraGrid
             set
             {
                 mainView = value;
-                if (value != null) { value.GridControl = this; }
+                value?.Attach(this);
             }
         }
 

@@ -30,16 +30,25 @@ namespace DevExpress.XtraGrid.Views.Base
         public string PaintStyleName { get; set; } = "";
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 
+        /// <summary>所属的表格控件；只有它的 MainView 才驱动内层表格。</summary>
         public GridControl GridControl
         {
             get { return gridControl; }
-            set
-            {
-                if (gridControl == value) return;
-                gridControl = value;
-                if (value != null) { if (value.MainView != this) value.MainView = this; OnAttached(); }
-            }
+            set { gridControl = value; }
         }
+
+        private bool attached;
+
+        /// <summary>成为 MainView 时挂上内层表格的事件（只挂一次）。</summary>
+        internal void Attach(GridControl owner)
+        {
+            gridControl = owner;
+            if (attached) return;
+            attached = true;
+            OnAttached();
+        }
+
+        internal bool Active { get { return gridControl != null && gridControl.MainView == this; } }
 
         protected virtual void OnAttached() { }
         internal bool Initializing { get { return initCount > 0 || (gridControl != null && gridControl.Initializing); } }
@@ -101,7 +110,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public event MouseEventHandler MouseDown;
         public event KeyEventHandler KeyDown;
 
-        internal DataGridView Grid { get { return GridControl?.Grid; } }
+        internal DataGridView Grid { get { return Active ? GridControl.Grid : null; } }
 
         internal int NextVisibleIndex(GridColumn except)
         {
@@ -112,23 +121,23 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void ColumnsChanged()
         {
-            if (!building && !Initializing && Grid != null && Grid.DataSource != null) BuildColumns();
+            if (!building && !Initializing && Active && Grid.DataSource != null) BuildColumns();
         }
 
         protected override void OnAttached()
         {
             DataGridView g = Grid;
-            g.CurrentCellChanged += (s, e) => UpdateFocus();
+            g.CurrentCellChanged += (s, e) => { if (Active) UpdateFocus(); };
             g.CellFormatting += Grid_CellFormatting;
             g.RowPostPaint += Grid_RowPostPaint;
-            g.CellValueChanged += (s, e) => { if (!building && e.RowIndex >= 0 && e.ColumnIndex >= 0) OnGridCellValueChanged(e.RowIndex, e.ColumnIndex); };
+            g.CellValueChanged += (s, e) => { if (Active && !building && e.RowIndex >= 0 && e.ColumnIndex >= 0) OnGridCellValueChanged(e.RowIndex, e.ColumnIndex); };
             g.CurrentCellDirtyStateChanged += (s, e) => { if (g.IsCurrentCellDirty && g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             g.CellContentClick += Grid_CellContentClick;
-            g.CellMouseClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) OnGridCellClick(e); };
-            g.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
-            g.Click += (s, e) => Click?.Invoke(this, e);
-            g.MouseDown += (s, e) => MouseDown?.Invoke(this, ToControlArgs(e));
-            g.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
+            g.CellMouseClick += (s, e) => { if (Active && e.RowIndex >= 0 && e.ColumnIndex >= 0) OnGridCellClick(e); };
+            g.DoubleClick += (s, e) => { if (Active) DoubleClick?.Invoke(this, e); };
+            g.Click += (s, e) => { if (Active) Click?.Invoke(this, e); };
+            g.MouseDown += (s, e) => { if (Active) MouseDown?.Invoke(this, ToControlArgs(e)); };
+            g.KeyDown += (s, e) => { if (Active) KeyDown?.Invoke(this, e); };
             g.DataError += (s, e) => { e.ThrowException = false; };
             if (GridControl.DataSource != null) Bind();
         }
@@ -139,13 +148,13 @@ namespace DevExpress.XtraGrid.Views.Base
             return new MouseEventArgs(e.Button, e.Clicks, p.X, p.Y, e.Delta);
         }
 
-        protected override void OnEndInit() { if (Grid != null) Bind(); }
+        protected override void OnEndInit() { if (Active) Bind(); }
 
         /// <summary>按 GridControl.DataSource 重新绑定，并按视图的列建表格列。</summary>
         internal void Bind()
         {
             DataGridView g = Grid;
-            if (g == null || Initializing) return;
+            if (g == null || !Active || Initializing) return;
             object ds = GridControl.DataSource;
             if (ds is DataSet set)
                 ds = !string.IsNullOrEmpty(GridControl.DataMember) && set.Tables.Contains(GridControl.DataMember) ? set.Tables[GridControl.DataMember] : (set.Tables.Count > 0 ? set.Tables[0] : null);
@@ -414,7 +423,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void Grid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex < 0 || Grid.Columns[e.ColumnIndex].Name != CheckColumnName) return;
+            if (!Active || e.RowIndex < 0 || e.ColumnIndex < 0 || Grid.Columns[e.ColumnIndex].Name != CheckColumnName) return;
             object item = Grid.Rows[e.RowIndex].DataBoundItem;
             if (!checkedRows.Remove(item)) checkedRows.Add(item);
             Grid.InvalidateRow(e.RowIndex);
@@ -431,7 +440,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (!Active || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             DataGridView g = Grid;
             if (g.Columns[e.ColumnIndex].Name == CheckColumnName)
             {
@@ -830,7 +839,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void Grid_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
             DataGridView g = Grid;
-            if (!g.RowHeadersVisible) return;
+            if (!Active || !g.RowHeadersVisible) return;
             var bounds = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, g.RowHeadersWidth, e.RowBounds.Height);
             var args = new RowIndicatorCustomDrawEventArgs(e.RowIndex, e.Graphics, bounds);
             CustomDrawRowIndicator?.Invoke(this, args);

@@ -17,7 +17,6 @@ using DevExpress.XtraPrinting;
 namespace DevExpress.XtraReports.UI
 {
     public enum ReportUnit { HundredthsOfAnInch, TenthsOfAMillimeter }
-    public enum ImageSizeMode { Normal, StretchImage, AutoSize, ZoomImage, CenterImage, Squeeze }
     public enum LineDirection { Horizontal, Vertical, Slant, BackSlant }
 
     /// <summary>把控件的属性（通常是 Text）绑到数据成员 "表名.列名"。</summary>
@@ -32,6 +31,27 @@ namespace DevExpress.XtraReports.UI
         public object DataSource { get; }
         public string DataMember { get; set; }
         public string FormatString { get; set; }
+    }
+
+    /// <summary>表达式绑定；支持字段表达式 [列名]、[表名].[列名] 或 [表名.列名]。</summary>
+    public class ExpressionBinding
+    {
+        public ExpressionBinding(string propertyName, string expression) : this("BeforePrint", propertyName, expression) { }
+        public ExpressionBinding(string eventName, string propertyName, string expression) { EventName = eventName; PropertyName = propertyName; Expression = expression; }
+        public string EventName { get; set; }
+        public string PropertyName { get; set; }
+        public string Expression { get; set; }
+
+        /// <summary>表达式对应的数据成员（"表名.列名" 或 "列名"）；不是字段表达式时为 null。</summary>
+        internal string Member
+        {
+            get
+            {
+                var m = System.Text.RegularExpressions.Regex.Match(Expression ?? "", @"^\s*\[([^\]]+)\](?:\.\[([^\]]+)\])?\s*$");
+                if (!m.Success) return null;
+                return m.Groups[2].Success ? m.Groups[1].Value + "." + m.Groups[2].Value : m.Groups[1].Value;
+            }
+        }
     }
 
     public class XRBindingCollection : List<XRBinding>
@@ -96,6 +116,7 @@ namespace DevExpress.XtraReports.UI
         [Browsable(false)] public XRControl Parent { get; internal set; }
         [Browsable(false)] public XRControlCollection Controls { get; }
         [Browsable(false)] public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
+        [Browsable(false)] public List<ExpressionBinding> ExpressionBindings { get; } = new List<ExpressionBinding>();
         [Browsable(false)] public StylePriority StylePriority { get; } = new StylePriority();
         [Browsable(false)] public object Tag { get; set; }
 
@@ -142,6 +163,8 @@ namespace DevExpress.XtraReports.UI
         internal string ResolveText(RenderContext ctx)
         {
             XRBinding b = DataBindings["Text"];
+            string member = ExpressionBindings.Where(x => x.PropertyName == "Text").Select(x => x.Member).FirstOrDefault(x => x != null);
+            if (b == null && member != null) b = new XRBinding("Text", null, member);
             if (b == null) return Text ?? "";
             object v = XtraReportBase.ResolveMember(b.DataSource ?? ctx.Source, b.DataMember, ctx.Row);
             string fmt = !string.IsNullOrEmpty(b.FormatString) ? b.FormatString : TextFormatString;
@@ -733,6 +756,14 @@ namespace DevExpress.XtraReports.UI
                 be.SetAttribute("FormatString", b.FormatString);
                 el.AppendChild(be);
             }
+            foreach (ExpressionBinding b in c.ExpressionBindings)
+            {
+                XmlElement be = doc.CreateElement("ExpressionBinding");
+                be.SetAttribute("Event", b.EventName);
+                be.SetAttribute("Property", b.PropertyName);
+                be.SetAttribute("Expression", b.Expression);
+                el.AppendChild(be);
+            }
             IEnumerable<XRControl> children = c is XRTable t ? t.Rows.Cast<XRControl>()
                 : c is XRTableRow r ? r.Cells.Cast<XRControl>()
                 : c is XtraReportBase rb ? rb.Bands.Cast<XRControl>().Concat(rb.Controls) : c.Controls;
@@ -757,6 +788,7 @@ namespace DevExpress.XtraReports.UI
             foreach (XmlElement ch in el.ChildNodes.OfType<XmlElement>())
             {
                 if (ch.Name == "Binding") { c.DataBindings.Add(ch.GetAttribute("Property"), null, ch.GetAttribute("DataMember"), ch.GetAttribute("FormatString")); continue; }
+                if (ch.Name == "ExpressionBinding") { c.ExpressionBindings.Add(new ExpressionBinding(ch.GetAttribute("Event"), ch.GetAttribute("Property"), ch.GetAttribute("Expression"))); continue; }
                 XRControl child = Read(ch);
                 if (c is XRTable t) t.Rows.Add((XRTableRow)child);
                 else if (c is XRTableRow r) r.Cells.Add((XRTableCell)child);
