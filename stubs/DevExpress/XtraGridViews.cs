@@ -209,7 +209,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 g.Columns.Clear();
                 if (ShowCheckColumn)
                     g.Columns.Add(new DataGridViewCheckBoxColumn { Name = CheckColumnName, HeaderText = "", Width = 30, ReadOnly = false, AutoSizeMode = DataGridViewAutoSizeColumnMode.None });
-                foreach (GridColumn c in Columns.Where(x => x.Visible).OrderBy(x => x.VisibleIndex))
+                foreach (GridColumn c in VisibleColumnsInOrder())
                 {
                     bool isBool = c.UnboundType == DevExpress.Data.UnboundColumnType.Boolean || (table != null && table.Columns.Contains(c.FieldName) && table.Columns[c.FieldName].DataType == typeof(bool));
                     DataGridViewColumn col = isBool ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
@@ -229,6 +229,9 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             finally { building = false; }
         }
+
+        /// <summary>要显示的列，按显示顺序。</summary>
+        protected virtual IEnumerable<GridColumn> VisibleColumnsInOrder() { return Columns.Where(x => x.Visible).OrderBy(x => x.VisibleIndex); }
 
         internal static DataGridViewContentAlignment ToAlignment(HorzAlignment h)
         {
@@ -899,6 +902,13 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class BandedGridView : GridView
     {
         public GridBandCollection Bands { get; } = new GridBandCollection();
+
+        /// <summary>按带区顺序、带区内列的顺序排出可见列；不在任何带区里的列不显示。</summary>
+        protected override IEnumerable<GridColumn> VisibleColumnsInOrder()
+        {
+            if (Bands.Count == 0) return base.VisibleColumnsInOrder();
+            return Bands.Where(b => b.Visible).OrderBy(b => b.VisibleIndex).SelectMany(b => b.Columns.Where(c => c.Visible)).Cast<GridColumn>();
+        }
     }
 
 }
