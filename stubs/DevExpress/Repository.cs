@@ -96,8 +96,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         private RepositoryItemTimeEdit calendarTime;
         public RepositoryItemTimeEdit CalendarTimeProperties { get { return calendarTime ?? (calendarTime = new RepositoryItemTimeEdit()); } }
-        public DateTime MinValue { get; set; } = DateTime.MinValue;
-        public DateTime MaxValue { get; set; } = DateTime.MaxValue;
     }
 
 
@@ -176,7 +174,7 @@ namespace DevExpress.XtraEditors.Repository
             return null;
         }
 
-        public object GetDataSourceRowByDisplayValue(object displayValue)
+        internal object GetDataSourceRowByDisplayValue(object displayValue)
         {
             string s = Convert.ToString(displayValue);
             foreach (object row in GetRows())

@@ -603,8 +603,6 @@ namespace DevExpress.XtraEditors
         public void AddRange(CheckedListBoxItem[] range) { foreach (var i in range) { i.Owner = owner; items.Add(i); } owner.Rebuild(); }
         public void Clear() { items.Clear(); owner.Rebuild(); }
         public void RemoveAt(int index) { items.RemoveAt(index); owner.Rebuild(); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { owner.Rebuild(); }
         internal int IndexOf(CheckedListBoxItem item) { return items.IndexOf(item); }
         public IEnumerator GetEnumerator() { return items.GetEnumerator(); }
     }

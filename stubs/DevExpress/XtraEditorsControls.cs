@@ -72,8 +72,6 @@ namespace DevExpress.XtraEditors.Controls
         public new void Insert(int index, T item) { base.Insert(index, item); Changed?.Invoke(); }
         public new bool Remove(T item) { bool r = base.Remove(item); Changed?.Invoke(); return r; }
         public new void RemoveAt(int index) { base.RemoveAt(index); Changed?.Invoke(); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { Changed?.Invoke(); }
     }
 
     public class ComboBoxItemCollection : NotifyList<object>

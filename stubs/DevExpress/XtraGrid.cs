@@ -68,9 +68,6 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public void RefreshDataSource() { (mainView as ColumnView)?.Bind(); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
 
         public void ExportToXls(string filePath) { (mainView as ColumnView)?.ExportToXls(filePath); }
         public void ExportToXls(string filePath, DevExpress.XtraPrinting.XlsExportOptions options) { ExportToXls(filePath); }
@@ -187,7 +184,6 @@ namespace DevExpress.XtraGrid.Columns
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public GridColumnSummaryItemCollection Summary { get; } = new GridColumnSummaryItemCollection();
         public DevExpress.Data.UnboundColumnType UnboundType { get; set; }
-        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
         public int GroupIndex { get; set; } = -1;
         public ColumnView View { get { return view; } }
 

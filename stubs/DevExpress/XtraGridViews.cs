@@ -254,9 +254,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public int DataRowCount { get { return Grid == null ? 0 : Grid.Rows.Count; } }
         public int RowCount { get { return DataRowCount; } }
 
-        public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < DataRowCount; }
+        internal bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < DataRowCount; }
 
-        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? Grid.Rows[rowHandle].DataBoundItem : null; }
+        internal object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? Grid.Rows[rowHandle].DataBoundItem : null; }
 
         public DataRow GetDataRow(int rowHandle)
         {
@@ -267,7 +267,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
 
         /// <summary>行的数据源序号（在绑定列表中的位置）。</summary>
-        public int GetDataSourceRowIndex(int rowHandle)
+        internal int GetDataSourceRowIndex(int rowHandle)
         {
             object o = GetRow(rowHandle);
             if (o is DataRowView v) return v.Row.Table.Rows.IndexOf(v.Row);
@@ -419,8 +419,6 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public void BeginUpdate() { }
-        public void EndUpdate() { Grid?.Invalidate(); }
 
         // ---- 事件 ----
 
@@ -708,7 +706,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public string DisplayText { get; set; } = "";
         public bool IsRowIndicator { get; set; } = true;
-        public int ImageIndex { get; set; } = -1;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
     public delegate void RowIndicatorCustomDrawEventHandler(object sender, RowIndicatorCustomDrawEventArgs e);
@@ -804,15 +801,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 info.RowHandle = ht.RowIndex;
                 info.InRow = true;
-                info.InRowCell = ht.Type == DataGridViewHitTestType.Cell;
                 info.Column = ColumnAt(ht.ColumnIndex);
-                info.HitTest = ht.Type == DataGridViewHitTestType.Cell ? GridHitTest.RowCell : GridHitTest.RowIndicator;
             }
             else if (ht.Type == DataGridViewHitTestType.ColumnHeader)
             {
-                info.InColumn = true;
                 info.Column = ColumnAt(ht.ColumnIndex);
-                info.HitTest = GridHitTest.Column;
             }
             return info;
         }
@@ -854,16 +847,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public enum GridHitTest { None, RowCell, RowIndicator, Column, EmptyRow }
-
     public class GridHitInfo
     {
         public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; internal set; }
         public bool InRow { get; internal set; }
-        public bool InRowCell { get; internal set; }
-        public bool InColumn { get; internal set; }
-        public GridHitTest HitTest { get; internal set; }
     }
 }
 

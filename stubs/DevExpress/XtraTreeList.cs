@@ -33,7 +33,6 @@ namespace DevExpress.XtraTreeList
     {
         public AppearanceObject HeaderPanel { get; } = new AppearanceObject();
         public AppearanceObject Row { get; } = new AppearanceObject();
-        public AppearanceObject FocusedNode { get; } = new AppearanceObject();
     }
 
     public class TreeListOptionsView
@@ -94,7 +93,7 @@ namespace DevExpress.XtraTreeList
         }
 
         /// <summary>按数据源重建全部节点。</summary>
-        public void RefreshDataSource()
+        private void RefreshDataSource()
         {
             syncing = true;
             try
@@ -185,22 +184,6 @@ namespace DevExpress.XtraTreeList
         }
 
         public void ExpandAll() { view.ExpandAll(); }
-        public void BeginUpdate() { view.BeginUpdate(); }
-        public void EndUpdate() { view.EndUpdate(); }
-
-        /// <summary>所有节点（先序）。</summary>
-        public IEnumerable<TreeListNode> AllNodes()
-        {
-            var stack = new Stack<TreeListNode>(Nodes.Reverse());
-            while (stack.Count > 0)
-            {
-                TreeListNode n = stack.Pop();
-                yield return n;
-                foreach (TreeListNode c in n.Nodes.Reverse()) stack.Push(c);
-            }
-        }
-
-
 
         public void BeginInit() { }
         public void EndInit() { view.CheckBoxes = OptionsView.ShowCheckBoxes; ApplyAppearance(); }
@@ -238,12 +221,6 @@ namespace DevExpress.XtraTreeList.Nodes
         {
             get { return checkState == CheckState.Checked; }
             set { CheckState = value ? CheckState.Checked : CheckState.Unchecked; }
-        }
-
-        public bool Expanded
-        {
-            get { return ui != null && ui.IsExpanded; }
-            set { if (ui == null) return; if (value) ui.Expand(); else ui.Collapse(); }
         }
 
         /// <summary>该行某字段的值，没有该字段时为 null。</summary>
