@@ -120,7 +120,8 @@ namespace DevExpress.XtraReports.UI
         [Browsable(false)] public StylePriority StylePriority { get; } = new StylePriority();
         [Browsable(false)] public object Tag { get; set; }
 
-        public Font Font { get { return font ?? Parent?.Font ?? new Font("Times New Roman", 9.75f); } set { font = value; } }
+        private static readonly Font DefaultFont = new Font("Times New Roman", 9.75f);
+        public Font Font { get { return font ?? Parent?.Font ?? DefaultFont; } set { font = value; } }
         public Color ForeColor { get { return foreColor.IsEmpty ? (Parent?.ForeColor ?? Color.Black) : foreColor; } set { foreColor = value; } }
         public Color BackColor { get; set; } = Color.Empty;
         public Color BorderColor { get; set; } = Color.Black;
