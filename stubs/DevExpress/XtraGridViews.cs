@@ -560,7 +560,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 w.WriteStartElement("Cell", ss);
                 w.WriteStartElement("Data", ss);
                 double d;
-                bool num = double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d) && text.Trim() == text && !text.StartsWith("0") || text == "0";
+                // 有前导零的（如电话、编号）按文本写，免得 Excel 去掉零
+                bool num = text != null && double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d)
+                    && text.Trim() == text && (!text.StartsWith("0") || text == "0" || text.StartsWith("0."));
                 w.WriteAttributeString("Type", ss, num ? "Number" : "String");
                 w.WriteString(text ?? "");
                 w.WriteEndElement();
