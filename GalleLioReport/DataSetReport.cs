@@ -62,7 +62,7 @@ namespace GalleLioReport
                 DataTable t = present[i];
                 var sub = new DetailReportBand
                 {
-                    Name = "Detail_" + t.TableName, Level = i - 1,
+                    Name = "Detail_" + t.TableName,
                     DataMember = main.ChildRelations.Contains(t.TableName) ? main.TableName + "." + t.TableName : t.TableName
                 };
                 var subHeader = new ReportHeaderBand { Name = "Header_" + t.TableName, HeightF = 0 };
