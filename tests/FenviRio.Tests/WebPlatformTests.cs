@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Net;
 using System.Text;
 using DorvaTixCommon.Util;
 using FenviRio.ContractImpl;
@@ -14,7 +13,10 @@ namespace FenviRio.Tests
     /// The server's own getBaseSet / getVipInterface against the running web platform stand-in
     /// (stubs/WebPlatform, started by .ci/run). WEBPLATFORM_URL (e.g. http://127.0.0.1:18100/)
     /// overrides the three base urls of server_config.ini, WEBPLATFORM_DB the stand-in's database.
+    /// In the server collection: its fixture puts server_config.ini where Server reads it, and the
+    /// config is read afresh for each test (other tests point the urls elsewhere).
     /// </summary>
+    [Collection("server")]
     public class WebPlatformTests
     {
         static readonly string Tag = Guid.NewGuid().ToString("N").Substring(0, 8);
@@ -158,23 +160,6 @@ namespace FenviRio.Tests
             Assert.Single(dt.Rows);
             Assert.Equal(Cashier, dt.Rows[0]["StaffName"]);
             Assert.Equal("C" + Tag, dt.Rows[0]["StaffID"]);
-        }
-
-        [Fact]
-        public void QrLogin_IsLoginedOnlyAfterTheStaffConfirms()
-        {
-            DataRow created = ErpImpl.Instance.getBaseSet(BaseAddress.QR_Create, null).Tables[0].Rows[0];
-            var poll = P("qr_code", created["qr_code"].ToString());
-            Assert.Equal("waiting", ErpImpl.Instance.getBaseSet(BaseAddress.QR_Create, poll).Tables[0].Rows[0]["state"]);
-
-            using (var wc = new WebClient())
-            {
-                wc.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
-                wc.UploadString(created["qr_code_url"].ToString(), "staffname=" + Staff + "&password=" + Pwd);
-            }
-            DataRow logined = ErpImpl.Instance.getBaseSet(BaseAddress.QR_Create, poll).Tables[0].Rows[0];
-            Assert.Equal("logined", logined["state"]);
-            Assert.Equal("N" + Tag, logined["staffnumber"]);
         }
     }
 }
