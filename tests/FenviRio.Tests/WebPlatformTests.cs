@@ -60,7 +60,7 @@ namespace FenviRio.Tests
         static MySqlConnection Open()
         {
             var db = Server.Instance.ServerConfig.WeddingDB;
-            var b = new MySqlConnectionStringBuilder { Server = db.Server, Port = uint.Parse(db.Port), UserID = db.UserID, Password = db.Password, SslMode = MySqlSslMode.None, CharacterSet = "utf8mb4" };
+            var b = new MySqlConnectionStringBuilder { Server = db.Server, Port = uint.Parse(db.Port), UserID = db.UserID, Password = db.Password, SslMode = MySqlSslMode.None, CharacterSet = "utf8mb4", AutoEnlist = false };
             b.Database = Environment.GetEnvironmentVariable("WEBPLATFORM_DB") ?? "webplatform";
             var conn = new MySqlConnection(b.ConnectionString + ";commandinterceptors=" + typeof(Collations).AssemblyQualifiedName);
             conn.Open();
