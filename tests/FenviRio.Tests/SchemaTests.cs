@@ -126,7 +126,7 @@ namespace FenviRio.Tests
             var parts = new[] { Tuple.Create("schema_test", "schema.sql", Main), Tuple.Create("schema_test_sp", "schema_sp.sql", Sp), Tuple.Create("schema_test_log", "schema_log.sql", Log) };
             foreach (var part in parts)
             {
-                using (MySqlConnection conn = new MySqlConnection("server=127.0.0.1;port=3306;user id=dorvatix;password=dorvatix;charset=utf8mb4"))
+                using (MySqlConnection conn = new MySqlConnection("server=127.0.0.1;port=3306;user id=dorvatix;password=dorvatix;charset=utf8mb4;commandinterceptors=" + typeof(FenviRio.DBUtility.CollationInterceptor).AssemblyQualifiedName))
                 {
                     conn.Open();
                     new MySqlCommand("DROP DATABASE IF EXISTS " + part.Item1, conn).ExecuteNonQuery();
