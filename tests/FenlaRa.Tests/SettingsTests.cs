@@ -50,6 +50,13 @@ namespace FenlaRa.Tests
             Ui(() => F<Control>(o, field).Text = text);
         }
 
+        /// <summary>选中表格的一行，等它的选中事件走完</summary>
+        void Focus(object o, string view, int row)
+        {
+            Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(o, view).FocusedRowHandle = row);
+            Ui(() => Application.DoEvents());
+        }
+
         /// <summary>在界面线程按下处理方法；依次回答它弹出的消息框（默认确定），返回各消息框的文字</summary>
         string Press(object target, string handler, params DialogResult[] answers)
         {
@@ -76,6 +83,14 @@ namespace FenlaRa.Tests
         /// <summary>登录（岗位带系统设定的 N1–N12 权限），打开系统设定；结束时关掉并注销</summary>
         void InSystemSet(Action<Frm_SystemSet> job)
         {
+            // 平台上的一个客户分区（拍照设定的管控按分区）
+            using (var conn = new MySqlConnection(DbHelperMySQL.BuildConnectionString(FenviRio.Server.Instance.ServerConfig.WeddingDB, Environment.GetEnvironmentVariable("WEBPLATFORM_DB") ?? "webplatform")))
+            {
+                conn.Open();
+                MySqlCommand cmd = new MySqlCommand("insert into customer_area(area_name) select @a from dual where not exists (select 1 from customer_area)", conn);
+                cmd.Parameters.AddWithValue("@a", "分区" + fx.Tag);
+                cmd.ExecuteNonQuery();
+            }
             DbHelperMySQL.ExecuteSql("update c_functiontable set popedom14 = '1,2,3,4,5,6,7,8,9,10,11,12' where gangwei_code = @g", new MySqlParameter("@g", "G" + fx.Tag));
             fx.Login.Invoke((Action)(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; }));
             fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", All).Invoke(fx.Login, new object[] { null, null })));
@@ -116,9 +131,9 @@ namespace FenlaRa.Tests
                 Assert.Contains("请输入取件点", Press(item, "button106_Click"));
                 Assert.Equal(1, Count("select count(*) from s_taktable where shop_code = @p0 and takaddress = @p1", Shop, "取件点" + fx.Tag));
 
-                Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(item, "gridView3").FocusedRowHandle = 0);
+                Focus(item, "gridView3", 0);
                 Text(item, "textEdit13", "新取件点" + fx.Tag);
-                Press(item, "button105_Click");
+                Assert.Contains("修改成功", Press(item, "button105_Click"));
                 Assert.Equal(1, Count("select count(*) from s_taktable where shop_code = @p0 and takaddress = @p1", Shop, "新取件点" + fx.Tag));
                 Assert.Contains("删除成功", Press(item, "button104_Click"));
                 Assert.Equal(0, Count("select count(*) from s_taktable where shop_code = @p0", Shop));
@@ -152,6 +167,7 @@ namespace FenlaRa.Tests
         public void DressSettings_Kind_DressWithPicture_BrowseImage_ImportFolder()
         {
             string dir = Path.Combine(Path.GetTempPath(), "dress" + fx.Tag) + "/";
+            string fdid = ("A" + fx.Tag).ToUpper();
             Directory.CreateDirectory(dir);
             FenlaRa.ContractClient.Client.Instance.Config.DressPath = dir;
             InSystemSet(set =>
@@ -163,22 +179,22 @@ namespace FenlaRa.Tests
 
                 Ui(() =>
                 {
-                    F<Control>(dress, "txt_fdid").Text = "a" + fx.Tag;
+                    F<Control>(dress, "txt_fdid").Text = fdid.ToLower();
                     F<Control>(dress, "txt_shoujia").Text = "800";
                     F<Control>(dress, "txt_jinhuo").Text = "300";
                 });
                 Assert.Contains("礼服添加成功", Press(dress, "button1015_Click"));
-                Assert.Equal(1, Count("select count(*) from s_dress_infoset where shop_code = @p0 and fdid = @p1", Shop, "A" + fx.Tag));
+                Assert.Equal(1, Count("select count(*) from s_dress_infoset where shop_code = @p0 and fdid = @p1", Shop, fdid));
 
                 // 主图 800x600 → 浏览图在 400x400 内，宽 400
-                using (Bitmap b = new Bitmap(800, 600)) b.Save(dir + "A" + fx.Tag + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
-                Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(dress, "gridView6").FocusedRowHandle = 0);
+                using (Bitmap b = new Bitmap(800, 600)) b.Save(dir + fdid + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                Focus(dress, "gridView6", 0);
                 Press(dress, "button11_Click");
-                string browse = Directory.GetFiles(dir).Single(f => f.ToUpper().EndsWith("A" + fx.Tag.ToUpper() + "-Z.JPG"));
+                string browse = Directory.GetFiles(dir).Single(f => f.EndsWith(fdid + "-Z.JPG"));
                 using (Image z = Image.FromFile(browse)) Assert.Equal(new Size(400, 300), z.Size);
 
                 // 汇入：有主图的编号记主图，另一张新编号的图建一条礼服
-                using (Bitmap b = new Bitmap(20, 20)) b.Save(dir + "B" + fx.Tag + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                using (Bitmap b = new Bitmap(20, 20)) b.Save(dir + ("B" + fx.Tag).ToUpper() + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
                 Assert.Contains("汇入完成", Press(dress, "button1014_Click"));
                 Assert.Equal(2, Count("select count(*) from s_dress_infoset where shop_code = @p0 and master_graphic = 1", Shop));
             });
