@@ -64,8 +64,15 @@ namespace FenlaRa.Tests
             List<string> texts = new List<string>();
             while (!call.IsCompleted)
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => (f.GetType().Name == "MessageBoxForm" || f.GetType().Name == "ReportDesignerForm") && f.Visible);
                 if (box == null) { Thread.Sleep(50); continue; }
+                if (box.GetType().Name == "ReportDesignerForm")
+                {
+                    texts.Add(Ui(() => box.Text));
+                    box.Invoke((Action)box.Close);
+                    ClientStartFixture.WaitFor(() => box.IsDisposed || !box.Visible);
+                    continue;
+                }
                 texts.Add(string.Join("|", box.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
                 DialogResult r = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.OK;
                 box.Invoke((Action)(() => box.DialogResult = r));
@@ -73,6 +80,42 @@ namespace FenlaRa.Tests
             }
             fx.Login.EndInvoke(call);
             return string.Join("\n", texts);
+        }
+
+        /// <summary>按下处理方法，它打开的对话框 T 出现后在界面线程上操作它</summary>
+        void PressDialog<T>(object target, string handler, Action<T> inDialog) where T : Form
+        {
+            T dlg = null;
+            IAsyncResult call = fx.Login.BeginInvoke((Action)(() => target.GetType().GetMethod(handler, All).Invoke(target, new object[] { null, EventArgs.Empty })));
+            ClientStartFixture.WaitFor(() => (dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
+            dlg.Invoke((Action)(() => inDialog(dlg)));
+            ClientStartFixture.WaitFor(() => call.IsCompleted);
+            fx.Login.EndInvoke(call);
+        }
+
+        void Platform(string sql, params object[] args)
+        {
+            using (var conn = new MySqlConnection(DbHelperMySQL.BuildConnectionString(FenviRio.Server.Instance.ServerConfig.WeddingDB, Environment.GetEnvironmentVariable("WEBPLATFORM_DB") ?? "webplatform")))
+            {
+                conn.Open();
+                MySqlCommand cmd = new MySqlCommand(sql, conn);
+                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        void Login()
+        {
+            fx.Login.Invoke((Action)(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; }));
+            fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", All).Invoke(fx.Login, new object[] { null, null })));
+            ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_MainItem>().Any(f => f.Visible) && !fx.Login.Visible);
+        }
+
+        void Logout()
+        {
+            Frm_MainItem main = Application.OpenForms.OfType<Frm_MainItem>().First(f => f.Visible);
+            main.Invoke((Action)(() => typeof(Frm_MainItem).GetMethod("btn_logout_Click", All).Invoke(main, new object[] { null, null })));
+            ClientStartFixture.WaitFor(() => fx.Login.Visible);
         }
 
         long Count(string sql, params object[] args)
@@ -84,18 +127,9 @@ namespace FenlaRa.Tests
         void InSystemSet(Action<Frm_SystemSet> job)
         {
             // 平台上的一个客户分区（拍照设定的管控按分区）
-            using (var conn = new MySqlConnection(DbHelperMySQL.BuildConnectionString(FenviRio.Server.Instance.ServerConfig.WeddingDB, Environment.GetEnvironmentVariable("WEBPLATFORM_DB") ?? "webplatform")))
-            {
-                conn.Open();
-                MySqlCommand cmd = new MySqlCommand("insert into customer_area(area_name) select @a from dual where not exists (select 1 from customer_area)", conn);
-                cmd.Parameters.AddWithValue("@a", "分区" + fx.Tag);
-                cmd.ExecuteNonQuery();
-            }
+            Platform("insert into customer_area(area_name) select @p0 from dual where not exists (select 1 from customer_area)", "分区" + fx.Tag);
             DbHelperMySQL.ExecuteSql("update c_functiontable set popedom14 = '1,2,3,4,5,6,7,8,9,10,11,12' where gangwei_code = @g", new MySqlParameter("@g", "G" + fx.Tag));
-            fx.Login.Invoke((Action)(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; }));
-            fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", All).Invoke(fx.Login, new object[] { null, null })));
-            ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_MainItem>().Any(f => f.Visible) && !fx.Login.Visible);
-            Frm_MainItem main = Application.OpenForms.OfType<Frm_MainItem>().First(f => f.Visible);
+            Login();
             Frm_SystemSet set = Ui(() => { Frm_SystemSet s = new Frm_SystemSet(); s.Show(); return s; });
             try
             {
@@ -104,8 +138,7 @@ namespace FenlaRa.Tests
             finally
             {
                 Ui(() => set.Close());
-                main.Invoke((Action)(() => typeof(Frm_MainItem).GetMethod("btn_logout_Click", All).Invoke(main, new object[] { null, null })));
-                ClientStartFixture.WaitFor(() => fx.Login.Visible);
+                Logout();
             }
         }
 
@@ -137,6 +170,12 @@ namespace FenlaRa.Tests
                 Assert.Equal(1, Count("select count(*) from s_taktable where shop_code = @p0 and takaddress = @p1", Shop, "新取件点" + fx.Tag));
                 Assert.Contains("删除成功", Press(item, "button104_Click"));
                 Assert.Equal(0, Count("select count(*) from s_taktable where shop_code = @p0", Shop));
+
+                // 子类别，再在消费项目里选它作类别
+                Text(item, "textEdit2", "精修" + fx.Tag);
+                Assert.Contains("新增成功", Press(item, "button103_Click"));
+                PressDialog<Frm_ConsumeType>(item, "simpleButton1_Click", d => d.Choose());
+                Assert.Equal("摄影 ->> 精修" + fx.Tag, Ui(() => F<Control>(item, "textEdit19").Text));
             });
         }
 
@@ -214,6 +253,38 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void Rights_CopyFromAnotherPosition_Save_LoginShowsOnlyWhatWasGranted()
+        {
+            // 门市销售一棵树：1 门市销售，下面 2 开单、3 收款；参考岗位 H 只有 1、3
+            DbHelperMySQL.ExecuteSql("update s_function_set set A = case id when 1 then '门市销售' when 2 then '开单' else '收款' end, Aid = case id when 1 then '0' else '1' end where id in (1, 2, 3)");
+            Platform("insert into staff_position(position_code, position_name, shop_code) values(@p0, '店长', @p2), (@p1, '收银', @p2)", "G" + fx.Tag, "H" + fx.Tag, Shop);
+            DbHelperMySQL.ExecuteSql("insert into c_functiontable(gangwei_code, gangwei_name, shop_code, popedom1) values(@g, '收银', @s, ',1,3,')", new MySqlParameter("@g", "H" + fx.Tag), new MySqlParameter("@s", Shop));
+            InSystemSet(set =>
+            {
+                Frm_FunctionSet fun = Page<Frm_FunctionSet>(set, "lab_a07_Click", "frmFun");
+                Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(fun, "cm_gangwei").EditValue = "G" + fx.Tag);
+                PressDialog<Frm_FunctionCopy>(fun, "选择参考权限ToolStripMenuItem_Click", d => { d.lst_gangwei.SelectedValue = "H" + fx.Tag; d.Choose(); });
+                Assert.Contains("修改岗位", Press(fun, "btnLeaveAndSave_Click"));
+            });
+            Assert.Equal(1, Count("select count(*) from c_functiontable where gangwei_code = @p0 and popedom1 = ',1,3,' and popedom14 = ','", "G" + fx.Tag));
+            Login();
+            Assert.True(FenlaRa.ContractClient.Client.Instance.Operater.Function.A1);
+            Assert.False(FenlaRa.ContractClient.Client.Instance.Operater.Function.N1);
+            Logout();
+        }
+
+        [Fact]
+        public void ReportLayouts_EachReportOpensInTheDesigner()
+        {
+            InSystemSet(set =>
+            {
+                Frm_PrintReportSet print = Page<Frm_PrintReportSet>(set, "labelX4_Click", "fprset");
+                foreach (string button in new[] { "btn_YuYue_Click", "btn_shoukuan_Click", "simpleButton1_Click", "simpleButton2_Click", "btn_hzsk_Click", "btn_qj_Click", "btn_weixiu_Click", "btn_VIPCZD_Click" })
+                    Assert.Contains("报表设计", Press(print, button, DialogResult.Yes));
+            });
+        }
+
+        [Fact]
         public void MissingPages_VipDiscount_AddRefusesDuplicate_Update_Delete_AndAllShopSetSaves()
         {
             InSystemSet(set =>
@@ -231,6 +302,11 @@ namespace FenlaRa.Tests
                 Assert.Equal(1, Count("select count(*) from s_vipdiscount where shop_code = @p0 and discount_name = @p1 and discount = 0.7", Shop, "金卡" + fx.Tag));
                 Assert.Equal("删除成功！", Ui(() => grid.DeleteRow()));
                 Assert.Equal(0, Count("select count(*) from s_vipdiscount where shop_code = @p0", Shop));
+
+                Frm_RemindSet remind = Page<Frm_RemindSet>(set, "labelX1_Click", "frmRem");
+                Assert.Equal("请勾选要提醒的员工！", Ui(() => remind.SetRemind()));
+                Assert.Equal("设定成功！", Ui(() => { remind.chk_staff.SetItemChecked(0, true); remind.txt_title.Text = "提醒" + fx.Tag; return remind.SetRemind(); }));
+                Assert.Equal(1, Count("select count(*) from z_message_remind where staffnumber = @p0 and title = @p1", fx.Number, "提醒" + fx.Tag));
 
                 Frm_AllShopSet all = Page<Frm_AllShopSet>(set, "labelX5_Click", "fallset");
                 Assert.Equal("保存成功！", Ui(() =>
