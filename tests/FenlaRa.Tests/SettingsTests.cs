@@ -238,10 +238,11 @@ namespace FenlaRa.Tests
                 Assert.Contains("汇入完成", Press(dress, "button1014_Click"));
                 Assert.Equal(2, Count("select count(*) from s_dress_infoset where shop_code = @p0 and master_graphic = 1", Shop));
             });
+            Directory.Delete(dir, true);
         }
 
         [Fact]
-        public void PostProductionSettings_PickupType_AddRefusesEmpty()
+        public void PostProductionSettings_PickupType_AddRefusesEmpty_OutsourcingFirmAndProduct()
         {
             InSystemSet(set =>
             {
@@ -250,6 +251,23 @@ namespace FenlaRa.Tests
                 Text(pps, "txt_sendtype", "快递" + fx.Tag);
                 Press(pps, "btn_ty_add_Click");
                 Assert.Equal(1, Count("select count(*) from s_sendtypeset where shop_code = @p0 and sendtype = @p1", Shop, "快递" + fx.Tag));
+
+                // 代工厂商，再给它加一个代工产品
+                PressDialog<Frm_PostProduction_left>(pps, "button1018_Click", d =>
+                {
+                    d.txt_mfsid.Text = "F" + fx.Tag;
+                    d.txt_manufacturers_name.Text = "代工" + fx.Tag;
+                    d.GetType().GetMethod("button103_Click", All).Invoke(d, new object[] { null, EventArgs.Empty });
+                });
+                Focus(pps, "gv_foundryfirmset", Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(pps, "gv_foundryfirmset").DataRowCount) - 1);
+                PressDialog<Frm_PostProduction_right>(pps, "button106_Click", d =>
+                {
+                    d.txt_project_name.Text = "相册" + fx.Tag;
+                    d.txt_foundry_price.Text = "120";
+                    d.txt_makedays.Text = "7";
+                    Assert.Null(d.Save());
+                });
+                Assert.Equal(1, Count("select count(*) from s_foundry_projectset where foundry_firmId = @p0 and project_name = @p1 and makedays = 7", "F" + fx.Tag, "相册" + fx.Tag));
             });
         }
 
