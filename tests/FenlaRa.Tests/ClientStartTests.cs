@@ -60,14 +60,16 @@ namespace FenlaRa.Tests
             cfg.Web.Suxuanhttp = WebUrl + "erp/";
             cfg.Web.Crmhttp = WebUrl + "crm/";
             cfg.Web.Viphttp = WebUrl + "vip/";
-            foreach (string sql in MainTables) DbHelperMySQL.ExecuteSql(sql);
-            DbHelperMySQL.ExecuteSqlLog(LogTable);
+            // (IF NOT EXISTS on a table that exists ends in a warning MySql.Data 6.9 fails on)
+            foreach (string sql in MainTables)
+                if (DbHelperMySQL.Query("show tables like '" + sql.Split(' ')[5] + "'").Tables[0].Rows.Count == 0) DbHelperMySQL.ExecuteSql(sql);
+            if (DbHelperMySQL.QueryLog("show tables like 'action_log'").Tables[0].Rows.Count == 0) DbHelperMySQL.ExecuteSqlLog(LogTable);
             foreach (AbstractServerService s in Services) Assert.True(s.Init(), s.GetType().Name + ".Init");
             foreach (AbstractServerService s in Services) s.StartService();
 
             // A staff member of a new shop on the platform, and the rights of the staff's post.
             Staff = "cs" + Tag; Number = "CS" + Tag; Pwd = "pw" + Tag;
-            using (var conn = new MySqlConnection(DbHelperMySQL.BuildConnectionString(cfg.WeddingDB, Environment.GetEnvironmentVariable("WEBPLATFORM_DB") ?? "webplatform")))
+            using (var conn = new MySqlConnection(DbHelperMySQL.BuildConnectionString(cfg.WeddingDB, Environment.GetEnvironmentVariable("WEBPLATFORM_DB") ?? "webplatform") + ";AutoEnlist=false"))
             {
                 conn.Open();
                 long brand = Exec(conn, "insert into brandclass(brandclass) values(@p0)", "品牌" + Tag);
@@ -78,7 +80,7 @@ namespace FenlaRa.Tests
                 new MySqlParameter("@g", "G" + Tag), new MySqlParameter("@s", "S" + Tag));
 
             // Program: InitConfig (erp_config.ini beside the exe), a first connect, OpenCommunication, Frm_Login.
-            System.IO.File.WriteAllText(bin + "erp_config.ini", "<?xml version=\"1.0\"?><c_erp_config><Server>127.0.0.1</Server><Port>18200</Port></c_erp_config>");
+            System.IO.File.WriteAllText(bin + "erp_config.ini", "<?xml version=\"1.0\"?><c_erp_config><Server>127.0.0.1</Server><Port>18250</Port></c_erp_config>");
             Assert.True(Client.Instance.InitConfig());
             Assert.True(Client.Instance.ConnectERPServer());
             Assert.True(Client.Instance.ConnectERPExtendServer());

@@ -30,18 +30,26 @@ namespace FenlaRa.Helps
         }
 
         /// <summary>
-        /// 显示未读提醒（标题、内容），显示过的记为已读
+        /// 显示未读提醒（标题、内容）
         /// </summary>
         public void setText()
         {
             txt_info.Clear();
             foreach (var message in Client.Instance.MessaggeList)
             {
-                if (message.Read != "0")
-                    continue;
-                txt_info.AppendText(message.Title + Environment.NewLine + message.Info + Environment.NewLine + Environment.NewLine);
-                message.Read = "1";
+                if (message.Read == "0")
+                    txt_info.AppendText(message.Title + Environment.NewLine + message.Info + Environment.NewLine + Environment.NewLine);
             }
+        }
+
+        /// <summary>
+        /// 关闭提醒窗口后，其中的提醒记为已读
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            base.OnFormClosed(e);
+            foreach (var message in Client.Instance.MessaggeList)
+                message.Read = "1";
         }
     }
 }
