@@ -222,7 +222,7 @@ namespace FenlaRa.Tests
             // OK would end this process; the test closes the warning without it.
             warn.Invoke((Action)(() => { warn.DialogResult = DialogResult.Cancel; }));
             other.ExitERP(new CurrentOperater { UserID = fx.Number });
-            ((ICommunicationObject)other).Close();
+            ((ICommunicationObject)other).Abort();
             Logout(main);
         }
 
