@@ -175,11 +175,17 @@ namespace FenlaRa.Tests
         {
             long before = LoginRecords();
             Frm_MainItem main = LoginMain();
-            Assert.Equal(fx.Number, Client.Instance.Operater.UserID);
-            Assert.True(Client.Instance.Operater.Function.A1);
-            Assert.Contains(fx.Staff, string.Join(" ", main.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).Select(c => c.Text)));
-            ClientStartFixture.WaitFor(() => LoginRecords() == before + 1);
-            Logout(main);
+            try
+            {
+                Assert.Equal(fx.Number, Client.Instance.Operater.UserID);
+                Assert.True(Client.Instance.Operater.Function.A1);
+                Assert.Contains(fx.Staff, string.Join(" ", main.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).Select(c => c.Text)));
+                ClientStartFixture.WaitFor(() => LoginRecords() == before + 1);
+            }
+            finally
+            {
+                Logout(main);
+            }
             Assert.False(FenviRio.ContractImpl.ErpImpl.LoginMonitors.ContainsKey(fx.Number));
         }
 
@@ -215,28 +221,40 @@ namespace FenlaRa.Tests
         public void SecondLoginElsewhere_ShowsWarningInFirstClient()
         {
             Frm_MainItem main = LoginMain();
-            var other = new DuplexChannelFactory<IErpContract>(new InstanceContext(new OtherClient()), "ErpClient").CreateChannel();
-            Assert.True(other.LoginERP(new CurrentOperater { UserID = fx.Number, UserName = fx.Staff }));
-            ClientStartFixture.WaitFor(() => Open<Frm_WarnClose>() != null);
-            Frm_WarnClose warn = Open<Frm_WarnClose>();
-            // OK would end this process; the test closes the warning without it.
-            warn.Invoke((Action)(() => { warn.DialogResult = DialogResult.Cancel; }));
-            other.ExitERP(new CurrentOperater { UserID = fx.Number });
-            ((ICommunicationObject)other).Abort();
-            Logout(main);
+            try
+            {
+                var other = new DuplexChannelFactory<IErpContract>(new InstanceContext(new OtherClient()), "ErpClient").CreateChannel();
+                Assert.True(other.LoginERP(new CurrentOperater { UserID = fx.Number, UserName = fx.Staff }));
+                ClientStartFixture.WaitFor(() => Open<Frm_WarnClose>() != null);
+                Frm_WarnClose warn = Open<Frm_WarnClose>();
+                // OK would end this process; the test closes the warning without it.
+                warn.Invoke((Action)(() => { warn.DialogResult = DialogResult.Cancel; }));
+                other.ExitERP(new CurrentOperater { UserID = fx.Number });
+                ((ICommunicationObject)other).Abort();
+            }
+            finally
+            {
+                Logout(main);
+            }
         }
 
         [Fact]
         public void StoredReminder_PopsUpForTheLoggedInUser()
         {
             Frm_MainItem main = LoginMain();
-            DbHelperMySQL.ExecuteSql("insert into z_message_remind(staffnumber, title, info, senddate, state, operrecord) values(@n, '取件提醒', @i, now() - interval 1 minute, 0, 0)",
-                new MySqlParameter("@n", fx.Number), new MySqlParameter("@i", "订单" + fx.Tag + "今日取件"));
-            ClientStartFixture.WaitFor(() => Open<Frm_Rminding>() != null);
-            Frm_Rminding popup = Open<Frm_Rminding>();
-            Assert.Contains("订单" + fx.Tag + "今日取件", (string)popup.Invoke((Func<string>)(() => popup.Controls[0].Text)));
-            popup.Invoke((Action)popup.Close);
-            Logout(main);
+            try
+            {
+                DbHelperMySQL.ExecuteSql("insert into z_message_remind(staffnumber, title, info, senddate, state, operrecord) values(@n, '取件提醒', @i, now() - interval 1 minute, 0, 0)",
+                    new MySqlParameter("@n", fx.Number), new MySqlParameter("@i", "订单" + fx.Tag + "今日取件"));
+                ClientStartFixture.WaitFor(() => Open<Frm_Rminding>() != null);
+                Frm_Rminding popup = Open<Frm_Rminding>();
+                Assert.Contains("订单" + fx.Tag + "今日取件", (string)popup.Invoke((Func<string>)(() => popup.Controls[0].Text)));
+                popup.Invoke((Action)popup.Close);
+            }
+            finally
+            {
+                Logout(main);
+            }
         }
 
         [CallbackBehavior(UseSynchronizationContext = false)]
