@@ -1,4 +1,3 @@
-using ObsaRix.Utils;
 using log4net;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -62,7 +61,7 @@ namespace FenviRio.ContractImpl
             OperationContext context = OperationContext.Current;
             RemoteEndpointMessageProperty prop = context.IncomingMessageProperties[RemoteEndpointMessageProperty.Name] as RemoteEndpointMessageProperty;
             IErpCallback callback = OperationContext.Current.GetCallbackChannel<IErpCallback>();
-            string clientip = prop.Address;
+            string clientip = prop?.Address;
             if (Server.Instance.ServerConfig.Authorize == "outernet")
             {
 
