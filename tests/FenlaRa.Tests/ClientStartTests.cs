@@ -7,6 +7,7 @@ using System.ServiceModel;
 using System.Threading;
 using System.Windows.Forms;
 using DorvaTixCommon.Contract;
+using DorvaTixCommon.Util;
 using FenlaRa.ContractClient;
 using FenlaRa.Helps;
 using FenviRio;
@@ -38,14 +39,6 @@ namespace FenlaRa.Tests
             get { return new AbstractServerService[] { ClientService.Instance, OperationService.Instance, MessageSendService.Instance, ErpClientService.Instance, SpClientService.Instance }; }
         }
 
-        // Until db/schema.sql is loaded by .ci/run: the tables these tests read or write.
-        static readonly string[] MainTables =
-        {
-            "CREATE TABLE IF NOT EXISTS c_functiontable (id INT AUTO_INCREMENT PRIMARY KEY, gangwei_code VARCHAR(50), gangwei_name VARCHAR(50), shop_code VARCHAR(50), popedom1 VARCHAR(200), popedom2 VARCHAR(200), popedom3 VARCHAR(200), popedom4 VARCHAR(200), popedom5 VARCHAR(200), popedom6 VARCHAR(200), popedom7 VARCHAR(200), popedom8 VARCHAR(200), popedom9 VARCHAR(200), popedom10 VARCHAR(200), popedom11 VARCHAR(200), popedom12 VARCHAR(200), popedom13 VARCHAR(200), popedom14 VARCHAR(200), popedom15 VARCHAR(200), popedom16 VARCHAR(200), popedom17 VARCHAR(200))",
-            "CREATE TABLE IF NOT EXISTS z_message_remind (id INT AUTO_INCREMENT PRIMARY KEY, staffnumber VARCHAR(50), title VARCHAR(200), info TEXT, senddate DATETIME, state INT, operrecord INT)",
-        };
-        static readonly string LogTable = "CREATE TABLE IF NOT EXISTS action_log (id INT AUTO_INCREMENT PRIMARY KEY, module VARCHAR(50), controller VARCHAR(100), action VARCHAR(50), old_data TEXT, data TEXT, customer_id VARCHAR(50), staff_name VARCHAR(50), staff_id VARCHAR(50), ip VARCHAR(50), update_time DATETIME, create_time DATETIME, delete_time DATETIME)";
-
         public ClientStartFixture()
         {
             // Server and client read BaseDirectory + name; under Mono's xunit it has no trailing slash.
@@ -60,10 +53,6 @@ namespace FenlaRa.Tests
             cfg.Web.Suxuanhttp = WebUrl + "erp/";
             cfg.Web.Crmhttp = WebUrl + "crm/";
             cfg.Web.Viphttp = WebUrl + "vip/";
-            // (IF NOT EXISTS on a table that exists ends in a warning MySql.Data 6.9 fails on)
-            foreach (string sql in MainTables)
-                if (DbHelperMySQL.Query("show tables like '" + sql.Split(' ')[5] + "'").Tables[0].Rows.Count == 0) DbHelperMySQL.ExecuteSql(sql);
-            if (DbHelperMySQL.QueryLog("show tables like 'action_log'").Tables[0].Rows.Count == 0) DbHelperMySQL.ExecuteSqlLog(LogTable);
             foreach (AbstractServerService s in Services) Assert.True(s.Init(), s.GetType().Name + ".Init");
             foreach (AbstractServerService s in Services) s.StartService();
 
@@ -244,8 +233,7 @@ namespace FenlaRa.Tests
             Frm_MainItem main = LoginMain();
             try
             {
-                DbHelperMySQL.ExecuteSql("insert into z_message_remind(staffnumber, title, info, senddate, state, operrecord) values(@n, '取件提醒', @i, now() - interval 1 minute, 0, 0)",
-                    new MySqlParameter("@n", fx.Number), new MySqlParameter("@i", "订单" + fx.Tag + "今日取件"));
+                Assert.True(Client.Instance.addMessageRemind(new MessageMind { Staffnumber = fx.Number, Title = "取件提醒", Info = "订单" + fx.Tag + "今日取件", Senddate = DateTime.Now.AddMinutes(-1) }));
                 ClientStartFixture.WaitFor(() => Open<Frm_Rminding>() != null);
                 Frm_Rminding popup = Open<Frm_Rminding>();
                 Assert.Contains("订单" + fx.Tag + "今日取件", (string)popup.Invoke((Func<string>)(() => popup.Controls[0].Text)));
