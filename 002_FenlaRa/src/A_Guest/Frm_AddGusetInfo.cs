@@ -1,9 +1,6 @@
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DorvaTixCommon;
 using DorvaTixCommon.Contract;
-using DorvaTixCommon.Export;
-using DorvaTixCommon.FileOper;
 using DorvaTixCommon.Util;
 using DorvaTixControls;
 using System;
