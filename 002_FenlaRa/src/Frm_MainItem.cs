@@ -81,6 +81,7 @@ namespace FenlaRa
         /// </summary>
         private void AddEntries(c_function function)
         {
+            AddEntry(function.K1, "进客登记", () => new A_Guest.Frm_GuestList());
         }
         #endregion
 
