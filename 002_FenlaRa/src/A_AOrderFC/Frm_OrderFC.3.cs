@@ -5,18 +5,11 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Layout;
-using DevExpress.XtraLayout.Customization;
 using DorvaTixCommon;
 using DorvaTixCommon.Util;
 using DorvaTixCommon.Contract;
-using DorvaTixCommon.Dict;
 using DorvaTixControls;
-using DorvaTixCustomControl;
 using FenlaRa.ContractClient;
-using FenlaRa.dev;
-using FenlaRa.SumReport;
-using DorvaTixII.B_dress;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
@@ -25,7 +18,6 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Windows.Forms;
 using FenlaRa.A_AOrderFC;
-using FenlaRa.A_Share;
 
 namespace FenlaRa.A_AOrderFC
 {

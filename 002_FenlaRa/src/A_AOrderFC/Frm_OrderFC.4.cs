@@ -438,13 +438,5 @@ namespace FenlaRa.A_AOrderFC
             }
         }
         #endregion
-
-        /// <summary>
-        /// 转义SQL文本中的单引号
-        /// </summary>
-        private static string SqlText(object value)
-        {
-            return value == null ? "" : value.ToString().Replace("'", "''");
-        }
     }
 }

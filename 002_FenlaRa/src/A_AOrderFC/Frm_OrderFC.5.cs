@@ -1,6 +1,6 @@
-using SuXuanCommon.Contract;
-using SuXuanCommon.Util;
-using SuXuanControls;
+using DorvaTixCommon.Contract;
+using DorvaTixCommon.Util;
+using DorvaTixControls;
 using FenlaRa.ContractClient;
 using System;
 using System.Collections.Generic;

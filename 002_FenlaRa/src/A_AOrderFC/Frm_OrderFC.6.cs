@@ -1,6 +1,5 @@
 namespace FenlaRa.A_AOrderFC
 {
-    using A_AOrder;
     using DevComponents.DotNetBar;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;

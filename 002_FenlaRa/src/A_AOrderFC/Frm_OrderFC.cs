@@ -12,16 +12,13 @@ using DorvaTixCommon;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Linq;
-using DevExpress.Pdf;
 using DevExpress.XtraEditors;
-using DorvaTixCommon.List;
 using System.Data;
 using DevExpress.XtraEditors.Repository;
 using DevComponents.DotNetBar.Controls;
 using FenlaRa.ContractClient;
 using DevExpress.XtraEditors.Mask;
 using DevExpress.LookAndFeel;  // 注册换肤代码
-using DevExpress.UserSkins;
 
 
 namespace FenlaRa.A_AOrderFC
