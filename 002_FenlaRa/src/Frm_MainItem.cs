@@ -81,6 +81,10 @@ namespace FenlaRa
         /// </summary>
         private void AddEntries(c_function function)
         {
+            AddEntry(function.A1, "门市工作", () => new A_PersonalWork.Frm_MenShiWork());
+            AddEntry(function.B1, "礼服定制工作", () => new A_PersonalWork.Frm_DressDingZhiWork());
+            AddEntry(function.E1, "选片工作", () => new A_PersonalWork.Frm_SpWork());
+            AddEntry(function.J1, "收款工作", () => new A_PersonalWork.Frm_ReceivablesInfo());
         }
         #endregion
 
