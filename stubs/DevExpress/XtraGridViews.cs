@@ -27,20 +27,28 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public string Name { get; set; } = "";
         public object Tag { get; set; }
-        public string ViewCaption { get; set; } = "";
         public string PaintStyleName { get; set; } = "";
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
 
+        /// <summary>所属的表格控件；只有它的 MainView 才驱动内层表格。</summary>
         public GridControl GridControl
         {
             get { return gridControl; }
-            set
-            {
-                if (gridControl == value) return;
-                gridControl = value;
-                if (value != null) { if (value.MainView != this) value.MainView = this; OnAttached(); }
-            }
+            set { gridControl = value; }
         }
+
+        private bool attached;
+
+        /// <summary>成为 MainView 时挂上内层表格的事件（只挂一次）。</summary>
+        internal void Attach(GridControl owner)
+        {
+            gridControl = owner;
+            if (attached) return;
+            attached = true;
+            OnAttached();
+        }
+
+        internal bool Active { get { return gridControl != null && gridControl.MainView == this; } }
 
         protected virtual void OnAttached() { }
         internal bool Initializing { get { return initCount > 0 || (gridControl != null && gridControl.Initializing); } }
@@ -67,7 +75,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Value { get; }
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; }
-        public bool IsForGroupRow { get { return false; } }
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
@@ -94,20 +101,16 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public GridColumnCollection Columns { get; }
         public GridColumnSortInfoCollection SortInfo { get; } = new GridColumnSortInfoCollection();
-        public string ActiveFilterString { get; set; } = "";
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event CellValueChangedEventHandler CellValueChanging;
         public event EventHandler DoubleClick;
         public event EventHandler Click;
         public event MouseEventHandler MouseDown;
-        public event MouseEventHandler MouseUp;
         public event KeyEventHandler KeyDown;
-        public event EventHandler FocusedColumnChanged;
 
-        internal DataGridView Grid { get { return GridControl?.Grid; } }
+        internal DataGridView Grid { get { return Active ? GridControl.Grid : null; } }
 
         internal int NextVisibleIndex(GridColumn except)
         {
@@ -118,24 +121,23 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void ColumnsChanged()
         {
-            if (!building && !Initializing && Grid != null && Grid.DataSource != null) BuildColumns();
+            if (!building && !Initializing && Active && Grid.DataSource != null) BuildColumns();
         }
 
         protected override void OnAttached()
         {
             DataGridView g = Grid;
-            g.CurrentCellChanged += (s, e) => UpdateFocus();
+            g.CurrentCellChanged += (s, e) => { if (Active) UpdateFocus(); };
             g.CellFormatting += Grid_CellFormatting;
             g.RowPostPaint += Grid_RowPostPaint;
-            g.CellValueChanged += (s, e) => { if (!building && e.RowIndex >= 0 && e.ColumnIndex >= 0) OnGridCellValueChanged(e.RowIndex, e.ColumnIndex); };
+            g.CellValueChanged += (s, e) => { if (Active && !building && e.RowIndex >= 0 && e.ColumnIndex >= 0) OnGridCellValueChanged(e.RowIndex, e.ColumnIndex); };
             g.CurrentCellDirtyStateChanged += (s, e) => { if (g.IsCurrentCellDirty && g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit); };
             g.CellContentClick += Grid_CellContentClick;
-            g.CellMouseClick += (s, e) => { if (e.RowIndex >= 0 && e.ColumnIndex >= 0) OnGridCellClick(e); };
-            g.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
-            g.Click += (s, e) => Click?.Invoke(this, e);
-            g.MouseDown += (s, e) => MouseDown?.Invoke(this, ToControlArgs(e));
-            g.MouseUp += (s, e) => MouseUp?.Invoke(this, ToControlArgs(e));
-            g.KeyDown += (s, e) => KeyDown?.Invoke(this, e);
+            g.CellMouseClick += (s, e) => { if (Active && e.RowIndex >= 0 && e.ColumnIndex >= 0) OnGridCellClick(e); };
+            g.DoubleClick += (s, e) => { if (Active) DoubleClick?.Invoke(this, e); };
+            g.Click += (s, e) => { if (Active) Click?.Invoke(this, e); };
+            g.MouseDown += (s, e) => { if (Active) MouseDown?.Invoke(this, ToControlArgs(e)); };
+            g.KeyDown += (s, e) => { if (Active) KeyDown?.Invoke(this, e); };
             g.DataError += (s, e) => { e.ThrowException = false; };
             if (GridControl.DataSource != null) Bind();
         }
@@ -146,13 +148,13 @@ namespace DevExpress.XtraGrid.Views.Base
             return new MouseEventArgs(e.Button, e.Clicks, p.X, p.Y, e.Delta);
         }
 
-        protected override void OnEndInit() { if (Grid != null) Bind(); }
+        protected override void OnEndInit() { if (Active) Bind(); }
 
         /// <summary>按 GridControl.DataSource 重新绑定，并按视图的列建表格列。</summary>
         internal void Bind()
         {
             DataGridView g = Grid;
-            if (g == null || Initializing) return;
+            if (g == null || !Active || Initializing) return;
             object ds = GridControl.DataSource;
             if (ds is DataSet set)
                 ds = !string.IsNullOrEmpty(GridControl.DataMember) && set.Tables.Contains(GridControl.DataMember) ? set.Tables[GridControl.DataMember] : (set.Tables.Count > 0 ? set.Tables[0] : null);
@@ -206,10 +208,10 @@ namespace DevExpress.XtraGrid.Views.Base
                         Columns.Add(new GridColumn { FieldName = dc.ColumnName, Caption = dc.ColumnName, Name = "col" + dc.ColumnName, Visible = true });
                 g.Columns.Clear();
                 if (ShowCheckColumn)
-                    g.Columns.Add(new DataGridViewCheckBoxColumn { Name = CheckColumnName, HeaderText = "", Width = 30, ReadOnly = false });
-                foreach (GridColumn c in Columns.Where(x => x.Visible).OrderBy(x => x.VisibleIndex))
+                    g.Columns.Add(new DataGridViewCheckBoxColumn { Name = CheckColumnName, HeaderText = "", Width = 30, ReadOnly = false, AutoSizeMode = DataGridViewAutoSizeColumnMode.None });
+                foreach (GridColumn c in VisibleColumnsInOrder())
                 {
-                    bool isBool = c.ColumnEdit is RepositoryItemCheckEdit || (table != null && table.Columns.Contains(c.FieldName) && table.Columns[c.FieldName].DataType == typeof(bool));
+                    bool isBool = c.UnboundType == DevExpress.Data.UnboundColumnType.Boolean || (table != null && table.Columns.Contains(c.FieldName) && table.Columns[c.FieldName].DataType == typeof(bool));
                     DataGridViewColumn col = isBool ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                     col.HeaderText = c.Caption;
                     col.Name = string.IsNullOrEmpty(c.Name) ? c.FieldName : c.Name;
@@ -227,6 +229,9 @@ namespace DevExpress.XtraGrid.Views.Base
             }
             finally { building = false; }
         }
+
+        /// <summary>要显示的列，按显示顺序。</summary>
+        protected virtual IEnumerable<GridColumn> VisibleColumnsInOrder() { return Columns.Where(x => x.Visible).OrderBy(x => x.VisibleIndex); }
 
         internal static DataGridViewContentAlignment ToAlignment(HorzAlignment h)
         {
@@ -249,10 +254,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public int DataRowCount { get { return Grid == null ? 0 : Grid.Rows.Count; } }
         public int RowCount { get { return DataRowCount; } }
 
-        public bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < DataRowCount; }
-        public bool IsDataRow(int rowHandle) { return IsValidRowHandle(rowHandle); }
+        internal bool IsValidRowHandle(int rowHandle) { return rowHandle >= 0 && rowHandle < DataRowCount; }
 
-        public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? Grid.Rows[rowHandle].DataBoundItem : null; }
+        internal object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? Grid.Rows[rowHandle].DataBoundItem : null; }
 
         public DataRow GetDataRow(int rowHandle)
         {
@@ -261,10 +265,9 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
-        public object GetFocusedRow() { return GetRow(FocusedRowHandle); }
 
         /// <summary>行的数据源序号（在绑定列表中的位置）。</summary>
-        public int GetDataSourceRowIndex(int rowHandle)
+        internal int GetDataSourceRowIndex(int rowHandle)
         {
             object o = GetRow(rowHandle);
             if (o is DataRowView v) return v.Row.Table.Rows.IndexOf(v.Row);
@@ -294,20 +297,7 @@ namespace DevExpress.XtraGrid.Views.Base
             return null;
         }
 
-        public void SetRowCellValue(int rowHandle, GridColumn column, object value) { if (column != null) SetRowCellValue(rowHandle, column.FieldName, value); }
 
-        public void SetRowCellValue(int rowHandle, string fieldName, object value)
-        {
-            DataRow r = GetDataRow(rowHandle);
-            if (r != null && r.Table.Columns.Contains(fieldName)) r[fieldName] = value ?? DBNull.Value;
-            else
-                foreach (DataGridViewColumn c in Grid.Columns)
-                    if (c.Tag is GridColumn gc && gc.FieldName == fieldName) Grid.Rows[rowHandle].Cells[c.Index].Value = value;
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, Resolve(fieldName), value));
-        }
-
-        public void SetFocusedRowCellValue(string fieldName, object value) { SetRowCellValue(FocusedRowHandle, fieldName, value); }
-        public void SetFocusedRowCellValue(GridColumn column, object value) { SetRowCellValue(FocusedRowHandle, column, value); }
 
         /// <summary>单元格显示文本：按列的显示格式，再经 CustomColumnDisplayText。</summary>
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
@@ -335,7 +325,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetFocusedRowCellValue(GridColumn column) { return GetRowCellValue(FocusedRowHandle, column); }
         public string GetFocusedRowCellDisplayText(string fieldName) { return GetRowCellDisplayText(FocusedRowHandle, fieldName); }
         public string GetFocusedRowCellDisplayText(GridColumn column) { return GetRowCellDisplayText(FocusedRowHandle, column); }
-        public object GetFocusedValue() { return FocusedColumn == null ? null : GetFocusedRowCellValue(FocusedColumn); }
 
         // ---- 焦点 ----
 
@@ -382,14 +371,10 @@ namespace DevExpress.XtraGrid.Views.Base
                 DataGridView g = Grid;
                 if (g == null || value == null || g.CurrentCell == null) return;
                 foreach (DataGridViewColumn c in g.Columns)
-                    if (c.Tag == value) { g.CurrentCell = g.Rows[g.CurrentCell.RowIndex].Cells[c.Index]; FocusedColumnChanged?.Invoke(this, EventArgs.Empty); return; }
+                    if (c.Tag == value) { g.CurrentCell = g.Rows[g.CurrentCell.RowIndex].Cells[c.Index]; return; }
             }
         }
 
-        public void MoveFirst() { FocusedRowHandle = 0; }
-        public void MoveLast() { FocusedRowHandle = DataRowCount - 1; }
-        public void MoveNext() { FocusedRowHandle = focusedHandle + 1; }
-        public void MovePrev() { FocusedRowHandle = focusedHandle - 1; }
 
         // ---- 选择 ----
 
@@ -409,23 +394,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int SelectedRowsCount { get { return GetSelectedRows().Length; } }
 
-        public void SelectRow(int rowHandle)
-        {
-            if (!IsValidRowHandle(rowHandle)) return;
-            if (CheckBoxSelect) { checkedRows.Add(Grid.Rows[rowHandle].DataBoundItem); Grid.InvalidateRow(rowHandle); }
-            else Grid.Rows[rowHandle].Selected = true;
-        }
-
-        public void UnselectRow(int rowHandle)
-        {
-            if (!IsValidRowHandle(rowHandle)) return;
-            if (CheckBoxSelect) { checkedRows.Remove(Grid.Rows[rowHandle].DataBoundItem); Grid.InvalidateRow(rowHandle); }
-            else Grid.Rows[rowHandle].Selected = false;
-        }
-
-        public void SelectAll() { for (int i = 0; i < DataRowCount; i++) SelectRow(i); }
-        public void ClearSelection() { checkedRows.Clear(); Grid?.ClearSelection(); Grid?.Invalidate(); }
-        public bool IsRowSelected(int rowHandle) { return GetSelectedRows().Contains(rowHandle); }
 
         // ---- 删除 ----
 
@@ -451,24 +419,12 @@ namespace DevExpress.XtraGrid.Views.Base
             }
         }
 
-        public void RefreshData() { Grid?.Refresh(); }
-        public void RefreshRow(int rowHandle) { if (IsValidRowHandle(rowHandle)) Grid.InvalidateRow(rowHandle); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { Grid?.Invalidate(); }
-        public void BeginDataUpdate() { }
-        public void EndDataUpdate() { Grid?.Invalidate(); }
-        public void PostEditor() { Grid?.CommitEdit(DataGridViewDataErrorContexts.Commit); }
-        public bool UpdateCurrentRow() { Grid?.EndEdit(); return true; }
-        public void CloseEditor() { Grid?.EndEdit(); }
-        public void ShowEditor() { Grid?.BeginEdit(true); }
-        public void PopulateColumns() { Columns.Clear(); BuildColumns(); }
-        public void BestFitColumns() { Grid?.AutoResizeColumns(); }
 
         // ---- 事件 ----
 
         private void Grid_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex < 0 || Grid.Columns[e.ColumnIndex].Name != CheckColumnName) return;
+            if (!Active || e.RowIndex < 0 || e.ColumnIndex < 0 || Grid.Columns[e.ColumnIndex].Name != CheckColumnName) return;
             object item = Grid.Rows[e.RowIndex].DataBoundItem;
             if (!checkedRows.Remove(item)) checkedRows.Add(item);
             Grid.InvalidateRow(e.RowIndex);
@@ -485,7 +441,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         private void Grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
         {
-            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+            if (!Active || e.RowIndex < 0 || e.ColumnIndex < 0) return;
             DataGridView g = Grid;
             if (g.Columns[e.ColumnIndex].Name == CheckColumnName)
             {
@@ -567,7 +523,6 @@ namespace DevExpress.XtraGrid.Views.Base
             form.Show(GridControl?.FindForm());
         }
 
-        public void HideCustomization() { }
 
         /// <summary>导出为 Excel 能打开的 XML 表格（SpreadsheetML），内容是可见列的显示文本。</summary>
         public void ExportToXls(string filePath)
@@ -605,7 +560,9 @@ namespace DevExpress.XtraGrid.Views.Base
                 w.WriteStartElement("Cell", ss);
                 w.WriteStartElement("Data", ss);
                 double d;
-                bool num = double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d) && text.Trim() == text && !text.StartsWith("0") || text == "0";
+                // 有前导零的（如电话、编号）按文本写，免得 Excel 去掉零
+                bool num = text != null && double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out d)
+                    && text.Trim() == text && (!text.StartsWith("0") || text == "0" || text.StartsWith("0."));
                 w.WriteAttributeString("Type", ss, num ? "Number" : "String");
                 w.WriteString(text ?? "");
                 w.WriteEndElement();
@@ -704,8 +661,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowCellMerge { get; set; }
         public bool ShowColumnHeaders { get; set; } = true;
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
-        public bool ShowAutoFilterRow { get; set; }
-        public bool RowAutoHeight { get; set; }
     }
 
     public class GridOptionsBehavior
@@ -715,7 +670,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public DefaultBoolean AllowAddRows { get; set; } = DefaultBoolean.Default;
         public DefaultBoolean AllowDeleteRows { get; set; } = DefaultBoolean.Default;
         public EditorShowMode EditorShowMode { get; set; }
-        public bool AutoExpandAllGroups { get; set; }
     }
 
     public class GridOptionsSelection
@@ -723,7 +677,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool MultiSelect { get; set; }
         public GridMultiSelectMode MultiSelectMode { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
     }
 
     public class GridOptionsCustomization
@@ -738,8 +691,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsMenu
     {
         public bool EnableColumnMenu { get; set; } = true;
-        public bool EnableGroupPanelMenu { get; set; } = true;
-        public bool EnableFooterMenu { get; set; } = true;
     }
 
     public class RowIndicatorCustomDrawEventArgs : EventArgs
@@ -757,7 +708,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public string DisplayText { get; set; } = "";
         public bool IsRowIndicator { get; set; } = true;
-        public int ImageIndex { get; set; } = -1;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
     public delegate void RowIndicatorCustomDrawEventHandler(object sender, RowIndicatorCustomDrawEventArgs e);
@@ -808,7 +758,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         /// <summary>分组的列数（本替身只记下这个数，不分组显示）。</summary>
         public int GroupCount { get; set; }
         public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
 
         protected override bool OptionsMultiSelect { get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.RowSelect; } }
         protected override bool ShowCheckColumn { get { return OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect; } }
@@ -850,21 +799,15 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (g == null) return info;
             Point p = g.PointToClient(GridControl.PointToScreen(pt));
             DataGridView.HitTestInfo ht = g.HitTest(p.X, p.Y);
-            info.HitPoint = pt;
             if (ht.Type == DataGridViewHitTestType.Cell || ht.Type == DataGridViewHitTestType.RowHeader)
             {
                 info.RowHandle = ht.RowIndex;
                 info.InRow = true;
-                info.InRowCell = ht.Type == DataGridViewHitTestType.Cell;
                 info.Column = ColumnAt(ht.ColumnIndex);
-                info.HitTest = ht.Type == DataGridViewHitTestType.Cell ? GridHitTest.RowCell : GridHitTest.RowIndicator;
             }
             else if (ht.Type == DataGridViewHitTestType.ColumnHeader)
             {
-                info.InColumn = true;
-                info.InColumnPanel = true;
                 info.Column = ColumnAt(ht.ColumnIndex);
-                info.HitTest = GridHitTest.Column;
             }
             return info;
         }
@@ -894,7 +837,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         protected override void Grid_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
             DataGridView g = Grid;
-            if (!g.RowHeadersVisible) return;
+            if (!Active || !g.RowHeadersVisible) return;
             var bounds = new Rectangle(e.RowBounds.Left, e.RowBounds.Top, g.RowHeadersWidth, e.RowBounds.Height);
             var args = new RowIndicatorCustomDrawEventArgs(e.RowIndex, e.Graphics, bounds);
             CustomDrawRowIndicator?.Invoke(this, args);
@@ -906,18 +849,11 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public enum GridHitTest { None, RowCell, RowIndicator, Column, EmptyRow }
-
     public class GridHitInfo
     {
         public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
         public GridColumn Column { get; internal set; }
         public bool InRow { get; internal set; }
-        public bool InRowCell { get; internal set; }
-        public bool InColumn { get; internal set; }
-        public bool InColumnPanel { get; internal set; }
-        public GridHitTest HitTest { get; internal set; }
-        public Point HitPoint { get; internal set; }
     }
 }
 
@@ -925,15 +861,13 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 {
     public class BandedGridColumn : GridColumn
     {
-        public GridBand OwnerBand { get; internal set; }
-        public int RowIndex { get; set; }
     }
 
     public class BandedGridColumnCollection : List<BandedGridColumn>
     {
         private readonly GridBand band;
         internal BandedGridColumnCollection(GridBand band) { this.band = band; }
-        public new void Add(BandedGridColumn column) { column.OwnerBand = band; base.Add(column); }
+        public new void Add(BandedGridColumn column) { base.Add(column); }
     }
 
     public class GridBand
@@ -948,21 +882,23 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         public bool Visible { get; set; } = true;
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public BandedGridColumnCollection Columns { get; }
-        public GridBandCollection Children { get; } = new GridBandCollection();
         public override string ToString() { return Caption; }
     }
 
     public class GridBandCollection : List<GridBand>
     {
-        public GridBand AddBand(string caption) { var b = new GridBand { Caption = caption }; Add(b); return b; }
     }
 
     public class BandedGridView : GridView
     {
         public GridBandCollection Bands { get; } = new GridBandCollection();
+
+        /// <summary>按带区顺序、带区内列的顺序排出可见列；不在任何带区里的列不显示。</summary>
+        protected override IEnumerable<GridColumn> VisibleColumnsInOrder()
+        {
+            if (Bands.Count == 0) return base.VisibleColumnsInOrder();
+            return Bands.Where(b => b.Visible).OrderBy(b => b.VisibleIndex).SelectMany(b => b.Columns.Where(c => c.Visible)).Cast<GridColumn>();
+        }
     }
 
-    public class AdvBandedGridView : BandedGridView
-    {
-    }
 }

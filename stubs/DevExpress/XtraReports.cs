@@ -17,7 +17,6 @@ using DevExpress.XtraPrinting;
 namespace DevExpress.XtraReports.UI
 {
     public enum ReportUnit { HundredthsOfAnInch, TenthsOfAMillimeter }
-    public enum ImageSizeMode { Normal, StretchImage, AutoSize, ZoomImage, CenterImage, Squeeze }
     public enum LineDirection { Horizontal, Vertical, Slant, BackSlant }
 
     /// <summary>把控件的属性（通常是 Text）绑到数据成员 "表名.列名"。</summary>
@@ -32,6 +31,27 @@ namespace DevExpress.XtraReports.UI
         public object DataSource { get; }
         public string DataMember { get; set; }
         public string FormatString { get; set; }
+    }
+
+    /// <summary>表达式绑定；支持字段表达式 [列名]、[表名].[列名] 或 [表名.列名]。</summary>
+    public class ExpressionBinding
+    {
+        public ExpressionBinding(string propertyName, string expression) : this("BeforePrint", propertyName, expression) { }
+        public ExpressionBinding(string eventName, string propertyName, string expression) { EventName = eventName; PropertyName = propertyName; Expression = expression; }
+        public string EventName { get; set; }
+        public string PropertyName { get; set; }
+        public string Expression { get; set; }
+
+        /// <summary>表达式对应的数据成员（"表名.列名" 或 "列名"）；不是字段表达式时为 null。</summary>
+        internal string Member
+        {
+            get
+            {
+                var m = System.Text.RegularExpressions.Regex.Match(Expression ?? "", @"^\s*\[([^\]]+)\](?:\.\[([^\]]+)\])?\s*$");
+                if (!m.Success) return null;
+                return m.Groups[2].Success ? m.Groups[1].Value + "." + m.Groups[2].Value : m.Groups[1].Value;
+            }
+        }
     }
 
     public class XRBindingCollection : List<XRBinding>
@@ -96,10 +116,12 @@ namespace DevExpress.XtraReports.UI
         [Browsable(false)] public XRControl Parent { get; internal set; }
         [Browsable(false)] public XRControlCollection Controls { get; }
         [Browsable(false)] public XRBindingCollection DataBindings { get; } = new XRBindingCollection();
+        [Browsable(false)] public List<ExpressionBinding> ExpressionBindings { get; } = new List<ExpressionBinding>();
         [Browsable(false)] public StylePriority StylePriority { get; } = new StylePriority();
         [Browsable(false)] public object Tag { get; set; }
 
-        public Font Font { get { return font ?? Parent?.Font ?? new Font("Times New Roman", 9.75f); } set { font = value; } }
+        private static readonly Font DefaultFont = new Font("Times New Roman", 9.75f);
+        public Font Font { get { return font ?? Parent?.Font ?? DefaultFont; } set { font = value; } }
         public Color ForeColor { get { return foreColor.IsEmpty ? (Parent?.ForeColor ?? Color.Black) : foreColor; } set { foreColor = value; } }
         public Color BackColor { get; set; } = Color.Empty;
         public Color BorderColor { get; set; } = Color.Black;
@@ -142,6 +164,8 @@ namespace DevExpress.XtraReports.UI
         internal string ResolveText(RenderContext ctx)
         {
             XRBinding b = DataBindings["Text"];
+            string member = ExpressionBindings.Where(x => x.PropertyName == "Text").Select(x => x.Member).FirstOrDefault(x => x != null);
+            if (b == null && member != null) b = new XRBinding("Text", null, member);
             if (b == null) return Text ?? "";
             object v = XtraReportBase.ResolveMember(b.DataSource ?? ctx.Source, b.DataMember, ctx.Row);
             string fmt = !string.IsNullOrEmpty(b.FormatString) ? b.FormatString : TextFormatString;
@@ -274,7 +298,6 @@ namespace DevExpress.XtraReports.UI
     {
         public DevExpress.XtraPrinting.BarCode.BarCodeGeneratorBase Symbology { get; set; } = new DevExpress.XtraPrinting.BarCode.QRCodeGenerator();
         public bool AutoModule { get; set; } = true;
-        public float Module { get; set; } = 2;
         public bool ShowText { get; set; } = true;
 
         internal override void DrawContent(Graphics g, RectangleF r, RenderContext ctx)
@@ -445,7 +468,6 @@ namespace DevExpress.XtraReports.UI
 
     public class DetailReportBand : XtraReportBase
     {
-        public int Level { get; set; }
         public override float HeightF { get { return 0; } set { } }
     }
 
@@ -460,14 +482,11 @@ namespace DevExpress.XtraReports.UI
         public int PageWidth { get; set; } = 850;
         public int PageHeight { get; set; } = 1100;
         public PaperKind PaperKind { get; set; } = PaperKind.Letter;
-        public string PaperName { get; set; } = "";
         public bool Landscape { get; set; }
         public string Version { get; set; } = "";
         public ReportUnit ReportUnit { get; set; }
         public string PrinterName { get; set; } = "";
         public string DisplayName { get; set; } = "";
-        public bool ShowPrintMarginsWarning { get; set; } = true;
-        public bool RequestParameters { get; set; } = true;
 
         internal float ContentWidth { get { return (Landscape ? PageHeight : PageWidth) - Margins.Left - Margins.Right; } }
 
@@ -489,7 +508,7 @@ namespace DevExpress.XtraReports.UI
             foreach (DataRow row in rows)
             {
                 AddBand<DetailBand>(this, flow, row);
-                foreach (DetailReportBand sub in Bands.OfType<DetailReportBand>().OrderBy(b => b.Level))
+                foreach (DetailReportBand sub in Bands.OfType<DetailReportBand>())
                 {
                     IList<DataRow> subRows = sub.DetailRows(src);
                     if (row != null && sub.DataMember.Contains("."))
@@ -631,7 +650,6 @@ namespace DevExpress.XtraReports.UI
             foreach (Bitmap b in pages) b.Dispose();
         }
 
-        public void ShowPreview() { ShowPreviewDialog(); }
 
         public void Print() { CreatePrintDocument().Print(); }
 
@@ -639,17 +657,6 @@ namespace DevExpress.XtraReports.UI
         {
             PrinterName = printerName;
             Print();
-        }
-
-        public bool? PrintDialog()
-        {
-            PrintDocument doc = CreatePrintDocument();
-            using (var dlg = new System.Windows.Forms.PrintDialog { Document = doc, UseEXDialog = true })
-            {
-                if (dlg.ShowDialog() != DialogResult.OK) return false;
-                doc.Print();
-                return true;
-            }
         }
 
         // ---- 布局文件 ----
@@ -718,8 +725,6 @@ namespace DevExpress.XtraReports.UI
         // ---- 设计窗 ----
 
         public void ShowRibbonDesignerDialog() { ReportDesignerForm.Run(this); }
-        public void ShowDesignerDialog() { ReportDesignerForm.Run(this); }
-        public void ShowRibbonDesigner() { ReportDesignerForm.Run(this); }
     }
 
     /// <summary>带区和控件与 XML 之间的读写。</summary>
@@ -752,6 +757,14 @@ namespace DevExpress.XtraReports.UI
                 be.SetAttribute("FormatString", b.FormatString);
                 el.AppendChild(be);
             }
+            foreach (ExpressionBinding b in c.ExpressionBindings)
+            {
+                XmlElement be = doc.CreateElement("ExpressionBinding");
+                be.SetAttribute("Event", b.EventName);
+                be.SetAttribute("Property", b.PropertyName);
+                be.SetAttribute("Expression", b.Expression);
+                el.AppendChild(be);
+            }
             IEnumerable<XRControl> children = c is XRTable t ? t.Rows.Cast<XRControl>()
                 : c is XRTableRow r ? r.Cells.Cast<XRControl>()
                 : c is XtraReportBase rb ? rb.Bands.Cast<XRControl>().Concat(rb.Controls) : c.Controls;
@@ -776,6 +789,7 @@ namespace DevExpress.XtraReports.UI
             foreach (XmlElement ch in el.ChildNodes.OfType<XmlElement>())
             {
                 if (ch.Name == "Binding") { c.DataBindings.Add(ch.GetAttribute("Property"), null, ch.GetAttribute("DataMember"), ch.GetAttribute("FormatString")); continue; }
+                if (ch.Name == "ExpressionBinding") { c.ExpressionBindings.Add(new ExpressionBinding(ch.GetAttribute("Event"), ch.GetAttribute("Property"), ch.GetAttribute("Expression"))); continue; }
                 XRControl child = Read(ch);
                 if (c is XRTable t) t.Rows.Add((XRTableRow)child);
                 else if (c is XRTableRow r) r.Cells.Add((XRTableCell)child);
