@@ -20,7 +20,7 @@ namespace FenlaRa.Tests
     {
         const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         readonly ClientStartFixture fx;
-        int seq;
+        static int seq;
 
         public OrdersTests(ClientStartFixture fx)
         {
@@ -151,6 +151,20 @@ namespace FenlaRa.Tests
             });
         }
 
+
+        /// <summary>在弹出的窗体上（界面线程）做事</summary>
+        static void On(Form f, Action a) { f.Invoke(a); }
+
+        static void Call(object target, string handler)
+        {
+            target.GetType().GetMethod(handler, All).Invoke(target, new object[] { null, EventArgs.Empty });
+        }
+
+        static string OrderField(string orderId, string column)
+        {
+            return Scalar("select " + column + " from c_customerorder where orderId = @p0", orderId);
+        }
+
         [Fact]
         public void MenShiWork_SearchesOwnOrders_Keyword_Totals()
         {
@@ -168,6 +182,135 @@ namespace FenlaRa.Tests
                 Press(ms, "bt_search2_Click");
                 Assert.Equal(new[] { other }, Ui(() => Rows(ms).Rows.Cast<DataRow>().Select(r => r["orderId"].ToString()).ToArray()));
                 Assert.Contains("[ 1 ]", Ui(() => F<Control>(ms, "Tab_Order").Text));
+            });
+        }
+
+        [Fact]
+        public void MenShiWork_CompleteUncomplete_VoidWithReasonUnvoid_RefundFlag()
+        {
+            string id = NewOrder(fx.Staff, 800m, 800m);
+            InScreen<Frm_MenShiWork>("门市工作", ms =>
+            {
+                Focus(ms, id);
+                Assert.Contains("确定要完成本单", Press(ms, "tsm_wctype_Click"));
+                Assert.Equal("7", OrderField(id, "order_type"));
+                Assert.Equal(Today, OrderField(id, "allfinishfate"));
+                // 已完成的单不能作废
+                Assert.Contains("本单已完成不可修改作废状态", Press(ms, "tsm_blankoutannal_Click"));
+                Press(ms, "tsm_wctype_Click");
+                Assert.Equal("0", OrderField(id, "order_type"));
+
+                // 作废：原因为空被拒，填了原因才写入
+                string refused = null;
+                Press(ms, "tsm_blankoutannal_Click", f =>
+                {
+                    if (!(f is Frm_SaleTovoid)) return false;
+                    Thread t = new Thread(() => { Thread.Sleep(300); refused = BoxText(Application.OpenForms.Cast<Form>().Last(b => b.GetType().Name == "MessageBoxForm")); Application.OpenForms.Cast<Form>().Last(b => b.GetType().Name == "MessageBoxForm").Invoke((Action)(() => Application.OpenForms.Cast<Form>().Last(b => b.GetType().Name == "MessageBoxForm").Close())); });
+                    t.Start();
+                    On(f, () => { F<TextBox>(f, "txt_remark").Text = " "; Call(f, "btn_ok_Click"); });
+                    t.Join();
+                    On(f, () => { F<TextBox>(f, "txt_remark").Text = "客人取消" + fx.Tag; Call(f, "btn_ok_Click"); });
+                    return true;
+                });
+                Assert.Contains("请输入作废原因", refused);
+                Assert.Equal("1", OrderField(id, "blankoutannal"));
+                Assert.Equal("客人取消" + fx.Tag, OrderField(id, "blankoutannalremark"));
+                // 作废的单不能完成、不能标退款
+                Assert.Contains("本单已作废不可修改完成状态", Press(ms, "tsm_wctype_Click"));
+                Press(ms, "tsm_refund_Click");
+                Assert.Equal("0.00", OrderField(id, "refund"));
+                Assert.Contains("确定要取消作废", Press(ms, "tsm_blankoutannal_Click"));
+                Assert.Equal("0", OrderField(id, "blankoutannal"));
+
+                Assert.Contains("确定订单要标记为退款", Press(ms, "tsm_refund_Click"));
+                Assert.Equal("1.00", OrderField(id, "refund"));
+                Assert.Equal(Today, OrderField(id, "refunddate"));
+                Press(ms, "tsm_refund_Click");
+                Assert.Equal("0.00", OrderField(id, "refund"));
+            });
+        }
+
+        [Fact]
+        public void MenShiWork_DeleteOrder_RefusedWhileItHasPayments_ThenDeletesOrderAndCustomer()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            string cus = OrderField(id, "customerid");
+            Exec("insert into c_paymentcontent(orderId, customerid, payment_money, payclass, paytype, paymentdate, shop_code) values(@p0, @p1, 100, 0, 0, @p2, @p3)", id, cus, Today, Shop);
+            InScreen<Frm_MenShiWork>("门市工作", ms =>
+            {
+                Focus(ms, id);
+                Assert.Contains("该订单下有客户付款记录不可删除", Press(ms, "tsm_delorder_Click"));
+                Assert.Equal(1, Count("select count(*) from c_customerorder where orderId = @p0", id));
+                Exec("delete from c_paymentcontent where orderId = @p0", id);
+                // 确认框选“否”什么也不删
+                Press(ms, "tsm_delorder_Click", DialogResult.No);
+                Assert.Equal(1, Count("select count(*) from c_customerorder where orderId = @p0", id));
+                Assert.Contains("订单资料删除后不能恢复", Press(ms, "tsm_delorder_Click"));
+                Assert.Equal(0, Count("select count(*) from c_customerorder where orderId = @p0", id));
+                Assert.Equal(0, Count("select count(*) from c_customerorder_servicefc where orderId = @p0", id));
+                Assert.Equal(0, Count("select count(*) from c_customerinfo where customerid = @p0", cus));
+                Assert.DoesNotContain(id, Ui(() => Rows(ms).Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => r["orderId"].ToString()).ToArray()));
+            });
+        }
+
+        [Fact]
+        public void MenShiWork_IntroducerSetFromAnotherCustomer_ThenCleared()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            string introducer = NewOrder("别人" + fx.Tag, 100m, 0m);
+            string cus = OrderField(id, "customerid"), icus = OrderField(introducer, "customerid");
+            InScreen<Frm_MenShiWork>("门市工作", ms =>
+            {
+                Focus(ms, id);
+                Press(ms, "tsm_salejieshaoren_Click", f =>
+                {
+                    if (!(f is Frm_IntroducerInfo)) return false;
+                    On(f, () =>
+                    {
+                        F<TextBox>(f, "txt_key").Text = "女" + introducer;
+                        Call(f, "btn_search_Click");
+                        DataGridView g = F<DataGridView>(f, "dgv_customer");
+                        Assert.Equal(1, g.Rows.Count);
+                        g.CurrentCell = g.Rows[0].Cells[0];
+                        Call(f, "btn_ok_Click");
+                    });
+                    return true;
+                });
+                Assert.Equal(icus, Scalar("select introducerid from c_customerinfo where customerid = @p0", cus));
+                Assert.Equal("女" + introducer + " 男" + introducer, Scalar("select introducer_name from c_customerinfo where customerid = @p0", cus));
+                Assert.Equal(1, Count("select count(*) from c_introducetable where customerid = @p0 and introducerid = @p1", cus, icus));
+
+                Assert.Contains("的介绍人吗", Press(ms, "tsm_salejieshaorenDel_Click", DialogResult.OK));
+                Assert.Equal("", Scalar("select introducerid from c_customerinfo where customerid = @p0", cus));
+            });
+        }
+
+        [Fact]
+        public void MenShiWork_OrderFlowDetail_ShowsRoundsPhotosSelections()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            Exec("insert into c_customerphoto(orderId, currentfc, phototype, photodate, cameraman, shop_code) values(@p0, 1, '内景', @p1, '摄影' , @p2)", id, Today, Shop);
+            Exec("insert into c_customersp(orderId, currentfc, select_order_name, selectday, selectman, shop_code) values(@p0, 1, '选片单', @p1, '选片师', @p2)", id, Today, Shop);
+            InScreen<Frm_MenShiWork>("门市工作", ms =>
+            {
+                Focus(ms, id);
+                int[] counts = null;
+                string head = null;
+                Press(ms, "tsm_ERPPersonalTable_Click", f =>
+                {
+                    if (!(f is Frm_PersonalInfo)) return false;
+                    ClientStartFixture.WaitFor(() => (int)f.Invoke((Func<int>)(() => F<DataGridView>(f, "dgv_sp").DataSource == null ? -1 : 1)) == 1);
+                    On(f, () =>
+                    {
+                        counts = new[] { "dgv_fc", "dgv_photo", "dgv_sp" }.Select(n => ((DataTable)F<DataGridView>(f, n).DataSource).Rows.Count).ToArray();
+                        head = F<Label>(f, "lab_order").Text;
+                        f.Close();
+                    });
+                    return true;
+                });
+                Assert.Equal(new[] { 1, 1, 1 }, counts);
+                Assert.Contains(id, head);
+                Assert.Contains("女" + id, head);
             });
         }
     }
