@@ -313,5 +313,112 @@ namespace FenlaRa.Tests
                 Assert.Contains("女" + id, head);
             });
         }
+
+        /// <summary>门市工作上右键“查询订单详情”打开订单服务窗</summary>
+        void InOrderFC(string orderId, Action<FenlaRa.A_AOrderFC.Frm_OrderFC> job)
+        {
+            InScreen<Frm_MenShiWork>("门市工作", ms =>
+            {
+                Ui(() => F<Control>(ms, "textEdit2").Text = orderId);
+                Press(ms, "bt_search2_Click");
+                Focus(ms, orderId);
+                Press(ms, "查询订单详情ToolStripMenuItem_Click");
+                FenlaRa.A_AOrderFC.Frm_OrderFC fc = null;
+                ClientStartFixture.WaitFor(() => (fc = Application.OpenForms.OfType<FenlaRa.A_AOrderFC.Frm_OrderFC>().FirstOrDefault(f => f.Visible)) != null);
+                try { job(fc); }
+                finally { Ui(() => fc.Close()); }
+            });
+        }
+
+        /// <summary>选中服次表第 row 行</summary>
+        void FcRow(Form fc, int row)
+        {
+            Ui(() => { DataGridView g = F<DataGridView>(fc, "dgv_FC"); g.ClearSelection(); g.CurrentCell = g.Rows[row].Cells["currentfc"]; g.Rows[row].Selected = true; });
+        }
+
+        [Fact]
+        public void OrderFC_Rounds_AddDeleteLastRefuseFirst_Complete()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            InOrderFC(id, fc =>
+            {
+                Assert.Contains("确定增加一次服务吗", Press(fc, "sb_search_Click"));
+                Assert.Equal(2, Count("select count(*) from c_customerorder_servicefc where orderId = @p0 and allfc = 2", id));
+                Assert.Equal("2", OrderField(id, "servicenumber"));
+                Assert.Equal(2, Ui(() => F<DataGridView>(fc, "dgv_FC").Rows.Count));
+
+                // 只能删最后一次，第一次不能删
+                FcRow(fc, 0);
+                Assert.Contains("请先删除第 2次服务", Press(fc, "simpleButton1_Click"));
+                FcRow(fc, 1);
+                Assert.Contains("您确定要删除“2”服次吗", Press(fc, "simpleButton1_Click"));
+                Assert.Equal(1, Count("select count(*) from c_customerorder_servicefc where orderId = @p0", id));
+                Assert.Equal("1", OrderField(id, "servicenumber"));
+                FcRow(fc, 0);
+                Assert.Contains("第一次服务不能删除", Press(fc, "simpleButton1_Click"));
+
+                // 双击服次：完成，再双击：取消完成
+                Ui(() => Call2(fc, "dgv_FC_CellDoubleClick", new DataGridViewCellEventArgs(0, 0)));
+                Assert.Equal("已完成", Scalar("select fcstate from c_customerorder_servicefc where orderId = @p0", id));
+                Assert.Equal("1/1", Ui(() => F<Control>(fc, "txt_fc").Text));
+                Ui(() => Call2(fc, "dgv_FC_CellDoubleClick", new DataGridViewCellEventArgs(0, 0)));
+                Assert.Equal("", Scalar("select fcstate from c_customerorder_servicefc where orderId = @p0", id));
+            });
+        }
+
+        static void Call2(object target, string handler, EventArgs e)
+        {
+            target.GetType().GetMethod(handler, All).Invoke(target, new object[] { null, e });
+        }
+
+        [Fact]
+        public void OrderFC_PhotoSession_Add_RefusedWhenDayIsFull_Edit_Delete()
+        {
+            string day = DateTime.Now.AddDays(30).ToString("yyyyMMdd");
+            string id = NewOrder(fx.Staff, 100m, 0m), other = NewOrder(fx.Staff, 100m, 0m);
+            Exec("insert into s_phototype(shop_code, phototype) values(@p0, @p1)", Shop, "婚纱" + fx.Tag);
+            // 当天只排一组
+            Exec("insert into s_pcdefault_monthset(timecount, pcday, pctype, shop_code) values(1, @p0, 0, @p1)", day, Shop);
+            InOrderFC(id, fc =>
+            {
+                FcRow(fc, 0);
+                Ui(() =>
+                {
+                    var type = F<DevExpress.XtraEditors.LookUpEdit>(fc, "cm_phototype");
+                    type.EditValue = ((DataTable)type.Properties.DataSource).Rows[0]["id"];
+                    F<DevExpress.XtraEditors.LookUpEdit>(fc, "cm_shop").EditValue = Shop;
+                    F<DorvaTixControls.Controls.SuperTimeDay>(fc, "std_photoday").Text = day;
+                    F<Control>(fc, "txt_phototime").Text = "09:00";
+                });
+                Assert.Contains("新增成功", Press(fc, "btn_add_c_Click"));
+                Assert.Equal(1, Count("select count(*) from c_customerphoto where orderId = @p0 and photodate = @p1 and phototype = @p2 and shop_code = @p3", id, day, "婚纱" + fx.Tag, Shop));
+                Assert.Equal(day, Scalar("select photodate from c_customerorder_servicefc where orderId = @p0", id));
+            });
+            InOrderFC(other, fc =>
+            {
+                FcRow(fc, 0);
+                Ui(() =>
+                {
+                    var type = F<DevExpress.XtraEditors.LookUpEdit>(fc, "cm_phototype");
+                    type.EditValue = ((DataTable)type.Properties.DataSource).Rows[0]["id"];
+                    F<DevExpress.XtraEditors.LookUpEdit>(fc, "cm_shop").EditValue = Shop;
+                    F<DorvaTixControls.Controls.SuperTimeDay>(fc, "std_photoday").Text = day;
+                });
+                Assert.Contains("排程已满", Press(fc, "btn_add_c_Click"));
+                Assert.Equal(0, Count("select count(*) from c_customerphoto where orderId = @p0", other));
+            });
+            InOrderFC(id, fc =>
+            {
+                FcRow(fc, 0);
+                Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(fc, "gv_photo").FocusedRowHandle = 0);
+                // 打开时拍照页显示该拍照记录的门店（没有选片记录时不被选片页清掉）
+                Assert.Equal(Shop, Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(fc, "cm_shop").EditValue));
+                Ui(() => F<Control>(fc, "txt_phototime").Text = "14:30");
+                Assert.Contains("修改成功", Press(fc, "btn_update_photo_Click"));
+                Assert.Equal("14:30", Scalar("select phototime from c_customerphoto where orderId = @p0", id));
+                Assert.Contains("确定删除摄影订单", Press(fc, "btn_delphoto_Click", DialogResult.OK));
+                Assert.Equal(0, Count("select count(*) from c_customerphoto where orderId = @p0", id));
+            });
+        }
     }
 }

@@ -475,7 +475,7 @@ namespace FenlaRa.A_AOrderFC
         {
             if (dr != null)
             {
-                this.cm_shop.Text = dr["shop_name"].ToString();
+                this.cm_sp_shopname.Text = dr["shop_name"].ToString();
                 this.txt_Sordername.Text = dr["select_order_name"].ToString();
                 this.super_selectday.Text = dr["selectday"].ToString();
                 this.txt_sptime.Text = dr["selectTime"].ToString();
@@ -505,7 +505,7 @@ namespace FenlaRa.A_AOrderFC
             }
             else
             {
-                this.cm_shop.Text = "";
+                this.cm_sp_shopname.Text = "";
                 this.txt_Sordername.Text = "";
                 this.super_selectday.Text = "";
                 this.txt_sptime.Text = "";
