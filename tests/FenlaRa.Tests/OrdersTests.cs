@@ -420,5 +420,52 @@ namespace FenlaRa.Tests
                 Assert.Equal(0, Count("select count(*) from c_customerphoto where orderId = @p0", id));
             });
         }
+
+        [Fact]
+        public void OrderFC_Selection_Add_Edit_Delete()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            Exec("insert into s_selectorderset(selectordername, shop_code) values(@p0, @p1)", "精修单" + fx.Tag, Shop);
+            InOrderFC(id, fc =>
+            {
+                FcRow(fc, 0);
+                Ui(() =>
+                {
+                    F<DevExpress.XtraEditors.LookUpEdit>(fc, "cm_sp_shopname").EditValue = Shop;
+                    F<DevExpress.XtraEditors.LookUpEdit>(fc, "txt_Sordername").Text = "精修单" + fx.Tag;
+                    F<DevExpress.XtraEditors.LookUpEdit>(fc, "look_sptstate").EditValue = "0";
+                    F<Control>(fc, "txt_sptime").Text = "10:00";
+                    F<Control>(fc, "txt_spcount").Text = "30";
+                });
+                Assert.Contains("新增成功", Press(fc, "btn_add_sp_Click"));
+                Assert.Equal(1, Count("select count(*) from c_customersp where orderId = @p0 and select_order_name = @p1 and spcount = 30 and shop_code = @p2", id, "精修单" + fx.Tag, Shop));
+
+                Ui(() => { F<DevExpress.XtraGrid.Views.Grid.GridView>(fc, "gv_sp").FocusedRowHandle = 0; F<Control>(fc, "txt_sptime").Text = "15:00"; });
+                Press(fc, "btn_update_sp_Click");
+                Assert.Equal("15:00", Scalar("select selectTime from c_customersp where orderId = @p0", id));
+                Assert.Contains("确定删除选片订单", Press(fc, "btn_Del_sp_Click", DialogResult.OK));
+                Assert.Equal(0, Count("select count(*) from c_customersp where orderId = @p0", id));
+            });
+        }
+
+        [Fact]
+        public void OrderFC_Themes_CheckedTopicsSavedWhenPanelCloses()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            Exec("insert into s_topic(topic, shop_code) values(@p0, @p1), (@p2, @p1)", "森系" + fx.Tag, Shop, "复古" + fx.Tag);
+            Exec("insert into s_dress_themeset(dresstheme, shop_code) values(@p0, @p1)", "中式" + fx.Tag, Shop);
+            InOrderFC(id, fc =>
+            {
+                Press(fc, "btn_zhuti_Click");
+                Ui(() =>
+                {
+                    F<DevExpress.XtraEditors.CheckedListBoxControl>(fc, "checkedListBoxControl1").Items["复古" + fx.Tag].CheckState = CheckState.Checked;
+                    F<DevExpress.XtraEditors.CheckedListBoxControl>(fc, "checkedListBoxControl2").Items["中式" + fx.Tag].CheckState = CheckState.Checked;
+                });
+                Assert.Contains("修改主题成功", Press(fc, "btn_zhuti_Click"));
+                Assert.Equal("复古" + fx.Tag, OrderField(id, "ordertopic"));
+                Assert.Equal("中式" + fx.Tag, OrderField(id, "dresstheme"));
+            });
+        }
     }
 }
