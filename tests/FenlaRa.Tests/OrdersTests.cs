@@ -467,5 +467,84 @@ namespace FenlaRa.Tests
                 Assert.Equal("中式" + fx.Tag, OrderField(id, "dresstheme"));
             });
         }
+
+        static string[] Ids(DataView v)
+        {
+            return v.Cast<DataRowView>().Select(r => r["orderId"].ToString()).OrderBy(x => x).ToArray();
+        }
+
+        [Fact]
+        public void SpWork_SearchesTodaysSelections_TabsFilterByState()
+        {
+            string selecting = NewOrder(fx.Staff, 100m, 0m), done = NewOrder(fx.Staff, 100m, 0m), unplanned = NewOrder(fx.Staff, 100m, 0m);
+            Exec("update c_customerorder_servicefc set selectday = @p1, sptstate = 0 where orderId = @p0", selecting, Today);
+            Exec("update c_customerorder_servicefc set selectday = @p1, sptstate = 1 where orderId = @p0", done, Today);
+            InScreen<Frm_SpWork>("选片工作", sp =>
+            {
+                // 打开即按选片日期今天查询
+                DataView dv = Ui(() => F<DataView>(sp, "dv"));
+                Assert.Equal(new[] { selecting, done }.OrderBy(x => x).ToArray(), Ui(() => Ids(dv)));
+                Assert.Contains("[ 1 ]", Ui(() => F<Control>(sp, "Tab_OrderXPZ").Text));
+                Assert.Contains("[ 1 ]", Ui(() => F<Control>(sp, "Tab_OrderXPW").Text));
+                var tabs = F<DevExpress.XtraTab.XtraTabControl>(sp, "xtraTabControl1");
+                Ui(() => tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(sp, "Tab_OrderXPW"));
+                Assert.Equal(new[] { done }, Ui(() => Ids(dv)));
+                Ui(() => tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(sp, "Tab_OrderXPZ"));
+                Assert.Equal(new[] { selecting }, Ui(() => Ids(dv)));
+
+                // 关键字找到未安排选片的单，落在“未安排选片”页
+                Ui(() => { tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(sp, "Tab_Order"); F<Control>(sp, "textEdit2").Text = "男" + unplanned; });
+                Press(sp, "bt_search2_Click");
+                dv = Ui(() => F<DataView>(sp, "dv"));
+                Assert.Equal(new[] { unplanned }, Ui(() => Ids(dv)));
+                Assert.Contains("[ 1 ]", Ui(() => F<Control>(sp, "Tab_OrderXPWP").Text));
+            });
+        }
+
+        [Fact]
+        public void ReceivablesInfo_TodaysPayments_TabCountsAndTotals_PayTypeFilter()
+        {
+            string id = NewOrder(fx.Staff, 1000m, 600m);
+            string cus = OrderField(id, "customerid");
+            string pay = "insert into c_paymentcontent(orderId, customerid, payclass, paytype, payment_money, fundname, paymentdate, shop_code, shop_name) values(@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)";
+            Exec(pay, id, cus, 0, 0, 300m, "定金", Today, Shop, "门店" + fx.Tag);
+            Exec(pay, id, cus, 1, 2, 200m, "礼服款", Today, Shop, "门店" + fx.Tag);
+            Exec(pay, id, cus, 2, 1, 100m, "化妆款", Today, Shop, "门店" + fx.Tag);
+            InScreen<Frm_ReceivablesInfo>("收款工作", rv =>
+            {
+                Assert.Contains("[ 3 ]", Ui(() => F<Control>(rv, "xtraTabPage1").Text));
+                Assert.Contains("门市收款 [ 1 ]", Ui(() => F<Control>(rv, "xtraTabPage2").Text));
+                Assert.Contains("礼服收款 [ 1 ]", Ui(() => F<Control>(rv, "xtraTabPage3").Text));
+                Assert.Equal("￥300.00", Ui(() => F<Control>(rv, "lab_xj").Text));
+                Assert.Equal("￥200.00", Ui(() => F<Control>(rv, "lab_wxzf").Text));
+                Assert.Equal("￥100.00", Ui(() => F<Control>(rv, "lab_hzje").Text));
+                Assert.Equal("￥600.00", Ui(() => F<Control>(rv, "lab_ZJe").Text));
+                Assert.Equal("3", Ui(() => F<Control>(rv, "lab_all").Text));
+
+                // 按支付方式“微信”查询
+                Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(rv, "cmb_payType").EditValue = "2");
+                Press(rv, "bt_search_Click");
+                Assert.Equal("1", Ui(() => F<Control>(rv, "lab_all").Text));
+                Assert.Equal("￥200.00", Ui(() => F<Control>(rv, "lab_ZJe").Text));
+            });
+        }
+
+        [Fact]
+        public void DressDingZhiWork_ListsThisWeeksCustomDresses_ByKind()
+        {
+            string man = NewOrder(fx.Staff, 100m, 0m), woman = NewOrder(fx.Staff, 100m, 0m);
+            Exec("insert into c_parameterdress(orderId, customerid, sextype, customdate, dressname) values(@p0, @p1, 1, @p2, '西装')", man, OrderField(man, "customerid"), Today);
+            Exec("insert into c_parameterdress(orderId, customerid, sextype, customdate, dressname) values(@p0, @p1, 0, @p2, '婚纱')", woman, OrderField(woman, "customerid"), Today);
+            InScreen<FenlaRa.A_PersonalWork.Frm_DressDingZhiWork>("礼服定制工作", dz =>
+            {
+                DataView dv = Ui(() => F<DataView>(dz, "dv"));
+                Assert.Contains(man, Ui(() => Ids(dv)));
+                Assert.Contains(woman, Ui(() => Ids(dv)));
+                Assert.Contains("男士礼服定制 [ 1 ]", Ui(() => F<Control>(dz, "Tab_OrderNAN").Text));
+                var tabs = F<DevExpress.XtraTab.XtraTabControl>(dz, "xtraTabControl1");
+                Ui(() => tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(dz, "Tab_OrderNV"));
+                Assert.Equal(new[] { woman }, Ui(() => Ids(dv)));
+            });
+        }
     }
 }
