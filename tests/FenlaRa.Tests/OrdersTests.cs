@@ -53,7 +53,12 @@ namespace FenlaRa.Tests
         /// </summary>
         string Press(object target, string handler, Func<Form, bool> dialog, params DialogResult[] answers)
         {
-            IAsyncResult call = fx.Login.BeginInvoke((Action)(() => target.GetType().GetMethod(handler, All).Invoke(target, new object[] { null, EventArgs.Empty })));
+            return Press(() => target.GetType().GetMethod(handler, All).Invoke(target, new object[] { null, EventArgs.Empty }), dialog, answers);
+        }
+
+        string Press(Action act, Func<Form, bool> dialog, params DialogResult[] answers)
+        {
+            IAsyncResult call = fx.Login.BeginInvoke(act);
             List<string> texts = new List<string>();
             HashSet<Form> handled = new HashSet<Form>();
             while (!call.IsCompleted)
@@ -66,7 +71,13 @@ namespace FenlaRa.Tests
                     DialogResult r = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.Yes;
                     top.Invoke((Action)(() => top.DialogResult = r));
                 }
-                else if (dialog == null || !dialog(top))
+                else if (dialog != null && dialog(top))
+                {
+                    // 处理方自己关窗（或窗体自己的按钮关）
+                    handled.Add(top);
+                    continue;
+                }
+                else
                 {
                     top.Invoke((Action)(() => top.DialogResult = DialogResult.Cancel));
                 }
@@ -544,6 +555,92 @@ namespace FenlaRa.Tests
                 var tabs = F<DevExpress.XtraTab.XtraTabControl>(dz, "xtraTabControl1");
                 Ui(() => tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(dz, "Tab_OrderNV"));
                 Assert.Equal(new[] { woman }, Ui(() => Ids(dv)));
+            });
+        }
+
+        /// <summary>打印选择窗里按确定（不等它关），记下之后弹出的预览窗标题</summary>
+        Func<Form, bool> PrintOption(string option, List<string> previews)
+        {
+            return f =>
+            {
+                if (f is FenlaRa.A_Print.Frm_InputOption)
+                {
+                    f.BeginInvoke((Action)(() => { F<Control>(f, "txt_Value").Text = option; Call(f, "btn_add_Click"); }));
+                    return true;
+                }
+                if (f.GetType() == typeof(Form)) previews.Add(f.Text);
+                return false;
+            };
+        }
+
+        [Fact]
+        public void MenShiWork_PrintsReservationSheetAndFlowSheet_ToPreview()
+        {
+            string id = NewOrder(fx.Staff, 1000m, 300m);
+            Exec("insert into c_consumptioncontent(orderId, customerid, consumption_name, amount, price, total, categories, sorting) values(@p0, @p1, '相册', 1, 1000, 1000, '摄影', 1)", id, OrderField(id, "customerid"));
+            Exec("insert into c_paymentcontent(orderId, customerid, payclass, paytype, payment_money, fundname, paymentdate, shop_code) values(@p0, @p1, 0, 0, 300, '定金', @p2, @p3)", id, OrderField(id, "customerid"), Today, Shop);
+            InScreen<Frm_MenShiWork>("门市工作", ms =>
+            {
+                Focus(ms, id);
+                List<string> previews = new List<string>();
+                // 没有自定义的预约单.repx：问是否打印原始报表，答是后预览
+                Assert.Contains("未能找到报表文件", Press(ms, "tsm_ERPReservation_Click", PrintOption("1", previews)));
+                Assert.Single(previews);
+                previews.Clear();
+                Press(ms, "tsm_ERPPersonalInfo_Click", PrintOption("1", previews));
+                Assert.Single(previews);
+            });
+        }
+
+        [Fact]
+        public void PrintCheck_StoreReceipt_ToPreview_AndTicketNeedsPrinterFile()
+        {
+            string id = NewOrder(fx.Staff, 1000m, 300m);
+            Exec("insert into c_consumptioncontent(orderId, customerid, consumption_name, amount, price, total, categories, sorting, remarks, item_pagecount) values(@p0, @p1, '相册', 2, 500, 1000, '摄影', 1, '', '20')", id, OrderField(id, "customerid"));
+            Exec("insert into c_paymentcontent(orderId, customerid, payclass, paytype, payment_money, fundname, paymentdate, cashierman, shop_code) values(@p0, @p1, 0, 0, 300, '定金', @p2, '收银', @p3)", id, OrderField(id, "customerid"), Today, Shop);
+            InScreen<Frm_MenShiWork>("门市工作", ms =>
+            {
+                foreach (string option in new[] { "2", "4" })
+                {
+                    // 收银台打印门市单时的数据（Frm_Receivables 的打印）
+                    FenlaRa.A_Print.Frm_InputOption io = Ui(() => new FenlaRa.A_Print.Frm_InputOption("系统提示", "请输入打印选择", id,
+                        FenlaRa.ContractClient.Client.Instance.GetPaymentcontent(" orderId='" + id + "' and payclass=0 order by paymentdate").Tables[0],
+                        FenlaRa.ContractClient.Client.Instance.exeSql("select * from c_consumptioncontent where orderId='" + id + "' order by sorting").Tables[0], "门市"));
+                    List<string> previews = new List<string>();
+                    int ticked = -1;
+                    string texts = Press(() => io.ShowDialog(), f =>
+                    {
+                        if (f is FenlaRa.A_Print.Frm_PrintCheck)
+                        {
+                            // 勾上第一个产品与第一笔收款，按确认
+                            f.BeginInvoke((Action)(() =>
+                            {
+                                foreach (string v in new[] { "gridView3", "gridView1" })
+                                {
+                                    var view = F<DevExpress.XtraGrid.Views.Grid.GridView>(f, v);
+                                    DataGridView g = view.GridControl.Controls.OfType<DataGridView>().First();
+                                    DataGridViewColumn check = g.Columns.Cast<DataGridViewColumn>().First(c => c is DataGridViewCheckBoxColumn);
+                                    typeof(DataGridView).GetMethod("OnCellContentClick", All).Invoke(g, new object[] { new DataGridViewCellEventArgs(check.Index, 0) });
+                                }
+                                ticked = F<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView3").SelectedRowsCount;
+                                Call(f, "btn_add_Click");
+                            }));
+                            return true;
+                        }
+                        return PrintOption(option, previews)(f);
+                    });
+                    Assert.Equal(1, ticked);
+                    if (option == "2")
+                    {
+                        Assert.Contains("未能找到报表文件", texts);
+                        Assert.Single(previews);
+                    }
+                    else
+                    {
+                        Assert.Contains("缺少打印文件", texts);
+                        Assert.Empty(previews);
+                    }
+                }
             });
         }
     }
