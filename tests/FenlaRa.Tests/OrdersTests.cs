@@ -179,6 +179,8 @@ namespace FenlaRa.Tests
         [Fact]
         public void MenShiWork_SearchesOwnOrders_Keyword_Totals()
         {
+            // 本店别的测试留下的单挪出今天
+            Exec("update c_customerorder set targetdate = '20000101' where shop_code = @p0", Shop);
             string mine = NewOrder(fx.Staff, 1000m, 600m);
             string other = NewOrder("别人" + fx.Tag, 500m, 0m);
             InScreen<Frm_MenShiWork>("门市工作", ms =>
@@ -517,6 +519,8 @@ namespace FenlaRa.Tests
         {
             string id = NewOrder(fx.Staff, 1000m, 600m);
             string cus = OrderField(id, "customerid");
+            // 本店今天只有这三笔收款
+            Exec("delete from c_paymentcontent where shop_code = @p0", Shop);
             string pay = "insert into c_paymentcontent(orderId, customerid, payclass, paytype, payment_money, fundname, paymentdate, shop_code, shop_name) values(@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)";
             Exec(pay, id, cus, 0, 0, 300m, "定金", Today, Shop, "门店" + fx.Tag);
             Exec(pay, id, cus, 1, 2, 200m, "礼服款", Today, Shop, "门店" + fx.Tag);
