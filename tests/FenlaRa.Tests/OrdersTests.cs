@@ -647,5 +647,38 @@ namespace FenlaRa.Tests
                 }
             });
         }
+
+        [Fact]
+        public void OrderFC_DressRegister_ForThePhotoSession_ClashWithAnotherOrderRefused()
+        {
+            string first = NewOrder(fx.Staff, 100m, 0m), second = NewOrder(fx.Staff, 100m, 0m);
+            string get = DateTime.Now.AddDays(10).ToString("yyyyMMdd"), back = DateTime.Now.AddDays(12).ToString("yyyyMMdd");
+            foreach (string id in new[] { first, second })
+                Exec("insert into c_customerphoto(orderId, customerid, currentfc, phototype, photodate, getdate, returndate, shop_code, shop_name) values(@p0, @p1, 1, '内景', @p2, @p2, @p3, @p4, @p5)",
+                    id, OrderField(id, "customerid"), get, back, Shop, "门店" + fx.Tag);
+            Exec("insert into s_dress_infoset(fdid, shop_code) values(@p0, @p1)", "L" + fx.Tag, Shop);
+            foreach (string id in new[] { first, second })
+            {
+                InOrderFC(id, fc =>
+                {
+                    FcRow(fc, 0);
+                    Ui(() => { F<DevExpress.XtraGrid.Views.Grid.GridView>(fc, "gv_photo").FocusedRowHandle = 0; F<Control>(fc, "textEdit4").Text = "L" + fx.Tag; });
+                    Assert.Equal("", Press(fc, "bt_lifusearh_Click"));
+                    string said = Press(fc, "simpleButton2_Click");
+                    if (id == first)
+                    {
+                        Assert.Contains("登记成功", said);
+                        Assert.Equal(1, Count("select count(*) from c_formal_dress_lease where orderId = @p0 and formaldressnum = @p1 and formaldresstype = 1", id, "L" + fx.Tag));
+                        Assert.Equal(1, Ui(() => ((DataTable)F<DevExpress.XtraGrid.GridControl>(fc, "gridControl2").DataSource).Rows.Count));
+                    }
+                    else
+                    {
+                        Assert.Contains("与单号:" + first, said);
+                        Assert.Contains("相冲突", said);
+                        Assert.Equal(0, Count("select count(*) from c_formal_dress_lease where orderId = @p0", id));
+                    }
+                });
+            }
+        }
     }
 }
