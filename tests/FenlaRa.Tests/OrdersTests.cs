@@ -680,5 +680,33 @@ namespace FenlaRa.Tests
                 });
             }
         }
+
+        static IEnumerable<Control> All_(Control c)
+        {
+            foreach (Control k in c.Controls) { yield return k; foreach (Control d in All_(k)) yield return d; }
+        }
+
+        [Fact]
+        public void MenShiWork_ExportsTheListToXls()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "orders" + fx.Tag + ".xls");
+            InScreen<Frm_MenShiWork>("门市工作", ms =>
+            {
+                // 保存对话框里填文件名并保存；问是否打开文件答“否”
+                string said = Press(ms, "simpleButton1_Click", f =>
+                {
+                    if (f.GetType().Name != "DialogForm") return false;
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        All_(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.Visible).Text = file;
+                        All_(f).OfType<Button>().First(b => b.Text.Contains("Save") || b.Text.Contains("保存")).PerformClick();
+                    }));
+                    return true;
+                }, DialogResult.No);
+                Assert.Contains("导出成功", said);
+                Assert.Contains(id, System.IO.File.ReadAllText(file));
+            });
+        }
     }
 }
