@@ -6,8 +6,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using DorvaTixControls;
 using FenlaRa.ContractClient;
-using GalleLioReport.ErpReport.CusReceipt;
-using GalleLioReport.ErpReport.CustomerReceipt;
 using GalleLioReport.ErpReport.RptSpecial;
 using System;
 using System.Data;
