@@ -82,6 +82,10 @@ namespace FenlaRa
         private void AddEntries(c_function function)
         {
             AddEntry(function.K1, "进客登记", () => new A_Guest.Frm_GuestList());
+            AddEntry(function.A1, "门市工作", () => new A_PersonalWork.Frm_MenShiWork());
+            AddEntry(function.B1, "礼服定制工作", () => new A_PersonalWork.Frm_DressDingZhiWork());
+            AddEntry(function.E1, "选片工作", () => new A_PersonalWork.Frm_SpWork());
+            AddEntry(function.J1, "收款工作", () => new A_PersonalWork.Frm_ReceivablesInfo());
         }
         #endregion
 
