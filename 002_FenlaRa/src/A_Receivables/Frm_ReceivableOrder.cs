@@ -11,7 +11,6 @@ using DorvaTixCommon.Contract;
 using DorvaTixCommon.Util;
 using DevExpress.XtraEditors;
 using DorvaTixControls;
-using DevExpress.Data.Filtering;
 using System.Net;
 using System.Threading;
 using System.Net.Sockets;

@@ -1,7 +1,6 @@
 using DorvaTixCommon.Contract;
 using DorvaTixCommon.Model;
 using DorvaTixCommon.Util;
-using GalleLioReport;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -9,16 +8,9 @@ using System.Drawing;
 using System.Linq;
 using System.Text;
 using System.Windows.Forms;
-using DorvaTixCommon.Data;
-using DorvaTixCommon.Util.Server;
 using Newtonsoft.Json;
-using DorvaTixCommon.Request.POS;
-using DorvaTixCommon.Response.POS;
-using DorvaTixCommon.Util.Client;
 using DevExpress.XtraEditors;
 using FenlaRa.ContractClient;
-using StringResource = DorvaTixCommon.Util.Client.StringResource;
-using TcpClient = DorvaTixCommon.Util.Client.TcpClient;
 
 namespace FenlaRa.A_Receivables
 {

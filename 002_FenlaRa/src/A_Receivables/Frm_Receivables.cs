@@ -4,19 +4,13 @@ using DorvaTixControls;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DorvaTixCommon.Excel;
 using FenlaRa.ContractClient;
 using DorvaTixCommon.Contract;
 using FenlaRa.A_Sale;
 using FenlaRa.A_Dress;
 using FenlaRa.A_Makeup;
-using DorvaTixControls.DataCheck;
-using DorvaTixControls.Config;
 using DorvaTixControls;
-using DorvaTixCommon.Common;
 using System.IO;
-using FenlaRa.A_Home;
-using GalleLioReport;
 namespace FenlaRa.A_Receivables
 {
     public partial class Frm_Receivables : Frm_Layer

@@ -10,7 +10,6 @@ using DorvaTixCommon.Contract;
 using DorvaTixCommon.Model;
 using DorvaTixCommon.Util;
 using DorvaTixControls;
-using WeekReportItem;
 
 namespace FenlaRa.A_Receivables
 {
