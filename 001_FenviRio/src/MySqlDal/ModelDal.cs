@@ -71,7 +71,8 @@ namespace FenviRio.MySqlDal
         /// <summary>where 为条件(不含 where 关键字),可带 order by</summary>
         public DataSet GetList(string where)
         {
-            string sql = "select * from c_paymentcontent";
+            string sql = "select id,orderId,customerid,payclass,case paytype when 0 then '现金' when 1 then '刷卡' when 2 then '微信' when 3 then '支付宝' when 4 then 'VIP卡' when 5 then '银行转账' when 6 then '信用卡' when 7 then '优惠卷' when 8 then '会员扫码' when 9 then '微信转账' when 10 then '支付宝转账' when 11 then '京东' when 12 then '淘宝' when 13 then '天猫' end as paytype,paymentdate,paymenttime,payment_money,cashierman,fundname,collectmoneynumber,vipcardid,viptype,ourselfresource,othersource,acceptor_address,remarks,"
+                + "case isaudit when 1 then '已核账' else '未核账' end as isaudit,shop_code,shop_name,create_time,isshow,vipuser_id,Wechat_payment,Wechat_payment_mcid,Viprechargemoney,Viprechargecard,suoshu from c_paymentcontent";
             if (!string.IsNullOrWhiteSpace(where))
                 sql += " where " + where;
             return DbHelperMySQL.Query(sql);
