@@ -754,7 +754,7 @@ CREATE TABLE `c_paymentcontent` (
   `ourselfresource` DECIMAL(18,2) DEFAULT 0,
   `othersource` DECIMAL(18,2) DEFAULT 0,
   `remarks` TEXT,
-  `isshow` INT DEFAULT 0,
+  `isshow` VARCHAR(100),
   `shop_code` VARCHAR(100),
   `shop_name` VARCHAR(100),
   `create_time` VARCHAR(50),
