@@ -139,7 +139,7 @@ namespace FenlaRa.A_Receivables
         {
             StringBuilder sb = new StringBuilder();
             sb.Append(@"select a.customerid,a.mname,a.mphone,a.wname,a.wphone,a.viptype,a.bbname,a.bbithdate,a.bbsex,a.yc_day,a.bb_hospital,a.cssname,a.area, a.customer_from_index as from_index,CONCAT_WS('/',b.wancheng, b.servicenumber) as FC,a.vipnum,
-b.shop_name,b.orderId,consumption_type,storeconsuitant1,storeconsuitant2,storeconsuitant3,b.acceptor_address,
+b.shop_name,b.id,b.orderId,consumption_type,storeconsuitant1,storeconsuitant2,storeconsuitant3,b.acceptor_address,
 b.total_money,b.payment_money,b.nopayment_money,b.bargain_money,b.supplementary_money,b.dresstotal,b.dresspay,b.dressnonpay,b.makeuptotal,b.makeuppay,
 b.makeupnonpay,b.ordernote,
 c.photodate,c.phototime,c.cameraman,c.designer,c.dresser,
