@@ -242,7 +242,7 @@ namespace WebPlatform
             string prepay = "wx" + row.Value<string>("id").PadLeft(10, '0');
             return Program.Ok(new JObject
             {
-                ["pay_order_id"] = "WP" + row.Value<string>("id").PadLeft(10, '0'),
+                ["pay_order_id"] = row["id"],
                 ["pay_status"] = row["pay_status"],
                 ["pay_fee"] = row["pay_fee"],
                 ["total_fee"] = row["total_fee"],
