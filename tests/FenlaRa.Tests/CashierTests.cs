@@ -1,0 +1,416 @@
+using System;
+using System.Collections.Generic;
+using System.Collections.Specialized;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Net;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using FenlaRa.A_Receivables;
+using FenlaRa.ContractClient;
+using FenviRio;
+using FenviRio.DBUtility;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace FenlaRa.Tests
+{
+    /// <summary>
+    /// 前台收银：从登录进入，在测试自己建的订单上打开收银界面（收款工作里按订单号检索时打开的那个），按按钮，看数据库
+    /// </summary>
+    [Collection("client")]
+    public class CashierTests
+    {
+        const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+        static int seq;
+        readonly ClientStartFixture fx;
+
+        public CashierTests(ClientStartFixture fx)
+        {
+            this.fx = fx;
+            if (Count("select count(*) from s_collectmoneyset where shop_code = @p0", Shop) > 0) return;
+            // 岗位有收银 J1–J16 权限；员工是收银员，另有一名同部门员工分业绩
+            Exec("update c_functiontable set popedom10 = '1,2,3,4,5,6,7,8,9,10,11,12,13,14,15,16' where gangwei_code = @p0", "G" + fx.Tag);
+            using (var conn = new MySqlConnection(DbHelperMySQL.BuildConnectionString(Server.Instance.ServerConfig.WeddingDB, Environment.GetEnvironmentVariable("WEBPLATFORM_DB") ?? "webplatform")))
+            {
+                conn.Open();
+                const string dept = "(select max(id) from department where shop_code = @s)";
+                var cmd = new MySqlCommand("insert into department(department_name, shop_code) values('门市部', @s);" +
+                    "update staff set work_type = ',MS,SY,', department_id = " + dept + " where staffnumber = @n;" +
+                    "insert into staff(staffnumber, staffname, password, shop_code, department_id, main_position_code, main_work_type, work_type) values(@n2, @m, md5('x'), @s, " + dept + ", 'X', 'MS', ',MS,')", conn);
+                cmd.Parameters.AddWithValue("@s", Shop);
+                cmd.Parameters.AddWithValue("@n", fx.Number);
+                cmd.Parameters.AddWithValue("@n2", "M" + fx.Tag);
+                cmd.Parameters.AddWithValue("@m", Other);
+                cmd.ExecuteNonQuery();
+            }
+            Exec("insert into s_collectmoneyset(collectitem_name, collectitem_belongs, shop_code) values('前期款', '前期款', @p0)", Shop);
+            Exec("insert into s_bankinfoset(bankinfo, shop_code) values('工商银行', @p0)", Shop);
+            // 会员卡：余额 1000 来自一笔充值
+            Exec("insert into c_vipcardinfo(cardid, cardpwd, cardmoney, shop_code) values(@p0, '123456', 1000, @p1)", Card, Shop);
+            Exec("insert into c_paymentcontent(orderId, payclass, paytype, payment_money, Viprechargemoney, Viprechargecard, shop_code) values('', 3, 0, 1000, 1000, @p0, @p1)", Card, Shop);
+        }
+
+        string Shop { get { return "S" + fx.Tag; } }
+        string Card { get { return "V" + fx.Tag; } }
+        string Other { get { return "业绩" + fx.Tag; } }
+
+        static void Exec(string sql, params object[] args)
+        {
+            DbHelperMySQL.ExecuteSql(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray());
+        }
+
+        static DataRow Row(string sql, params object[] args)
+        {
+            DataTable t = DbHelperMySQL.Query(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray()).Tables[0];
+            return t.Rows.Count == 0 ? null : t.Rows[0];
+        }
+
+        static long Count(string sql, params object[] args)
+        {
+            return Convert.ToInt64(Row(sql, args)[0]);
+        }
+
+        /// <summary>新订单：门市总额 total，礼服 800，化妆 500，门市顾问 1 为登录员工</summary>
+        string NewOrder(decimal total, string vipnum = "")
+        {
+            string id = "O" + fx.Tag + Interlocked.Increment(ref seq);
+            Exec("insert into c_customerinfo(customerid, mname, mphone, wname, wphone, vipnum, shop_code) values(@p0, '张先生', '13800000000', '李女士', '13900000000', @p1, @p2)", "C" + id, vipnum, Shop);
+            Exec("insert into c_customerorder(orderId, customerid, shop_code, shop_name, total_money, bargain_money, nopayment_money, dresstotal, dressnonpay, makeuptotal, makeupnonpay, storeconsuitant1, consumption_type, acceptor_address) " +
+                "values(@p0, @p1, @p2, @p3, @p4, @p4, @p4, 800, 800, 500, 500, @p5, '婚纱', '总店')", id, "C" + id, Shop, "门店" + fx.Tag, total, fx.Staff);
+            return id;
+        }
+
+        static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, All | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        T Ui<T>(Func<T> f)
+        {
+            return (T)fx.Login.Invoke(f);
+        }
+
+        void Ui(Action a)
+        {
+            fx.Login.Invoke(a);
+        }
+
+        /// <summary>在界面线程按下处理方法（不等它结束）</summary>
+        IAsyncResult Begin(object target, string handler, EventArgs e = null)
+        {
+            return fx.Login.BeginInvoke((Action)(() => target.GetType().GetMethod(handler, All).Invoke(target, new object[] { null, e ?? EventArgs.Empty })));
+        }
+
+        /// <summary>等按下的处理方法结束，依次回答它弹出的消息框（默认确定），返回各消息框的文字</summary>
+        string Answer(IAsyncResult call, params DialogResult[] answers)
+        {
+            List<string> texts = new List<string>();
+            for (int waited = 0; !call.IsCompleted; waited += 50)
+            {
+                Assert.True(waited < 60000, "handler did not return");
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                if (box == null) { Thread.Sleep(50); continue; }
+                texts.Add(string.Join("|", box.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
+                DialogResult r = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.OK;
+                box.Invoke((Action)(() => box.DialogResult = r));
+                ClientStartFixture.WaitFor(() => box.IsDisposed || !box.Visible);
+            }
+            fx.Login.EndInvoke(call);
+            return string.Join("\n", texts);
+        }
+
+        string Press(object target, string handler, params DialogResult[] answers)
+        {
+            return Answer(Begin(target, handler), answers);
+        }
+
+        static T Dialog<T>() where T : Form
+        {
+            T f = null;
+            ClientStartFixture.WaitFor(() => (f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible)) != null);
+            return f;
+        }
+
+        /// <summary>登录，打开收银界面（订单号检索），结束时关掉并注销</summary>
+        void AtCashier(string orderId, Action<Frm_Receivables> job)
+        {
+            Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
+            Begin(fx.Login, "btn_login_Click");
+            ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_MainItem>().Any(f => f.Visible) && !fx.Login.Visible);
+            Frm_MainItem main = Application.OpenForms.OfType<Frm_MainItem>().First(f => f.Visible);
+            Frm_Receivables frm = Ui(() => { Frm_Receivables f = new Frm_Receivables(orderId, Client.Instance.Operater.Shopcode); f.Show(); return f; });
+            try
+            {
+                job(frm);
+            }
+            finally
+            {
+                Ui(() => frm.Close());
+                Press(main, "btn_logout_Click");
+                ClientStartFixture.WaitFor(() => fx.Login.Visible);
+            }
+        }
+
+        /// <summary>收款单：款项前期款、支付方式、金额；离开金额框时业绩第一行为门市顾问全额</summary>
+        void Fill(Form dlg, string payType, string money)
+        {
+            Ui(() =>
+            {
+                F<Control>(dlg, "cmb_collectmoney").Text = "前期款";
+                F<Control>(dlg, "cmb_payType").Text = payType;
+                F<Control>(dlg, "txt_money").Text = money;
+            });
+            Press(dlg, "txt_money_Leave");
+        }
+
+        Frm_BDControlYJ YeJi(Form dlg, int i)
+        {
+            return (Frm_BDControlYJ)Ui(() => F<Panel>(dlg, "panel3").Controls[i]);
+        }
+
+        DataRow Order(string id)
+        {
+            return Row("select payment_money, nopayment_money, dresspay, dressnonpay from c_customerorder where orderId = @p0", id);
+        }
+
+        [Fact]
+        public void CashPayment_SavesPayment_RecomputesOrder_ShowsRow()
+        {
+            string order = NewOrder(3000);
+            AtCashier(order, frm =>
+            {
+                IAsyncResult add = Begin(frm, "btn_add_Click");
+                Frm_ReceivableOrder dlg = Dialog<Frm_ReceivableOrder>();
+                Assert.Contains("请选择收款款项", Press(dlg, "btn_add_Click"));
+                Fill(dlg, "现金", "500");
+                Assert.Contains("收款成功", Press(dlg, "btn_add_Click"));
+                Answer(add);
+                Assert.Equal(1, Count("select count(*) from c_paymentcontent where orderId = @p0 and payclass = 0 and paytype = 0 and payment_money = 500 and fundname = '前期款' and cashierman = @p1", order, fx.Staff));
+                Assert.Equal(500m, Order(order)["payment_money"]);
+                Assert.Equal(2500m, Order(order)["nopayment_money"]);
+                Assert.Equal("2500.00", Ui(() => F<Label>(frm, "lab_m_4").Text));
+                DataTable rows = Ui(() => (DataTable)F<DevExpress.XtraGrid.GridControl>(frm, "dgvMsPayInfo").DataSource);
+                Assert.Equal("现金", rows.Rows[0]["paytype"]);
+            });
+        }
+
+        [Fact]
+        public void CardPayment_NeedsBank_SavesBankOnDressTab()
+        {
+            string order = NewOrder(3000);
+            AtCashier(order, frm =>
+            {
+                Ui(() => F<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPageIndex = 1);
+                IAsyncResult add = Begin(frm, "btn_dressSK_Click");
+                Frm_ReceivableOrder dlg = Dialog<Frm_ReceivableOrder>();
+                Fill(dlg, "刷卡", "300");
+                Assert.Contains("请选择刷卡银行", Press(dlg, "btn_add_Click"));
+                Ui(() => F<Control>(dlg, "cm_bank").Text = "工商银行");
+                Assert.Contains("收款成功", Press(dlg, "btn_add_Click"));
+                Answer(add);
+                Assert.Equal(1, Count("select count(*) from c_paymentcontent where orderId = @p0 and payclass = 1 and paytype = 1 and vipcardid = '工商银行'", order));
+                Assert.Equal(300m, Order(order)["dresspay"]);
+                Assert.Equal(500m, Order(order)["dressnonpay"]);
+            });
+        }
+
+        [Fact]
+        public void VipCardPayment_ChecksPasswordAndBalance_TakesFromCard()
+        {
+            string order = NewOrder(3000);
+            AtCashier(order, frm =>
+            {
+                IAsyncResult add = Begin(frm, "btn_add_Click");
+                Frm_ReceivableOrder dlg = Dialog<Frm_ReceivableOrder>();
+                Fill(dlg, "VIP卡", "300");
+                Ui(() => { F<Control>(dlg, "txt_vipcard").Text = Card; F<Control>(dlg, "txt_vippwd").Text = "654321"; });
+                Assert.Contains("VIP卡号或者密码错误", Press(dlg, "btn_add_Click"));
+                Ui(() => { F<Control>(dlg, "txt_vippwd").Text = "123456"; F<Control>(dlg, "txt_money").Text = "5000"; });
+                Assert.Contains("余额不足", Press(dlg, "btn_add_Click"));
+                Assert.Equal(0, Count("select count(*) from c_paymentcontent where orderId = @p0", order));
+                Ui(() => F<Control>(dlg, "txt_money").Text = "300");
+                Assert.Contains("收款成功", Press(dlg, "btn_add_Click", DialogResult.Yes));
+                Answer(add);
+                Assert.Equal(1, Count("select count(*) from c_paymentcontent where orderId = @p0 and paytype = 4 and Viprechargecard = @p1 and Viprechargemoney = -300", order, Card));
+                Assert.Equal(700m, Row("select cardmoney from c_vipcardinfo where cardid = @p0", Card)[0]);
+            });
+        }
+
+        [Fact]
+        public void Coupon_SavesCouponPayment()
+        {
+            string order = NewOrder(3000);
+            AtCashier(order, frm =>
+            {
+                IAsyncResult add = Begin(frm, "button102_Click");
+                Frm_ReceivableCoupon dlg = Dialog<Frm_ReceivableCoupon>();
+                Ui(() => { F<Control>(dlg, "cmb_collectmoney").Text = "前期款"; F<Control>(dlg, "txt_money").Text = "200"; });
+                Assert.Contains("请填写优惠卷号", Press(dlg, "btn_add_Click"));
+                Ui(() => F<Control>(dlg, "txt_coupon").Text = "Q" + fx.Tag);
+                Press(dlg, "btn_add_Click");
+                Answer(add);
+                Assert.Equal(1, Count("select count(*) from c_paymentcontent where orderId = @p0 and paytype = 7 and vipcardid = @p1 and payment_money = 200", order, "Q" + fx.Tag));
+                Assert.Equal(2800m, Order(order)["nopayment_money"]);
+                // 优惠卷付款不能修改
+                Assert.Contains("优惠卷付款，不能修改", Press(frm, "btn_menshi_update_Click"));
+            });
+        }
+
+        [Fact]
+        public void EditAndDeletePayment_RecomputeOrderTotals()
+        {
+            string order = NewOrder(3000);
+            AtCashier(order, frm =>
+            {
+                IAsyncResult add = Begin(frm, "btn_add_Click");
+                Frm_ReceivableOrder dlg = Dialog<Frm_ReceivableOrder>();
+                Fill(dlg, "现金", "500");
+                Press(dlg, "btn_add_Click");
+                Answer(add);
+
+                IAsyncResult edit = Begin(frm, "btn_menshi_update_Click");
+                dlg = Dialog<Frm_ReceivableOrder>();
+                Assert.Equal("500.00", Ui(() => F<Control>(dlg, "txt_money").Text));
+                Ui(() => F<Control>(dlg, "txt_money").Text = "800");
+                Assert.Contains("修改成功", Press(dlg, "btn_add_Click", DialogResult.Yes));
+                Answer(edit);
+                Assert.Equal(800m, Order(order)["payment_money"]);
+                Assert.Equal(2200m, Order(order)["nopayment_money"]);
+
+                Assert.Contains("删除成功", Press(frm, "btn_del_Click"));
+                Assert.Equal(0, Count("select count(*) from c_paymentcontent where orderId = @p0", order));
+                Assert.Equal(0m, Order(order)["payment_money"]);
+                Assert.Equal(3000m, Order(order)["nopayment_money"]);
+            });
+        }
+
+        [Fact]
+        public void VipRecharge_OnlyForMembers_AddsToCard()
+        {
+            AtCashier(NewOrder(3000), frm =>
+            {
+                Ui(() => F<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPageIndex = 3);
+                Assert.Contains("不是会员", Press(frm, "button109_Click"));
+            });
+            string order = NewOrder(3000, Card);
+            AtCashier(order, frm =>
+            {
+                Ui(() => F<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPageIndex = 3);
+                IAsyncResult add = Begin(frm, "button109_Click");
+                Frm_VipChongZhi dlg = Dialog<Frm_VipChongZhi>();
+                ClientStartFixture.WaitFor(() => Ui(() => F<Control>(dlg, "txt_cardid").Text) == Card);
+                Ui(() =>
+                {
+                    F<Control>(dlg, "cmb_collectmoney").Text = "前期款";
+                    F<Control>(dlg, "cmb_payType").Text = "现金";
+                    F<Control>(dlg, "txt_money").Text = "900";
+                    F<Control>(dlg, "txt_chongru").Text = "1000";
+                });
+                Press(dlg, "btn_add_Click", DialogResult.Yes);
+                Answer(add);
+                Assert.Equal(1, Count("select count(*) from c_paymentcontent where orderId = @p0 and payclass = 3 and payment_money = 900 and Viprechargemoney = 1000 and Viprechargecard = @p1", order, Card));
+                Assert.Equal(Row("select sum(Viprechargemoney) from c_paymentcontent where Viprechargecard = @p0", Card)[0], Row("select cardmoney from c_vipcardinfo where cardid = @p0", Card)[0]);
+                Assert.Equal("1000.00", Ui(() => F<Label>(frm, "label3").Text));
+            });
+        }
+
+        [Fact]
+        public void WeChatPay_ShowsQrAndWaits_CompletesWhenMarkedPaid()
+        {
+            string order = NewOrder(3000);
+            AtCashier(order, frm =>
+            {
+                IAsyncResult add = Begin(frm, "btn_add_Click");
+                Frm_ReceivableOrder dlg = Dialog<Frm_ReceivableOrder>();
+                Fill(dlg, "微信", "100");
+                IAsyncResult pay = Begin(dlg, "btn_weiCode_Click");
+                Frm_QRcode qr = Dialog<Frm_QRcode>();
+                Assert.StartsWith("weixin://", Ui(() => F<Control>(qr, "barCodeControl1").Text));
+                Thread.Sleep(4000);
+                Assert.True(Ui(() => qr.Visible));
+                Assert.Equal(0, Count("select count(*) from c_paymentcontent where orderId = @p0", order));
+
+                string no = F<string>(qr, "_order_no");
+                using (var web = new WebClient())
+                {
+                    using (var md5 = System.Security.Cryptography.MD5.Create())
+                        web.Headers["ACCESS-TOKEN"] = string.Concat(md5.ComputeHash(System.Text.Encoding.UTF8.GetBytes("order_no=" + no + Server.Instance.ServerConfig.Web.Suxuanmxmx)).Select(b => b.ToString("x2")));
+                    web.UploadValues(fx.WebUrl + "test/markpaid", new NameValueCollection { { "order_no", no } });
+                }
+                Assert.Contains("收款成功", Answer(pay));
+                Answer(add);
+                Assert.Equal(1, Count("select count(*) from c_paymentcontent where orderId = @p0 and paytype = 2 and payment_money = 100 and Wechat_payment like @p1", order, "order_no:" + no + ",%"));
+            });
+        }
+
+        [Fact]
+        public void CommissionSplit_SavedToJobscore_OverAmountRefused()
+        {
+            string order = NewOrder(3000);
+            AtCashier(order, frm =>
+            {
+                IAsyncResult add = Begin(frm, "btn_add_Click");
+                Frm_ReceivableOrder dlg = Dialog<Frm_ReceivableOrder>();
+                Fill(dlg, "现金", "1000");
+                Assert.Equal(fx.Staff, Ui(() => YeJi(dlg, 0).cmd_P.Text));
+                Ui(() => { YeJi(dlg, 0).txt_money.Text = "1200"; });
+                Assert.Contains("业绩金额不能大于收款金额", Press(dlg, "btn_add_Click"));
+                Ui(() =>
+                {
+                    YeJi(dlg, 0).txt_bfb.Text = "60";
+                    YeJi(dlg, 1).cmb_dp.Text = "门市部";
+                    YeJi(dlg, 1).cmd_P.Text = Other;
+                    YeJi(dlg, 1).txt_money.Text = "400";
+                });
+                Press(dlg, "btn_add_Click");
+                Answer(add);
+                Assert.Equal(600m, Row("select yj_money from c_jobscore where orderId = @p0 and staffname = @p1 and yj_payclass = 0", order, fx.Staff)[0]);
+                Assert.Equal(400m, Row("select yj_money from c_jobscore where orderId = @p0 and staffname = @p1 and department_name = '门市部'", order, Other)[0]);
+            });
+        }
+
+        [Fact]
+        public void CommissionEdit_DoubleClickPayment_RewritesJobscore()
+        {
+            string order = NewOrder(3000);
+            AtCashier(order, frm =>
+            {
+                IAsyncResult add = Begin(frm, "btn_add_Click");
+                Fill(Dialog<Frm_ReceivableOrder>(), "现金", "500");
+                Press(Dialog<Frm_ReceivableOrder>(), "btn_add_Click");
+                Answer(add);
+                Assert.Equal(1, Count("select count(*) from c_jobscore where orderId = @p0", order));
+
+                // 双击收款行
+                var grid = F<DevExpress.XtraGrid.GridControl>(frm, "dgvMsPayInfo");
+                Point p = Ui(() =>
+                {
+                    DataGridView g = grid.Controls.OfType<DataGridView>().First();
+                    Rectangle r = g.GetCellDisplayRectangle(0, 0, false);
+                    return grid.PointToClient(g.PointToScreen(new Point(r.X + 5, r.Y + 5)));
+                });
+                IAsyncResult dbl = Begin(frm, "gv_menshi_MouseDown", new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0));
+                Frm_YeJiUpdate upd = Dialog<Frm_YeJiUpdate>();
+                ClientStartFixture.WaitFor(() => Ui(() => YeJi(upd, 0).cmd_P.Text) == fx.Staff);
+                Ui(() =>
+                {
+                    YeJi(upd, 0).txt_money.Text = "200";
+                    YeJi(upd, 1).cmd_P.Text = Other;
+                    YeJi(upd, 1).txt_money.Text = "300";
+                });
+                Assert.Contains("修改成功", Press(upd, "btn_save_Click"));
+                Answer(dbl);
+                Assert.Equal(2, Count("select count(*) from c_jobscore where orderId = @p0", order));
+                Assert.Equal(300m, Row("select yj_money from c_jobscore where orderId = @p0 and staffname = @p1 and yj_paytype = 0", order, Other)[0]);
+            });
+        }
+    }
+}
