@@ -9,6 +9,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DorvaTixCommon.Contract;
+using DorvaTixCommon.Util;
 using DorvaTixControls;
 using FenlaRa.ContractClient;
 
