@@ -81,6 +81,8 @@ namespace FenlaRa
         /// </summary>
         private void AddEntries(c_function function)
         {
+            AddEntry(function.B1, "礼服工作", () => new A_Dress.Frm_DressWork());
+            AddEntry(function.C1, "化妆单据", () => new A_Makeup.Frm_MakeUpOrder(Client.Instance.Operater.Shopcode, Client.Instance.Operater.Shopname));
         }
         #endregion
 

@@ -891,7 +891,7 @@ namespace FenlaRa.A_Dress
 		private void ShowPicture(string FDID)
 		{
 			dispose();
-			string text = Client.Instance.Config.DressPath + FDID + ".JPG";
+			string text = Client.Instance.Config.DressPath + FDID + ".jpg";
 			if (File.Exists(text))
 			{
 				pictureBox1.Image = ClassFilePic.imageInput(text);
