@@ -86,6 +86,8 @@ namespace FenlaRa
             AddEntry(function.B1, "礼服定制工作", () => new A_PersonalWork.Frm_DressDingZhiWork());
             AddEntry(function.E1, "选片工作", () => new A_PersonalWork.Frm_SpWork());
             AddEntry(function.J1, "收款工作", () => new A_PersonalWork.Frm_ReceivablesInfo());
+            AddEntry(function.B1, "礼服工作", () => new A_Dress.Frm_DressWork());
+            AddEntry(function.C1, "化妆单据", () => new A_Makeup.Frm_MakeUpOrder(Client.Instance.Operater.Shopcode, Client.Instance.Operater.Shopname));
         }
         #endregion
 
