@@ -8,12 +8,7 @@ using DorvaTixControls;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Columns;
-using DorvaTixControls.SuperFind;
 using DorvaTixControls.Controls;
-using DorvaTixCommon.EntityClass;
-using FenlaRa.BasicSettings;
-using DorvaTixCommon.DateBase;
-using FenlaRa.A_CustomerInfoQuery;
 using FenlaRa.A_TakePickup;
 
 namespace FenlaRa.A_Maintenance
