@@ -81,6 +81,8 @@ namespace FenlaRa
         /// </summary>
         private void AddEntries(c_function function)
         {
+            AddEntry(function.F1, "维修滞留件提醒", () => new A_Maintenance.Frm_WXRemind());
+            AddEntry(function.G1, "维修送件", () => new A_Maintenance.Frm_RepairDelivery());
         }
         #endregion
 
