@@ -55,6 +55,8 @@ namespace FenlaRa.A_Maintenance
             dgv_items.MultiSelect = false;
             dgv_items.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dgv_items.SelectionChanged += (s, e) => ShowRow(Selected);
+            // 绑定后不选行，输入框为新增的默认值；选中一行才显示它供修改、删除
+            dgv_items.DataBindingComplete += (s, e) => { dgv_items.ClearSelection(); ClearEdit(); };
 
             cmb_source.DropDownStyle = ComboBoxStyle.DropDownList;
             cmb_source.Items.AddRange(new object[] { "客户返修", "工厂返修", "影楼返修" });//存下标 0/1/2
@@ -88,6 +90,7 @@ namespace FenlaRa.A_Maintenance
             Controls.Add(edit);
             Controls.Add(bar);
             Load += Frm_MaintenanceItems_Load;
+            Shown += (s, e) => { dgv_items.ClearSelection(); ClearEdit(); };
         }
 
         private static DorvaTixControls.Button.button10 Button(string text, EventHandler click)
@@ -119,7 +122,6 @@ namespace FenlaRa.A_Maintenance
             _op.ClassName = "维修件信息";
             _op.Operater = Client.Instance.Operater;
             _op.Customer_id = _orderId;
-            ClearEdit();
             BindItems();
         }
 
@@ -140,7 +142,7 @@ namespace FenlaRa.A_Maintenance
 
         private DataRow Selected
         {
-            get { return dgv_items.CurrentRow == null ? null : ((DataRowView)dgv_items.CurrentRow.DataBoundItem).Row; }
+            get { return dgv_items.SelectedRows.Count == 0 ? null : ((DataRowView)dgv_items.SelectedRows[0].DataBoundItem).Row; }
         }
 
         private void ClearEdit()

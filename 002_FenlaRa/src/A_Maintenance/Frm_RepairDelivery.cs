@@ -459,11 +459,10 @@ where  b.shop_code in (" + getshopcode() + @")  ";
                         if (p2.Substring(p2.Length - 1) == "W")
                         {
                             // After the W is dropped, the order id is the text before the last
-                            // inner space ("12345"). p2 keeps the text from that space on,
-                            // including the space itself.
+                            // inner space ("12345"). p2 keeps the text after that space ("07").
                             p2 = p2.Substring(0, p2.Length - 1);
                             ordid = p2.Substring(0, p2.LastIndexOf(' '));
-                            p2 = p2.Substring(p2.LastIndexOf(' '));
+                            p2 = p2.Substring(p2.LastIndexOf(' ') + 1);
                             // Shows the scanned order in the search box and reloads both grids for
                             // that order only.
                             this.txt_Search.Text = ordid;
