@@ -1,0 +1,316 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using FenlaRa.A_Maintenance;
+using FenlaRa.ContractClient;
+using FenviRio.DBUtility;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace FenlaRa.Tests
+{
+    /// <summary>
+    /// 维修滞留件提醒、维修送件、取件：从登录进入，由主窗口打开，对测试自己建的订单操作，看数据库
+    /// </summary>
+    [Collection("client")]
+    public class RepairsTests
+    {
+        const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+        readonly ClientStartFixture fx;
+        static int seq;
+
+        public RepairsTests(ClientStartFixture fx)
+        {
+            this.fx = fx;
+        }
+
+        string Shop { get { return "S" + fx.Tag; } }
+        static string Day(int days) { return DateTime.Now.AddDays(days).ToString("yyyyMMdd"); }
+
+        static T F<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, All | BindingFlags.DeclaredOnly);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        T Ui<T>(Func<T> f) { return (T)fx.Login.Invoke(f); }
+        void Ui(Action a) { fx.Login.Invoke(a); }
+
+        Form[] Forms() { return Ui(() => Application.OpenForms.Cast<Form>().ToArray()); }
+
+        /// <summary>
+        /// 在界面线程调用处理方法（args 为空时传 null, EventArgs.Empty）；此后弹出的消息框依次按 answers 回答（之后默认 Yes），
+        /// 其他弹出的窗体交给 dialog（返回 false 或没有 dialog 时取消）；返回消息框文字
+        /// </summary>
+        string Press(object target, string handler, object[] args, Func<Form, bool> dialog, params DialogResult[] answers)
+        {
+            HashSet<Form> handled = new HashSet<Form>(Forms());
+            IAsyncResult call = fx.Login.BeginInvoke((Action)(() => target.GetType().GetMethod(handler, All).Invoke(target, args ?? new object[] { null, EventArgs.Empty })));
+            List<string> texts = new List<string>();
+            while (!call.IsCompleted)
+            {
+                Form top = Forms().LastOrDefault(f => f.Visible && f.Modal && !handled.Contains(f));
+                if (top == null) { Thread.Sleep(50); continue; }
+                handled.Add(top);
+                if (top.GetType().Name == "MessageBoxForm")
+                {
+                    texts.Add(string.Join("|", top.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(top))));
+                    DialogResult r = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.Yes;
+                    top.Invoke((Action)(() => top.DialogResult = r));
+                }
+                else if (dialog == null || !dialog(top))
+                {
+                    top.Invoke((Action)(() => { if (top.Visible) top.DialogResult = DialogResult.Cancel; }));
+                }
+                ClientStartFixture.WaitFor(() => top.IsDisposed || !top.Visible);
+            }
+            fx.Login.EndInvoke(call);
+            return string.Join("\n", texts);
+        }
+
+        string Press(object target, string handler, params DialogResult[] answers) { return Press(target, handler, null, null, answers); }
+
+        /// <summary>在弹出的窗体上填值（界面线程）</summary>
+        static void Set(Form f, string field, string text) { f.Invoke((Action)(() => F<Control>(f, field).Text = text)); }
+
+        /// <summary>双击表格第 row 行 field 列的格子时 MouseDown 的参数（先把焦点放到该行）</summary>
+        object[] DoubleClick(GridView gv, int row, string field)
+        {
+            return Ui(() =>
+            {
+                gv.FocusedRowHandle = row;
+                DataGridView g = (DataGridView)typeof(GridControl).GetField("Grid", All).GetValue(gv.GridControl);
+                int ci = g.Columns.Cast<DataGridViewColumn>().First(c => c.Visible && c.DataPropertyName == field).Index;
+                g.FirstDisplayedScrollingColumnIndex = ci;
+                Rectangle r = g.GetCellDisplayRectangle(ci, row, false);
+                Point p = gv.GridControl.PointToClient(g.PointToScreen(new Point(r.X + r.Width / 2, r.Y + r.Height / 2)));
+                return new object[] { gv, new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0) };
+            });
+        }
+
+        static long Count(string sql, params object[] args)
+        {
+            return Convert.ToInt64(Scalar(sql, args));
+        }
+
+        static string Scalar(string sql, params object[] args)
+        {
+            return DbHelperMySQL.Query(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray()).Tables[0].Rows[0][0].ToString();
+        }
+
+        static void Exec(string sql, params object[] args)
+        {
+            DbHelperMySQL.ExecuteSql(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray());
+        }
+
+        /// <summary>本店一张订单（客户、订单、第一服次，预约取件今天）；返回订单号</summary>
+        string NewOrder()
+        {
+            string id = "W" + fx.Tag + (++seq);
+            string cus = "C" + id;
+            Exec("insert into c_customerinfo(customerid, mname, mphone, wname, wphone, shop_code, shop_name) values(@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
+                cus, "男" + id, "139" + seq, "女" + id, "138" + seq, Shop, "门店" + fx.Tag);
+            Exec("insert into c_customerorder(orderId, customerid, shop_code, shop_name, targetdate, order_type, servicenumber, wancheng, blankoutannal) values(@p0, @p1, @p2, @p3, @p4, 0, 1, 0, 0)",
+                id, cus, Shop, "门店" + fx.Tag, Day(0));
+            Exec("insert into c_customerorder_servicefc(orderId, customerid, currentfc, allfc, islastfc, qj_getDate) values(@p0, @p1, 1, 1, 1, @p2)", id, cus, Day(0));
+            return id;
+        }
+
+        /// <summary>维修件（取件日为今天加 days）；返回 miid</summary>
+        static string NewItem(string orderId, string name, int days, int taken = 0)
+        {
+            string miid = orderId + name.Length + days;
+            Exec("insert into c_maintenanceitems(miid, orderId, customerid, itemname, amount, receivedate, takeawaydate, whetheralreadytake, source) values(@p0, @p1, @p2, @p3, 1, @p4, @p5, @p6, 0)",
+                miid, orderId, "C" + orderId, name, Day(-10), Day(days), taken);
+            return miid;
+        }
+
+        /// <summary>登录（岗位有 A、F、G 模块的全部权限），点主窗口上的入口打开界面；结束时关掉并注销</summary>
+        void InScreen(string entry, Action<Form> job)
+        {
+            string flags = string.Join(",", Enumerable.Range(1, 60));
+            Exec("update c_functiontable set popedom1 = @p0, popedom6 = @p0, popedom7 = @p0 where gangwei_code = @p1", flags, "G" + fx.Tag);
+            Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
+            fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", All).Invoke(fx.Login, new object[] { null, null })));
+            ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_MainItem>().Any(f => f.Visible) && !fx.Login.Visible);
+            Frm_MainItem main = Application.OpenForms.OfType<Frm_MainItem>().First(f => f.Visible);
+            Form screen = null;
+            try
+            {
+                HashSet<Form> before = new HashSet<Form>(Forms());
+                Ui(() => F<Panel>(main, "pan_menu").Controls.OfType<Button>().Single(b => b.Text == entry).PerformClick());
+                ClientStartFixture.WaitFor(() => (screen = Forms().FirstOrDefault(f => f.Visible && !before.Contains(f))) != null);
+                job(screen);
+            }
+            finally
+            {
+                // 出错时留下的对话框先关掉，再关界面、注销
+                foreach (Form f in Forms().Reverse().Where(f => f.Modal && f.Visible))
+                    f.Invoke((Action)(() => f.DialogResult = DialogResult.Cancel));
+                if (screen != null) Ui(() => screen.Close());
+                main.Invoke((Action)(() => typeof(Frm_MainItem).GetMethod("btn_logout_Click", All).Invoke(main, new object[] { null, null })));
+                ClientStartFixture.WaitFor(() => fx.Login.Visible);
+            }
+        }
+
+        static GridView View(Form screen, string name = "gridView1") { return F<GridView>(screen, name); }
+
+        DataRow[] Rows(Form screen, string orderId, string view = "gridView1")
+        {
+            return Ui(() => ((DataTable)View(screen, view).GridControl.DataSource).Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r["orderId"].ToString() == orderId).ToArray());
+        }
+
+        int Handle(Form screen, string miid)
+        {
+            return Ui(() =>
+            {
+                GridView gv = View(screen);
+                for (int i = 0; i < gv.DataRowCount; i++)
+                    if (gv.GetDataRow(i)["miid"].ToString() == miid) return i;
+                throw new InvalidOperationException("no row " + miid);
+            });
+        }
+
+        [Fact]
+        public void WXRemind_ListsOverdueItems_FiltersByDaysOverdue_MarksSelected()
+        {
+            string id = NewOrder();
+            string late = NewItem(id, "相册", -3);
+            NewItem(id, "摆台", 2);
+            NewItem(id, "相框框", -3, 1);
+            InScreen("维修滞留件提醒", wx =>
+            {
+                // 打开即列出本店取件日已过、未取的维修件
+                Assert.Equal(new[] { late }, Rows(wx, id).Select(r => r["miid"].ToString()).ToArray());
+                Ui(() => { F<RadioButton>(wx, "radioButton2").Checked = true; F<Control>(wx, "txt_tian").Text = "三"; });
+                Assert.Contains("超时天数为数字", Press(wx, "btn_sel_Click"));
+                Ui(() => F<Control>(wx, "txt_tian").Text = "2");
+                Press(wx, "btn_sel_Click");
+                Assert.Empty(Rows(wx, id));
+                Ui(() => F<Control>(wx, "txt_tian").Text = "3");
+                Press(wx, "btn_sel_Click");
+                Assert.Single(Rows(wx, id));
+
+                // 标记：对选中的行写入标记、日期与备注
+                Ui(() => View(wx).FocusedRowHandle = Handle(wx, late));
+                Press(wx, "tsm_biaoji_Click", null, f =>
+                {
+                    f.Invoke((Action)(() => F<ComboBox>(f, "cmb_StayMark").SelectedItem = "未联络到"));
+                    Set(f, "txt_StayMarkBZ", "电话关机" + fx.Tag);
+                    f.Invoke((Action)(() => f.GetType().GetMethod("btn_ok_Click", All).Invoke(f, new object[] { null, EventArgs.Empty })));
+                    return true;
+                });
+                Assert.Equal("未联络到|" + Day(0) + "|电话关机" + fx.Tag, Scalar("select concat_ws('|', wx_staymark, wx_staymarkday, wx_staymarkbz) from c_maintenanceitems where miid = @p0", late));
+                Assert.Equal("未联络到", Rows(wx, id)[0]["wx_staymark"].ToString());
+            });
+        }
+        /// <summary>双击滞留件打开维修件管理：新增、修改、删除本单的维修件</summary>
+        [Fact]
+        public void MaintenanceItems_FromReminder_AddEditDelete()
+        {
+            string id = NewOrder();
+            string late = NewItem(id, "相册", -1);
+            InScreen("维修滞留件提醒", wx =>
+            {
+                Press(wx, "gridView1_MouseDown", DoubleClick(View(wx), Handle(wx, late), "itemname"), items =>
+                {
+                    Assert.IsType<Frm_MaintenanceItems>(items);
+                    Set(items, "txt_itemname", "水晶摆台");
+                    Set(items, "txt_amount", "2");
+                    Set(items, "txt_money", "35.5");
+                    Assert.Contains("新增成功", Press(items, "btn_add_Click"));
+                    Assert.Equal("2|71.00|1|" + fx.Staff, Scalar("select concat_ws('|', amount, total, wsfrequency, zperson) from c_maintenanceitems where orderId = @p0 and itemname = '水晶摆台'", id));
+                    Set(items, "txt_amount", "0");
+                    Assert.Contains("数量为正整数", Press(items, "btn_add_Click"));
+
+                    // 选中新增的那件改数量，再删掉
+                    items.Invoke((Action)(() => { var g = F<DataGridView>(items, "dgv_items"); g.CurrentCell = g.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible); }));
+                    Set(items, "txt_amount", "3");
+                    Assert.Contains("修改成功", Press(items, "btn_update_Click"));
+                    Assert.Equal("3|106.50", Scalar("select concat_ws('|', amount, total) from c_maintenanceitems where orderId = @p0 and itemname = '水晶摆台'", id));
+                    items.Invoke((Action)(() => { var g = F<DataGridView>(items, "dgv_items"); g.CurrentCell = g.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible); }));
+                    Assert.Contains("删除成功", Press(items, "btn_del_Click", DialogResult.Yes));
+                    Assert.Equal(1, Count("select count(*) from c_maintenanceitems where orderId = @p0", id));
+                    items.Invoke((Action)items.Close);
+                    return true;
+                });
+            });
+        }
+
+        /// <summary>送件、回件、逾期、扫描条码回件、删除送件、打印条码，状态件数随之变化</summary>
+        [Fact]
+        public void RepairDelivery_SendOutReturnScan_Counts_Delete_PrintBarcode()
+        {
+            string id = NewOrder();
+            string album = NewItem(id, "相册", 5);
+            string frame = NewItem(id, "相框框", 5);
+            Exec("insert into s_foundryfirmset(mfsid, shop_code, manufacturers_name) values(@p0, @p1, @p2)", "M" + fx.Tag, Shop, "厂商" + fx.Tag);
+            Exec("insert into s_foundry_projectset(foundry_firmId, shop_code, project_name, makedays) values(@p0, @p1, '相册翻新', 5)", "M" + fx.Tag, Shop);
+            InScreen("维修送件", rd =>
+            {
+                Ui(() => F<Control>(rd, "txt_Search").Text = id);
+                Press(rd, "btn_sel_Click");
+                Assert.Equal(2, Rows(rd, id).Length);
+
+                // 送件：选厂商与代工产品，应回件日 = 送件日 + 制作天数
+                Func<Form, bool> send = op =>
+                {
+                    op.Invoke((Action)(() => { F<ComboBox>(op, "cmb_manuname").SelectedIndex = 0; F<ComboBox>(op, "cmb_fitemname").SelectedIndex = 0; }));
+                    Press(op, "btn_ok_Click");
+                    return true;
+                };
+                Press(rd, "gridView1_MouseDown", DoubleClick(View(rd), Handle(rd, album), "itemname"), send);
+                Assert.Equal("厂商" + fx.Tag + "|相册翻新|" + Day(0) + "|" + Day(5) + "|" + fx.Staff,
+                    Scalar("select concat_ws('|', manuname, fitemname, date_format(senddate, '%Y%m%d'), date_format(shouldbackdate, '%Y%m%d'), sendman) from c_foundryitemstable where ForderId = @p0 and mid = @p1", id, album));
+                Assert.Equal("制作中 1 件", Ui(() => F<Control>(rd, "label3").Text));
+
+                // 回件（双击送件行）
+                Press(rd, "gridView2_MouseDown", DoubleClick(View(rd, "gridView2"), 0, "manuname"), op => { Press(op, "btn_ok_Click"); return true; });
+                Assert.Equal(Day(0) + "|" + fx.Staff, Scalar("select concat_ws('|', date_format(backdate, '%Y%m%d'), backman) from c_foundryitemstable where mid = @p0", album));
+                Assert.Equal("1", Scalar("select whethercantake from c_maintenanceitems where miid = @p0", album));
+                Assert.Equal("1", Ui(() => F<Control>(rd, "txt_OntimeCount").Text));
+
+                // 另一件十天前送出、昨天应回：逾期
+                Press(rd, "gridView1_MouseDown", DoubleClick(View(rd), Handle(rd, frame), "itemname"), op =>
+                {
+                    op.Invoke((Action)(() => F<ComboBox>(op, "cmb_manuname").SelectedIndex = 0));
+                    op.Invoke((Action)(() => { F<DateTimePicker>(op, "date_senddate").Value = DateTime.Today.AddDays(-10); F<DateTimePicker>(op, "date_shouldbackdate").Value = DateTime.Today.AddDays(-1); }));
+                    Press(op, "btn_ok_Click");
+                    return true;
+                });
+                Assert.Equal("1", Ui(() => F<Control>(rd, "txt_TimeoutCount").Text));
+
+                // 扫描条码 " 订单号 件号W " 记回件：过期回件
+                Ui(() => F<Control>(rd, "txt_Num").Text = " " + id + " " + frame + "W ");
+                Press(rd, "txt_Num_KeyPress", new object[] { null, new KeyPressEventArgs('\r') }, null);
+                Assert.Equal(Day(0), Scalar("select date_format(backdate, '%Y%m%d') from c_foundryitemstable where mid = @p0", frame));
+                Assert.Equal("1", Scalar("select whethercantake from c_maintenanceitems where miid = @p0", frame));
+                Assert.Equal("1", Ui(() => F<Control>(rd, "txt_PassBackCount").Text));
+
+                // 删除选中的送件
+                Ui(() => View(rd, "gridView2").FocusedRowHandle = 0);
+                Assert.Contains("删除成功", Press(rd, "btn_cancels_Click", DialogResult.Yes));
+                Assert.Equal(0, Count("select count(*) from c_foundryitemstable where mid = @p0", album));
+                Assert.Equal("0", Ui(() => F<Control>(rd, "txt_OntimeCount").Text));
+
+                // 打印条码：要 G6 权限；有权限时把条码单送往打印机（这里没有装打印机）
+                Ui(() => Client.Instance.Operater.Function.G6 = false);
+                Assert.Contains("没有相关操作权限", Press(rd, "btn_PrintNum_Click"));
+                Ui(() => Client.Instance.Operater.Function.G6 = true);
+                Exception print = Record.Exception(() => Press(rd, "btn_PrintNum_Click"));
+                Assert.IsType<System.Drawing.Printing.InvalidPrinterException>(print.GetBaseException());
+            });
+        }
+    }
+}
