@@ -120,7 +120,7 @@ namespace FenlaRa.Tests
             string id = "W" + fx.Tag + (++seq);
             string cus = "C" + id;
             Exec("insert into c_customerinfo(customerid, mname, mphone, wname, wphone, shop_code, shop_name) values(@p0, @p1, @p2, @p3, @p4, @p5, @p6)",
-                cus, "男" + id, "139" + seq, "女" + id, "138" + seq, Shop, "门店" + fx.Tag);
+                cus, "男" + id, "139" + seq.ToString("D8"), "女" + id, "138" + seq.ToString("D8"), Shop, "门店" + fx.Tag);
             Exec("insert into c_customerorder(orderId, customerid, shop_code, shop_name, targetdate, order_type, servicenumber, wancheng, blankoutannal) values(@p0, @p1, @p2, @p3, @p4, 0, 1, 0, 0)",
                 id, cus, Shop, "门店" + fx.Tag, Day(0));
             Exec("insert into c_customerorder_servicefc(orderId, customerid, currentfc, allfc, islastfc, qj_getDate) values(@p0, @p1, 1, 1, 1, @p2)", id, cus, Day(0));
@@ -180,6 +180,60 @@ namespace FenlaRa.Tests
                     if (gv.GetDataRow(i)["miid"].ToString() == miid) return i;
                 throw new InvalidOperationException("no row " + miid);
             });
+        }
+
+        /// <summary>可取件的订单：两件摄影产品（第一服次），取件点、取件类型设定各一个；返回订单号</summary>
+        string NewPickupOrder()
+        {
+            string id = NewOrder();
+            for (int i = 1; i <= 2; i++)
+                Exec("insert into c_consumptioncontent(orderId, customerid, consumption_name, categories, servicenumber, transfer_certificate, sorting, amount) values(@p0, @p1, @p2, '摄影', 1, 1, @p3, 1)",
+                    id, "C" + id, (i == 1 ? "相册" : "摆台") + fx.Tag, i);
+            if (Count("select count(*) from s_taktable where shop_code = @p0", Shop) == 0)
+            {
+                Exec("insert into s_taktable(takaddress, shop_code) values(@p0, @p1)", "取件点" + fx.Tag, Shop);
+                Exec("insert into s_sendtypeset(sendtype, shop_code) values(@p0, @p1)", "快递" + fx.Tag, Shop);
+            }
+            return id;
+        }
+
+        /// <summary>门市工作的取件客户页上这张订单的行（焦点放在它上面）</summary>
+        DataRow PickupRow(Form ms, string orderId)
+        {
+            return Ui(() =>
+            {
+                var tab = F<DevExpress.XtraTab.XtraTabControl>(ms, "xtraTabControl1");
+                tab.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(ms, "Tab_OrderQJ");
+                GridView gv = View(ms);
+                for (int i = 0; i < gv.DataRowCount; i++)
+                    if (gv.GetDataRow(i)["orderId"].ToString() == orderId) { gv.FocusedRowHandle = i; return gv.GetDataRow(i); }
+                throw new InvalidOperationException("no row " + orderId);
+            });
+        }
+
+        /// <summary>从门市工作的取件客户页打开这张订单的取件单（Frm_TakePickOrder），做完关掉</summary>
+        void InPickup(string orderId, Action<Form, DataRow> job)
+        {
+            InScreen("门市工作", ms =>
+            {
+                DataRow row = PickupRow(ms, orderId);
+                Press(ms, "btn_xiaofeiinfo_Click", null, tp =>
+                {
+                    try { job(tp, row); }
+                    finally { Ui(() => { if (!tp.IsDisposed) tp.Close(); }); }
+                    return true;
+                });
+            });
+        }
+
+        static string Pick(string orderId, string column, int sorting)
+        {
+            return Scalar("select " + column + " from c_consumptioncontent where orderId = @p0 and sorting = @p1", orderId, sorting);
+        }
+
+        static string Round(string orderId, string column)
+        {
+            return Scalar("select " + column + " from c_customerorder_servicefc where orderId = @p0 and currentfc = 1", orderId);
         }
 
         [Fact]
@@ -242,7 +296,7 @@ namespace FenlaRa.Tests
                     items.Invoke((Action)(() => { var g = F<DataGridView>(items, "dgv_items"); g.CurrentCell = g.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible); }));
                     Assert.Contains("删除成功", Press(items, "btn_del_Click", DialogResult.Yes));
                     Assert.Equal(1, Count("select count(*) from c_maintenanceitems where orderId = @p0", id));
-                    items.Invoke((Action)items.Close);
+                    Ui(() => items.Close());
                     return true;
                 });
             });
@@ -310,6 +364,145 @@ namespace FenlaRa.Tests
                 Ui(() => Client.Instance.Operater.Function.G6 = true);
                 Exception print = Record.Exception(() => Press(rd, "btn_PrintNum_Click"));
                 Assert.IsType<System.Drawing.Printing.InvalidPrinterException>(print.GetBaseException());
+            });
+        }
+        /// <summary>取件单：全部完成、全部取件、全部未取，服次的完成/取件状态与门市工作的行随之变化</summary>
+        [Fact]
+        public void Pickup_CompleteAll_PickUpAll_UndoAll()
+        {
+            string id = NewPickupOrder();
+            InPickup(id, (tp, row) =>
+            {
+                Press(tp, "btn_add_c_Click", DialogResult.Yes);
+                Assert.Equal(2, Count("select count(*) from c_consumptioncontent where orderId = @p0 and whethercantake = 1 and date_format(take_can_date, '%Y%m%d') = @p1", id, Day(0)));
+                Assert.Equal("1", Round(id, "iswhethercantake"));
+                Assert.Equal("整件完成", Ui(() => row["iswhethercantake"].ToString()));
+
+                Press(tp, "btn_allqujian_Click", DialogResult.Yes);
+                Assert.Equal(2, Count("select count(*) from c_consumptioncontent where orderId = @p0 and whether_already_take = 1 and getuser = @p1", id, fx.Staff));
+                Assert.Equal("1", Round(id, "isalreadytake"));
+                Assert.Equal(Day(0), Ui(() => F<Control>(tp, "txt_alreadytakedate").Text));
+
+                Press(tp, "btn_allqujian_Click", DialogResult.No);
+                Assert.Equal(0, Count("select count(*) from c_consumptioncontent where orderId = @p0 and whether_already_take = 1", id));
+                Assert.Equal("0", Round(id, "isalreadytake"));
+                // 取消操作不改任何产品
+                Press(tp, "btn_add_c_Click", DialogResult.Cancel);
+                Assert.Equal(2, Count("select count(*) from c_consumptioncontent where orderId = @p0 and whethercantake = 1", id));
+            });
+        }
+
+        /// <summary>逐件双击切换整件完成、取件完成、加急；未整件不能取件，已取件不能取消完成；改取件日期</summary>
+        [Fact]
+        public void Pickup_ItemToggles_AndDateEdit()
+        {
+            string id = NewPickupOrder();
+            InPickup(id, (tp, row) =>
+            {
+                GridView gv = View(tp);
+                Assert.Contains("未整件不可修改取件完成", Press(tp, "gridView1_MouseDown", DoubleClick(gv, 0, "whether_already_take"), null));
+                Press(tp, "gridView1_MouseDown", DoubleClick(gv, 0, "whethercantake"), null);
+                Press(tp, "gridView1_MouseDown", DoubleClick(gv, 0, "whether_already_take"), null);
+                string first = Ui(() => gv.GetDataRow(0)["sorting"].ToString());
+                Assert.Equal("1|1|" + fx.Staff, Scalar("select concat_ws('|', whethercantake, whether_already_take, getuser) from c_consumptioncontent where orderId = @p0 and sorting = @p1", id, first));
+                Assert.Contains("已取件不可修改取消完成", Press(tp, "gridView1_MouseDown", DoubleClick(gv, 0, "whethercantake"), null));
+                Press(tp, "gridView1_MouseDown", DoubleClick(gv, 1, "Urgent"), null);
+                string second = Ui(() => gv.GetDataRow(1)["sorting"].ToString());
+                Assert.Equal("1", Pick(id, "Urgent", int.Parse(second)));
+                // 只完成了一件，服次未整件完成
+                Assert.Equal("0", Round(id, "iswhethercantake"));
+
+                // 在表格里改已取件的取件日期
+                Ui(() =>
+                {
+                    DataGridView g = (DataGridView)typeof(GridControl).GetField("Grid", All).GetValue(gv.GridControl);
+                    g.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == "take_away_date").Value = DateTime.Today.AddDays(-2);
+                });
+                Assert.Equal(Day(-2), Pick(id, "date_format(take_away_date, '%Y%m%d')", int.Parse(first)));
+            });
+        }
+
+        /// <summary>打印取件签单：选“1”列出本单可取件的产品</summary>
+        [Fact]
+        public void Pickup_PrintSheet_ListsTheOrdersItems()
+        {
+            string id = NewPickupOrder();
+            InPickup(id, (tp, row) =>
+            {
+                string[] listed = null;
+                Press(tp, "btn_PrintQJ_Click", null, io =>
+                {
+                    Set(io, "txt_Value", "1");
+                    Press(io, "btn_add_Click", null, check =>
+                    {
+                        listed = (string[])check.Invoke((Func<string[]>)(() => ((DataTable)F<GridControl>(check, "gridControl3").DataSource).Rows.Cast<DataRow>().Select(r => r["consumption_name"].ToString()).ToArray()));
+                        return false;
+                    });
+                    Ui(() => { if (!io.IsDisposed) io.Close(); });
+                    return true;
+                });
+                Assert.Equal(new[] { "相册" + fx.Tag, "摆台" + fx.Tag }, listed);
+            });
+        }
+
+        /// <summary>改预约取件：从门市工作改取件日与取件点，记一条预约记录，并手动发短信给客人</summary>
+        [Fact]
+        public void ChangeReservation_WritesRoundAndRecord_SendsSms()
+        {
+            string id = NewPickupOrder();
+            InScreen("门市工作", ms =>
+            {
+                PickupRow(ms, id);
+                Press(ms, "tsm_upgetdate_Click", null, up =>
+                {
+                    up.Invoke((Action)(() =>
+                    {
+                        F<DevExpress.XtraEditors.DateEdit>(up, "super_taktableDate").DateTime = DateTime.Today.AddDays(3);
+                        F<DevExpress.XtraEditors.LookUpEdit>(up, "cm_taktable").ItemIndex = 0;
+                    }));
+                    string said = Press(up, "btn_add_Click", null, sms =>
+                    {
+                        Set(sms, "txt_content", "您的相册已到店" + fx.Tag);
+                        Assert.Contains("短信已提交发送", Press(sms, "btn_send_Click"));
+                        return true;
+                    }, DialogResult.Yes);
+                    Assert.Contains("是否发送短信", said);
+                    return true;
+                });
+            });
+            Assert.Equal(Day(3) + "|取件点" + fx.Tag + "|" + fx.Staff, Round(id, "concat_ws('|', date_format(qj_getDate, '%Y%m%d'), take_takaddress, qj_bzname)"));
+            Assert.Equal(2, Count("select count(*) from c_consumptioncontent where orderId = @p0 and date_format(take_away_date, '%Y%m%d') = @p1", id, Day(3)));
+            Assert.Equal(1, Count("select count(*) from qj_reservationrecord where orderId = @p0 and getDate = @p1", id, Day(3)));
+            // 两位客人各一条，服务端的短信线程写入待发表
+            ClientStartFixture.WaitFor(() => Count("select count(*) from z_sms_waitsend where telcontent = @p0", "您的相册已到店" + fx.Tag) == 2);
+        }
+
+        /// <summary>取件类型与送件信息：改选中产品的取件类型；送件信息写入产品并记一次送件记录</summary>
+        [Fact]
+        public void Pickup_SendType_And_DeliveryInfoWithRecord()
+        {
+            string id = NewPickupOrder();
+            InPickup(id, (tp, row) =>
+            {
+                Ui(() => View(tp).FocusedRowHandle = 0);
+                Press(tp, "tms_QJSendType_Click", null, st =>
+                {
+                    st.Invoke((Action)(() => F<ComboBox>(st, "cmb_sendtype").SelectedIndex = 0));
+                    Press(st, "btn_ok_Click");
+                    return true;
+                });
+                Assert.Equal(1, Count("select count(*) from c_consumptioncontent where orderId = @p0 and sj_sendtype = @p1", id, "快递" + fx.Tag));
+
+                Press(tp, "tms_sendinfo_Click", null, sp =>
+                {
+                    Set(sp, "txt_sendname", "送件员" + fx.Tag);
+                    Set(sp, "txt_sendphone", "13700000000");
+                    Press(sp, "btn_ok_Click");
+                    return true;
+                });
+                Assert.Equal("送件员" + fx.Tag + "|13700000000|" + Day(0), Scalar("select concat_ws('|', sj_sendname, sj_sendphone, date_format(sj_senddate, '%Y%m%d')) from c_consumptioncontent where orderId = @p0 and sj_sendname <> ''", id));
+                Assert.Equal("1|送件员" + fx.Tag, Scalar("select concat_ws('|', sj_sendnumber, sj_sendname) from qj_sendrecord where orderId = @p0", id));
+                Assert.Equal("1", Scalar("select sj_sendnumber from c_customerorder where orderId = @p0", id));
             });
         }
     }
