@@ -64,7 +64,13 @@ namespace FenlaRa.A_Maintenance
             date_receivedate.Format = date_takeawaydate.Format = DateTimePickerFormat.Custom;
             date_receivedate.CustomFormat = date_takeawaydate.CustomFormat = "yyyy-MM-dd";
 
-            TableLayoutPanel edit = new TableLayoutPanel { Dock = DockStyle.Bottom, Height = 120, ColumnCount = 8 };
+            TableLayoutPanel edit = new TableLayoutPanel { Dock = DockStyle.Bottom, Height = 100, ColumnCount = 8, Padding = new Padding(4) };
+            for (int i = 0; i < 4; i++)
+            {
+                edit.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 70));
+                edit.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 25));
+                if (i < 3) edit.RowStyles.Add(new RowStyle(SizeType.Absolute, 30));
+            }
             Control[] cells =
             {
                 new Label { Text = "产品名称" }, txt_itemname, new Label { Text = "数量" }, txt_amount,

@@ -67,6 +67,7 @@ namespace FenlaRa.A_Maintenance
                 d.CustomFormat = "yyyy-MM-dd";
             }
             chk_reject.Text = "退件";
+            txt_sendremark.Multiline = true;//末行，占满余下的高度
             cmb_manuname.SelectedIndexChanged += cmb_manuname_SelectedIndexChanged;
             cmb_fitemname.SelectedIndexChanged += cmb_fitemname_SelectedIndexChanged;
 
@@ -102,6 +103,7 @@ namespace FenlaRa.A_Maintenance
         private static void AddRow(TableLayoutPanel panel, string text, Control control)
         {
             control.Dock = DockStyle.Fill;
+            panel.RowStyles.Add(new RowStyle(SizeType.Absolute, 28));
             panel.Controls.Add(new Label { Text = text, Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleRight });
             panel.Controls.Add(control);
         }
