@@ -28,7 +28,8 @@ namespace FenviRio.DBUtility
             builder.CharacterSet = "utf8";
             builder.ConvertZeroDateTime = true;
             builder.SslMode = MySqlSslMode.None;
-            return builder.ConnectionString;
+            builder.AutoEnlist = false;
+            return builder.ConnectionString + ";commandinterceptors=" + typeof(CollationInterceptor).AssemblyQualifiedName;
         }
 
         public static string connectionString
@@ -170,6 +171,20 @@ namespace FenviRio.DBUtility
                     return 0;
                 }
             }
+        }
+    }
+
+    /// <summary>
+    /// MariaDB 10.10 起 SHOW COLLATION 含 id 为空的行,字符集名写作 utf8mb3,MySql.Data 6.9 连接时都读不了:
+    /// 换成只含有 id 的行、utf8mb3 记作 utf8 的同列查询
+    /// </summary>
+    public class CollationInterceptor : BaseCommandInterceptor
+    {
+        public override bool ExecuteReader(string sql, CommandBehavior behavior, ref MySqlDataReader returnValue)
+        {
+            if (sql != "SHOW COLLATION") return false;
+            returnValue = new MySqlCommand("select ID as id, replace(CHARACTER_SET_NAME, 'utf8mb3', 'utf8') as charset from information_schema.COLLATIONS where ID is not null", ActiveConnection).ExecuteReader(behavior);
+            return true;
         }
     }
 
