@@ -505,5 +505,27 @@ namespace FenlaRa.Tests
                 Assert.Equal("1", Scalar("select sj_sendnumber from c_customerorder where orderId = @p0", id));
             });
         }
+        /// <summary>取件单上改预约取件：保存后发短信，收件人是这张订单的客人</summary>
+        [Fact]
+        public void ChangeReservation_FromPickupForm_SmsGoesToTheOrdersCustomers()
+        {
+            string id = NewPickupOrder();
+            string[] phones = null;
+            InPickup(id, (tp, row) =>
+            {
+                Press(tp, "button102_Click", null, up =>
+                {
+                    up.Invoke((Action)(() => F<DevExpress.XtraEditors.DateEdit>(up, "super_taktableDate").DateTime = DateTime.Today.AddDays(1)));
+                    Press(up, "btn_add_Click", null, sms =>
+                    {
+                        phones = (string[])sms.Invoke((Func<string[]>)(() => new[] { F<Control>(sms, "txt_mphone").Text, F<Control>(sms, "txt_wphone").Text }));
+                        return false;
+                    }, DialogResult.Yes);
+                    return true;
+                });
+                Assert.Equal(Day(1), Ui(() => F<Control>(tp, "txt_yuyr").Text));
+            });
+            Assert.Equal(new[] { Scalar("select mphone from c_customerinfo where customerid = @p0", "C" + id), Scalar("select wphone from c_customerinfo where customerid = @p0", "C" + id) }, phones);
+        }
     }
 }

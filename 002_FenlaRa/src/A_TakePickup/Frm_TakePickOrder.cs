@@ -881,8 +881,12 @@ namespace FenlaRa.A_TakePickup
             if (dt.Rows.Count > 0)
             {
                 // drf is a detached row with this query's columns. It is never added to dt; it
-                // only carries values to the dialog.
+                // only carries values to the dialog. Its SMS prompt also reads the customers'
+                // names and phones, which come from the order row.
+                string[] contacts = { "mname", "wname", "mphone", "wphone" };
+                foreach (string c in contacts) dt.Columns.Add(c);
                 drf = dt.NewRow();
+                foreach (string c in contacts) drf[c] = _dr[c].ToString();
                 if (dt.Rows[0]["whethercantakedate"].ToString() != "")
                 {
                     txt_whethercantakedate.Text = Convert.ToDateTime(dt.Rows[0]["whethercantakedate"].ToString()).ToString("yyyyMMdd");
