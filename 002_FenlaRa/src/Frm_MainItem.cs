@@ -88,6 +88,8 @@ namespace FenlaRa
             AddEntry(function.J1, "收款工作", () => new A_PersonalWork.Frm_ReceivablesInfo());
             AddEntry(function.B1, "礼服工作", () => new A_Dress.Frm_DressWork());
             AddEntry(function.C1, "化妆单据", () => new A_Makeup.Frm_MakeUpOrder(Client.Instance.Operater.Shopcode, Client.Instance.Operater.Shopname));
+            AddEntry(function.F1, "维修滞留件提醒", () => new A_Maintenance.Frm_WXRemind());
+            AddEntry(function.G1, "维修送件", () => new A_Maintenance.Frm_RepairDelivery());
         }
         #endregion
 
