@@ -81,6 +81,8 @@ namespace FenlaRa
         /// </summary>
         private void AddEntries(c_function function)
         {
+            AddEntry(function.Q1, "店内数码管控", () => new A_ShuMa.Frm_ShuMaItem());
+            AddEntry(function.Q1, "数码订单", () => new A_ShuMa.Frm_ShumaOrder());
         }
         #endregion
 

@@ -1,6 +1,5 @@
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
-using MetroFramework.Forms;
 using DorvaTixCommon.Util;
 using DorvaTixControls.Button;
 using DorvaTixControls.Controls.button;
@@ -8,13 +7,8 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DorvaTixCommon.Sql;
 using System.Data.SqlClient;
 using FenlaRa.ContractClient;
-using DorvaTixCommon.Util.Networks;
-using DevComponents.DotNetBar.Metro;
-using DorvaTixControls.Controls.pub;
 
 namespace FenlaRa.A_ShuMa
 {

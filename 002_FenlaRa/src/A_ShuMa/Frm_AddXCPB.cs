@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using FenlaRa.ContractClient;
 using DorvaTixControls;
 using Newtonsoft.Json;
-using DorvaTixCommon.Util.ExtendClass;
 using DorvaTixCommon;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;

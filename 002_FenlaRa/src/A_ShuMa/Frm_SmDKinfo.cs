@@ -2,7 +2,6 @@ using DorvaTixCommon.Util;
 using DorvaTixControls;
 using DorvaTixControls.Button;
 using FenlaRa.ContractClient;
-using FenlaRa.FrmClasses;
 using System;
 using System.Collections.Generic;
 using System.Data;

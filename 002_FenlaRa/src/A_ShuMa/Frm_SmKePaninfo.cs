@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Windows.Forms;
 using DorvaTixCommon.Util;
-using DorvaTixControls.Report;
 using FenlaRa.ContractClient;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -13,7 +12,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
-using DorvaTixCommon.Modle.EntityModle;
 using DevExpress.XtraPrinting;
 
 namespace FenlaRa.A_ShuMa
