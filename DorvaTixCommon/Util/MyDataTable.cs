@@ -29,12 +29,12 @@ namespace DorvaTixCommon.Util
         private static readonly string[] PayTypes = { "现金", "刷卡", "微信", "支付宝", "VIP卡", "银行转账", "信用卡", "优惠卷", "会员扫码", "微信转账", "支付宝转账", "京东", "淘宝", "天猫" };
 
         /// <summary>
-        /// 收款时可选的付款类型:会员扫码(8)只由会员扫码收款写入,不在其中
+        /// 收款时可选的付款类型:优惠卷(7)、会员扫码(8)各有收款界面,不在其中
         /// </summary>
         public void GetPaytype()
         {
             for (int i = 0; i < PayTypes.Length; i++)
-                if (i != 8) Add(i.ToString(), PayTypes[i]);
+                if (i != 7 && i != 8) Add(i.ToString(), PayTypes[i]);
         }
 
         /// <summary>
@@ -47,15 +47,3 @@ namespace DorvaTixCommon.Util
         }
     }
 }
-    /// 下拉框用的键值表（列 key、value）
-    public partial class MyDataTable
-        private readonly DataTable _dt;
-            _dt = new DataTable();
-            _dt.Columns.Add("key", typeof(string));
-            _dt.Columns.Add("value", typeof(string));
-        public DataTable Dt { get { return _dt; } }
-            _dt.Rows.Add(key, value);
-        /// 全部支付方式，key 为收款记录 paytype 的值
-            string[] names = { "现金", "刷卡", "微信", "支付宝", "VIP卡", "银行转账", "信用卡", "优惠卷", "会员扫码", "微信转账", "支付宝转账", "京东", "淘宝", "天猫" };
-            for (int i = 0; i < names.Length; i++)
-                Add(i.ToString(), names[i]);
