@@ -52,9 +52,9 @@ namespace FenlaRa.Tests
         /// </summary>
         string Run(Action act, Func<Form, bool> dialog, params DialogResult[] answers)
         {
+            HashSet<Form> handled = new HashSet<Form>(Application.OpenForms.Cast<Form>().ToList());
             IAsyncResult call = fx.Login.BeginInvoke(act);
             List<string> texts = new List<string>();
-            HashSet<Form> handled = new HashSet<Form>();
             while (!call.IsCompleted)
             {
                 Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && f.Modal && !handled.Contains(f));
@@ -66,8 +66,12 @@ namespace FenlaRa.Tests
                     DialogResult r = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.Yes;
                     top.Invoke((Action)(() => top.DialogResult = r));
                 }
-                else if (dialog == null || !dialog(top))
-                    top.Invoke((Action)(() => top.DialogResult = DialogResult.Cancel));
+                else
+                {
+                    bool done = false;
+                    try { done = dialog != null && dialog(top); }
+                    finally { if (!done && !top.IsDisposed) top.Invoke((Action)(() => top.DialogResult = DialogResult.Cancel)); }
+                }
                 ClientStartFixture.WaitFor(() => top.IsDisposed || !top.Visible);
             }
             fx.Login.EndInvoke(call);
@@ -156,9 +160,11 @@ namespace FenlaRa.Tests
             {
                 F<Control>(work, "textEdit2").Text = order;
                 work.GetType().GetMethod("bt_search2_Click", All).Invoke(work, new object[] { null, EventArgs.Empty });
-                work.GetType().GetMethod("xtraTabControl1_SelectedPageChanged", All).Invoke(work, new object[] { null, null });
+                F<DevExpress.XtraTab.XtraTabControl>(work, "xtraTabControl1").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(work, "Tab_Alllf");
+                int row = Orders(view).IndexOf(order);
+                view.FocusedRowHandle = row;
                 var grid = F<DataGridView>(F<DevExpress.XtraGrid.GridControl>(work, "gridControl2"), "Grid");
-                Rectangle cell = grid.GetCellDisplayRectangle(0, 0, false);
+                Rectangle cell = grid.GetCellDisplayRectangle(0, row, false);
                 Point p = view.GridControl.PointToClient(grid.PointToScreen(new Point(cell.X + 2, cell.Y + 2)));
                 work.GetType().GetMethod("gridView2_MouseDown", All).Invoke(work, new object[] { null, new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0) });
             }, f =>
@@ -218,6 +224,199 @@ namespace FenlaRa.Tests
                 Assert.Contains(order, Orders(F<DevExpress.XtraGrid.Views.Grid.GridView>(work, "gridView2")));
                 Assert.StartsWith("礼服全部客户 [", F<DevExpress.XtraTab.XtraTabPage>(work, "Tab_Alllf").Text);
             });
+        }
+
+        /// <summary>弹出的窗体里点 handler，之后它还开着就关掉；返回消息框文字</summary>
+        string Save(Form f, string handler, params DialogResult[] answers)
+        {
+            string text = Click(f, handler, null, answers);
+            if (!f.IsDisposed && f.Visible) Ui(() => f.Close());
+            return text;
+        }
+
+        [Fact]
+        public void DressOrder_AddAndEdit_RecomputesTheMoney_RemindsTheSecretary()
+        {
+            string order = NewOrder();
+            Exec("insert into s_dress_danju(shop_code, danju_name) values(@p0, '婚纱单')", Shop);
+            int danju = Convert.ToInt32(Query("select max(id) from s_dress_danju where shop_code = @p0", Shop).Rows[0][0]);
+            InScreen<Frm_DressWork>("礼服工作", work => InDressOrder(work, order, dress =>
+            {
+                Click(dress, "btn_add_Click", f =>
+                {
+                    Ui(() =>
+                    {
+                        F<DevExpress.XtraEditors.LookUpEdit>(f, "cm_danju").EditValue = danju;
+                        F<DevExpress.XtraEditors.LookUpEdit>(f, "cm_mishu").EditValue = fx.Number;
+                        F<Control>(f, "txt_dress_size").Text = "M";
+                        F<DevExpress.XtraEditors.TextEdit>(f, "txt_dress_price").EditValue = "880";
+                        F<DevExpress.XtraEditors.TextEdit>(f, "txt_dress_count").EditValue = "2";
+                    });
+                    Save(f, "button101_Click");
+                    return true;
+                });
+                Assert.Equal(1, F<DevExpress.XtraGrid.Views.Grid.GridView>(dress, "gv_dress").DataRowCount);
+                Click(dress, "btn_edit_Click", f =>
+                {
+                    Ui(() => F<DevExpress.XtraEditors.TextEdit>(f, "txt_dress_price").EditValue = "1000");
+                    Save(f, "button101_Click");
+                    return true;
+                });
+            }));
+            DataTable rows = Query("select dress_type, dress_price, dress_count, secretaireman from c_customerdress where orderId = @p0", order);
+            Assert.Equal(1, rows.Rows.Count);
+            Assert.Equal("婚纱单", rows.Rows[0]["dress_type"]);
+            Assert.Equal(1000m, rows.Rows[0]["dress_price"]);
+            Assert.Equal(fx.Staff, rows.Rows[0]["secretaireman"]);
+            DataRow money = Query("select dresstotal, dressnonpay from c_customerorder where orderId = @p0", order).Rows[0];
+            Assert.Equal(1000m, money["dresstotal"]);
+            Assert.Equal(1000m, money["dressnonpay"]);
+            DataTable remind = Query("select title, info from z_message_remind where staffnumber = @p0 and info like @p1", fx.Number, "%" + order + "%");
+            Assert.Equal(2, remind.Rows.Count);
+            Assert.Contains(fx.Staff, remind.Rows[0]["title"].ToString());
+        }
+
+        [Fact]
+        public void DressClash_RefusesTheSameDressInAnOverlappingRange_ShowsItsPicture()
+        {
+            string fdid = "F" + fx.Tag + (++seq), a = NewOrder(), b = NewOrder();
+            NewDress(a, Day(0), Day(0), Day(3));
+            NewDress(b, Day(1), Day(1), Day(2));
+            Exec("insert into s_dress_infoset(fdid, shop_code, category_name, color_name) values(@p0, @p1, '婚纱', '白')", fdid, Shop);
+            string dir = Path.Combine(Path.GetTempPath(), "dress" + fx.Tag) + "/";
+            Directory.CreateDirectory(dir);
+            using (Bitmap bmp = new Bitmap(40, 60)) bmp.Save(dir + fdid + ".jpg", ImageFormat.Jpeg);
+            Client.Instance.Config.DressPath = dir;
+            Func<string, Func<Form, bool>> pick = text => f =>
+            {
+                if (!(f is Frm_SelDressPhoto)) return false;
+                Ui(() => F<TextBox>(f, "txt_search").Text = fdid);
+                Run(() => f.GetType().GetMethod("SearchDress", All).Invoke(f, null), null);
+                Assert.NotNull(F<PictureBox>(f, "pic_dress").Image);
+                Assert.Contains(text, Save(f, "btn_add_Click") + F<Label>(f, "lab_info").Text);
+                return true;
+            };
+            InScreen<Frm_DressWork>("礼服工作", work =>
+            {
+                InDressOrder(work, a, dress => Click(dress, "btn_dress_Click", pick("登记成功")));
+                InDressOrder(work, b, dress => Click(dress, "btn_dress_Click", pick("与单号:" + a)));
+                Ui(() =>
+                {
+                    F<DevExpress.XtraEditors.DateEdit>(work, "dateEdit1").DateTime = DateTime.Today.AddDays(1);
+                    F<DevExpress.XtraEditors.DateEdit>(work, "dateEdit2").DateTime = DateTime.Today.AddDays(2);
+                    F<Control>(work, "textEdit1").Text = fdid;
+                });
+                Click(work, "bt_singlesearh_Click", null);
+                Assert.Contains("与单号:" + a, F<Control>(work, "lb_info").Text);
+                Assert.NotNull(F<PictureBox>(work, "pictureBox1").Image);
+                bool browsed = false;
+                Click(work, "pictureBox1_DoubleClick", f =>
+                {
+                    browsed = f is Frm_DressBrowse && F<DevExpress.XtraEditors.PictureEdit>(f, "pictureEdit1").Image != null;
+                    return false;
+                });
+                Assert.True(browsed);
+            });
+            Assert.Equal(1, Query("select orderId from c_formal_dress_lease where formaldressnum = @p0", fdid).Rows.Count);
+            Assert.Equal(a, Query("select orderId from c_formal_dress_lease where formaldressnum = @p0", fdid).Rows[0][0]);
+        }
+
+        void Seed(out string order, out int doc)
+        {
+            order = NewOrder();
+            Exec("insert into s_makeup_documentset(shop_code, MakeupDocuments) values(@p0, @p1)", Shop, "新娘妆" + fx.Tag);
+            doc = Convert.ToInt32(Query("select max(id) from s_makeup_documentset where shop_code = @p0", Shop).Rows[0][0]);
+        }
+
+        void InMakeup(string order, Action<Frm_MakeUpOrder> job)
+        {
+            InScreen<Frm_MakeUpOrder>("化妆单据", screen =>
+            {
+                Ui(() => F<TextBox>(screen, "txt_search").Text = order);
+                Run(() => screen.GetType().GetMethod("SearchOrder", All).Invoke(screen, null), null);
+                job(screen);
+            });
+        }
+
+        [Fact]
+        public void MakeupVoucher_AddAndEdit_RefusesADuplicate()
+        {
+            string order; int doc;
+            Seed(out order, out doc);
+            Func<Form, bool> add = f =>
+            {
+                Ui(() =>
+                {
+                    F<DevExpress.XtraEditors.LookUpEdit>(f, "look_vouchername").EditValue = doc;
+                    F<DevExpress.XtraEditors.LookUpEdit>(f, "look_sellman").EditValue = fx.Number;
+                    F<Control>(f, "txt_makeuptime").Text = "09:00";
+                });
+                Assert.Contains("新增成功", Save(f, "btn_add_Click"));
+                return true;
+            };
+            InMakeup(order, screen =>
+            {
+                Click(screen, "btn_addvoucher_Click", add);
+                string again = "";
+                Click(screen, "btn_addvoucher_Click", f => { Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(f, "look_vouchername").EditValue = doc); again = Save(f, "btn_add_Click"); return true; });
+                Assert.Contains("数据已存在", again);
+                Assert.Equal(1, F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gv_voucher").DataRowCount);
+                Click(screen, "btn_editvoucher_Click", f => { Ui(() => F<Control>(f, "txt_makeuptime").Text = "10:30"); Save(f, "btn_add_Click"); return true; });
+            });
+            DataTable rows = Query("select voucher_name, makeuptime, sellman from c_customermakeup where orderId = @p0", order);
+            Assert.Equal(1, rows.Rows.Count);
+            Assert.Equal("10:30", rows.Rows[0]["makeuptime"]);
+            Assert.Equal(fx.Staff, rows.Rows[0]["sellman"]);
+            Assert.Equal(1, Query("select id from z_message_remind where staffnumber = @p0 and info like @p1", fx.Number, "%" + order + "%").Rows.Count);
+        }
+
+        [Fact]
+        public void MakeupItems_AddAndEdit_RecomputeTheVoucherTotal()
+        {
+            string order; int doc;
+            Seed(out order, out doc);
+            Exec("insert into c_customermakeup(orderId, customerid, voucher_name, shop_code, shop_name, makeup_money, havepaymen_moneyt, nonpaymen_moneyt) values(@p0, @p1, '新娘妆', @p2, @p3, 0, 100, 0)", order, "C" + order, Shop, "门店" + fx.Tag);
+            Exec("insert into s_consumptionitem_subtype(category, ckssubtype, shop_code) values('化妆', @p0, @p1)", "妆面" + fx.Tag, Shop);
+            Exec("insert into s_consumptionitem(category, ckssubtype, item_name, item_price, shop_code) values('化妆', @p0, @p1, 300, @p2)", "妆面" + fx.Tag, "新娘妆面" + fx.Tag, Shop);
+            InMakeup(order, screen =>
+            {
+                Click(screen, "btn_additem_Click", f => { Ui(() => F<Control>(f, "txt_amount").Text = "2"); Save(f, "btn_add_c_Click"); return true; });
+                Assert.Equal(1, F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gv_item").DataRowCount);
+                Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gv_item").FocusedRowHandle = 0);
+                Click(screen, "btn_edititem_Click", f => { Ui(() => F<Control>(f, "txt_amount").Text = "3"); Save(f, "btn_add_c_Click"); return true; });
+                Assert.Equal(900m, Convert.ToDecimal(F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gv_voucher").GetDataRow(0)["makeup_money"]));
+            });
+            DataRow item = Query("select makeupItems, amount, makeup_price, makeup_total from c_customermakeupitems where orderId = @p0", order).Rows[0];
+            Assert.Equal("新娘妆面" + fx.Tag, item["makeupItems"]);
+            Assert.Equal(3, Convert.ToInt32(item["amount"]));
+            Assert.Equal(900m, item["makeup_total"]);
+            DataRow voucher = Query("select makeup_money, nonpaymen_moneyt from c_customermakeup where orderId = @p0", order).Rows[0];
+            Assert.Equal(900m, voucher["makeup_money"]);
+            Assert.Equal(800m, voucher["nonpaymen_moneyt"]);
+        }
+
+        [Fact]
+        public void DressWork_Export_WritesTheListedOrders()
+        {
+            string order = NewOrder();
+            NewDress(order, Day(0), "", "");
+            string file = Path.Combine(Path.GetTempPath(), "dress" + fx.Tag + ".xls");
+            InScreen<Frm_DressWork>("礼服工作", work =>
+            {
+                Ui(() => F<DevExpress.XtraTab.XtraTabControl>(work, "xtraTabControl1").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(work, "Tab_Alllf"));
+                Click(work, "simpleButton1_Click", f =>
+                {
+                    Control name = Descendants(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
+                    Ui(() => { name.Text = file; Descendants(f).OfType<Button>().First(x => x.Text.Replace("&", "") == "Save").PerformClick(); });
+                    return true;
+                }, DialogResult.No);
+            });
+            Assert.Contains(order, File.ReadAllText(file));
+        }
+
+        static IEnumerable<Control> Descendants(Control c)
+        {
+            return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));
         }
     }
 }

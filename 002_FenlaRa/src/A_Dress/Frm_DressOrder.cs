@@ -56,6 +56,8 @@ namespace FenlaRa.A_Dress
         {
             _dress = Client.Instance.exeSql("select * from c_customerdress where orderId='" + DressGrid.Sql(OrderId) + "' order by id").Tables[0];
             grid_dress.DataSource = _dress;
+            if (_dress.Rows.Count > 0)
+                gv_dress.FocusedRowHandle = 0;
             ShowMoney();
             ShowLease();
         }
