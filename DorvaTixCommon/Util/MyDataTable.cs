@@ -29,12 +29,12 @@ namespace DorvaTixCommon.Util
         private static readonly string[] PayTypes = { "现金", "刷卡", "微信", "支付宝", "VIP卡", "银行转账", "信用卡", "优惠卷", "会员扫码", "微信转账", "支付宝转账", "京东", "淘宝", "天猫" };
 
         /// <summary>
-        /// 收款时可选的付款类型:会员扫码(8)只由会员扫码收款写入,不在其中
+        /// 收款时可选的付款类型:优惠卷(7)、会员扫码(8)各有收款界面,不在其中
         /// </summary>
         public void GetPaytype()
         {
             for (int i = 0; i < PayTypes.Length; i++)
-                if (i != 8) Add(i.ToString(), PayTypes[i]);
+                if (i != 7 && i != 8) Add(i.ToString(), PayTypes[i]);
         }
 
         /// <summary>
