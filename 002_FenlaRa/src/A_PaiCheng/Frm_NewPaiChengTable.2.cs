@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
-using DevExpress.Utils;
-using DorvaTixCommon;
 using FenlaRa.ContractClient;
 
 namespace FenlaRa.A_PaiCheng {

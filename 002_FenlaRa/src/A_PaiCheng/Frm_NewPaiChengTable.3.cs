@@ -1,5 +1,4 @@
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DorvaTixControls.DateTimeR;
 using FenlaRa.ContractClient;
 using System;
 using System.Collections.Generic;
@@ -7,10 +6,6 @@ using System.Data;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using System.Diagnostics;
-using DevExpress.XtraEditors.Controls; using System.Linq; using DorvaTixCommon;
-using Newtonsoft.Json;
-using DorvaTixCommon.Contract;
 namespace FenlaRa.A_PaiCheng
 {
     public partial class Frm_NewPaiChengTable : UserControl

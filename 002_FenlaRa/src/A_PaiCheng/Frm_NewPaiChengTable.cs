@@ -1,12 +1,9 @@
 using DevExpress.XtraEditors.Controls;
 using DorvaTixCommon.Util;
-using DorvaTixControls;
 using FenlaRa.ContractClient;
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Data;
-using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 namespace FenlaRa.A_PaiCheng

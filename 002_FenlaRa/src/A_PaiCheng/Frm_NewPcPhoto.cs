@@ -1,12 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DorvaTixCommon;
 using DorvaTixCommon.Contract;
 using DorvaTixCommon.Util;
 using DorvaTixControls;

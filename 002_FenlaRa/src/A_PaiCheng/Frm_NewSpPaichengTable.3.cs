@@ -1,23 +1,12 @@
 using System;
 using System.Collections.Generic;
-using DevExpress.Utils;
-using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Drawing;
 using System.Data;
-using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using FenlaRa.ContractClient;
-using FenlaRa.B_BaseSetting;
-using DorvaTixControls;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid.Columns;
-using Newtonsoft.Json.Linq;
-using Newtonsoft.Json;
-using DevExpress.XtraGrid;
-using System.Diagnostics;
-using DorvaTixCommon;
 using DevExpress.XtraPrinting;
 namespace FenlaRa.A_PaiCheng
 {

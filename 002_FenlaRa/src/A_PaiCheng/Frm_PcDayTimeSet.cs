@@ -1,14 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Linq;
 using System.Windows.Forms;
 using FenlaRa.ContractClient;
 using DorvaTixCommon.Util;
 using DevExpress.XtraEditors;
-using DorvaTixControls;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid;
 
 namespace FenlaRa.A_PaiCheng
 {
