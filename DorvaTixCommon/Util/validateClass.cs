@@ -9,12 +9,12 @@ namespace DorvaTixCommon.Util
     /// <summary>
     /// 界面取值与校验
     /// </summary>
-    public class validateClass
+    public static class validateClass
     {
         /// <summary>
         /// 编辑框的文字;未选/未填时为空串
         /// </summary>
-        public static string getnulltext(BaseEdit edit)
+        public static string getnulltext(this BaseEdit edit)
         {
             if (edit == null || edit.EditValue == null || edit.Text == null)
                 return "";
