@@ -92,6 +92,7 @@ namespace FenlaRa
             AddEntry(function.G1, "维修送件", () => new A_Maintenance.Frm_RepairDelivery());
             AddEntry(function.Q1, "店内数码管控", () => new A_ShuMa.Frm_ShuMaItem());
             AddEntry(function.Q1, "数码订单", () => new A_ShuMa.Frm_ShumaOrder());
+            AddEntry(function.N1, "系统设置", () => new A_SetSystem.Frm_SystemSet());
             AddEntry(function.M1, "拍照排程", () => new A_PaiCheng.Frm_NewPaiChengTable());
             AddEntry(function.M1, "选片排程", () => new A_PaiCheng.Frm_NewSpPaichengTable());
         }
