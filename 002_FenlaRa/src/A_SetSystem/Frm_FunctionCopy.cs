@@ -1,6 +1,4 @@
-using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Windows.Forms;
 using DorvaTixCommon.Util;
 using FenlaRa.ContractClient;
