@@ -708,5 +708,49 @@ namespace FenlaRa.Tests
                 Assert.Contains(id, System.IO.File.ReadAllText(file));
             });
         }
+
+        [Fact]
+        public void MenShiWork_VipUnbind_RefusedWhileTheCardHoldsMoney_ThenClearsCardAndCustomer()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            string cus = OrderField(id, "customerid"), card = "V" + fx.Tag + seq;
+            Exec("update c_customerinfo set vipnum = @p1, viptype = '金卡', vipdiscount = '9' where customerid = @p0", cus, card);
+            Exec("insert into c_vipcardinfo(cardid, cardmoney, cardstate, orderId, shop_code) values(@p0, 50, 1, @p1, @p2)", card, id, Shop);
+            InScreen<Frm_MenShiWork>("门市工作", ms =>
+            {
+                Focus(ms, id);
+                Assert.Contains("卡内有余额：50", Press(ms, "解绑会员卡ToolStripMenuItem_Click"));
+                Assert.Equal(card, Scalar("select vipnum from c_customerinfo where customerid = @p0", cus));
+                Exec("update c_vipcardinfo set cardmoney = 0 where cardid = @p0", card);
+                Assert.Contains("解绑成功", Press(ms, "解绑会员卡ToolStripMenuItem_Click"));
+                Assert.Equal("", Scalar("select vipnum from c_customerinfo where customerid = @p0", cus));
+                Assert.Equal("0", Scalar("select cardstate from c_vipcardinfo where cardid = @p0", card));
+            });
+        }
+
+        [Fact]
+        public void MenShiWork_RowJobs_OpenTheirScreensOnTheFocusedOrder()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            InScreen<Frm_MenShiWork>("门市工作", ms =>
+            {
+                Focus(ms, id);
+                // 右键菜单项 → 打开的界面（各自的窗体在别的目录里，按类名认）
+                var jobs = new[]
+                {
+                    new[] { "tsm_ccname_Click", "Frm_SalePrice" },
+                    new[] { "tsm_upcustomerinfo_Click", "Frm_Customerinfo" },
+                    new[] { "新开订单ToolStripMenuItem_Click", "Frm_AddSaleInfo" },
+                    new[] { "tsm_MaintenanceItems_Click", "Frm_MaintenanceItems" },
+                    new[] { "绑定会员卡ToolStripMenuItem_Click", "Frm_BandVipCard" },
+                };
+                foreach (string[] job in jobs)
+                {
+                    List<string> opened = new List<string>();
+                    Press(ms, job[0], f => { opened.Add(f.GetType().Name); return false; });
+                    Assert.Equal(job[1], opened.FirstOrDefault());
+                }
+            });
+        }
     }
 }
