@@ -752,5 +752,46 @@ namespace FenlaRa.Tests
                 }
             });
         }
+
+        [Fact]
+        public void OrderFC_DressEditAndDelete_OpenTheDressDialogOnThePhotoSession()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            // 取/还礼服日期照拍照页日期框的格式 yyyyMMdd 存
+            string get = DateTime.Now.AddDays(5).ToString("yyyyMMdd");
+            Exec("insert into c_customerphoto(orderId, customerid, currentfc, phototype, photodate, getdate, returndate, shop_code, shop_name) values(@p0, @p1, 1, '外景', @p2, @p2, @p2, @p3, @p4)",
+                id, OrderField(id, "customerid"), get, Shop, "门店" + fx.Tag);
+            string photoId = Scalar("select id from c_customerphoto where orderId = @p0", id);
+            InOrderFC(id, fc =>
+            {
+                FcRow(fc, 0);
+                Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(fc, "gv_photo").FocusedRowHandle = 0);
+                foreach (string handler in new[] { "btn_lf_add_Click", "btn_deldressC_Click" })
+                {
+                    string seen = null;
+                    Press(fc, handler, f =>
+                    {
+                        if (f.GetType().Name != "Frm_SelDressPhoto") return false;
+                        seen = f.GetType().GetProperty("OrderId").GetValue(f) + "/" + f.GetType().GetProperty("PhotoIndex").GetValue(f);
+                        return false;
+                    });
+                    Assert.Equal(id + "/" + photoId, seen);
+                }
+            });
+        }
+
+        [Fact]
+        public void ReceivablesInfo_OrderSearchAndStoreCashier_OpenTheCashierScreens()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            InScreen<Frm_ReceivablesInfo>("收款工作", rv =>
+            {
+                List<string> opened = new List<string>();
+                Ui(() => F<Control>(rv, "txt_Search").Text = id);
+                Press(() => rv.GetType().GetMethod("txt_Search_KeyDown", All).Invoke(rv, new object[] { null, new KeyEventArgs(Keys.Return) }), f => { opened.Add(f.GetType().Name); return false; });
+                Press(rv, "btn_menshi_Click", f => { opened.Add(f.GetType().Name); return false; });
+                Assert.Equal(new[] { "Frm_Receivables", "Frm_ReceivableOrderInfo" }, opened.Take(2).ToArray());
+            });
+        }
     }
 }

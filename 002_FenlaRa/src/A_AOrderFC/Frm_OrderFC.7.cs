@@ -519,11 +519,11 @@ namespace FenlaRa.A_AOrderFC
                         frm.PhotoIndex = int.Parse(dr["id"].ToString());//订单拍照登记ID
                         if (dr["getdate"].ToString() != "")
                         {
-                            frm.Leasedate = Convert.ToDateTime(dr["getdate"].ToString()).ToString("yyyyMMdd");
+                            frm.Leasedate = dr["getdate"].ToString();
                         }
                         if (dr["returndate"].ToString() != "")
                         {
-                            frm.Returndate = Convert.ToDateTime(dr["returndate"].ToString()).ToString("yyyyMMdd");
+                            frm.Returndate = dr["returndate"].ToString();
                         }
 
                         frm.ShowDialog();
