@@ -596,54 +596,65 @@ namespace FenlaRa.Tests
             });
         }
 
+        /// <summary>
+        /// 收银台的打印（Frm_Receivables 的打印按钮）：打印选择窗 → 选项 option → 勾选窗里勾第一个项目与第一笔收款 → 确认；
+        /// 返回消息框文字，previews 收预览窗
+        /// </summary>
+        string PrintThroughCheck(string type, string id, int payclass, string consSql, string option, List<string> previews)
+        {
+            FenlaRa.A_Print.Frm_InputOption io = Ui(() => new FenlaRa.A_Print.Frm_InputOption("系统提示", "请输入打印选择", id,
+                FenlaRa.ContractClient.Client.Instance.GetPaymentcontent(" orderId='" + id + "' and payclass=" + payclass + " order by paymentdate").Tables[0],
+                FenlaRa.ContractClient.Client.Instance.exeSql(consSql).Tables[0], type));
+            int ticked = -1;
+            string texts = Press(() => io.ShowDialog(), f =>
+            {
+                if (!(f is FenlaRa.A_Print.Frm_PrintCheck)) return PrintOption(option, previews)(f);
+                f.BeginInvoke((Action)(() =>
+                {
+                    foreach (string v in new[] { "gridView3", "gridView1" })
+                    {
+                        DataGridView g = F<DevExpress.XtraGrid.Views.Grid.GridView>(f, v).GridControl.Controls.OfType<DataGridView>().First();
+                        DataGridViewColumn check = g.Columns.Cast<DataGridViewColumn>().First(c => c is DataGridViewCheckBoxColumn);
+                        typeof(DataGridView).GetMethod("OnCellContentClick", All).Invoke(g, new object[] { new DataGridViewCellEventArgs(check.Index, 0) });
+                    }
+                    ticked = F<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView3").SelectedRowsCount;
+                    Call(f, "btn_add_Click");
+                }));
+                return true;
+            });
+            Assert.Equal(1, ticked);
+            return texts;
+        }
+
         [Fact]
-        public void PrintCheck_StoreReceipt_ToPreview_AndTicketNeedsPrinterFile()
+        public void PrintCheck_StoreDressMakeupReceipts_ToPreview_TicketNeedsPrinterFile()
         {
             string id = NewOrder(fx.Staff, 1000m, 300m);
-            Exec("insert into c_consumptioncontent(orderId, customerid, consumption_name, amount, price, total, categories, sorting, remarks, item_pagecount) values(@p0, @p1, '相册', 2, 500, 1000, '摄影', 1, '', '20')", id, OrderField(id, "customerid"));
-            Exec("insert into c_paymentcontent(orderId, customerid, payclass, paytype, payment_money, fundname, paymentdate, cashierman, shop_code) values(@p0, @p1, 0, 0, 300, '定金', @p2, '收银', @p3)", id, OrderField(id, "customerid"), Today, Shop);
+            string cus = OrderField(id, "customerid");
+            Exec("insert into c_consumptioncontent(orderId, customerid, consumption_name, amount, price, total, categories, sorting, remarks, item_pagecount) values(@p0, @p1, '相册', 2, 500, 1000, '摄影', 1, '', '20')", id, cus);
+            Exec("insert into c_customerdress(orderId, dress_type, dress_price, dress_count, choosedate, getdate, returndate, secretaireman, shop_code) values(@p0, '婚纱', 800, 2, @p1, @p1, @p1, '秘书', @p2)", id, Today, Shop);
+            Exec("insert into c_customermakeup(orderId, customerid, voucher_name, makeupdate, makeup_money, sellman, shop_code) values(@p0, @p1, '新娘妆', @p2, 300, '化妆师', @p3)", id, cus, Today, Shop);
+            string makeup = Scalar("select id from c_customermakeup where orderId = @p0", id);
+            Exec("insert into c_customermakeupitems(orderId, makeupid, makeupItems, makeup_price, amount, makeuptype) values(@p0, @p1, '盘发', 300, 1, '新娘')", id, makeup);
+            for (int c = 0; c < 3; c++)
+                Exec("insert into c_paymentcontent(orderId, customerid, payclass, paytype, payment_money, fundname, paymentdate, cashierman, shop_code) values(@p0, @p1, @p2, 0, 100, '款', @p3, '收银', @p4)", id, cus, c, Today, Shop);
+            // 门市：2 报表、4 小票；礼服、化妆：1 报表、2 小票（各类的消费项目查询同 Frm_Receivables）
+            var kinds = new[]
+            {
+                new { type = "门市", payclass = 0, preview = "2", ticket = "4", sql = "select * from c_consumptioncontent where orderId='" + id + "' order by sorting" },
+                new { type = "礼服", payclass = 1, preview = "1", ticket = "2", sql = "select dress_type as consumption_name,dress_price as price,dress_count as amount,choosedate as addsec ,getdate as categories,returndate as item_pagecount,dressremark as remarks,secretaireman as item_sheetscount,id,'' as bianhao from c_customerdress where orderId='" + id + "'" },
+                new { type = "化妆", payclass = 2, preview = "1", ticket = "2", sql = "select makeupItems as consumption_name,makeup_price as price,amount as amount,makeuptype as addsec,id,makeupid as bianhao from c_customermakeupitems where orderId='" + id + "' and makeupid='" + makeup + "'" },
+            };
             InScreen<Frm_MenShiWork>("门市工作", ms =>
             {
-                foreach (string option in new[] { "2", "4" })
+                foreach (var k in kinds)
                 {
-                    // 收银台打印门市单时的数据（Frm_Receivables 的打印）
-                    FenlaRa.A_Print.Frm_InputOption io = Ui(() => new FenlaRa.A_Print.Frm_InputOption("系统提示", "请输入打印选择", id,
-                        FenlaRa.ContractClient.Client.Instance.GetPaymentcontent(" orderId='" + id + "' and payclass=0 order by paymentdate").Tables[0],
-                        FenlaRa.ContractClient.Client.Instance.exeSql("select * from c_consumptioncontent where orderId='" + id + "' order by sorting").Tables[0], "门市"));
                     List<string> previews = new List<string>();
-                    int ticked = -1;
-                    string texts = Press(() => io.ShowDialog(), f =>
-                    {
-                        if (f is FenlaRa.A_Print.Frm_PrintCheck)
-                        {
-                            // 勾上第一个产品与第一笔收款，按确认
-                            f.BeginInvoke((Action)(() =>
-                            {
-                                foreach (string v in new[] { "gridView3", "gridView1" })
-                                {
-                                    var view = F<DevExpress.XtraGrid.Views.Grid.GridView>(f, v);
-                                    DataGridView g = view.GridControl.Controls.OfType<DataGridView>().First();
-                                    DataGridViewColumn check = g.Columns.Cast<DataGridViewColumn>().First(c => c is DataGridViewCheckBoxColumn);
-                                    typeof(DataGridView).GetMethod("OnCellContentClick", All).Invoke(g, new object[] { new DataGridViewCellEventArgs(check.Index, 0) });
-                                }
-                                ticked = F<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView3").SelectedRowsCount;
-                                Call(f, "btn_add_Click");
-                            }));
-                            return true;
-                        }
-                        return PrintOption(option, previews)(f);
-                    });
-                    Assert.Equal(1, ticked);
-                    if (option == "2")
-                    {
-                        Assert.Contains("未能找到报表文件", texts);
-                        Assert.Single(previews);
-                    }
-                    else
-                    {
-                        Assert.Contains("缺少打印文件", texts);
-                        Assert.Empty(previews);
-                    }
+                    Assert.Contains("未能找到报表文件", PrintThroughCheck(k.type, id, k.payclass, k.sql, k.preview, previews));
+                    Assert.Single(previews);
+                    previews.Clear();
+                    Assert.Contains("缺少打印文件", PrintThroughCheck(k.type, id, k.payclass, k.sql, k.ticket, previews));
+                    Assert.Empty(previews);
                 }
             });
         }
