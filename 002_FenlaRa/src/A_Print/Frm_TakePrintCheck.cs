@@ -5,7 +5,6 @@ using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraReports.UI;
 using DorvaTixControls;
 using FenlaRa.ContractClient;
 using GalleLioReport.ErpReport;
