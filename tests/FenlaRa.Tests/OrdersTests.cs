@@ -125,6 +125,7 @@ namespace FenlaRa.Tests
         void InScreen<T>(string entry, Action<T> job) where T : Form
         {
             string flags = string.Join(",", Enumerable.Range(1, 60));
+            DataRow before = DbHelperMySQL.Query("select popedom1, popedom2, popedom5, popedom10 from c_functiontable where gangwei_code = @g", new MySqlParameter("@g", "G" + fx.Tag)).Tables[0].Rows[0];
             Exec("update c_functiontable set popedom1 = @p0, popedom2 = @p0, popedom5 = @p0, popedom10 = @p0 where gangwei_code = @p1", flags, "G" + fx.Tag);
             Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
             fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", All).Invoke(fx.Login, new object[] { null, null })));
@@ -142,6 +143,7 @@ namespace FenlaRa.Tests
                 if (screen != null) Ui(() => screen.Close());
                 main.Invoke((Action)(() => typeof(Frm_MainItem).GetMethod("btn_logout_Click", All).Invoke(main, new object[] { null, null })));
                 ClientStartFixture.WaitFor(() => fx.Login.Visible);
+                Exec("update c_functiontable set popedom1 = @p0, popedom2 = @p1, popedom5 = @p2, popedom10 = @p3 where gangwei_code = @p4", before[0], before[1], before[2], before[3], "G" + fx.Tag);
             }
         }
 
@@ -179,17 +181,26 @@ namespace FenlaRa.Tests
         [Fact]
         public void MenShiWork_SearchesOwnOrders_Keyword_Totals()
         {
-            // 本店别的测试留下的单挪出今天
-            Exec("update c_customerorder set targetdate = '20000101' where shop_code = @p0", Shop);
             string mine = NewOrder(fx.Staff, 1000m, 600m);
             string other = NewOrder("别人" + fx.Tag, 500m, 0m);
+            // 另一天只有这一张本人的单
+            string day = DateTime.Now.AddDays(500).ToString("yyyyMMdd");
+            string later = NewOrder(fx.Staff, 800m, 300m);
+            Exec("update c_customerorder set targetdate = @p1 where orderId = @p0", later, day);
             InScreen<Frm_MenShiWork>("门市工作", ms =>
             {
                 // 打开即按今天、本人门市查询
                 ClientStartFixture.WaitFor(() => Ui(() => Rows(ms) != null));
-                Assert.Equal(new[] { mine }, Ui(() => Rows(ms).Rows.Cast<DataRow>().Select(r => r["orderId"].ToString()).ToArray()));
-                Assert.Equal("1000", Ui(() => F<Control>(ms, "lb_AM1").Text));
-                Assert.Equal("400", Ui(() => F<Control>(ms, "lb_AM5").Text));
+                string[] shown = Ui(() => Rows(ms).Rows.Cast<DataRow>().Select(r => r["orderId"].ToString()).ToArray());
+                Assert.Contains(mine, shown);
+                Assert.DoesNotContain(other, shown);
+                Assert.DoesNotContain(later, shown);
+                // 按日期范围查询，合计随之
+                Ui(() => { F<Control>(ms, "date_StartDate").Text = day; F<Control>(ms, "date_EndDate").Text = day; });
+                Press(ms, "bt_search_Click");
+                Assert.Equal(new[] { later }, Ui(() => Rows(ms).Rows.Cast<DataRow>().Select(r => r["orderId"].ToString()).ToArray()));
+                Assert.Equal("800", Ui(() => F<Control>(ms, "lb_AM1").Text));
+                Assert.Equal("500", Ui(() => F<Control>(ms, "lb_AM5").Text));
                 // 关键字查询不看门市与日期
                 Ui(() => F<Control>(ms, "textEdit2").Text = "女" + other);
                 Press(ms, "bt_search2_Click");
@@ -197,6 +208,7 @@ namespace FenlaRa.Tests
                 Assert.Contains("[ 1 ]", Ui(() => F<Control>(ms, "Tab_Order").Text));
             });
         }
+
 
         [Fact]
         public void MenShiWork_CompleteUncomplete_VoidWithReasonUnvoid_RefundFlag()
@@ -515,18 +527,23 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
-        public void ReceivablesInfo_TodaysPayments_TabCountsAndTotals_PayTypeFilter()
+        public void ReceivablesInfo_Payments_TabCountsAndTotals_PayTypeFilter()
         {
             string id = NewOrder(fx.Staff, 1000m, 600m);
             string cus = OrderField(id, "customerid");
-            // 本店今天只有这三笔收款
-            Exec("delete from c_paymentcontent where shop_code = @p0", Shop);
+            // 今天一笔；另一天三笔（那天本店只有这三笔）
+            DateTime day = DateTime.Now.AddDays(501);
             string pay = "insert into c_paymentcontent(orderId, customerid, payclass, paytype, payment_money, fundname, paymentdate, shop_code, shop_name) values(@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)";
-            Exec(pay, id, cus, 0, 0, 300m, "定金", Today, Shop, "门店" + fx.Tag);
-            Exec(pay, id, cus, 1, 2, 200m, "礼服款", Today, Shop, "门店" + fx.Tag);
-            Exec(pay, id, cus, 2, 1, 100m, "化妆款", Today, Shop, "门店" + fx.Tag);
+            Exec(pay, id, cus, 0, 0, 50m, "定金", Today, Shop, "门店" + fx.Tag);
+            Exec(pay, id, cus, 0, 0, 300m, "定金", day.ToString("yyyyMMdd"), Shop, "门店" + fx.Tag);
+            Exec(pay, id, cus, 1, 2, 200m, "礼服款", day.ToString("yyyyMMdd"), Shop, "门店" + fx.Tag);
+            Exec(pay, id, cus, 2, 1, 100m, "化妆款", day.ToString("yyyyMMdd"), Shop, "门店" + fx.Tag);
             InScreen<Frm_ReceivablesInfo>("收款工作", rv =>
             {
+                // 打开即列今天本店的收款
+                Assert.Contains(id, Ui(() => Ids(F<DataView>(rv, "dv"))));
+                Ui(() => { F<Control>(rv, "dateEdit1").Text = day.ToString("yyyy-MM-dd"); F<Control>(rv, "dateEdit2").Text = day.ToString("yyyy-MM-dd"); });
+                Press(rv, "bt_search_Click");
                 Assert.Contains("[ 3 ]", Ui(() => F<Control>(rv, "xtraTabPage1").Text));
                 Assert.Contains("门市收款 [ 1 ]", Ui(() => F<Control>(rv, "xtraTabPage2").Text));
                 Assert.Contains("礼服收款 [ 1 ]", Ui(() => F<Control>(rv, "xtraTabPage3").Text));
@@ -543,6 +560,7 @@ namespace FenlaRa.Tests
                 Assert.Equal("￥200.00", Ui(() => F<Control>(rv, "lab_ZJe").Text));
             });
         }
+
 
         [Fact]
         public void DressDingZhiWork_ListsThisWeeksCustomDresses_ByKind()
