@@ -396,6 +396,27 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void BandVipCard_RefusesACardBoundToAnotherOrder_AndAnExpiredCard()
+        {
+            string orderId;
+            DataRow order = Order(out orderId);
+            Exec("insert into c_vipcardinfo(cardid, cardtype, percents, cardstate, shop_code, orderId) values(@p0, '银卡', 9.5, 2, @p1, 'X1')", "VB" + Tag, Shop);
+            Exec("insert into c_vipcardinfo(cardid, cardtype, percents, cardstate, shop_code, orderId, start_validity, end_validity) values(@p0, '银卡', 9.5, 0, @p1, '', '2019-01-01', '2020-01-01')", "VE" + Tag, Shop);
+            AsStaff(main =>
+            {
+                Frm_BandVipCard issue = Ui(() => { var f = new Frm_BandVipCard(orderId, order["customerid"].ToString(), order); f.Show(); return f; });
+                Value(issue, "cmd_viptype", Count("select id from s_vipdiscount where discount_name = @p0", "金卡" + Tag));
+                Text(issue, "txt_cardid", "VB" + Tag);
+                Assert.Contains("已绑定", Press(issue, "btn_faka_Click"));
+                Text(issue, "txt_cardid", "VE" + Tag);
+                Assert.Contains("已经过期", Press(issue, "btn_faka_Click"));
+            });
+            Assert.Equal(DBNull.Value, Scalar("select vipnum from c_customerinfo where customerid = @p0", order["customerid"]));
+            Assert.Equal("X1", Scalar("select orderId from c_vipcardinfo where cardid = @p0", "VB" + Tag));
+            Assert.Equal("", Scalar("select orderId from c_vipcardinfo where cardid = @p0", "VE" + Tag));
+        }
+
+        [Fact]
         public void Signature_ShowsTheQrCodeOfTheSignUrl_ThenLoadsTheSignedImage()
         {
             string orderId;
