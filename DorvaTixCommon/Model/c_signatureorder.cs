@@ -1,7 +1,7 @@
 namespace DorvaTixCommon.Model
 {
     /// <summary>
-    /// 电子签名单：订单的金额信息，序列化为 JSON 发送给签名平台
+    /// 电子签名单的订单与金额(JSON 发给 web 平台)
     /// </summary>
     public class c_signatureorder
     {

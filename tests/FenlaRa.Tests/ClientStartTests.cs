@@ -7,6 +7,7 @@ using System.ServiceModel;
 using System.Threading;
 using System.Windows.Forms;
 using DorvaTixCommon.Contract;
+using DorvaTixCommon.Util;
 using FenlaRa.ContractClient;
 using FenlaRa.Helps;
 using FenviRio;
@@ -38,14 +39,6 @@ namespace FenlaRa.Tests
             get { return new AbstractServerService[] { ClientService.Instance, OperationService.Instance, MessageSendService.Instance, ErpClientService.Instance, SpClientService.Instance }; }
         }
 
-        // Until db/schema.sql is loaded by .ci/run: the tables these tests read or write.
-        static readonly string[] MainTables =
-        {
-            "CREATE TABLE IF NOT EXISTS c_functiontable (id INT AUTO_INCREMENT PRIMARY KEY, gangwei_code VARCHAR(50), gangwei_name VARCHAR(50), shop_code VARCHAR(50), popedom1 VARCHAR(200), popedom2 VARCHAR(200), popedom3 VARCHAR(200), popedom4 VARCHAR(200), popedom5 VARCHAR(200), popedom6 VARCHAR(200), popedom7 VARCHAR(200), popedom8 VARCHAR(200), popedom9 VARCHAR(200), popedom10 VARCHAR(200), popedom11 VARCHAR(200), popedom12 VARCHAR(200), popedom13 VARCHAR(200), popedom14 VARCHAR(200), popedom15 VARCHAR(200), popedom16 VARCHAR(200), popedom17 VARCHAR(200))",
-            "CREATE TABLE IF NOT EXISTS z_message_remind (id INT AUTO_INCREMENT PRIMARY KEY, staffnumber VARCHAR(50), title VARCHAR(200), info TEXT, senddate DATETIME, state INT, operrecord INT)",
-        };
-        static readonly string LogTable = "CREATE TABLE IF NOT EXISTS action_log (id INT AUTO_INCREMENT PRIMARY KEY, module VARCHAR(50), controller VARCHAR(100), action VARCHAR(50), old_data TEXT, data TEXT, customer_id VARCHAR(50), staff_name VARCHAR(50), staff_id VARCHAR(50), ip VARCHAR(50), update_time DATETIME, create_time DATETIME, delete_time DATETIME)";
-
         public ClientStartFixture()
         {
             // Server and client read BaseDirectory + name; under Mono's xunit it has no trailing slash.
@@ -60,14 +53,12 @@ namespace FenlaRa.Tests
             cfg.Web.Suxuanhttp = WebUrl + "erp/";
             cfg.Web.Crmhttp = WebUrl + "crm/";
             cfg.Web.Viphttp = WebUrl + "vip/";
-            foreach (string sql in MainTables) DbHelperMySQL.ExecuteSql(sql);
-            DbHelperMySQL.ExecuteSqlLog(LogTable);
             foreach (AbstractServerService s in Services) Assert.True(s.Init(), s.GetType().Name + ".Init");
             foreach (AbstractServerService s in Services) s.StartService();
 
             // A staff member of a new shop on the platform, and the rights of the staff's post.
             Staff = "cs" + Tag; Number = "CS" + Tag; Pwd = "pw" + Tag;
-            using (var conn = new MySqlConnection(DbHelperMySQL.BuildConnectionString(cfg.WeddingDB, Environment.GetEnvironmentVariable("WEBPLATFORM_DB") ?? "webplatform")))
+            using (var conn = new MySqlConnection(DbHelperMySQL.BuildConnectionString(cfg.WeddingDB, Environment.GetEnvironmentVariable("WEBPLATFORM_DB") ?? "webplatform") + ";AutoEnlist=false"))
             {
                 conn.Open();
                 long brand = Exec(conn, "insert into brandclass(brandclass) values(@p0)", "品牌" + Tag);
@@ -78,7 +69,7 @@ namespace FenlaRa.Tests
                 new MySqlParameter("@g", "G" + Tag), new MySqlParameter("@s", "S" + Tag));
 
             // Program: InitConfig (erp_config.ini beside the exe), a first connect, OpenCommunication, Frm_Login.
-            System.IO.File.WriteAllText(bin + "erp_config.ini", "<?xml version=\"1.0\"?><c_erp_config><Server>127.0.0.1</Server><Port>18200</Port></c_erp_config>");
+            System.IO.File.WriteAllText(bin + "erp_config.ini", "<?xml version=\"1.0\"?><c_erp_config><Server>127.0.0.1</Server><Port>18250</Port></c_erp_config>");
             Assert.True(Client.Instance.InitConfig());
             Assert.True(Client.Instance.ConnectERPServer());
             Assert.True(Client.Instance.ConnectERPExtendServer());
@@ -173,11 +164,17 @@ namespace FenlaRa.Tests
         {
             long before = LoginRecords();
             Frm_MainItem main = LoginMain();
-            Assert.Equal(fx.Number, Client.Instance.Operater.UserID);
-            Assert.True(Client.Instance.Operater.Function.A1);
-            Assert.Contains(fx.Staff, string.Join(" ", main.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).Select(c => c.Text)));
-            ClientStartFixture.WaitFor(() => LoginRecords() == before + 1);
-            Logout(main);
+            try
+            {
+                Assert.Equal(fx.Number, Client.Instance.Operater.UserID);
+                Assert.True(Client.Instance.Operater.Function.A1);
+                Assert.Contains(fx.Staff, string.Join(" ", main.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).Select(c => c.Text)));
+                ClientStartFixture.WaitFor(() => LoginRecords() == before + 1);
+            }
+            finally
+            {
+                Logout(main);
+            }
             Assert.False(FenviRio.ContractImpl.ErpImpl.LoginMonitors.ContainsKey(fx.Number));
         }
 
@@ -213,28 +210,39 @@ namespace FenlaRa.Tests
         public void SecondLoginElsewhere_ShowsWarningInFirstClient()
         {
             Frm_MainItem main = LoginMain();
-            var other = new DuplexChannelFactory<IErpContract>(new InstanceContext(new OtherClient()), "ErpClient").CreateChannel();
-            Assert.True(other.LoginERP(new CurrentOperater { UserID = fx.Number, UserName = fx.Staff }));
-            ClientStartFixture.WaitFor(() => Open<Frm_WarnClose>() != null);
-            Frm_WarnClose warn = Open<Frm_WarnClose>();
-            // OK would end this process; the test closes the warning without it.
-            warn.Invoke((Action)(() => { warn.DialogResult = DialogResult.Cancel; }));
-            other.ExitERP(new CurrentOperater { UserID = fx.Number });
-            ((ICommunicationObject)other).Close();
-            Logout(main);
+            try
+            {
+                var other = new DuplexChannelFactory<IErpContract>(new InstanceContext(new OtherClient()), "ErpClient").CreateChannel();
+                Assert.True(other.LoginERP(new CurrentOperater { UserID = fx.Number, UserName = fx.Staff }));
+                ClientStartFixture.WaitFor(() => Open<Frm_WarnClose>() != null);
+                Frm_WarnClose warn = Open<Frm_WarnClose>();
+                // OK would end this process; the test closes the warning without it.
+                warn.Invoke((Action)(() => { warn.DialogResult = DialogResult.Cancel; }));
+                other.ExitERP(new CurrentOperater { UserID = fx.Number });
+                ((ICommunicationObject)other).Abort();
+            }
+            finally
+            {
+                Logout(main);
+            }
         }
 
         [Fact]
         public void StoredReminder_PopsUpForTheLoggedInUser()
         {
             Frm_MainItem main = LoginMain();
-            DbHelperMySQL.ExecuteSql("insert into z_message_remind(staffnumber, title, info, senddate, state, operrecord) values(@n, '取件提醒', @i, now() - interval 1 minute, 0, 0)",
-                new MySqlParameter("@n", fx.Number), new MySqlParameter("@i", "订单" + fx.Tag + "今日取件"));
-            ClientStartFixture.WaitFor(() => Open<Frm_Rminding>() != null);
-            Frm_Rminding popup = Open<Frm_Rminding>();
-            Assert.Contains("订单" + fx.Tag + "今日取件", (string)popup.Invoke((Func<string>)(() => popup.Controls[0].Text)));
-            popup.Invoke((Action)popup.Close);
-            Logout(main);
+            try
+            {
+                Assert.True(Client.Instance.addMessageRemind(new MessageMind { Staffnumber = fx.Number, Title = "取件提醒", Info = "订单" + fx.Tag + "今日取件", Senddate = DateTime.Now.AddMinutes(-1) }));
+                ClientStartFixture.WaitFor(() => Open<Frm_Rminding>() != null);
+                Frm_Rminding popup = Open<Frm_Rminding>();
+                Assert.Contains("订单" + fx.Tag + "今日取件", (string)popup.Invoke((Func<string>)(() => popup.Controls[0].Text)));
+                popup.Invoke((Action)popup.Close);
+            }
+            finally
+            {
+                Logout(main);
+            }
         }
 
         [CallbackBehavior(UseSynchronizationContext = false)]
