@@ -309,7 +309,7 @@ namespace FenlaRa.Tests
                 Text(sp, "txt_amount", "2");
                 Press(sp, "btn_additem_Click");
                 Assert.Equal("金额合计：500.00", Ui(() => F<Control>(sp, "lab_total").Text));
-                // 成本 50 + 500×2 超过金额 300 + 200：先拒绝错误的密码，再以正确的密码通过
+                // 水晶售价 200 低于成本 500×2：继续后须审核，先拒绝错误的密码，再以正确的密码通过
                 string said = Press(sp, "btn_save_Click", form =>
                 {
                     Frm_AuditorOrder au = Assert.IsType<Frm_AuditorOrder>(form);
@@ -320,8 +320,8 @@ namespace FenlaRa.Tests
                     Text(au, "txt_pwd", "ap" + Tag);
                     Press(au, "button101_Click");
                     ClientStartFixture.WaitFor(() => au.IsDisposed || !au.Visible);
-                });
-                Assert.Contains("成本合计 1050", said);
+                }, DialogResult.Yes);
+                Assert.Contains("售价 200.00 低于成本 1000.00", said);
                 Assert.Contains("保存成功", said);
             });
             Assert.Equal(2, Count("select amount from c_consumptioncontent where orderId = @p0 and consumption_name = @p1", orderId, "水晶" + Tag));

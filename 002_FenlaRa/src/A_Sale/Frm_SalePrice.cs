@@ -230,15 +230,15 @@ namespace FenlaRa.A_Sale
             string res = validateClass.validateCost(_dtItem);
             if (res != "")
             {
-                decimal total = 0, cost = 0;
+                // 售价低于成本：继续则须审核人确认，申请消息写明订单金额由原金额改为现金额
+                if (XtraMessageBox.Show(res, "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    return;
+                decimal total = 0;
                 foreach (DataRow r in _dtItem.Rows)
                 {
-                    total += ToDecimal(r["total"]);
-                    cost += ToDecimal(r["cost"]) * ToDecimal(r["amount"]);
+                    if (r.RowState != DataRowState.Deleted) total += ToDecimal(r["total"]);
                 }
-                XtraMessageBox.Show(res + "请审核人确认。", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                DataTable order = _dtOrder.Copy();
-                Frm_AuditorOrder au = new Frm_AuditorOrder(order, total.ToString("0.00") + "," + cost.ToString("0.00"));
+                Frm_AuditorOrder au = new Frm_AuditorOrder(_dtOrder.Copy(), total.ToString("0.00") + "," + ToDecimal(_dtOrder.Rows[0]["total_money"]).ToString("0.00"));
                 if (au.ShowDialog() != DialogResult.OK)
                     return;
             }
