@@ -309,7 +309,7 @@ namespace FenlaRa.Tests
                 Text(sp, "txt_amount", "2");
                 Press(sp, "btn_additem_Click");
                 Assert.Equal("金额合计：500.00", Ui(() => F<Control>(sp, "lab_total").Text));
-                // 成本 50 + 500×2 超过金额 300 + 200：先拒绝错误的密码，再以正确的密码通过
+                // 水晶售价 200 低于成本 500×2：继续后须审核，先拒绝错误的密码，再以正确的密码通过
                 string said = Press(sp, "btn_save_Click", form =>
                 {
                     Frm_AuditorOrder au = Assert.IsType<Frm_AuditorOrder>(form);
@@ -320,8 +320,8 @@ namespace FenlaRa.Tests
                     Text(au, "txt_pwd", "ap" + Tag);
                     Press(au, "button101_Click");
                     ClientStartFixture.WaitFor(() => au.IsDisposed || !au.Visible);
-                });
-                Assert.Contains("成本合计 1050", said);
+                }, DialogResult.Yes);
+                Assert.Contains("售价 200.00 低于成本 1000.00", said);
                 Assert.Contains("保存成功", said);
             });
             Assert.Equal(2, Count("select amount from c_consumptioncontent where orderId = @p0 and consumption_name = @p1", orderId, "水晶" + Tag));
@@ -393,6 +393,27 @@ namespace FenlaRa.Tests
             Assert.Equal(order1["wphone"], Scalar("select vipnum from c_customerinfo where customerid = @p0", order1["customerid"]));
             Assert.Equal(second, Scalar("select orderId from c_vipcardinfo where cardid = @p0", "VC" + Tag));
             Assert.Equal("9.5", Scalar("select vipdiscount from c_customerinfo where customerid = @p0", order2["customerid"]).ToString().TrimEnd('0'));
+        }
+
+        [Fact]
+        public void BandVipCard_RefusesACardBoundToAnotherOrder_AndAnExpiredCard()
+        {
+            string orderId;
+            DataRow order = Order(out orderId);
+            Exec("insert into c_vipcardinfo(cardid, cardtype, percents, cardstate, shop_code, orderId) values(@p0, '银卡', 9.5, 2, @p1, 'X1')", "VB" + Tag, Shop);
+            Exec("insert into c_vipcardinfo(cardid, cardtype, percents, cardstate, shop_code, orderId, start_validity, end_validity) values(@p0, '银卡', 9.5, 0, @p1, '', '2019-01-01', '2020-01-01')", "VE" + Tag, Shop);
+            AsStaff(main =>
+            {
+                Frm_BandVipCard issue = Ui(() => { var f = new Frm_BandVipCard(orderId, order["customerid"].ToString(), order); f.Show(); return f; });
+                Value(issue, "cmd_viptype", Count("select id from s_vipdiscount where discount_name = @p0", "金卡" + Tag));
+                Text(issue, "txt_cardid", "VB" + Tag);
+                Assert.Contains("已绑定", Press(issue, "btn_faka_Click"));
+                Text(issue, "txt_cardid", "VE" + Tag);
+                Assert.Contains("已经过期", Press(issue, "btn_faka_Click"));
+            });
+            Assert.Equal(DBNull.Value, Scalar("select vipnum from c_customerinfo where customerid = @p0", order["customerid"]));
+            Assert.Equal("X1", Scalar("select orderId from c_vipcardinfo where cardid = @p0", "VB" + Tag));
+            Assert.Equal("", Scalar("select orderId from c_vipcardinfo where cardid = @p0", "VE" + Tag));
         }
 
         [Fact]
