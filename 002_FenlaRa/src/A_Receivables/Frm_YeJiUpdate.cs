@@ -23,6 +23,8 @@ namespace FenlaRa.A_Receivables
         private DataTable dp = new DataTable();
         private DataTable staff = new DataTable();
         private OpRecord _op = new OpRecord();
+        /// <summary>收款记录（按 Dr 的 id 从库里取全；界面上新加的行没有订单号等列）</summary>
+        private DataRow _pay;
 
         public Frm_YeJiUpdate()
         {
@@ -42,17 +44,18 @@ namespace FenlaRa.A_Receivables
             dc.Add("shop_code", _shopid);
             dp = Client.Instance.getBaseSet(BaseAddress.base_department, dc).Tables[0];
             staff = Client.Instance.getBaseSet(BaseAddress.base_Staff, dc).Tables[0];
-            lab_info.Text = "款项：" + Dr["fundname"] + "    收款金额：" + Dr["payment_money"] + "    收款方式：" + Dr["paytype"];
+            _pay = Client.Instance.GetPaymentcontent(" id='" + SqlText(Dr["id"]) + "'").Tables[0].Rows[0];
+            lab_info.Text = "款项：" + _pay["fundname"] + "    收款金额：" + _pay["payment_money"] + "    收款方式：" + _pay["paytype"];
             panel3.Controls.Clear();
             for (int i = 0; i < 5; i++)
             {
-                Frm_BDControlYJ bd = new Frm_BDControlYJ(dp, staff, Dr["payment_money"].ToString());
+                Frm_BDControlYJ bd = new Frm_BDControlYJ(dp, staff, _pay["payment_money"].ToString());
                 bd.labNum.Text = (i + 1).ToString() + ".";
                 bd.Top = 35 * i;
                 bd.Left = 0;
                 panel3.Controls.Add(bd);
             }
-            DataTable dt = Client.Instance.exeSql("select id,staffname,department_name,yj_money from c_jobscore where yj_pyid = '" + SqlText(Dr["id"]) + "' and yj_payclass = '" + SqlText(Dr["payclass"]) + "' order by id").Tables[0];
+            DataTable dt = Client.Instance.exeSql("select id,staffname,department_name,yj_money from c_jobscore where yj_pyid = '" + SqlText(_pay["id"]) + "' and yj_payclass = '" + SqlText(_pay["payclass"]) + "' order by id").Tables[0];
             for (int i = 0; i < dt.Rows.Count && i < panel3.Controls.Count; i++)
             {
                 Frm_BDControlYJ bd = (Frm_BDControlYJ)panel3.Controls[i];
@@ -67,17 +70,17 @@ namespace FenlaRa.A_Receivables
 
         private void btn_save_Click(object sender, EventArgs e)
         {
-            decimal money = Convert.ToDecimal(Dr["payment_money"].ToString());
+            decimal money = Convert.ToDecimal(_pay["payment_money"].ToString());
             //收款方式名称换回 paytype 编号
             MyDataTable pt = new MyDataTable();
             pt.ALLGetPaytype();
-            string paytype = Dr["paytype"].ToString();
+            string paytype = _pay["paytype"].ToString();
             foreach (DataRow r in pt.Dt.Rows)
             {
                 if (r["value"].ToString() == paytype) paytype = r["key"].ToString();
             }
             List<string> list = new List<string>();
-            list.Add("delete from c_jobscore where yj_pyid='" + SqlText(Dr["id"]) + "' and yj_payclass='" + SqlText(Dr["payclass"]) + "'");
+            list.Add("delete from c_jobscore where yj_pyid='" + SqlText(_pay["id"]) + "' and yj_payclass='" + SqlText(_pay["payclass"]) + "'");
             string yeji = "";
             foreach (Control c in panel3.Controls)
             {
@@ -92,13 +95,13 @@ namespace FenlaRa.A_Receivables
                 }
                 list.Add(@"INSERT INTO c_jobscore
     (customerid, orderId, yj_paytype, yj_payclass, yj_paymentdate, yj_money, yj_cashierman, yj_fundname, shop_code, shop_name, setkey, yj_create_time, yj_pyid, staffname, department_name,yj_paymenttime)
-    VALUES('" + SqlText(Dr["customerid"]) + "', '" + SqlText(Dr["orderId"]) + "', '" + SqlText(paytype) + "', '" + SqlText(Dr["payclass"]) + "', '" + SqlText(Dr["paymentdate"]) + "','" + qian + "', '" + SqlText(Dr["cashierman"]) + "', '" + SqlText(Dr["fundname"]) + "', '" + SqlText(_shopid) + "', '" + SqlText(_shopname) + "', '" + SqlText(_shopid) + "','" + Client.Instance.ServerTime + "','" + SqlText(Dr["id"]) + "', '" + SqlText(bd.cmd_P.Text.Trim()) + "', '" + SqlText(bd.cmb_dp.Text.Trim()) + "', '" + SqlText(Dr["paymenttime"]) + "')");
+    VALUES('" + SqlText(_pay["customerid"]) + "', '" + SqlText(_pay["orderId"]) + "', '" + SqlText(paytype) + "', '" + SqlText(_pay["payclass"]) + "', '" + SqlText(_pay["paymentdate"]) + "','" + qian + "', '" + SqlText(_pay["cashierman"]) + "', '" + SqlText(_pay["fundname"]) + "', '" + SqlText(_shopid) + "', '" + SqlText(_shopname) + "', '" + SqlText(_shopid) + "','" + Client.Instance.ServerTime + "','" + SqlText(_pay["id"]) + "', '" + SqlText(bd.cmd_P.Text.Trim()) + "', '" + SqlText(bd.cmb_dp.Text.Trim()) + "', '" + SqlText(_pay["paymenttime"]) + "')");
                 yeji += bd.cmd_P.Text.Trim() + ":" + qian + "；";
             }
             if (Client.Instance.bill(list))
             {
-                _op.Customer_id = Dr["orderId"].ToString();
-                _op.OldData = "订单编号：" + Dr["orderId"] + "；修改业绩划分：款项为：" + Dr["fundname"] + ",收款金额为：" + Dr["payment_money"] + ",业绩为：" + yeji;
+                _op.Customer_id = _pay["orderId"].ToString();
+                _op.OldData = "订单编号：" + _pay["orderId"] + "；修改业绩划分：款项为：" + _pay["fundname"] + ",收款金额为：" + _pay["payment_money"] + ",业绩为：" + yeji;
                 Client.Instance.AddOpRecord(_op);
                 XtraMessageBox.Show("修改成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 DialogResult = DialogResult.OK;
