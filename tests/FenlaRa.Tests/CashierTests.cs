@@ -153,7 +153,10 @@ namespace FenlaRa.Tests
             }
             finally
             {
-                Ui(() => frm.Close());
+                // 测试失败时留下的对话框一并关掉
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != fx.Login && f != main).Reverse().ToList())
+                    f.BeginInvoke((Action)f.Close);
+                ClientStartFixture.WaitFor(() => frm.IsDisposed || !frm.Visible);
                 Press(main, "btn_logout_Click");
                 ClientStartFixture.WaitFor(() => fx.Login.Visible);
             }
@@ -226,6 +229,7 @@ namespace FenlaRa.Tests
         public void VipCardPayment_ChecksPasswordAndBalance_TakesFromCard()
         {
             string order = NewOrder(3000);
+            decimal balance = (decimal)Row("select cardmoney from c_vipcardinfo where cardid = @p0", Card)[0];
             AtCashier(order, frm =>
             {
                 IAsyncResult add = Begin(frm, "btn_add_Click");
@@ -240,7 +244,7 @@ namespace FenlaRa.Tests
                 Assert.Contains("收款成功", Press(dlg, "btn_add_Click", DialogResult.Yes));
                 Answer(add);
                 Assert.Equal(1, Count("select count(*) from c_paymentcontent where orderId = @p0 and paytype = 4 and Viprechargecard = @p1 and Viprechargemoney = -300", order, Card));
-                Assert.Equal(700m, Row("select cardmoney from c_vipcardinfo where cardid = @p0", Card)[0]);
+                Assert.Equal(balance - 300, Row("select cardmoney from c_vipcardinfo where cardid = @p0", Card)[0]);
             });
         }
 
@@ -278,7 +282,7 @@ namespace FenlaRa.Tests
 
                 IAsyncResult edit = Begin(frm, "btn_menshi_update_Click");
                 dlg = Dialog<Frm_ReceivableOrder>();
-                Assert.Equal("500.00", Ui(() => F<Control>(dlg, "txt_money").Text));
+                Assert.Equal(500m, decimal.Parse(Ui(() => F<Control>(dlg, "txt_money").Text)));
                 Ui(() => F<Control>(dlg, "txt_money").Text = "800");
                 Assert.Contains("修改成功", Press(dlg, "btn_add_Click", DialogResult.Yes));
                 Answer(edit);
