@@ -1513,6 +1513,9 @@ namespace FenlaRa.A_Receivables
             this.splitContainer1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer1.Name = "splitContainer1";
             this.splitContainer1.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.splitContainer1.Size = new System.Drawing.Size(1100, 400);
+            this.splitContainer1.SplitterDistance = 150;
+            this.splitContainer1.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
             this.splitContainer1.Panel1.Controls.Add(this.dgvconsumptioncontent);
             this.splitContainer1.Panel2.Controls.Add(this.dgvMsPayInfo);
             this.splitContainer1.Panel2.Controls.Add(this.panel6);
@@ -1525,6 +1528,9 @@ namespace FenlaRa.A_Receivables
             this.splitContainer2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer2.Name = "splitContainer2";
             this.splitContainer2.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.splitContainer2.Size = new System.Drawing.Size(1100, 400);
+            this.splitContainer2.SplitterDistance = 150;
+            this.splitContainer2.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
             this.splitContainer2.Panel1.Controls.Add(this.dgvcustomerdress);
             this.splitContainer2.Panel2.Controls.Add(this.dgvLifuInfo);
             this.splitContainer2.Panel2.Controls.Add(this.panel3);
@@ -1537,6 +1543,9 @@ namespace FenlaRa.A_Receivables
             this.splitContainer3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.splitContainer3.Name = "splitContainer3";
             this.splitContainer3.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            this.splitContainer3.Size = new System.Drawing.Size(1100, 400);
+            this.splitContainer3.SplitterDistance = 150;
+            this.splitContainer3.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
             this.splitContainer3.Panel1.Controls.Add(this.dgvcustomermakeup);
             this.splitContainer3.Panel2.Controls.Add(this.dgvMakeupInfo);
             this.splitContainer3.Panel2.Controls.Add(this.panel4);
