@@ -81,6 +81,20 @@ namespace FenlaRa
         /// </summary>
         private void AddEntries(c_function function)
         {
+            AddEntry(function.K1, "进客登记", () => new A_Guest.Frm_GuestList());
+            AddEntry(function.A1, "门市工作", () => new A_PersonalWork.Frm_MenShiWork());
+            AddEntry(function.B1, "礼服定制工作", () => new A_PersonalWork.Frm_DressDingZhiWork());
+            AddEntry(function.E1, "选片工作", () => new A_PersonalWork.Frm_SpWork());
+            AddEntry(function.J1, "收款工作", () => new A_PersonalWork.Frm_ReceivablesInfo());
+            AddEntry(function.B1, "礼服工作", () => new A_Dress.Frm_DressWork());
+            AddEntry(function.C1, "化妆单据", () => new A_Makeup.Frm_MakeUpOrder(Client.Instance.Operater.Shopcode, Client.Instance.Operater.Shopname));
+            AddEntry(function.F1, "维修滞留件提醒", () => new A_Maintenance.Frm_WXRemind());
+            AddEntry(function.G1, "维修送件", () => new A_Maintenance.Frm_RepairDelivery());
+            AddEntry(function.Q1, "店内数码管控", () => new A_ShuMa.Frm_ShuMaItem());
+            AddEntry(function.Q1, "数码订单", () => new A_ShuMa.Frm_ShumaOrder());
+            AddEntry(function.N1, "系统设置", () => new A_SetSystem.Frm_SystemSet());
+            AddEntry(function.M1, "拍照排程", () => new A_PaiCheng.Frm_NewPaiChengTable());
+            AddEntry(function.M1, "选片排程", () => new A_PaiCheng.Frm_NewSpPaichengTable());
         }
         #endregion
 
