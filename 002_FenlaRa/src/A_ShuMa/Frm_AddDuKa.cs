@@ -73,8 +73,8 @@ namespace FenlaRa.A_ShuMa
                 dic.Add("dressnumber", txt_dressnumber.Text);
                 dic.Add("dress_count", packagecount);
                 dic.Add("photocount", sleevecount);
-                dic.Add("changjing", txt_changjing.EditValue);
-                dic.Add("remarks", txt_ordernote.EditValue);
+                dic.Add("changjing", txt_changjing.Text);
+                dic.Add("remarks", txt_ordernote.Text);
                 dic.Add("dkcs", num);
                 dic.Add("createtime", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
                 dic.Add("shop_code", _shopcode);

@@ -1,0 +1,230 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Views.Grid;
+using FenlaRa.A_ShuMa;
+using FenviRio.DBUtility;
+using MySql.Data.MySqlClient;
+using Xunit;
+
+namespace FenlaRa.Tests
+{
+    /// <summary>
+    /// 数码管控 from the client's start: the operator's post gets the Q rights, logs in, opens 店内数码管控 from the
+    /// main window and works each stage view on an order of its own shop with two photo sessions and a selection today.
+    /// </summary>
+    [Collection("client")]
+    public class ShuMaTests : IDisposable
+    {
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+        readonly ClientStartFixture fx;
+        readonly ClientStartTests start;
+        readonly string order, shop;
+        readonly Frm_MainItem main;
+        Frm_ShuMaItem fsm;
+
+        public ShuMaTests(ClientStartFixture fx)
+        {
+            this.fx = fx;
+            start = new ClientStartTests(fx);
+            shop = "S" + fx.Tag;
+            order = "SM" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            string cust = "C" + order, today = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), day = DateTime.Now.ToString("yyyyMMdd");
+            Sql("update c_functiontable set popedom17='1,2,3,4,5,6,7,8,9,10,11,12' where gangwei_code=@p0", "G" + fx.Tag);
+            Sql("insert into c_customerinfo(customerid, mname, wname, mphone, shop_code) values(@p0, '张三', '李四', '13800000000', @p1)", cust, shop);
+            Sql("insert into c_customerorder(orderId, customerid, shop_code, consumption_type) values(@p0, @p1, @p2, '套系')", order, cust, shop);
+            Sql("insert into c_customerphoto(orderId, customerid, shop_code, photodate, islast) values(@p0, @p1, @p2, @p3, 0), (@p0, @p1, @p2, @p3, 1)", order, cust, shop, today);
+            Sql("insert into c_customersp(orderId, customerid, shop_code, selectday, kanbanriqi, kanbanstate, islast) values(@p0, @p1, @p2, @p3, @p3, 0, 1)", order, cust, shop, day);
+            Log("login");
+            main = (Frm_MainItem)Call(start, "LoginMain");
+        }
+
+        public void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is Frm_ShuMaItem || f is Frm_ShumaOrder).ToList())
+                f.Invoke((Action)f.Close);
+            Call(start, "Logout", main);
+            Sql("update c_functiontable set popedom17=null where gangwei_code=@p0", "G" + fx.Tag);
+        }
+
+        static object Call(object target, string name, params object[] args)
+        {
+            Type t = target as Type ?? target.GetType();
+            return t.GetMethod(name, Any).Invoke(target is Type ? null : target, args);
+        }
+
+        static T Get<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, Any).GetValue(target);
+        }
+
+        static void Sql(string sql, params object[] args)
+        {
+            DbHelperMySQL.ExecuteSql(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray());
+        }
+
+        static object Scalar(string sql, params object[] args)
+        {
+            DataTable dt = DbHelperMySQL.Query(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray()).Tables[0];
+            return dt.Rows.Count == 0 ? null : dt.Rows[0][0];
+        }
+
+        static void Log(string m) { File.AppendAllText("/tmp/shuma/trace.log", DateTime.Now.ToString("HH:mm:ss ") + m + "\n"); }
+        T UI<T>(Func<T> f) { return (T)main.Invoke(f); }
+        void UI(Action a) { main.Invoke(a); }
+
+        /// <summary>Runs a handler on the UI thread without waiting: it may show a dialog.</summary>
+        void Click(object control, string handler)
+        {
+            main.BeginInvoke((Action)(() => Call(control, handler, null, EventArgs.Empty)));
+        }
+
+        static Form Wait(Func<Form, bool> which)
+        {
+            Form f = null;
+            ClientStartFixture.WaitFor(() => (f = Application.OpenForms.Cast<Form>().FirstOrDefault(x => x.Visible && which(x))) != null);
+            return f;
+        }
+
+        /// <summary>Answers the message box now open with the given button and returns its text.</summary>
+        static string Answer(string button = null)
+        {
+            Form box = Wait(f => f.GetType().Name == "MessageBoxForm");
+            string text = string.Join("|", box.GetType().GetFields(Any).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
+            box.Invoke((Action)(() =>
+            {
+                Button b = box.Controls.OfType<Button>().FirstOrDefault(x => button != null && x.Text.Contains(button));
+                if (b != null) b.PerformClick(); else box.Close();
+            }));
+            return text;
+        }
+
+        Frm_ShuMaItem OpenShuMa()
+        {
+            UI(() => main.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<Button>().First(b => b.Text == "店内数码管控").PerformClick());
+            return (Frm_ShuMaItem)Wait(f => f is Frm_ShuMaItem);
+        }
+
+        /// <summary>Opens a stage view from its menu item and focuses the given row of this test's order.</summary>
+        UserControl View(string menu, string field)
+        {
+            UI(() => Call(fsm, menu, null, EventArgs.Empty));
+            UserControl view = null;
+            ClientStartFixture.WaitFor(() => (view = UI(() => Get<UserControl>(fsm, field))) != null && UI(() => Rows(view).Length) > 0);
+            return view;
+        }
+
+        static GridView Grid(UserControl view)
+        {
+            return view.GetType().GetFields(Any).Select(f => f.GetValue(view)).OfType<GridView>().First();
+        }
+
+        DataRow[] Rows(UserControl view)
+        {
+            GridView g = Grid(view);
+            return Enumerable.Range(0, g.DataRowCount).Select(g.GetDataRow).Where(r => r["orderId"].ToString() == order).ToArray();
+        }
+
+        void Focus(UserControl view, int nth)
+        {
+            UI(() =>
+            {
+                GridView g = Grid(view);
+                DataRow row = Rows(view)[nth];
+                g.FocusedRowHandle = Enumerable.Range(0, g.DataRowCount).First(i => g.GetDataRow(i) == row);
+            });
+        }
+
+        string Pending(string label) { return UI(() => Get<Label>(fsm, label).Text); }
+
+        /// <summary>Opens the add or edit dialog from the view, sets its state, saves it and returns the messages it showed.</summary>
+        string Save(UserControl view, string handler, string state, string value)
+        {
+            Click(view, handler);
+            Form dlg = Wait(f => f.GetType().Namespace == "FenlaRa.A_ShuMa" && f.GetType().Name.StartsWith("Frm_Add"));
+            dlg.BeginInvoke((Action)(() => { Get<Control>(dlg, state).Text = value; Call(dlg, "btn_add_Click", null, EventArgs.Empty); }));
+            string said = "";
+            ClientStartFixture.WaitFor(() =>
+            {
+                if (Application.OpenForms.Cast<Form>().Any(f => f.Visible && f.GetType().Name == "MessageBoxForm")) said += Answer();
+                return !dlg.Visible;
+            });
+            return said;
+        }
+
+        /// <summary>Exports the view's grid through its save dialog and returns what was written.</summary>
+        string Export(UserControl view)
+        {
+            string file = Path.Combine(Path.GetTempPath(), order + view.Name + ".xls");
+            Click(view, "btn_daorul_Click");
+            Form dlg = Wait(f => f.GetType().Name == "DialogForm" || f.GetType().FullName.Contains("FileDialog"));
+            dlg.Invoke((Action)(() =>
+            {
+                object owner = dlg.GetType().GetFields(Any).Select(f => f.GetValue(dlg)).OfType<SaveFileDialog>().First();
+                Type fd = typeof(FileDialog);
+                ((Control)fd.GetField("fileNameComboBox", Any).GetValue(owner)).Text = file;
+                ((Button)fd.GetField("openSaveButton", Any).GetValue(owner)).PerformClick();
+            }));
+            Assert.Contains("导出成功", Answer("No"));
+            string text = File.ReadAllText(file);
+            File.Delete(file);
+            return text;
+        }
+
+        [Fact]
+        public void EachStageView_AddEditDelete_PendingCountOnTheMenu_Export()
+        {
+            Log("start");
+            fsm = OpenShuMa();
+            Log("opened");
+            // menu handler, view field, pending label (none: the view writes none), table, record id, add, edit, state editor, done, not done
+            var stages = new[]
+            {
+                new[] { "lab_a01_Click", "frmDK", "lab_dk", "sm_dukainfo", "dkid", "btn_addl_Click", "button102_Click", "cm_dkstate", "已读卡", "未读卡", "dukastate" },
+                new[] { "lab_a02_Click", "frmYQZD", "lab_yqzd", "sm_yqzhuandanginfo", "yqzdid", "btn_add_Click", "btn_update_Click", "cm_yqzdstate", "已转档", "未转档", "yqzdstate" },
+                new[] { "lab_a03_Click", "frmYQMX", "lab_yqmx", "sm_yqmxinfo", "yqmxid", "btn_add_Click", "btn_update_Click", "cm_yqxpstate", "已修完", "未修完", "mxstate" },
+                new[] { "lab_a05_Click", "frmYHMB", null, "sm_yhmbinfo", "mbid", "btn_add_Click", "btn_update_Click", "cm_mbstate", "已完成", "未完成", "mbstate" },
+                new[] { "lab_a06_Click", "frmYHJX", null, "sm_yhjxinfo", "yhjxid", "btn_add_Click", "btn_update_Click", "cm_jxstate", "已修完", "未修完", "yhjxstate" },
+                new[] { "lab_a07_Click", "frmXCPB", null, "sm_xcpbinfo", "pbid", "btn_add_Click", "btn_update_Click", "cm_pbstate", "已排完", "未排完", "pbstate" },
+                new[] { "lab_a08_Click", "frmVDY", "lab_vdy", "sm_vdianyinginfo", "jjid", "btn_add_Click", "btn_update_Click", "cm_jjstate", "已完成", "未完成", "jjstate" },
+                new[] { "lab_a09_Click", "frmKP", "lab_kp", "sm_kepaninfo", "kpid", "btn_add_Click", "btn_update_Click", "cm_kpstate", "已完成", "未完成", "kpstate" },
+                new[] { "labelX1_Click", "frmKB", "lab_smkb", "sm_kanbaninfo", "smkbid", "btn_add_Click", "btn_update_Click", "cm_jxstate", "已完成", "未完成", "kbstate" },
+            };
+            foreach (string[] s in stages)
+            {
+                string table = s[3], state = s[10];
+                Log(s[1]);
+                UserControl view = View(s[0], s[1]);
+                Log("view");
+                // 样后美编、样后精修、相册排版 write no pending count to the menu
+                int pending = s[2] == null ? 0 : int.Parse(Pending(s[2]));
+                Assert.True(s[2] == null || pending >= 1, s[1]);
+                Focus(view, 0);
+                Click(view, s[6]);
+                Assert.Contains("请点击新建", Answer());
+
+                Assert.Contains("操作成功", Save(view, s[5], s[7], s[8]));
+                Assert.Equal(s[8], Scalar("select " + state + " from " + table + " where orderId=@p0", order));
+                Assert.Equal(1L, Convert.ToInt64(Scalar("select islast from " + table + " where orderId=@p0", order)));
+                Assert.NotEqual("", UI(() => Rows(view)[0][s[4]].ToString()));
+                // 看版: pending is the selection's own proofing state (c_customersp.kanbanstate), which the record leaves as it is
+                if (s[2] != null) Assert.Equal(table == "sm_kanbaninfo" ? pending : pending - 1, int.Parse(Pending(s[2])));
+
+                Focus(view, 0);
+                Save(view, s[6], s[7], s[9]);
+                Assert.Equal(s[9], Scalar("select " + state + " from " + table + " where orderId=@p0", order));
+
+                Assert.Contains(order, Export(view));
+
+                Focus(view, 0);
+                Click(view, "btn_cancels_Click");
+                Answer("OK");
+                ClientStartFixture.WaitFor(() => Convert.ToInt64(Scalar("select count(*) from " + table + " where orderId=@p0", order)) == 0);
+            }
+        }
+    }
+}
