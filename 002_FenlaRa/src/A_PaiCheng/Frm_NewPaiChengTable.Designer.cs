@@ -102,6 +102,13 @@ namespace FenlaRa.A_PaiCheng
             this.gridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
             this.lab_pid = new System.Windows.Forms.Label();
             this.gridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.btn_DCExcel = new DorvaTixControls.Button.button10();
+            this.btn_sel = new DorvaTixControls.Controls.button.button1();
+            this.button101 = new DorvaTixControls.Button.button10();
+            this.button102 = new DorvaTixControls.Button.button10();
+            this.btn_cancels = new DorvaTixControls.Controls.button.button4();
+            this.btn_zhanwei = new DorvaTixControls.Button.button10();
+            this.btn_quxiaozhanwei = new DorvaTixControls.Button.button10();
             this.panelEx3.SuspendLayout();
             this.expandablePanel3.SuspendLayout();
             this.panelEx2.SuspendLayout();
