@@ -301,20 +301,25 @@ namespace FenlaRa.Tests
             });
         }
 
-        /// <summary>通过排程窗（Frm_NewPcPhoto）排程：选拍照类型后保存；被拒时窗口还开着，随后关掉</summary>
+        /// <summary>通过排程窗（Frm_NewPcPhoto）排程：选拍照类型后保存；被拒（或出错）时窗口还开着，随后关掉</summary>
         string BookThroughDialog(Frm_NewPaiChengTable pc, string typeId)
         {
-            return Press(pc, "button102_Click", null, dlg =>
+            Exception error = null;
+            string text = Press(pc, "button102_Click", null, dlg =>
             {
                 var form = (Frm_NewPcPhoto)dlg;
                 form.Invoke((Action)(() => F<DevExpress.XtraEditors.LookUpEdit>(form, "cm_phototype").EditValue = typeId));
                 form.BeginInvoke((Action)(() =>
                 {
-                    typeof(Frm_NewPcPhoto).GetMethod("button101_Click", All).Invoke(form, new object[] { null, EventArgs.Empty });
+                    try { typeof(Frm_NewPcPhoto).GetMethod("button101_Click", All).Invoke(form, new object[] { null, EventArgs.Empty }); }
+                    catch (TargetInvocationException ex) { error = ex.InnerException; }
                     if (!form.IsDisposed && form.Visible)
                         form.Close();
                 }));
             });
+            if (error != null)
+                throw new Exception("Frm_NewPcPhoto: " + error.Message, error);
+            return text;
         }
 
         [Fact]
