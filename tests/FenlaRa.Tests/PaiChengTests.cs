@@ -104,13 +104,18 @@ namespace FenlaRa.Tests
         }
 
         /// <summary>某天的排程时间点：time 点 count 个</summary>
-        void DaySetting(string day, string time, int count)
+        void DaySetting(string day, string time, int count, int pctype = 0)
         {
-            Exec("insert into s_pcdefault_monthset(pctype, pcday, pctime, timecount, shop_code, setkey, area, settime) values(0, @p0, @p1, @p2, @p3, @p3, '全部', '')", day, time, count, Shop);
+            Exec("insert into s_pcdefault_monthset(pctype, pcday, pctime, timecount, shop_code, setkey, area, settime) values(@p4, @p0, @p1, @p2, @p3, @p3, '全部', '')", day, time, count, Shop, pctype);
         }
 
-        /// <summary>登录（岗位有排程管理 M1），在主窗口点"拍照排程"；结束时注销</summary>
         void InPhotoTable(Action<Frm_NewPaiChengTable> job)
+        {
+            InScreen("拍照排程", job);
+        }
+
+        /// <summary>登录（岗位有排程管理 M1），在主窗口点 entry 打开排程表；结束时注销</summary>
+        void InScreen<T>(string entry, Action<T> job) where T : Control
         {
             Exec("update c_functiontable set popedom13 = '1,2' where gangwei_code = @p0", "G" + fx.Tag);
             using (var conn = new MySqlConnection(DbHelperMySQL.BuildConnectionString(FenviRio.Server.Instance.ServerConfig.WeddingDB, Environment.GetEnvironmentVariable("WEBPLATFORM_DB") ?? "webplatform") + ";AutoEnlist=false"))
@@ -128,9 +133,9 @@ namespace FenlaRa.Tests
             {
                 // 窗口放大到能摆下日历与排程表（Xvfb 的屏幕只有 640x480）
                 Ui(() => { main.WindowState = FormWindowState.Normal; main.Size = new Size(1900, 1100); });
-                Button entry = Ui(() => F<FlowLayoutPanel>(main, "pan_menu").Controls.OfType<Button>().First(b => b.Text == "拍照排程"));
-                Press(entry, "OnClick", new object[] { EventArgs.Empty });
-                var pc = Ui(() => F<Panel>(main, "pan_work").Controls.OfType<Frm_NewPaiChengTable>().Single());
+                Button btn = Ui(() => F<FlowLayoutPanel>(main, "pan_menu").Controls.OfType<Button>().First(b => b.Text == entry));
+                Press(btn, "OnClick", new object[] { EventArgs.Empty });
+                var pc = Ui(() => F<Panel>(main, "pan_work").Controls.OfType<T>().Single());
                 Assert.Equal(Shop, Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(pc, "mc_shopname2").EditValue));
                 job(pc);
             }
@@ -142,7 +147,7 @@ namespace FenlaRa.Tests
         }
 
         /// <summary>排程月份改为 day 所在的日期，再点日历上这一天</summary>
-        string PickDay(Frm_NewPaiChengTable pc, string day)
+        string PickDay(Control pc, string day)
         {
             Ui(() => F<DevExpress.XtraEditors.DateEdit>(pc, "dateEdit1").EditValue = DateTime.ParseExact(day, "yyyyMMdd", null));
             BandedCalendar cal = Calendar(pc);
@@ -158,7 +163,7 @@ namespace FenlaRa.Tests
         }
 
         /// <summary>日历上 dateEdit1 这一天的格子：第一行是已排数，第二行是可排数</summary>
-        BandedCalendar Calendar(Frm_NewPaiChengTable pc)
+        BandedCalendar Calendar(Control pc)
         {
             return Ui(() =>
             {
@@ -173,20 +178,21 @@ namespace FenlaRa.Tests
             });
         }
 
-        GridView Slots(Frm_NewPaiChengTable pc)
+        /// <summary>当天的排程位表：拍照 gridView1，选片 gv_pcinfo</summary>
+        static GridView Slots(Control pc)
         {
-            return F<GridView>(pc, "gridView1");
+            return F<GridView>(pc, pc is Frm_NewPaiChengTable ? "gridView1" : "gv_pcinfo");
         }
 
         /// <summary>按订单号查询拍照客户，焦点放在第一行</summary>
-        void Search(Frm_NewPaiChengTable pc, string orderId)
+        void Search(Control pc, string orderId)
         {
             Ui(() => F<Control>(pc, "txt_order").Text = orderId);
             Press(pc, "btn_sel_Click");
-            Ui(() => F<GridView>(pc, "gv_photo").FocusedRowHandle = 0);
+            Ui(() => F<GridView>(pc, pc is Frm_NewPaiChengTable ? "gv_photo" : "gv_sp").FocusedRowHandle = 0);
         }
 
-        void FocusSlot(Frm_NewPaiChengTable pc, Func<DataRow, bool> which)
+        void FocusSlot(Control pc, Func<DataRow, bool> which)
         {
             Ui(() =>
             {
@@ -198,7 +204,7 @@ namespace FenlaRa.Tests
         }
 
         /// <summary>在排程表焦点行上双击（鼠标事件落在该行的第一格）</summary>
-        string DoubleClickSlot(Frm_NewPaiChengTable pc)
+        string DoubleClickSlot(Control pc)
         {
             MouseEventArgs e = Ui(() =>
             {
@@ -208,7 +214,7 @@ namespace FenlaRa.Tests
                 Point p = grid.PointToClient(g.PointToScreen(new Point(r.X + 5, r.Y + 5)));
                 return new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0);
             });
-            return Press(pc, "gridView1_MouseDown", new object[] { null, e });
+            return Press(pc, pc is Frm_NewPaiChengTable ? "gridView1_MouseDown" : "gv_pcinfo_MouseDown", new object[] { null, e });
         }
 
         /// <summary>勾选表格的每一行（点每行的勾选格）</summary>
@@ -397,6 +403,52 @@ namespace FenlaRa.Tests
                 {
                     Ui(() => set.Close());
                 }
+            });
+        }
+    
+        [Fact]
+        public void SelectionTable_DoubleClickAndDialogBookSlots_RefusedWhenFull()
+        {
+            string first = NewOrder(), second = NewOrder(), third = NewOrder();
+            Exec("insert into s_selectorderset(selectordername, shop_code) values('精修选片', @p0)", Shop);
+            string typeId = Convert.ToString(DbHelperMySQL.Query("select max(id) from s_selectorderset where shop_code = @p0", new MySqlParameter("@p0", Shop)).Tables[0].Rows[0][0]);
+            DaySetting("20310910", "1500", 2, 1);
+            InScreen<Frm_NewSpPaichengTable>("选片排程", sp =>
+            {
+                PickDay(sp, "20310910");
+                Assert.Equal(2, Count("select count(*) from c_customer_sptable where shop_code = @p0 and pcday = '20310910'", Shop));
+
+                Search(sp, first);
+                FocusSlot(sp, r => r["orderId"].ToString() == "");
+                Assert.Contains("排程成功", DoubleClickSlot(sp));
+                Assert.Equal(1, Count("select count(*) from c_customersp where orderId = @p0 and selectday = '20310910' and selectTime = '1500' and islast = 1", first));
+                Assert.Equal(1, Count("select count(*) from c_customerorder_servicefc where orderId = @p0 and selectday = '20310910'", first));
+
+                // 选片排程窗：选片类型后保存
+                Search(sp, second);
+                FocusSlot(sp, r => r["orderId"].ToString() == "");
+                Exception error = null;
+                string text = Press(sp, "button107_Click", null, dlg =>
+                {
+                    var form = (Frm_NewPcSp)dlg;
+                    form.Invoke((Action)(() => F<DevExpress.XtraEditors.LookUpEdit>(form, "txt_Sordername").EditValue = typeId));
+                    form.BeginInvoke((Action)(() =>
+                    {
+                        try { typeof(Frm_NewPcSp).GetMethod("button101_Click", All).Invoke(form, new object[] { null, EventArgs.Empty }); }
+                        catch (TargetInvocationException ex) { error = ex.InnerException; }
+                        if (!form.IsDisposed && form.Visible)
+                            form.Close();
+                    }));
+                });
+                Assert.Null(error);
+                Assert.Contains("安排成功", text);
+                Assert.Equal(1, Count("select count(*) from c_customer_sptable where shop_code = @p0 and pcday = '20310910' and orderId = @p1", Shop, second));
+
+                // 两个位置都排满
+                Search(sp, third);
+                FocusSlot(sp, r => true);
+                Assert.Contains("该天选片档期已经拍满", DoubleClickSlot(sp));
+                Assert.Equal(0, Count("select count(*) from c_customersp where orderId = @p0", third));
             });
         }
     }
