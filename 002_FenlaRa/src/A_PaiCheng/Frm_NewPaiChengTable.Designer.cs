@@ -411,8 +411,6 @@ namespace FenlaRa.A_PaiCheng
             // 
             // bandedGridColumn15
             // 
-            this.bandedGridColumn15.AppearanceCell.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold);
-            this.bandedGridColumn15.AppearanceCell.Options.UseFont = true;
             this.bandedGridColumn15.AppearanceCell.Options.UseTextOptions = true;
             this.bandedGridColumn15.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandedGridColumn15.Caption = "一";
@@ -445,8 +443,6 @@ namespace FenlaRa.A_PaiCheng
             // 
             // bandedGridColumn17
             // 
-            this.bandedGridColumn17.AppearanceCell.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold);
-            this.bandedGridColumn17.AppearanceCell.Options.UseFont = true;
             this.bandedGridColumn17.AppearanceCell.Options.UseTextOptions = true;
             this.bandedGridColumn17.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandedGridColumn17.Caption = "二";
@@ -479,8 +475,6 @@ namespace FenlaRa.A_PaiCheng
             // 
             // bandedGridColumn19
             // 
-            this.bandedGridColumn19.AppearanceCell.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold);
-            this.bandedGridColumn19.AppearanceCell.Options.UseFont = true;
             this.bandedGridColumn19.AppearanceCell.Options.UseTextOptions = true;
             this.bandedGridColumn19.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandedGridColumn19.Caption = "三";
@@ -513,8 +507,6 @@ namespace FenlaRa.A_PaiCheng
             // 
             // bandedGridColumn21
             // 
-            this.bandedGridColumn21.AppearanceCell.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold);
-            this.bandedGridColumn21.AppearanceCell.Options.UseFont = true;
             this.bandedGridColumn21.AppearanceCell.Options.UseTextOptions = true;
             this.bandedGridColumn21.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandedGridColumn21.Caption = "四";
@@ -547,8 +539,6 @@ namespace FenlaRa.A_PaiCheng
             // 
             // bandedGridColumn23
             // 
-            this.bandedGridColumn23.AppearanceCell.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold);
-            this.bandedGridColumn23.AppearanceCell.Options.UseFont = true;
             this.bandedGridColumn23.AppearanceCell.Options.UseTextOptions = true;
             this.bandedGridColumn23.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandedGridColumn23.Caption = "五";
@@ -581,8 +571,6 @@ namespace FenlaRa.A_PaiCheng
             // 
             // bandedGridColumn25
             // 
-            this.bandedGridColumn25.AppearanceCell.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold);
-            this.bandedGridColumn25.AppearanceCell.Options.UseFont = true;
             this.bandedGridColumn25.AppearanceCell.Options.UseTextOptions = true;
             this.bandedGridColumn25.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandedGridColumn25.Caption = "六";
@@ -615,8 +603,6 @@ namespace FenlaRa.A_PaiCheng
             // 
             // bandedGridColumn27
             // 
-            this.bandedGridColumn27.AppearanceCell.Font = new System.Drawing.Font("宋体", 10.5F, System.Drawing.FontStyle.Bold);
-            this.bandedGridColumn27.AppearanceCell.Options.UseFont = true;
             this.bandedGridColumn27.AppearanceCell.Options.UseTextOptions = true;
             this.bandedGridColumn27.AppearanceCell.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Center;
             this.bandedGridColumn27.Caption = "日";
