@@ -254,7 +254,7 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
-        public void Calendar_ShowsBookedAgainstCapacity_AndBuildsTheDaysSlots_NextAndPreviousMonth()
+        public void PickingADay_ShowsBookedAgainstCapacity_AndBuildsItsSlots()
         {
             string order = NewOrder();
             DaySetting("20310312", "0900", 2);
@@ -266,21 +266,42 @@ namespace FenlaRa.Tests
                 BandedCalendar cell = Calendar(pc);
                 Assert.Equal("1", cell.Booked);
                 Assert.Equal("3", cell.Capacity);
-                // 当天的排程位按设定建好：0900 两个、1400 一个；已排的订单在 0900 的位置上（未占用排程位的排在后面）
+                // 当天的排程位按设定建好：0900 两个、1400 一个；没占排程位的拍照排在后面
                 Assert.Equal(3, Count("select count(*) from c_customer_phototable where shop_code = @p0 and pcday = '20310312'", Shop));
                 Assert.Equal(4, Ui(() => Slots(pc).DataRowCount));
                 Assert.Equal(order, Ui(() => Slots(pc).GetDataRow(3)["orderId"].ToString()));
-
-                Press(pc, "bt_nextMonth_Click");
-                Assert.Equal(new DateTime(2031, 4, 12), Ui(() => F<DevExpress.XtraEditors.DateEdit>(pc, "dateEdit1").DateTime));
-                Assert.Equal("0", Calendar(pc).Booked);
-                Press(pc, "bt_upMonth_Click");
-                Assert.Equal("3", Calendar(pc).Capacity);
             });
         }
 
         [Fact]
-        public void DoubleClick_BooksTheSlot_RefusedWhenTheDayIsFull_DeleteFreesIt()
+        public void ADayWithoutMonthSetting_TakesTheShopDefault()
+        {
+            Exec("insert into s_all_control_time(pctype, pctime, timecount, shop_code, setkey, area, jibie) values(0, '0800', 2, @p0, @p0, '全部', '')", Shop);
+            InPhotoTable(pc =>
+            {
+                PickDay(pc, "20311205");
+                Assert.Equal(2, Count("select count(*) from c_customer_phototable where shop_code = @p0 and pcday = '20311205' and pctime = '0800'", Shop));
+                Assert.Equal("2", Calendar(pc).Capacity);
+            });
+        }
+
+        [Fact]
+        public void NextAndPreviousMonth()
+        {
+            DaySetting("20311012", "0900", 2);
+            InPhotoTable(pc =>
+            {
+                PickDay(pc, "20311012");
+                Press(pc, "bt_nextMonth_Click");
+                Assert.Equal(new DateTime(2031, 11, 12), Ui(() => F<DevExpress.XtraEditors.DateEdit>(pc, "dateEdit1").DateTime));
+                Assert.NotNull(Calendar(pc));
+                Press(pc, "bt_upMonth_Click");
+                Assert.Equal("2", Calendar(pc).Capacity);
+            });
+        }
+
+        [Fact]
+        public void DoubleClick_BooksAFreeSlot_RefusedWhenTheDayIsFull()
         {
             string order = NewOrder(), other = NewOrder();
             DaySetting("20310515", "1000", 1);
@@ -294,16 +315,46 @@ namespace FenlaRa.Tests
                 Assert.Equal(1, Count("select count(*) from c_customerphoto where orderId = @p0 and photodate = '20310515' and phototime = '1000' and islast = 1", order));
                 Assert.Equal(1, Count("select count(*) from c_customerorder_servicefc where orderId = @p0 and photodate = '20310515'", order));
 
-                // 当天一个位置已排满
+                // 当天唯一的位置已排
                 Search(pc, other);
                 FocusSlot(pc, r => r["orderId"].ToString() == order);
                 Assert.Contains("排程已满，不能安排", DoubleClickSlot(pc));
                 Assert.Equal(0, Count("select count(*) from c_customerphoto where orderId = @p0", other));
+            });
+        }
 
-                // 删除排程：确认后拍照记录删除，排程位空出来
+        [Fact]
+        public void DoubleClick_RefusedWhenTheSlotsAreaIsNotTheCustomers()
+        {
+            string order = NewOrder();
+            Exec("insert into s_pcdefault_monthset(pctype, pcday, pctime, timecount, shop_code, setkey, area, settime) values(0, '20310516', '1000', 1, @p0, @p0, '城区', '')", Shop);
+            InPhotoTable(pc =>
+            {
+                PickDay(pc, "20310516");
+                Search(pc, order);
+                FocusSlot(pc, r => r["pcarea"].ToString() == "城区");
+                Assert.Contains("客户分区与排程设定分区不符", DoubleClickSlot(pc));
+                Assert.Equal(0, Count("select count(*) from c_customerphoto where orderId = @p0", order));
+            });
+        }
+
+        [Fact]
+        public void DeleteABooking_FreesTheSlot_AndClearsTheServiceRound()
+        {
+            string order = NewOrder();
+            DaySetting("20310517", "1000", 1);
+            Exec("insert into c_customerphoto(orderId, customerid, currentfc, photodate, phototime, shop_code, islast) values(@p0, @p1, 1, '20310517', '1000', @p2, 1)", order, "C" + order, Shop);
+            string photoid = Convert.ToString(DbHelperMySQL.Query("select max(id) from c_customerphoto where orderId = @p0", new MySqlParameter("@p0", order)).Tables[0].Rows[0][0]);
+            Exec("insert into c_customer_phototable(pcday, pctime, islock, area, shop_code, isinll, orderId, customerid, photoid, settime) values('20310517', '1000', 0, '全部', @p0, 1, @p1, @p2, @p3, '')", Shop, order, "C" + order, photoid);
+            Exec("update c_customerorder_servicefc set photodate = '20310517', phototime = '1000' where orderId = @p0", order);
+            InPhotoTable(pc =>
+            {
+                PickDay(pc, "20310517");
+                FocusSlot(pc, r => r["orderId"].ToString() == order);
                 Assert.Contains("确定要删除排程订单：" + order, Press(pc, "btn_cancels_Click", null, null, DialogResult.OK));
                 Assert.Equal(0, Count("select count(*) from c_customerphoto where orderId = @p0", order));
-                Assert.Equal(1, Count("select count(*) from c_customer_phototable where shop_code = @p0 and pcday = '20310515' and orderId = ''", Shop));
+                Assert.Equal(1, Count("select count(*) from c_customer_phototable where shop_code = @p0 and pcday = '20310517' and orderId = ''", Shop));
+                Assert.Equal(1, Count("select count(*) from c_customerorder_servicefc where orderId = @p0 and photodate = '' and photostate = 5", order));
             });
         }
 
