@@ -1352,6 +1352,7 @@ CREATE TABLE `s_smsautosendset` (
 
 CREATE TABLE `s_systeminitialset` (
   id INT NOT NULL AUTO_INCREMENT,
+  `setkey` VARCHAR(100),
   `onoff13` INT DEFAULT 0,
   `onoff14` INT DEFAULT 0,
   `onoff15` INT DEFAULT 0,
@@ -1382,6 +1383,7 @@ CREATE TABLE `s_topic` (
 
 CREATE TABLE `s_vipdiscount` (
   id INT NOT NULL AUTO_INCREMENT,
+  `setkey` VARCHAR(100),
   `discount_name` VARCHAR(100),
   `isjifen` INT DEFAULT 0,
   `discount` DECIMAL(18,2) DEFAULT 0,

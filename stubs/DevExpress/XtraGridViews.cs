@@ -356,6 +356,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (building) return;
             DataGridView g = Grid;
+            if (g != null && g.CurrentCell == null && g.Rows.Count > 0) return;
             int h = g != null && g.CurrentCell != null ? g.CurrentCell.RowIndex : (DataRowCount > 0 && g.CurrentCell == null ? GridControl.InvalidRowHandle : GridControl.InvalidRowHandle);
             if (h == focusedHandle) return;
             int prev = focusedHandle;
