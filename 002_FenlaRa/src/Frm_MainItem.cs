@@ -95,6 +95,7 @@ namespace FenlaRa
             AddEntry(function.N1, "系统设置", () => new A_SetSystem.Frm_SystemSet());
             AddEntry(function.M1, "拍照排程", () => new A_PaiCheng.Frm_NewPaiChengTable());
             AddEntry(function.M1, "选片排程", () => new A_PaiCheng.Frm_NewSpPaichengTable());
+            AddEntry(function.I1, "统计分析", () => new A_WorkBook.Frm_StatisticalAnalysis());
         }
         #endregion
 

@@ -3,14 +3,12 @@ using System.Collections;
 using System.Data;
 using System.Windows.Forms;
 using DorvaTixCommon.Util;
-using DorvaTixCommon.Util.CalculateTime;
 using DorvaTixControls;
 using DorvaTixControls.Controls.button;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTreeList.Nodes;
-using DorvaTixCommon.MessageBox;
 
 namespace FenlaRa.A_Statistics
 {

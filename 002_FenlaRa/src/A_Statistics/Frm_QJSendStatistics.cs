@@ -3,7 +3,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
 using DorvaTixCommon.Util;
-using FenlaRa.CommonClass;
 using FenlaRa.ContractClient;
 using System;
 using System.Collections;
