@@ -227,7 +227,7 @@ namespace FenlaRa.A_Statistics
             //客户来源
             if (cm_cussource.EditValue != null)
             {
-                if (!string.IsNullOrEmpty(cm_cussource.Text))
+                if (!string.IsNullOrEmpty(cm_cussource.Text) && cm_cussource.Text != "全部")
                 {
                     strsqlk += " and c.cssname='" + SqlEscape(cm_cussource.Text) + "' ";
                 }
