@@ -241,7 +241,7 @@ namespace FenlaRa.A_Statistics
             if (!string.IsNullOrEmpty(txt_Search.Text))
             {
                 string search = SqlValue(txt_Search.Text);
-                sqlTerm = " and (b.orderId like '%" + search + "%'" +
+                sqlTerm += " and (b.orderId like '%" + search + "%'" +
                           " or a.mname like '%" + search + "%' or a.mphone like '%" + search + "%'" +
                           " or a.wname like '%" + search + "%' or a.wphone like '%" + search + "%'" +
                           "or a.bbname like '%" + search + "%')";
