@@ -20,15 +20,28 @@ namespace FenlaRa.Tests
     /// 维修滞留件提醒、维修送件、取件：从登录进入，由主窗口打开，对测试自己建的订单操作，看数据库
     /// </summary>
     [Collection("client")]
-    public class RepairsTests
+    public class RepairsTests : IDisposable
     {
         const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         readonly ClientStartFixture fx;
         static int seq;
+        // 界面线程上未处理的异常：记下来让测试失败，而不是让登录窗体关闭、整个进程退出
+        readonly List<Exception> uiErrors = new List<Exception>();
 
         public RepairsTests(ClientStartFixture fx)
         {
             this.fx = fx;
+            Ui(() => Application.ThreadException += OnUiException);
+        }
+
+        public void Dispose()
+        {
+            Ui(() => Application.ThreadException -= OnUiException);
+        }
+
+        void OnUiException(object sender, ThreadExceptionEventArgs e)
+        {
+            lock (uiErrors) uiErrors.Add(e.Exception);
         }
 
         string Shop { get { return "S" + fx.Tag; } }
@@ -58,8 +71,11 @@ namespace FenlaRa.Tests
             HashSet<Form> handled = new HashSet<Form>(Forms());
             IAsyncResult call = fx.Login.BeginInvoke((Action)(() => target.GetType().GetMethod(handler, All).Invoke(target, args ?? new object[] { null, EventArgs.Empty })));
             List<string> texts = new List<string>();
+            DateTime until = DateTime.Now.AddMinutes(1);
             while (!call.IsCompleted)
             {
+                if (DateTime.Now > until) throw new TimeoutException(handler + " did not return");
+                lock (uiErrors) if (uiErrors.Count > 0) throw new InvalidOperationException(handler + " failed on the UI thread", uiErrors[0]);
                 Form top = Forms().LastOrDefault(f => f.Visible && f.Modal && !handled.Contains(f));
                 if (top == null) { Thread.Sleep(50); continue; }
                 handled.Add(top);
@@ -76,6 +92,7 @@ namespace FenlaRa.Tests
                 ClientStartFixture.WaitFor(() => top.IsDisposed || !top.Visible);
             }
             fx.Login.EndInvoke(call);
+            lock (uiErrors) if (uiErrors.Count > 0) throw new InvalidOperationException(handler + " failed on the UI thread", uiErrors[0]);
             return string.Join("\n", texts);
         }
 
