@@ -90,6 +90,8 @@ namespace FenlaRa
             AddEntry(function.C1, "化妆单据", () => new A_Makeup.Frm_MakeUpOrder(Client.Instance.Operater.Shopcode, Client.Instance.Operater.Shopname));
             AddEntry(function.F1, "维修滞留件提醒", () => new A_Maintenance.Frm_WXRemind());
             AddEntry(function.G1, "维修送件", () => new A_Maintenance.Frm_RepairDelivery());
+            AddEntry(function.G1, "代工送件", () => new A_LMS.Frm_Companysearch());
+            AddEntry(function.H1, "财务核账", () => new A_Finance.Frm_FinancialAffairs());
             AddEntry(function.Q1, "店内数码管控", () => new A_ShuMa.Frm_ShuMaItem());
             AddEntry(function.Q1, "数码订单", () => new A_ShuMa.Frm_ShumaOrder());
             AddEntry(function.N1, "系统设置", () => new A_SetSystem.Frm_SystemSet());

@@ -19,7 +19,6 @@ using System.Media;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using DorvaTixCommon.Func;
 
 namespace FenlaRa.A_LMS
 {
