@@ -277,6 +277,31 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void DressOrder_Add_RefusedWithoutSecretary_AndWithTheGetDateAfterTheReturnDate()
+        {
+            string order = NewOrder();
+            Exec("insert into s_dress_danju(shop_code, danju_name) values(@p0, '礼服单')", Shop);
+            int danju = Convert.ToInt32(Query("select max(id) from s_dress_danju where shop_code = @p0", Shop).Rows[0][0]);
+            string refused = "";
+            InScreen<Frm_DressWork>("礼服工作", work => InDressOrder(work, order, dress => Click(dress, "btn_add_Click", f =>
+            {
+                Ui(() => { F<DevExpress.XtraEditors.LookUpEdit>(f, "cm_danju").EditValue = danju; F<Control>(f, "txt_dress_size").Text = "S"; });
+                refused = Click(f, "button101_Click", null);
+                Ui(() =>
+                {
+                    F<DevExpress.XtraEditors.LookUpEdit>(f, "cm_mishu").EditValue = fx.Number;
+                    F<DevExpress.XtraEditors.DateEdit>(f, "superTimeDay2").DateTime = DateTime.Today.AddDays(5);
+                    F<DevExpress.XtraEditors.DateEdit>(f, "superTimeDay3").DateTime = DateTime.Today.AddDays(1);
+                });
+                refused += Save(f, "button101_Click");
+                return true;
+            })));
+            Assert.Contains("礼服秘书不能为空", refused);
+            Assert.Contains("取件日期不能大于归还日期", refused);
+            Assert.Equal(0, Query("select id from c_customerdress where orderId = @p0", order).Rows.Count);
+        }
+
+        [Fact]
         public void DressClash_RefusesTheSameDressInAnOverlappingRange_ShowsItsPicture()
         {
             string fdid = "F" + fx.Tag + (++seq), a = NewOrder(), b = NewOrder();
