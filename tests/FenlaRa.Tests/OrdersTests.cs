@@ -125,6 +125,7 @@ namespace FenlaRa.Tests
         void InScreen<T>(string entry, Action<T> job) where T : Form
         {
             string flags = string.Join(",", Enumerable.Range(1, 60));
+            DataRow before = DbHelperMySQL.Query("select popedom1, popedom2, popedom5, popedom10 from c_functiontable where gangwei_code = @g", new MySqlParameter("@g", "G" + fx.Tag)).Tables[0].Rows[0];
             Exec("update c_functiontable set popedom1 = @p0, popedom2 = @p0, popedom5 = @p0, popedom10 = @p0 where gangwei_code = @p1", flags, "G" + fx.Tag);
             Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
             fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", All).Invoke(fx.Login, new object[] { null, null })));
@@ -142,6 +143,7 @@ namespace FenlaRa.Tests
                 if (screen != null) Ui(() => screen.Close());
                 main.Invoke((Action)(() => typeof(Frm_MainItem).GetMethod("btn_logout_Click", All).Invoke(main, new object[] { null, null })));
                 ClientStartFixture.WaitFor(() => fx.Login.Visible);
+                Exec("update c_functiontable set popedom1 = @p0, popedom2 = @p1, popedom5 = @p2, popedom10 = @p3 where gangwei_code = @p4", before[0], before[1], before[2], before[3], "G" + fx.Tag);
             }
         }
 
@@ -179,17 +181,26 @@ namespace FenlaRa.Tests
         [Fact]
         public void MenShiWork_SearchesOwnOrders_Keyword_Totals()
         {
-            // 本店别的测试留下的单挪出今天
-            Exec("update c_customerorder set targetdate = '20000101' where shop_code = @p0", Shop);
             string mine = NewOrder(fx.Staff, 1000m, 600m);
             string other = NewOrder("别人" + fx.Tag, 500m, 0m);
+            // 另一天只有这一张本人的单
+            string day = DateTime.Now.AddDays(500).ToString("yyyyMMdd");
+            string later = NewOrder(fx.Staff, 800m, 300m);
+            Exec("update c_customerorder set targetdate = @p1 where orderId = @p0", later, day);
             InScreen<Frm_MenShiWork>("门市工作", ms =>
             {
                 // 打开即按今天、本人门市查询
                 ClientStartFixture.WaitFor(() => Ui(() => Rows(ms) != null));
-                Assert.Equal(new[] { mine }, Ui(() => Rows(ms).Rows.Cast<DataRow>().Select(r => r["orderId"].ToString()).ToArray()));
-                Assert.Equal("1000", Ui(() => F<Control>(ms, "lb_AM1").Text));
-                Assert.Equal("400", Ui(() => F<Control>(ms, "lb_AM5").Text));
+                string[] shown = Ui(() => Rows(ms).Rows.Cast<DataRow>().Select(r => r["orderId"].ToString()).ToArray());
+                Assert.Contains(mine, shown);
+                Assert.DoesNotContain(other, shown);
+                Assert.DoesNotContain(later, shown);
+                // 按日期范围查询，合计随之
+                Ui(() => { F<Control>(ms, "date_StartDate").Text = day; F<Control>(ms, "date_EndDate").Text = day; });
+                Press(ms, "bt_search_Click");
+                Assert.Equal(new[] { later }, Ui(() => Rows(ms).Rows.Cast<DataRow>().Select(r => r["orderId"].ToString()).ToArray()));
+                Assert.Equal("800", Ui(() => F<Control>(ms, "lb_AM1").Text));
+                Assert.Equal("500", Ui(() => F<Control>(ms, "lb_AM5").Text));
                 // 关键字查询不看门市与日期
                 Ui(() => F<Control>(ms, "textEdit2").Text = "女" + other);
                 Press(ms, "bt_search2_Click");
@@ -197,6 +208,7 @@ namespace FenlaRa.Tests
                 Assert.Contains("[ 1 ]", Ui(() => F<Control>(ms, "Tab_Order").Text));
             });
         }
+
 
         [Fact]
         public void MenShiWork_CompleteUncomplete_VoidWithReasonUnvoid_RefundFlag()
@@ -515,18 +527,23 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
-        public void ReceivablesInfo_TodaysPayments_TabCountsAndTotals_PayTypeFilter()
+        public void ReceivablesInfo_Payments_TabCountsAndTotals_PayTypeFilter()
         {
             string id = NewOrder(fx.Staff, 1000m, 600m);
             string cus = OrderField(id, "customerid");
-            // 本店今天只有这三笔收款
-            Exec("delete from c_paymentcontent where shop_code = @p0", Shop);
+            // 今天一笔；另一天三笔（那天本店只有这三笔）
+            DateTime day = DateTime.Now.AddDays(501);
             string pay = "insert into c_paymentcontent(orderId, customerid, payclass, paytype, payment_money, fundname, paymentdate, shop_code, shop_name) values(@p0, @p1, @p2, @p3, @p4, @p5, @p6, @p7, @p8)";
-            Exec(pay, id, cus, 0, 0, 300m, "定金", Today, Shop, "门店" + fx.Tag);
-            Exec(pay, id, cus, 1, 2, 200m, "礼服款", Today, Shop, "门店" + fx.Tag);
-            Exec(pay, id, cus, 2, 1, 100m, "化妆款", Today, Shop, "门店" + fx.Tag);
+            Exec(pay, id, cus, 0, 0, 50m, "定金", Today, Shop, "门店" + fx.Tag);
+            Exec(pay, id, cus, 0, 0, 300m, "定金", day.ToString("yyyyMMdd"), Shop, "门店" + fx.Tag);
+            Exec(pay, id, cus, 1, 2, 200m, "礼服款", day.ToString("yyyyMMdd"), Shop, "门店" + fx.Tag);
+            Exec(pay, id, cus, 2, 1, 100m, "化妆款", day.ToString("yyyyMMdd"), Shop, "门店" + fx.Tag);
             InScreen<Frm_ReceivablesInfo>("收款工作", rv =>
             {
+                // 打开即列今天本店的收款
+                Assert.Contains(id, Ui(() => Ids(F<DataView>(rv, "dv"))));
+                Ui(() => { F<Control>(rv, "dateEdit1").Text = day.ToString("yyyy-MM-dd"); F<Control>(rv, "dateEdit2").Text = day.ToString("yyyy-MM-dd"); });
+                Press(rv, "bt_search_Click");
                 Assert.Contains("[ 3 ]", Ui(() => F<Control>(rv, "xtraTabPage1").Text));
                 Assert.Contains("门市收款 [ 1 ]", Ui(() => F<Control>(rv, "xtraTabPage2").Text));
                 Assert.Contains("礼服收款 [ 1 ]", Ui(() => F<Control>(rv, "xtraTabPage3").Text));
@@ -543,6 +560,7 @@ namespace FenlaRa.Tests
                 Assert.Equal("￥200.00", Ui(() => F<Control>(rv, "lab_ZJe").Text));
             });
         }
+
 
         [Fact]
         public void DressDingZhiWork_ListsThisWeeksCustomDresses_ByKind()
@@ -596,54 +614,65 @@ namespace FenlaRa.Tests
             });
         }
 
+        /// <summary>
+        /// 收银台的打印（Frm_Receivables 的打印按钮）：打印选择窗 → 选项 option → 勾选窗里勾第一个项目与第一笔收款 → 确认；
+        /// 返回消息框文字，previews 收预览窗
+        /// </summary>
+        string PrintThroughCheck(string type, string id, int payclass, string consSql, string option, List<string> previews)
+        {
+            FenlaRa.A_Print.Frm_InputOption io = Ui(() => new FenlaRa.A_Print.Frm_InputOption("系统提示", "请输入打印选择", id,
+                FenlaRa.ContractClient.Client.Instance.GetPaymentcontent(" orderId='" + id + "' and payclass=" + payclass + " order by paymentdate").Tables[0],
+                FenlaRa.ContractClient.Client.Instance.exeSql(consSql).Tables[0], type));
+            int ticked = -1;
+            string texts = Press(() => io.ShowDialog(), f =>
+            {
+                if (!(f is FenlaRa.A_Print.Frm_PrintCheck)) return PrintOption(option, previews)(f);
+                f.BeginInvoke((Action)(() =>
+                {
+                    foreach (string v in new[] { "gridView3", "gridView1" })
+                    {
+                        DataGridView g = F<DevExpress.XtraGrid.Views.Grid.GridView>(f, v).GridControl.Controls.OfType<DataGridView>().First();
+                        DataGridViewColumn check = g.Columns.Cast<DataGridViewColumn>().First(c => c is DataGridViewCheckBoxColumn);
+                        typeof(DataGridView).GetMethod("OnCellContentClick", All).Invoke(g, new object[] { new DataGridViewCellEventArgs(check.Index, 0) });
+                    }
+                    ticked = F<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView3").SelectedRowsCount;
+                    Call(f, "btn_add_Click");
+                }));
+                return true;
+            });
+            Assert.Equal(1, ticked);
+            return texts;
+        }
+
         [Fact]
-        public void PrintCheck_StoreReceipt_ToPreview_AndTicketNeedsPrinterFile()
+        public void PrintCheck_StoreDressMakeupReceipts_ToPreview_TicketNeedsPrinterFile()
         {
             string id = NewOrder(fx.Staff, 1000m, 300m);
-            Exec("insert into c_consumptioncontent(orderId, customerid, consumption_name, amount, price, total, categories, sorting, remarks, item_pagecount) values(@p0, @p1, '相册', 2, 500, 1000, '摄影', 1, '', '20')", id, OrderField(id, "customerid"));
-            Exec("insert into c_paymentcontent(orderId, customerid, payclass, paytype, payment_money, fundname, paymentdate, cashierman, shop_code) values(@p0, @p1, 0, 0, 300, '定金', @p2, '收银', @p3)", id, OrderField(id, "customerid"), Today, Shop);
+            string cus = OrderField(id, "customerid");
+            Exec("insert into c_consumptioncontent(orderId, customerid, consumption_name, amount, price, total, categories, sorting, remarks, item_pagecount) values(@p0, @p1, '相册', 2, 500, 1000, '摄影', 1, '', '20')", id, cus);
+            Exec("insert into c_customerdress(orderId, dress_type, dress_price, dress_count, choosedate, getdate, returndate, secretaireman, shop_code) values(@p0, '婚纱', 800, 2, @p1, @p1, @p1, '秘书', @p2)", id, Today, Shop);
+            Exec("insert into c_customermakeup(orderId, customerid, voucher_name, makeupdate, makeup_money, sellman, shop_code) values(@p0, @p1, '新娘妆', @p2, 300, '化妆师', @p3)", id, cus, Today, Shop);
+            string makeup = Scalar("select id from c_customermakeup where orderId = @p0", id);
+            Exec("insert into c_customermakeupitems(orderId, makeupid, makeupItems, makeup_price, amount, makeuptype) values(@p0, @p1, '盘发', 300, 1, '新娘')", id, makeup);
+            for (int c = 0; c < 3; c++)
+                Exec("insert into c_paymentcontent(orderId, customerid, payclass, paytype, payment_money, fundname, paymentdate, cashierman, shop_code) values(@p0, @p1, @p2, 0, 100, '款', @p3, '收银', @p4)", id, cus, c, Today, Shop);
+            // 门市：2 报表、4 小票；礼服、化妆：1 报表、2 小票（各类的消费项目查询同 Frm_Receivables）
+            var kinds = new[]
+            {
+                new { type = "门市", payclass = 0, preview = "2", ticket = "4", sql = "select * from c_consumptioncontent where orderId='" + id + "' order by sorting" },
+                new { type = "礼服", payclass = 1, preview = "1", ticket = "2", sql = "select dress_type as consumption_name,dress_price as price,dress_count as amount,choosedate as addsec ,getdate as categories,returndate as item_pagecount,dressremark as remarks,secretaireman as item_sheetscount,id,'' as bianhao from c_customerdress where orderId='" + id + "'" },
+                new { type = "化妆", payclass = 2, preview = "1", ticket = "2", sql = "select makeupItems as consumption_name,makeup_price as price,amount as amount,makeuptype as addsec,id,makeupid as bianhao from c_customermakeupitems where orderId='" + id + "' and makeupid='" + makeup + "'" },
+            };
             InScreen<Frm_MenShiWork>("门市工作", ms =>
             {
-                foreach (string option in new[] { "2", "4" })
+                foreach (var k in kinds)
                 {
-                    // 收银台打印门市单时的数据（Frm_Receivables 的打印）
-                    FenlaRa.A_Print.Frm_InputOption io = Ui(() => new FenlaRa.A_Print.Frm_InputOption("系统提示", "请输入打印选择", id,
-                        FenlaRa.ContractClient.Client.Instance.GetPaymentcontent(" orderId='" + id + "' and payclass=0 order by paymentdate").Tables[0],
-                        FenlaRa.ContractClient.Client.Instance.exeSql("select * from c_consumptioncontent where orderId='" + id + "' order by sorting").Tables[0], "门市"));
                     List<string> previews = new List<string>();
-                    int ticked = -1;
-                    string texts = Press(() => io.ShowDialog(), f =>
-                    {
-                        if (f is FenlaRa.A_Print.Frm_PrintCheck)
-                        {
-                            // 勾上第一个产品与第一笔收款，按确认
-                            f.BeginInvoke((Action)(() =>
-                            {
-                                foreach (string v in new[] { "gridView3", "gridView1" })
-                                {
-                                    var view = F<DevExpress.XtraGrid.Views.Grid.GridView>(f, v);
-                                    DataGridView g = view.GridControl.Controls.OfType<DataGridView>().First();
-                                    DataGridViewColumn check = g.Columns.Cast<DataGridViewColumn>().First(c => c is DataGridViewCheckBoxColumn);
-                                    typeof(DataGridView).GetMethod("OnCellContentClick", All).Invoke(g, new object[] { new DataGridViewCellEventArgs(check.Index, 0) });
-                                }
-                                ticked = F<DevExpress.XtraGrid.Views.Grid.GridView>(f, "gridView3").SelectedRowsCount;
-                                Call(f, "btn_add_Click");
-                            }));
-                            return true;
-                        }
-                        return PrintOption(option, previews)(f);
-                    });
-                    Assert.Equal(1, ticked);
-                    if (option == "2")
-                    {
-                        Assert.Contains("未能找到报表文件", texts);
-                        Assert.Single(previews);
-                    }
-                    else
-                    {
-                        Assert.Contains("缺少打印文件", texts);
-                        Assert.Empty(previews);
-                    }
+                    Assert.Contains("未能找到报表文件", PrintThroughCheck(k.type, id, k.payclass, k.sql, k.preview, previews));
+                    Assert.Single(previews);
+                    previews.Clear();
+                    Assert.Contains("缺少打印文件", PrintThroughCheck(k.type, id, k.payclass, k.sql, k.ticket, previews));
+                    Assert.Empty(previews);
                 }
             });
         }
@@ -706,6 +735,91 @@ namespace FenlaRa.Tests
                 }, DialogResult.No);
                 Assert.Contains("导出成功", said);
                 Assert.Contains(id, System.IO.File.ReadAllText(file));
+            });
+        }
+
+        [Fact]
+        public void MenShiWork_VipUnbind_RefusedWhileTheCardHoldsMoney_ThenClearsCardAndCustomer()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            string cus = OrderField(id, "customerid"), card = "V" + fx.Tag + seq;
+            Exec("update c_customerinfo set vipnum = @p1, viptype = '金卡', vipdiscount = '9' where customerid = @p0", cus, card);
+            Exec("insert into c_vipcardinfo(cardid, cardmoney, cardstate, orderId, shop_code) values(@p0, 50, 1, @p1, @p2)", card, id, Shop);
+            InScreen<Frm_MenShiWork>("门市工作", ms =>
+            {
+                Focus(ms, id);
+                Assert.Contains("卡内有余额：50", Press(ms, "解绑会员卡ToolStripMenuItem_Click"));
+                Assert.Equal(card, Scalar("select vipnum from c_customerinfo where customerid = @p0", cus));
+                Exec("update c_vipcardinfo set cardmoney = 0 where cardid = @p0", card);
+                Assert.Contains("解绑成功", Press(ms, "解绑会员卡ToolStripMenuItem_Click"));
+                Assert.Equal("", Scalar("select vipnum from c_customerinfo where customerid = @p0", cus));
+                Assert.Equal("0", Scalar("select cardstate from c_vipcardinfo where cardid = @p0", card));
+            });
+        }
+
+        [Fact]
+        public void MenShiWork_RowJobs_OpenTheirScreensOnTheFocusedOrder()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            InScreen<Frm_MenShiWork>("门市工作", ms =>
+            {
+                Focus(ms, id);
+                // 右键菜单项 → 打开的界面（各自的窗体在别的目录里，按类名认）
+                var jobs = new[]
+                {
+                    new[] { "tsm_ccname_Click", "Frm_SalePrice" },
+                    new[] { "tsm_upcustomerinfo_Click", "Frm_Customerinfo" },
+                    new[] { "新开订单ToolStripMenuItem_Click", "Frm_AddSaleInfo" },
+                    new[] { "tsm_MaintenanceItems_Click", "Frm_MaintenanceItems" },
+                    new[] { "绑定会员卡ToolStripMenuItem_Click", "Frm_BandVipCard" },
+                };
+                foreach (string[] job in jobs)
+                {
+                    List<string> opened = new List<string>();
+                    Press(ms, job[0], f => { opened.Add(f.GetType().Name); return false; });
+                    Assert.Equal(job[1], opened.FirstOrDefault());
+                }
+            });
+        }
+
+        [Fact]
+        public void OrderFC_DressEditAndDelete_OpenTheDressDialogOnThePhotoSession()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            // 取/还礼服日期照拍照页日期框的格式 yyyyMMdd 存
+            string get = DateTime.Now.AddDays(5).ToString("yyyyMMdd");
+            Exec("insert into c_customerphoto(orderId, customerid, currentfc, phototype, photodate, getdate, returndate, shop_code, shop_name) values(@p0, @p1, 1, '外景', @p2, @p2, @p2, @p3, @p4)",
+                id, OrderField(id, "customerid"), get, Shop, "门店" + fx.Tag);
+            string photoId = Scalar("select id from c_customerphoto where orderId = @p0", id);
+            InOrderFC(id, fc =>
+            {
+                FcRow(fc, 0);
+                Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(fc, "gv_photo").FocusedRowHandle = 0);
+                foreach (string handler in new[] { "btn_lf_add_Click", "btn_deldressC_Click" })
+                {
+                    string seen = null;
+                    Press(fc, handler, f =>
+                    {
+                        if (f.GetType().Name != "Frm_SelDressPhoto") return false;
+                        seen = f.GetType().GetProperty("OrderId").GetValue(f) + "/" + f.GetType().GetProperty("PhotoIndex").GetValue(f);
+                        return false;
+                    });
+                    Assert.Equal(id + "/" + photoId, seen);
+                }
+            });
+        }
+
+        [Fact]
+        public void ReceivablesInfo_OrderSearchAndStoreCashier_OpenTheCashierScreens()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            InScreen<Frm_ReceivablesInfo>("收款工作", rv =>
+            {
+                List<string> opened = new List<string>();
+                Ui(() => F<Control>(rv, "txt_Search").Text = id);
+                Press(() => rv.GetType().GetMethod("txt_Search_KeyDown", All).Invoke(rv, new object[] { null, new KeyEventArgs(Keys.Return) }), f => { opened.Add(f.GetType().Name); return false; });
+                Press(rv, "btn_menshi_Click", f => { opened.Add(f.GetType().Name); return false; });
+                Assert.Equal(new[] { "Frm_Receivables", "Frm_ReceivableOrderInfo" }, opened.Take(2).ToArray());
             });
         }
     }

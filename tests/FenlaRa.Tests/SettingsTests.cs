@@ -50,6 +50,13 @@ namespace FenlaRa.Tests
             Ui(() => F<Control>(o, field).Text = text);
         }
 
+        /// <summary>选中表格的一行，等它的选中事件走完</summary>
+        void Focus(object o, string view, int row)
+        {
+            Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(o, view).FocusedRowHandle = row);
+            Ui(() => Application.DoEvents());
+        }
+
         /// <summary>在界面线程按下处理方法；依次回答它弹出的消息框（默认确定），返回各消息框的文字</summary>
         string Press(object target, string handler, params DialogResult[] answers)
         {
@@ -57,8 +64,15 @@ namespace FenlaRa.Tests
             List<string> texts = new List<string>();
             while (!call.IsCompleted)
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => (f.GetType().Name == "MessageBoxForm" || f.GetType().Name == "ReportDesignerForm") && f.Visible);
                 if (box == null) { Thread.Sleep(50); continue; }
+                if (box.GetType().Name == "ReportDesignerForm")
+                {
+                    texts.Add(Ui(() => box.Text));
+                    box.Invoke((Action)box.Close);
+                    ClientStartFixture.WaitFor(() => box.IsDisposed || !box.Visible);
+                    continue;
+                }
                 texts.Add(string.Join("|", box.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
                 DialogResult r = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.OK;
                 box.Invoke((Action)(() => box.DialogResult = r));
@@ -66,6 +80,43 @@ namespace FenlaRa.Tests
             }
             fx.Login.EndInvoke(call);
             return string.Join("\n", texts);
+        }
+
+        /// <summary>按下处理方法，它打开的对话框 T 出现后在界面线程上操作它</summary>
+        void PressDialog<T>(object target, string handler, Action<T> inDialog) where T : Form
+        {
+            T dlg = null;
+            IAsyncResult call = fx.Login.BeginInvoke((Action)(() => target.GetType().GetMethod(handler, All).Invoke(target, new object[] { null, EventArgs.Empty })));
+            ClientStartFixture.WaitFor(() => (dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
+            dlg.Invoke((Action)(() => inDialog(dlg)));
+            ClientStartFixture.WaitFor(() => call.IsCompleted);
+            fx.Login.EndInvoke(call);
+        }
+
+        void Platform(string sql, params object[] args)
+        {
+            using (var conn = new MySqlConnection(DbHelperMySQL.BuildConnectionString(FenviRio.Server.Instance.ServerConfig.WeddingDB, Environment.GetEnvironmentVariable("WEBPLATFORM_DB") ?? "webplatform")))
+            {
+                conn.Open();
+                MySqlCommand cmd = new MySqlCommand(sql, conn);
+                for (int i = 0; i < args.Length; i++) cmd.Parameters.AddWithValue("@p" + i, args[i]);
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        void Login()
+        {
+            if (!fx.Login.Visible) Logout();
+            fx.Login.Invoke((Action)(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; }));
+            fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", All).Invoke(fx.Login, new object[] { null, null })));
+            ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_MainItem>().Any(f => f.Visible) && !fx.Login.Visible);
+        }
+
+        void Logout()
+        {
+            Frm_MainItem main = Application.OpenForms.OfType<Frm_MainItem>().First(f => f.Visible);
+            main.Invoke((Action)(() => typeof(Frm_MainItem).GetMethod("btn_logout_Click", All).Invoke(main, new object[] { null, null })));
+            ClientStartFixture.WaitFor(() => fx.Login.Visible);
         }
 
         long Count(string sql, params object[] args)
@@ -76,11 +127,10 @@ namespace FenlaRa.Tests
         /// <summary>登录（岗位带系统设定的 N1–N12 权限），打开系统设定；结束时关掉并注销</summary>
         void InSystemSet(Action<Frm_SystemSet> job)
         {
+            // 平台上的一个客户分区（拍照设定的管控按分区）
+            Platform("insert into customer_area(area_name) select @p0 from dual where not exists (select 1 from customer_area)", "分区" + fx.Tag);
             DbHelperMySQL.ExecuteSql("update c_functiontable set popedom14 = '1,2,3,4,5,6,7,8,9,10,11,12' where gangwei_code = @g", new MySqlParameter("@g", "G" + fx.Tag));
-            fx.Login.Invoke((Action)(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; }));
-            fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", All).Invoke(fx.Login, new object[] { null, null })));
-            ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_MainItem>().Any(f => f.Visible) && !fx.Login.Visible);
-            Frm_MainItem main = Application.OpenForms.OfType<Frm_MainItem>().First(f => f.Visible);
+            Login();
             Frm_SystemSet set = Ui(() => { Frm_SystemSet s = new Frm_SystemSet(); s.Show(); return s; });
             try
             {
@@ -89,8 +139,7 @@ namespace FenlaRa.Tests
             finally
             {
                 Ui(() => set.Close());
-                main.Invoke((Action)(() => typeof(Frm_MainItem).GetMethod("btn_logout_Click", All).Invoke(main, new object[] { null, null })));
-                ClientStartFixture.WaitFor(() => fx.Login.Visible);
+                Logout();
             }
         }
 
@@ -116,12 +165,18 @@ namespace FenlaRa.Tests
                 Assert.Contains("请输入取件点", Press(item, "button106_Click"));
                 Assert.Equal(1, Count("select count(*) from s_taktable where shop_code = @p0 and takaddress = @p1", Shop, "取件点" + fx.Tag));
 
-                Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(item, "gridView3").FocusedRowHandle = 0);
+                Focus(item, "gridView3", 0);
                 Text(item, "textEdit13", "新取件点" + fx.Tag);
-                Press(item, "button105_Click");
+                Assert.Contains("修改成功", Press(item, "button105_Click"));
                 Assert.Equal(1, Count("select count(*) from s_taktable where shop_code = @p0 and takaddress = @p1", Shop, "新取件点" + fx.Tag));
                 Assert.Contains("删除成功", Press(item, "button104_Click"));
                 Assert.Equal(0, Count("select count(*) from s_taktable where shop_code = @p0", Shop));
+
+                // 子类别，再在消费项目里选它作类别
+                Text(item, "textEdit2", "精修" + fx.Tag);
+                Assert.Contains("新增成功", Press(item, "button103_Click"));
+                PressDialog<Frm_ConsumeType>(item, "simpleButton1_Click", d => d.Choose());
+                Assert.Equal("摄影 ->> 精修" + fx.Tag, Ui(() => F<Control>(item, "textEdit19").Text));
             });
         }
 
@@ -152,6 +207,7 @@ namespace FenlaRa.Tests
         public void DressSettings_Kind_DressWithPicture_BrowseImage_ImportFolder()
         {
             string dir = Path.Combine(Path.GetTempPath(), "dress" + fx.Tag) + "/";
+            string fdid = ("A" + fx.Tag).ToUpper();
             Directory.CreateDirectory(dir);
             FenlaRa.ContractClient.Client.Instance.Config.DressPath = dir;
             InSystemSet(set =>
@@ -163,29 +219,30 @@ namespace FenlaRa.Tests
 
                 Ui(() =>
                 {
-                    F<Control>(dress, "txt_fdid").Text = "a" + fx.Tag;
+                    F<Control>(dress, "txt_fdid").Text = fdid.ToLower();
                     F<Control>(dress, "txt_shoujia").Text = "800";
                     F<Control>(dress, "txt_jinhuo").Text = "300";
                 });
                 Assert.Contains("礼服添加成功", Press(dress, "button1015_Click"));
-                Assert.Equal(1, Count("select count(*) from s_dress_infoset where shop_code = @p0 and fdid = @p1", Shop, "A" + fx.Tag));
+                Assert.Equal(1, Count("select count(*) from s_dress_infoset where shop_code = @p0 and fdid = @p1", Shop, fdid));
 
                 // 主图 800x600 → 浏览图在 400x400 内，宽 400
-                using (Bitmap b = new Bitmap(800, 600)) b.Save(dir + "A" + fx.Tag + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
-                Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(dress, "gridView6").FocusedRowHandle = 0);
+                using (Bitmap b = new Bitmap(800, 600)) b.Save(dir + fdid + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                Focus(dress, "gridView6", 0);
                 Press(dress, "button11_Click");
-                string browse = Directory.GetFiles(dir).Single(f => f.ToUpper().EndsWith("A" + fx.Tag.ToUpper() + "-Z.JPG"));
+                string browse = Directory.GetFiles(dir).Single(f => f.EndsWith(fdid + "-Z.JPG"));
                 using (Image z = Image.FromFile(browse)) Assert.Equal(new Size(400, 300), z.Size);
 
                 // 汇入：有主图的编号记主图，另一张新编号的图建一条礼服
-                using (Bitmap b = new Bitmap(20, 20)) b.Save(dir + "B" + fx.Tag + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+                using (Bitmap b = new Bitmap(20, 20)) b.Save(dir + ("B" + fx.Tag).ToUpper() + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
                 Assert.Contains("汇入完成", Press(dress, "button1014_Click"));
                 Assert.Equal(2, Count("select count(*) from s_dress_infoset where shop_code = @p0 and master_graphic = 1", Shop));
             });
+            Directory.Delete(dir, true);
         }
 
         [Fact]
-        public void PostProductionSettings_PickupType_AddRefusesEmpty()
+        public void PostProductionSettings_PickupType_AddRefusesEmpty_OutsourcingFirmAndProduct()
         {
             InSystemSet(set =>
             {
@@ -194,6 +251,55 @@ namespace FenlaRa.Tests
                 Text(pps, "txt_sendtype", "快递" + fx.Tag);
                 Press(pps, "btn_ty_add_Click");
                 Assert.Equal(1, Count("select count(*) from s_sendtypeset where shop_code = @p0 and sendtype = @p1", Shop, "快递" + fx.Tag));
+
+                // 代工厂商，再给它加一个代工产品
+                PressDialog<Frm_PostProduction_left>(pps, "button1018_Click", d =>
+                {
+                    d.txt_mfsid.Text = "F" + fx.Tag;
+                    d.txt_manufacturers_name.Text = "代工" + fx.Tag;
+                    d.GetType().GetMethod("button103_Click", All).Invoke(d, new object[] { null, EventArgs.Empty });
+                });
+                Focus(pps, "gv_foundryfirmset", Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(pps, "gv_foundryfirmset").DataRowCount) - 1);
+                PressDialog<Frm_PostProduction_right>(pps, "button106_Click", d =>
+                {
+                    d.txt_project_name.Text = "相册" + fx.Tag;
+                    d.txt_foundry_price.Text = "120";
+                    d.txt_makedays.Text = "7";
+                    Assert.Null(d.Save());
+                });
+                Assert.Equal(1, Count("select count(*) from s_foundry_projectset where foundry_firmId = @p0 and project_name = @p1 and makedays = 7", "F" + fx.Tag, "相册" + fx.Tag));
+            });
+        }
+
+        [Fact]
+        public void Rights_CopyFromAnotherPosition_Save_LoginShowsOnlyWhatWasGranted()
+        {
+            // 门市销售一棵树：1 门市销售，下面 2 开单、3 收款；参考岗位 H 只有 1、3
+            DbHelperMySQL.ExecuteSql("update s_function_set set A = case id when 1 then '门市销售' when 2 then '开单' else '收款' end, Aid = case id when 1 then '0' else '1' end where id in (1, 2, 3)");
+            Platform("insert into staff_position(position_code, position_name, shop_code) values(@p0, '店长', @p2), (@p1, '收银', @p2)", "G" + fx.Tag, "H" + fx.Tag, Shop);
+            DbHelperMySQL.ExecuteSql("insert into c_functiontable(gangwei_code, gangwei_name, shop_code, popedom1) values(@g, '收银', @s, ',1,3,')", new MySqlParameter("@g", "H" + fx.Tag), new MySqlParameter("@s", Shop));
+            InSystemSet(set =>
+            {
+                Frm_FunctionSet fun = Page<Frm_FunctionSet>(set, "lab_a07_Click", "frmFun");
+                Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(fun, "cm_gangwei").EditValue = "G" + fx.Tag);
+                PressDialog<Frm_FunctionCopy>(fun, "选择参考权限ToolStripMenuItem_Click", d => { d.lst_gangwei.SelectedValue = "H" + fx.Tag; d.Choose(); });
+                Assert.Contains("修改岗位", Press(fun, "btnLeaveAndSave_Click"));
+            });
+            Assert.Equal(1, Count("select count(*) from c_functiontable where gangwei_code = @p0 and popedom1 = ',1,3,' and popedom14 = ','", "G" + fx.Tag));
+            Login();
+            Assert.True(FenlaRa.ContractClient.Client.Instance.Operater.Function.A1);
+            Assert.False(FenlaRa.ContractClient.Client.Instance.Operater.Function.N1);
+            Logout();
+        }
+
+        [Fact]
+        public void ReportLayouts_EachReportOpensInTheDesigner()
+        {
+            InSystemSet(set =>
+            {
+                Frm_PrintReportSet print = Page<Frm_PrintReportSet>(set, "labelX4_Click", "fprset");
+                foreach (string button in new[] { "btn_YuYue_Click", "btn_shoukuan_Click", "simpleButton1_Click", "simpleButton2_Click", "btn_hzsk_Click", "btn_qj_Click", "btn_weixiu_Click", "btn_VIPCZD_Click" })
+                    Assert.Contains("报表设计", Press(print, button, DialogResult.Yes));
             });
         }
 
@@ -215,6 +321,11 @@ namespace FenlaRa.Tests
                 Assert.Equal(1, Count("select count(*) from s_vipdiscount where shop_code = @p0 and discount_name = @p1 and discount = 0.7", Shop, "金卡" + fx.Tag));
                 Assert.Equal("删除成功！", Ui(() => grid.DeleteRow()));
                 Assert.Equal(0, Count("select count(*) from s_vipdiscount where shop_code = @p0", Shop));
+
+                Frm_RemindSet remind = Page<Frm_RemindSet>(set, "labelX1_Click", "frmRem");
+                Assert.Equal("请勾选要提醒的员工！", Ui(() => remind.SetRemind()));
+                Assert.Equal("设定成功！", Ui(() => { remind.chk_staff.SetItemChecked(0, true); remind.txt_title.Text = "提醒" + fx.Tag; return remind.SetRemind(); }));
+                Assert.Equal(1, Count("select count(*) from z_message_remind where staffnumber = @p0 and title = @p1", fx.Number, "提醒" + fx.Tag));
 
                 Frm_AllShopSet all = Page<Frm_AllShopSet>(set, "labelX5_Click", "fallset");
                 Assert.Equal("保存成功！", Ui(() =>
