@@ -36,6 +36,8 @@ namespace FenlaRa.Tests
         public void Dispose()
         {
             Ui(() => Application.ThreadException -= OnUiException);
+            Exec("delete from s_foundry_projectset where foundry_firmId = @p0", "LM" + fx.Tag);
+            Exec("delete from s_foundryfirmset where mfsid = @p0", "LM" + fx.Tag);
         }
 
         void OnUiException(object sender, ThreadExceptionEventArgs e)
@@ -300,12 +302,19 @@ namespace FenlaRa.Tests
 
         // ---------------- 代工送件 ----------------
 
-        /// <summary>本店的代工厂商（连线 Joinflag 0）与其代工项目（制作 5 天，单价 12，每 P 2）</summary>
+        string FirmName { get { return "代工厂" + fx.Tag; } }
+
+        /// <summary>本店的代工厂商（非连线 Joinflag 0）与其代工项目（制作 5 天，单价 12，每 P 2）；测试结束时删去，不留给别的测试</summary>
         void Firm()
         {
-            if (Scalar("select count(*) from s_foundryfirmset where mfsid = @p0", "M" + fx.Tag) != "0") return;
-            Exec("insert into s_foundryfirmset(mfsid, shop_code, manufacturers_name, Joinflag) values(@p0, @p1, @p2, 0)", "M" + fx.Tag, Shop, "厂商" + fx.Tag);
-            Exec("insert into s_foundry_projectset(foundry_firmId, shop_code, project_name, makedays, foundry_price, price_1p) values(@p0, @p1, '相册制作', 5, 12, 2)", "M" + fx.Tag, Shop);
+            Exec("insert into s_foundryfirmset(mfsid, shop_code, manufacturers_name, Joinflag) values(@p0, @p1, @p2, 0)", "LM" + fx.Tag, Shop, FirmName);
+            Exec("insert into s_foundry_projectset(foundry_firmId, shop_code, project_name, makedays, foundry_price, price_1p) values(@p0, @p1, '相册制作', 5, 12, 2)", "LM" + fx.Tag, Shop);
+        }
+
+        void SelectFirm(Form op)
+        {
+            ComboBox firms = F<ComboBox>(op, "cmb_manuname");
+            firms.SelectedIndex = firms.Items.IndexOf(FirmName);
         }
 
         /// <summary>订单三件摄影产品（项 1..3）；第一件已送件（送件日 days 天前，应回件日为昨天）。返回订单号</summary>
@@ -325,7 +334,7 @@ namespace FenlaRa.Tests
         {
             Exec("insert into c_foundryprojecttable(fdid, orderId, customerid, itemnum, itemname, sorting, mfsid, manufacturersname, projectsname, projectcount, projectprice, subtotal, referreddate, shouldreturndate, returndate, prosize, pcout, urgencyflag, shop_code)"
                 + " select concat(@p0, sorting), orderId, customerid, id, consumption_name, sorting, @p1, @p2, '相册制作', 1, 12, 12, @p3, @p4, @p5, '0', '', @p6, shop_code from c_consumptioncontent where orderId = @p0 and sorting = @p7",
-                id, "M" + fx.Tag, "厂商" + fx.Tag, sent, due, returned, urgent, sorting);
+                id, "LM" + fx.Tag, FirmName, sent, due, returned, urgent, sorting);
         }
 
         /// <summary>按订单号查询（可选日期类型与日期范围）</summary>
@@ -395,7 +404,7 @@ namespace FenlaRa.Tests
                     CheckedListBox items = F<CheckedListBox>(op, "lst_items");
                     items.SetItemChecked(1, true);
                     items.SetItemChecked(2, true);
-                    F<ComboBox>(op, "cmb_manuname").SelectedIndex = 0;
+                    SelectFirm(op);
                     F<ComboBox>(op, "cmb_project").SelectedIndex = 0;
                     F<Control>(op, "txt_count").Text = "2";
                 }));
@@ -407,7 +416,7 @@ namespace FenlaRa.Tests
 
                 // 批次送件：选中的三行各再送一次
                 Select(cs, 0, 1, 2);
-                Press(cs, "btn_listlms_Click", null, Fill(op => F<ComboBox>(op, "cmb_manuname").SelectedIndex = 0));
+                Press(cs, "btn_listlms_Click", null, Fill(SelectFirm));
                 Assert.Equal("2,2,2", Scalar("select group_concat(send_count order by sorting) from c_consumptioncontent where orderId = @p0", id));
                 Assert.Equal("6", Scalar("select count(*) from c_foundryprojecttable where orderId = @p0", id));
                 Assert.Equal(6, Rows(cs).Length);
