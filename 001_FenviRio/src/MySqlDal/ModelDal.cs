@@ -96,12 +96,13 @@ namespace FenviRio.MySqlDal
     public class MoneyRestDal
     {
         /// <summary>
-        /// 按收款记录重算订单的已收、未收:门市(payclass 0)、礼服(1)、化妆(2)
+        /// 按礼服单、化妆单重算礼服、化妆合计,按收款记录重算订单的已收、未收:门市(payclass 0)、礼服(1)、化妆(2)
         /// </summary>
         public bool restmoney(string orderid)
         {
             string paid = "(select ifnull(sum(payment_money),0) from c_paymentcontent where orderId=@orderId and payclass={0})";
-            string sql = "update c_customerorder set payment_money=" + string.Format(paid, 0) + ", nopayment_money=ifnull(total_money,0)-payment_money"
+            string sql = "update c_customerorder set dresstotal=(select ifnull(sum(dress_price),0) from c_customerdress where orderId=@orderId)"
+                + ", makeuptotal=(select ifnull(sum(makeup_money),0) from c_customermakeup where orderId=@orderId), payment_money=" + string.Format(paid, 0) + ", nopayment_money=ifnull(total_money,0)-payment_money"
                 + ", dresspay=" + string.Format(paid, 1) + ", dressnonpay=ifnull(dresstotal,0)-dresspay"
                 + ", makeuppay=" + string.Format(paid, 2) + ", makeupnonpay=ifnull(makeuptotal,0)-makeuppay where orderId=@orderId";
             return DbHelperMySQL.ExecuteSql(sql, new MySqlParameter("@orderId", orderid)) > 0;
