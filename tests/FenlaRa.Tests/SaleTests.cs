@@ -139,7 +139,7 @@ namespace FenlaRa.Tests
             PlatformQuery("insert into staff(staffnumber, staffname, password, shop_code, main_position_code, is_power) values(@p0, @p1, md5(@p2), @p3, @p4, 1)", "SP" + Tag, "审核" + Tag, "ap" + Tag, Shop, "GA" + Tag);
             Exec("insert into c_functiontable(gangwei_code, gangwei_name, shop_code, popedom1) values(@p0, '审核', @p1, '24')", "GA" + Tag, Shop);
             // 门市（A1、A21、A22）与进客登记（K1）
-            Exec("update c_functiontable set popedom1 = '1,2,21,22', popedom11 = '1' where gangwei_code = @p0", "G" + Tag);
+            Exec("update c_functiontable set popedom1 = concat_ws(',', popedom1, '21,22'), popedom11 = concat_ws(',', popedom11, '1') where gangwei_code = @p0", "G" + Tag);
 
             Exec("insert into s_packageset(package_name, package_price, shop_code, package_cost, iscanuse, package_count, package_per, paizhaoshu, jingxiushu, ruceshu, shineifz, waijingfz, neijingfz, lvpaifz, fuwufenqu, sheyingzhuti, lifuzhuti) " +
                 "values(@p0, 5000, @p1, 1000, 1, 2, 0, 80, 30, 20, 3, 2, 1, 0, '', '', '')", "套系" + Tag, Shop);

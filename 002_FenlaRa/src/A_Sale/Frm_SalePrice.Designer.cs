@@ -14,6 +14,7 @@ namespace FenlaRa.A_Sale
         private DorvaTixControls.Button.button10 btn_upgrade;
         private DorvaTixControls.Button.button10 btn_save;
         private DorvaTixControls.Button.button10 btn_signature;
+        private DorvaTixControls.Button.button10 btn_pay;
         private DorvaTixControls.Button.button10 btn_close;
         private System.Windows.Forms.Label lab_total;
         private System.Windows.Forms.Label lab_paid;
@@ -41,6 +42,7 @@ namespace FenlaRa.A_Sale
             this.btn_upgrade = new DorvaTixControls.Button.button10();
             this.btn_save = new DorvaTixControls.Button.button10();
             this.btn_signature = new DorvaTixControls.Button.button10();
+            this.btn_pay = new DorvaTixControls.Button.button10();
             this.btn_close = new DorvaTixControls.Button.button10();
             this.lab_total = new System.Windows.Forms.Label();
             this.lab_paid = new System.Windows.Forms.Label();
@@ -102,6 +104,7 @@ namespace FenlaRa.A_Sale
             this.pan_bottom.Controls.Add(this.lab_nopay);
             this.pan_bottom.Controls.Add(this.btn_save);
             this.pan_bottom.Controls.Add(this.btn_signature);
+            this.pan_bottom.Controls.Add(this.btn_pay);
             this.pan_bottom.Controls.Add(this.btn_close);
             this.pan_bottom.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.pan_bottom.Name = "pan_bottom";
@@ -172,6 +175,13 @@ namespace FenlaRa.A_Sale
             this.btn_signature.Name = "btn_signature";
             this.btn_signature.Text = "电子签名";
             this.btn_signature.Click += new System.EventHandler(this.btn_signature_Click);
+            // 
+            // btn_pay
+            // 
+            this.btn_pay.Location = new System.Drawing.Point(750, 10);
+            this.btn_pay.Name = "btn_pay";
+            this.btn_pay.Text = "收款";
+            this.btn_pay.Click += new System.EventHandler(this.btn_pay_Click);
             // 
             // btn_close
             // 

@@ -78,7 +78,7 @@ namespace FenlaRa.A_Sale
             if (_dtOrder.Rows.Count == 0)
             {
                 XtraMessageBox.Show("订单不存在！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                btn_save.Enabled = btn_additem.Enabled = btn_del.Enabled = btn_upgrade.Enabled = btn_signature.Enabled = false;
+                btn_save.Enabled = btn_additem.Enabled = btn_del.Enabled = btn_upgrade.Enabled = btn_signature.Enabled = btn_pay.Enabled = false;
                 return;
             }
             DataRow o = _dtOrder.Rows[0];
@@ -296,6 +296,16 @@ namespace FenlaRa.A_Sale
         {
             FenlaRa.A_DZSignature.Frm_Signature frm = new FenlaRa.A_DZSignature.Frm_Signature(_orderId);
             frm.ShowDialog();
+        }
+
+        /// <summary>
+        /// 门市收款（收款页 0），关闭后重读金额
+        /// </summary>
+        private void btn_pay_Click(object sender, EventArgs e)
+        {
+            FenlaRa.A_Receivables.Frm_Receivables frm = new FenlaRa.A_Receivables.Frm_Receivables(this, _dr, 0, _shopcode, _orderId);
+            frm.ShowDialog();
+            loadOrder();
         }
 
         private void btn_close_Click(object sender, EventArgs e)
