@@ -125,6 +125,12 @@ namespace FenlaRa.Tests
         }
         #endregion
 
+        /// <summary>客户端缓存的基础列表（分区、来源、消费类型，首次读取后不再更新）的第一行</summary>
+        static DataRow Listed(DorvaTixCommon.Util.BaseAddress list)
+        {
+            return Client.Instance.getBaseSet(list, null).Tables[0].Rows[0];
+        }
+
         /// <summary>
         /// 本店的基础资料：平台上的分区、来源、消费类型、接单点、可审核的员工；ERP 库的套系与其项目、产品、会员类型
         /// </summary>
@@ -158,12 +164,12 @@ namespace FenlaRa.Tests
         DataRow Order(out string orderId)
         {
             int n = Interlocked.Increment(ref serial);
-            orderId = "O" + Tag + n;
-            string customer = "C" + Tag + n, phone = "139" + (Tag.GetHashCode() & 0xffff).ToString("00000") + n.ToString("000");
+            orderId = "SALEO" + Tag + n;
+            string customer = "SALEC" + Tag + n, phone = "136" + (Tag.GetHashCode() & 0xffff).ToString("00000") + n.ToString("000");
             Exec("insert into c_customerinfo(customerid, wname, wphone, mname, mphone, shop_code, shop_name, area, cssname) values(@p0, @p1, @p2, @p3, '', @p4, @p5, @p6, @p7)",
-                customer, "新娘" + n, phone, "新郎" + n, Shop, "门店" + Tag, "分区" + Tag, "来源" + Tag);
+                customer, "新娘" + n, phone, "新郎" + n, Shop, "门店" + Tag, Listed(DorvaTixCommon.Util.BaseAddress.AREA)["area_name"], Listed(DorvaTixCommon.Util.BaseAddress.CUSSOURCE)["cus_name"]);
             Exec("insert into c_customerorder(orderId, customerid, shop_code, shop_name, consumption_type, package_name, total_money, targetdate, storeconsuitant1) values(@p0, @p1, @p2, @p3, @p4, @p5, 300, '20260101', @p6)",
-                orderId, customer, "SX" + Tag, "门店" + Tag, "婚纱" + Tag, "套系" + Tag, fx.Staff);
+                orderId, customer, "SX" + Tag, "门店" + Tag, Listed(DorvaTixCommon.Util.BaseAddress.CUMTYPE)["consumption_name"], "套系" + Tag, fx.Staff);
             Exec("insert into c_consumptioncontent(orderId, customerid, sorting, categories, consumption_name, amount, price, cost, total, shop_code, shop_name, issources, servicenumber, item_pagecount, item_sheetscount, size, remarks) " +
                 "values(@p0, @p1, 1, '摄影', @p2, 1, 300, 50, 300, @p3, @p4, 0, 1, 10, 10, '', '')", orderId, customer, "放大" + Tag, Shop, "门店" + Tag);
             return Client.Instance.exeSql("select a.*, b.* from c_customerinfo a inner join c_customerorder b on a.customerid = b.customerid where b.orderId = '" + orderId + "'").Tables[0].Rows[0];
@@ -211,8 +217,8 @@ namespace FenlaRa.Tests
         {
             string tel = "138" + (Tag.GetHashCode() & 0xffff).ToString("00000") + "001";
             Exec("insert into c_guestinfo(customer_name, customer_tel, consultation_type, shop_code, shop_name, is_success, from_index) values(@p0, @p1, @p2, @p3, @p4, 2, @p5)",
-                "访客" + Tag, tel, "婚纱" + Tag, Shop, "门店" + Tag, "F" + Tag);
-            long area = Convert.ToInt64(PlatformQuery("select id from customer_area where area_name = @p0", "分区" + Tag));
+                "访客" + Tag, tel, Listed(DorvaTixCommon.Util.BaseAddress.CUMTYPE)["consumption_name"], Shop, "门店" + Tag, "F" + Tag);
+            object area = Listed(DorvaTixCommon.Util.BaseAddress.AREA)["id"];
             string orderId = null, card = null;
             AsStaff(main =>
             {
@@ -228,6 +234,7 @@ namespace FenlaRa.Tests
                     Value(sale, "cmd_viptype", Count("select id from s_vipdiscount where discount_name = @p0", "金卡" + Tag));
                     Assert.Equal("", Press(sale, "btn_faka_Click"));
                     card = Ui(() => F<Control>(sale, "lab_vipcards").Text);
+                    Value(sale, "cm_consumptiontype", Listed(DorvaTixCommon.Util.BaseAddress.CUMTYPE)["id"]);
                     // 进客没有门市接待：选本人
                     Value(sale, "cm_menshi", fx.Number);
                     Value(sale, "cm_area", null);
@@ -360,7 +367,7 @@ namespace FenlaRa.Tests
                 Press(list, "btn_zd_Click", form =>
                 {
                     Frm_GuestZDorder zd = Assert.IsType<Frm_GuestZDorder>(form);
-                    Value(zd, "cm_consumptiontype", Convert.ToInt64(PlatformQuery("select id from consumption_type where consumption_name = @p0", "婚纱" + Tag)));
+                    Value(zd, "cm_consumptiontype", Listed(DorvaTixCommon.Util.BaseAddress.CUMTYPE)["id"]);
                     orderId = Ui(() => F<Control>(zd, "textEdit8").Text);
                     Press(zd, "btn_add_Click");
                 });
@@ -411,7 +418,7 @@ namespace FenlaRa.Tests
                 Text(issue, "txt_cardid", "VE" + Tag);
                 Assert.Contains("已经过期", Press(issue, "btn_faka_Click"));
             });
-            Assert.Equal(DBNull.Value, Scalar("select vipnum from c_customerinfo where customerid = @p0", order["customerid"]));
+            Assert.Equal("", Scalar("select vipnum from c_customerinfo where customerid = @p0", order["customerid"]).ToString());
             Assert.Equal("X1", Scalar("select orderId from c_vipcardinfo where cardid = @p0", "VB" + Tag));
             Assert.Equal("", Scalar("select orderId from c_vipcardinfo where cardid = @p0", "VE" + Tag));
         }

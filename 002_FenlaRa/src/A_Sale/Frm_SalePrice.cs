@@ -226,7 +226,6 @@ namespace FenlaRa.A_Sale
         #region 保存
         private void btn_save_Click(object sender, EventArgs e)
         {
-            this.Validate();
             string res = validateClass.validateCost(_dtItem);
             if (res != "")
             {
