@@ -282,6 +282,23 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void CustomerInfo_Edit_KeepsAGirlsBabySex()
+        {
+            string orderId;
+            DataRow order = Order(out orderId);
+            Exec("update c_customerinfo set bbsex = '女' where customerid = @p0", order["customerid"]);
+            order = Client.Instance.exeSql("select a.*, b.* from c_customerinfo a inner join c_customerorder b on a.customerid = b.customerid where b.orderId = '" + orderId + "'").Tables[0].Rows[0];
+            AsStaff(main =>
+            {
+                Frm_Customerinfo info = Ui(() => { Frm_Customerinfo f = new Frm_Customerinfo(); f.Dr = order; f.Show(); return f; });
+                Text(info, "txt_address", "新地址" + Tag);
+                Press(info, "button101_Click");
+            });
+            Assert.Equal("新地址" + Tag, Scalar("select address from c_customerinfo where customerid = @p0", order["customerid"]));
+            Assert.Equal("女", Scalar("select bbsex from c_customerinfo where customerid = @p0", order["customerid"]));
+        }
+
+        [Fact]
         public void SalePrice_UpgradeItem_ReplacesItAndRecomputesTheOrderTotal()
         {
             string orderId;

@@ -79,6 +79,7 @@ namespace FenlaRa.A_Sale
 
             DorvaTixCommon.Util.MyDataTable md = new DorvaTixCommon.Util.MyDataTable();
             md.Add("男", "男");
+            md.Add("女", "女");
             md.Add("双胞胎(男)", "双胞胎(男)");
             md.Add("双胞胎(女)", "双胞胎(女)");
             md.Add("龙凤胎", "龙凤胎");
