@@ -8,6 +8,7 @@ using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using FenlaRa.A_PersonalWork;
 using FenlaRa.A_Receivables;
 using FenlaRa.ContractClient;
 using FenviRio;
@@ -78,8 +79,8 @@ namespace FenlaRa.Tests
         {
             string id = "O" + fx.Tag + Interlocked.Increment(ref seq);
             Exec("insert into c_customerinfo(customerid, mname, mphone, wname, wphone, vipnum, shop_code) values(@p0, '张先生', '13800000000', '李女士', '13900000000', @p1, @p2)", "C" + id, vipnum, Shop);
-            Exec("insert into c_customerorder(orderId, customerid, shop_code, shop_name, total_money, bargain_money, nopayment_money, dresstotal, dressnonpay, makeuptotal, makeupnonpay, storeconsuitant1, consumption_type, acceptor_address) " +
-                "values(@p0, @p1, @p2, @p3, @p4, @p4, @p4, 800, 800, 500, 500, @p5, '婚纱', '总店')", id, "C" + id, Shop, "门店" + fx.Tag, total, fx.Staff);
+            Exec("insert into c_customerorder(orderId, customerid, shop_code, shop_name, targetdate, total_money, bargain_money, nopayment_money, dresstotal, dressnonpay, makeuptotal, makeupnonpay, storeconsuitant1, consumption_type, acceptor_address) " +
+                "values(@p0, @p1, @p2, @p3, @p4, @p5, @p5, @p5, 800, 800, 500, 500, @p6, '婚纱', '总店')", id, "C" + id, Shop, "门店" + fx.Tag, DateTime.Now.ToString("yyyyMMdd"), total, fx.Staff);
             return id;
         }
 
@@ -106,7 +107,9 @@ namespace FenlaRa.Tests
         /// <summary>在界面线程按下处理方法（不等它结束）</summary>
         IAsyncResult Begin(object target, string handler, EventArgs e = null)
         {
-            return fx.Login.BeginInvoke((Action)(() => target.GetType().GetMethod(handler, All).Invoke(target, new object[] { null, e ?? EventArgs.Empty })));
+            Type t = target.GetType();
+            while (t.GetMethod(handler, All | BindingFlags.DeclaredOnly) == null) t = t.BaseType;
+            return fx.Login.BeginInvoke((Action)(() => t.GetMethod(handler, All | BindingFlags.DeclaredOnly).Invoke(target, new object[] { null, e ?? EventArgs.Empty })));
         }
 
         /// <summary>等按下的处理方法结束，依次回答它弹出的消息框（默认确定），返回各消息框的文字</summary>
@@ -132,6 +135,11 @@ namespace FenlaRa.Tests
             return Answer(Begin(target, handler), answers);
         }
 
+        string Press(object target, string handler, EventArgs e)
+        {
+            return Answer(Begin(target, handler, e));
+        }
+
         static T Dialog<T>() where T : Form
         {
             T f = null;
@@ -139,24 +147,44 @@ namespace FenlaRa.Tests
             return f;
         }
 
-        /// <summary>登录，打开收银界面（订单号检索），结束时关掉并注销</summary>
-        void AtCashier(string orderId, Action<Frm_Receivables> job)
+        /// <summary>
+        /// 登录，主窗口点“收款工作”，按订单号检索打开收银界面（或按“收款”打开不带订单的收银界面再检索）；结束时关掉并注销
+        /// </summary>
+        void AtCashier(string orderId, Action<Frm_Receivables> job, bool bySearch = true)
         {
             Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
             Begin(fx.Login, "btn_login_Click");
             ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_MainItem>().Any(f => f.Visible) && !fx.Login.Visible);
             Frm_MainItem main = Application.OpenForms.OfType<Frm_MainItem>().First(f => f.Visible);
-            Frm_Receivables frm = Ui(() => { Frm_Receivables f = new Frm_Receivables(orderId, Client.Instance.Operater.Shopcode); f.Show(); return f; });
+            Frm_ReceivablesInfo info = null;
+            IAsyncResult open = null;
             try
             {
+                Ui(() => F<Panel>(main, "pan_menu").Controls.OfType<Button>().Single(b => b.Text == "收款工作").PerformClick());
+                info = Dialog<Frm_ReceivablesInfo>();
+                Frm_Receivables frm;
+                if (bySearch)
+                {
+                    Ui(() => F<Control>(info, "txt_Search").Text = orderId);
+                    open = Begin(info, "txt_Search_KeyDown", new KeyEventArgs(Keys.Return));
+                    frm = Dialog<Frm_Receivables>();
+                }
+                else
+                {
+                    open = Begin(info, "btn_menshi_Click");
+                    frm = Dialog<Frm_ReceivableOrderInfo>();
+                    Ui(() => F<Control>(frm, "txt_selinfo").Text = orderId);
+                    Press(frm, "txt_selinfo_KeyDown", new KeyEventArgs(Keys.Return));
+                }
                 job(frm);
             }
             finally
             {
-                // 测试失败时留下的对话框一并关掉
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != fx.Login && f != main).Reverse().ToList())
+                // 收银界面与测试失败时留下的对话框一并关掉
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != fx.Login && f != main && f != info).Reverse().ToList())
                     f.BeginInvoke((Action)f.Close);
-                ClientStartFixture.WaitFor(() => frm.IsDisposed || !frm.Visible);
+                if (open != null) Answer(open);
+                if (info != null) Ui(() => info.Close());
                 Press(main, "btn_logout_Click");
                 ClientStartFixture.WaitFor(() => fx.Login.Visible);
             }
@@ -229,7 +257,6 @@ namespace FenlaRa.Tests
         public void VipCardPayment_ChecksPasswordAndBalance_TakesFromCard()
         {
             string order = NewOrder(3000);
-            decimal balance = (decimal)Row("select cardmoney from c_vipcardinfo where cardid = @p0", Card)[0];
             AtCashier(order, frm =>
             {
                 IAsyncResult add = Begin(frm, "btn_add_Click");
@@ -244,7 +271,8 @@ namespace FenlaRa.Tests
                 Assert.Contains("收款成功", Press(dlg, "btn_add_Click", DialogResult.Yes));
                 Answer(add);
                 Assert.Equal(1, Count("select count(*) from c_paymentcontent where orderId = @p0 and paytype = 4 and Viprechargecard = @p1 and Viprechargemoney = -300", order, Card));
-                Assert.Equal(balance - 300, Row("select cardmoney from c_vipcardinfo where cardid = @p0", Card)[0]);
+                // 卡余额为该卡充值与扣款之和
+                Assert.Equal(Row("select sum(Viprechargemoney) from c_paymentcontent where Viprechargecard = @p0", Card)[0], Row("select cardmoney from c_vipcardinfo where cardid = @p0", Card)[0]);
             });
         }
 
@@ -265,7 +293,7 @@ namespace FenlaRa.Tests
                 Assert.Equal(2800m, Order(order)["nopayment_money"]);
                 // 优惠卷付款不能修改
                 Assert.Contains("优惠卷付款，不能修改", Press(frm, "btn_menshi_update_Click"));
-            });
+            }, false);
         }
 
         [Fact]
@@ -352,6 +380,52 @@ namespace FenlaRa.Tests
                 Assert.Contains("收款成功", Answer(pay));
                 Answer(add);
                 Assert.Equal(1, Count("select count(*) from c_paymentcontent where orderId = @p0 and paytype = 2 and payment_money = 100 and Wechat_payment like @p1", order, "order_no:" + no + ",%"));
+            });
+        }
+
+        [Fact]
+        public void PrintReceipt_PaymentsOfTheOrder_ToPreview()
+        {
+            string order = NewOrder(3000);
+            AtCashier(order, frm =>
+            {
+                IAsyncResult add = Begin(frm, "btn_add_Click");
+                Fill(Dialog<Frm_ReceivableOrder>(), "现金", "500");
+                Press(Dialog<Frm_ReceivableOrder>(), "btn_add_Click");
+                Answer(add);
+
+                IAsyncResult print = Begin(frm, "btn_print_Click");
+                FenlaRa.A_Print.Frm_InputOption io = Dialog<FenlaRa.A_Print.Frm_InputOption>();
+                DataTable pays = F<DataTable>(io, "dt_Pay");
+                Assert.Equal(new object[] { 500m, "现金" }, new[] { pays.Rows[0]["payment_money"], pays.Rows[0]["paytype"] });
+                // 3 只打印付款情况：没有报表文件时打印原始报表，预览窗关掉后结束
+                Ui(() => F<Control>(io, "txt_Value").Text = "3");
+                IAsyncResult ok = Begin(io, "btn_add_Click");
+                string texts = "";
+                List<string> previews = new List<string>();
+                for (int waited = 0; !ok.IsCompleted && waited < 30000; waited += 50)
+                {
+                    Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
+                    Form preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == typeof(Form) && f.Visible);
+                    if (box != null)
+                    {
+                        texts += string.Join("|", box.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
+                        box.Invoke((Action)(() => box.DialogResult = DialogResult.Yes));
+                        ClientStartFixture.WaitFor(() => box.IsDisposed || !box.Visible);
+                    }
+                    else if (preview != null)
+                    {
+                        previews.Add(preview.Text);
+                        preview.Invoke((Action)preview.Close);
+                        ClientStartFixture.WaitFor(() => preview.IsDisposed || !preview.Visible);
+                    }
+                    else Thread.Sleep(50);
+                }
+                Answer(ok);
+                Assert.Contains("未能找到报表文件", texts);
+                Assert.Single(previews);
+                Ui(() => io.Close());
+                Answer(print);
             });
         }
 
