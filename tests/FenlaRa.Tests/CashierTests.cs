@@ -325,6 +325,18 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void DeletePayment_RefusedForVipCardPayment_AndOnVoidedOrder()
+        {
+            string vip = NewOrder(3000), voided = NewOrder(3000);
+            Exec("insert into c_paymentcontent(orderId, customerid, payclass, paytype, payment_money, fundname, paymentdate, shop_code) values(@p0, @p1, 0, 4, 300, '前期款', '20300101', @p2)", vip, "C" + vip, Shop);
+            Exec("insert into c_paymentcontent(orderId, customerid, payclass, paytype, payment_money, fundname, paymentdate, shop_code) values(@p0, @p1, 0, 0, 300, '前期款', '20300101', @p2)", voided, "C" + voided, Shop);
+            Exec("update c_customerorder set blankoutannal = 1 where orderId = @p0", voided);
+            AtCashier(vip, frm => Assert.Contains("VIP卡暂不可删除", Press(frm, "btn_del_Click")));
+            AtCashier(voided, frm => Assert.Contains("该客户资料已作废", Press(frm, "btn_del_Click")));
+            Assert.Equal(2, Count("select count(*) from c_paymentcontent where orderId in (@p0, @p1)", vip, voided));
+        }
+
+        [Fact]
         public void VipRecharge_OnlyForMembers_AddsToCard()
         {
             AtCashier(NewOrder(3000), frm =>
