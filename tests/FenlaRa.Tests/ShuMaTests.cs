@@ -39,7 +39,6 @@ namespace FenlaRa.Tests
             Sql("insert into c_customerorder(orderId, customerid, shop_code, consumption_type) values(@p0, @p1, @p2, '套系')", order, cust, shop);
             Sql("insert into c_customerphoto(orderId, customerid, shop_code, photodate, islast) values(@p0, @p1, @p2, @p3, 0), (@p0, @p1, @p2, @p3, 1)", order, cust, shop, today);
             Sql("insert into c_customersp(orderId, customerid, shop_code, selectday, kanbanriqi, kanbanstate, islast) values(@p0, @p1, @p2, @p3, @p3, 0, 1)", order, cust, shop, day);
-            Log("login");
             main = (Frm_MainItem)Call(start, "LoginMain");
         }
 
@@ -73,7 +72,6 @@ namespace FenlaRa.Tests
             return dt.Rows.Count == 0 ? null : dt.Rows[0][0];
         }
 
-        static void Log(string m) { File.AppendAllText("/tmp/shuma/trace.log", DateTime.Now.ToString("HH:mm:ss ") + m + "\n"); }
         T UI<T>(Func<T> f) { return (T)main.Invoke(f); }
         void UI(Action a) { main.Invoke(a); }
 
@@ -110,39 +108,58 @@ namespace FenlaRa.Tests
         }
 
         /// <summary>Opens a stage view from its menu item and focuses the given row of this test's order.</summary>
-        UserControl View(string menu, string field)
+        UserControl View(string menu, string field, string search = null)
         {
             UI(() => Call(fsm, menu, null, EventArgs.Empty));
             UserControl view = null;
-            ClientStartFixture.WaitFor(() => (view = UI(() => Get<UserControl>(fsm, field))) != null && UI(() => Rows(view).Length) > 0);
+            ClientStartFixture.WaitFor(() => (view = UI(() => Get<UserControl>(fsm, field))) != null && view.IsHandleCreated);
+            if (search != null) UI(() => Call(view, search, null, EventArgs.Empty));
+            ClientStartFixture.WaitFor(() => UI(() => Rows(view).Length) > 0);
             return view;
         }
 
-        static GridView Grid(UserControl view)
+        static GridView Grid(Control owner, string name = null)
         {
-            return view.GetType().GetFields(Any).Select(f => f.GetValue(view)).OfType<GridView>().First();
+            return name != null ? Get<GridView>(owner, name) : owner.GetType().GetFields(Any).Select(f => f.GetValue(owner)).OfType<GridView>().First();
         }
 
-        DataRow[] Rows(UserControl view)
+        DataRow[] Rows(Control owner, string grid = null)
         {
-            GridView g = Grid(view);
+            GridView g = Grid(owner, grid);
             return Enumerable.Range(0, g.DataRowCount).Select(g.GetDataRow).Where(r => r["orderId"].ToString() == order).ToArray();
         }
 
-        void Focus(UserControl view, int nth)
+        int Handle(GridView g, DataRow row)
+        {
+            return Enumerable.Range(0, g.DataRowCount).First(i => g.GetDataRow(i) == row);
+        }
+
+        void Focus(Control owner, int nth, string grid = null)
+        {
+            UI(() => { GridView g = Grid(owner, grid); g.FocusedRowHandle = Handle(g, Rows(owner, grid)[nth]); });
+        }
+
+        /// <summary>Ticks the check box of each row of this test's order, as a click on the check column does.</summary>
+        void CheckAll(Control owner)
         {
             UI(() =>
             {
-                GridView g = Grid(view);
-                DataRow row = Rows(view)[nth];
-                g.FocusedRowHandle = Enumerable.Range(0, g.DataRowCount).First(i => g.GetDataRow(i) == row);
+                GridView g = Grid(owner);
+                DataGridView dgv = (DataGridView)typeof(GridView).GetProperty("Grid", Any).GetValue(g);
+                foreach (DataRow r in Rows(owner))
+                    typeof(DataGridView).GetMethod("OnCellContentClick", Any).Invoke(dgv, new object[] { new DataGridViewCellEventArgs(dgv.Columns["__dx_check"].Index, Handle(g, r)) });
             });
+        }
+
+        long Count(string table, string where = "1=1")
+        {
+            return Convert.ToInt64(Scalar("select count(*) from " + table + " where orderId=@p0 and " + where, order));
         }
 
         string Pending(string label) { return UI(() => Get<Label>(fsm, label).Text); }
 
         /// <summary>Opens the add or edit dialog from the view, sets its state, saves it and returns the messages it showed.</summary>
-        string Save(UserControl view, string handler, string state, string value)
+        string Save(Control view, string handler, string state, string value)
         {
             Click(view, handler);
             Form dlg = Wait(f => f.GetType().Namespace == "FenlaRa.A_ShuMa" && f.GetType().Name.StartsWith("Frm_Add"));
@@ -178,9 +195,7 @@ namespace FenlaRa.Tests
         [Fact]
         public void EachStageView_AddEditDelete_PendingCountOnTheMenu_Export()
         {
-            Log("start");
             fsm = OpenShuMa();
-            Log("opened");
             // menu handler, view field, pending label (none: the view writes none), table, record id, add, edit, state editor, done, not done
             var stages = new[]
             {
@@ -197,9 +212,7 @@ namespace FenlaRa.Tests
             foreach (string[] s in stages)
             {
                 string table = s[3], state = s[10];
-                Log(s[1]);
                 UserControl view = View(s[0], s[1]);
-                Log("view");
                 // 样后美编、样后精修、相册排版 write no pending count to the menu
                 int pending = s[2] == null ? 0 : int.Parse(Pending(s[2]));
                 Assert.True(s[2] == null || pending >= 1, s[1]);
@@ -224,6 +237,69 @@ namespace FenlaRa.Tests
                 Click(view, "btn_cancels_Click");
                 Answer("OK");
                 ClientStartFixture.WaitFor(() => Convert.ToInt64(Scalar("select count(*) from " + table + " where orderId=@p0", order)) == 0);
+            }
+        }
+        [Fact]
+        public void HandOver_MarksAndUnmarksSeveralRows_ProgressShowsEachStage()
+        {
+            fsm = OpenShuMa();
+            UserControl mx = View("lab_a03_Click", "frmYQMX");
+            for (int i = 0; i < 2; i++)
+            {
+                Focus(mx, i);
+                Assert.Contains("操作成功", Save(mx, "btn_add_Click", "cm_yqxpstate", "已修完"));
+            }
+
+            UserControl gj = View("lab_a04_Click", "frmSMGJ");
+            Assert.Equal("2", Pending("lab_smgj"));
+            CheckAll(gj);
+            Click(gj, "button107_Click");
+            Assert.Contains("2 笔确认过件", Answer("Yes"));
+            Assert.Contains("过件成功", Answer());
+            Assert.Equal(2, Count("sm_yqmxinfo", "guojianstate='已过件'"));
+            Assert.Equal("0", Pending("lab_smgj"));
+
+            UserControl sv = View("labelX1_Click_1", "frmServer", "btn_sel_Click");
+            DataRow progress = UI(() => Rows(sv)[0]);
+            Assert.Equal("已修完", progress["mxstate"].ToString());
+            Assert.Equal("已过件", progress["guojianstate"].ToString());
+
+            CheckAll(gj);
+            Click(gj, "button43_Click");
+            Assert.Contains("2 笔确认取消过件", Answer("Yes"));
+            Assert.Contains("取消成功", Answer());
+            Assert.Equal(2, Count("sm_yqmxinfo", "guojianstate=''"));
+            Assert.Equal("2", Pending("lab_smgj"));
+        }
+
+        [Fact]
+        public void ShumaOrder_EachTab_AddsAndDeletesItsRecord()
+        {
+            UI(() => main.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<Button>().First(b => b.Text == "数码订单").PerformClick());
+            Form so = Wait(f => f is Frm_ShumaOrder);
+            UI(() => { Get<Control>(so, "txt_order").Text = order; Call(so, "btn_sel_Click", null, EventArgs.Empty); });
+            // grid, add, delete, state editor, done, table
+            var tabs = new[]
+            {
+                new[] { "grid_duka", "btn_addl_Click", "btn_cancels_Click", "cm_dkstate", "已读卡", "sm_dukainfo" },
+                new[] { "grid_yqzd", "button103_Click", "button41_Click", "cm_yqzdstate", "已转档", "sm_yqzhuandanginfo" },
+                new[] { "grid_yqmx", "button105_Click", "button42_Click", "cm_yqxpstate", "已修完", "sm_yqmxinfo" },
+                new[] { "grid_xcpb", "button108_Click", "button44_Click", "cm_pbstate", "已排完", "sm_xcpbinfo" },
+                new[] { "grid_yhmb", "button1010_Click", "button45_Click", "cm_mbstate", "已完成", "sm_yhmbinfo" },
+                new[] { "grid_yhjx", "button1012_Click", "button46_Click", "cm_jxstate", "已修完", "sm_yhjxinfo" },
+                new[] { "grad_vdianying", "button1014_Click", "button47_Click", "cm_jjstate", "已完成", "sm_vdianyinginfo" },
+                new[] { "grid_kepan", "button1016_Click", "button48_Click", "cm_kpstate", "已完成", "sm_kepaninfo" },
+            };
+            foreach (string[] t in tabs)
+            {
+                Assert.NotEmpty(UI(() => Rows(so, t[0])));
+                Focus(so, 0, t[0]);
+                Assert.Contains("操作成功", Save(so, t[1], t[3], t[4]));
+                Assert.Equal(1, Count(t[5], "islast=1"));
+                Focus(so, 0, t[0]);
+                Click(so, t[2]);
+                Answer("OK");
+                ClientStartFixture.WaitFor(() => Count(t[5]) == 0);
             }
         }
     }
