@@ -81,6 +81,8 @@ namespace FenlaRa.Tests
             Exec("insert into c_customerinfo(customerid, mname, mphone, wname, wphone, vipnum, shop_code) values(@p0, '张先生', '13800000000', '李女士', '13900000000', @p1, @p2)", "C" + id, vipnum, Shop);
             Exec("insert into c_customerorder(orderId, customerid, shop_code, shop_name, targetdate, total_money, bargain_money, nopayment_money, dresstotal, dressnonpay, makeuptotal, makeupnonpay, storeconsuitant1, consumption_type, acceptor_address) " +
                 "values(@p0, @p1, @p2, @p3, @p4, @p5, @p5, @p5, 800, 800, 500, 500, @p6, '婚纱', '总店')", id, "C" + id, Shop, "门店" + fx.Tag, DateTime.Now.ToString("yyyyMMdd"), total, fx.Staff);
+            Exec("insert into c_customerdress(orderId, dress_price) values(@p0, 800)", id);
+            Exec("insert into c_customermakeup(orderId, makeup_money) values(@p0, 500)", id);
             return id;
         }
 

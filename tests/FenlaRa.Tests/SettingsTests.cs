@@ -60,11 +60,12 @@ namespace FenlaRa.Tests
         /// <summary>在界面线程按下处理方法；依次回答它弹出的消息框（默认确定），返回各消息框的文字</summary>
         string Press(object target, string handler, params DialogResult[] answers)
         {
+            List<Form> before = Application.OpenForms.Cast<Form>().ToList();
             IAsyncResult call = fx.Login.BeginInvoke((Action)(() => target.GetType().GetMethod(handler, All).Invoke(target, new object[] { null, EventArgs.Empty })));
             List<string> texts = new List<string>();
             while (!call.IsCompleted)
             {
-                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => (f.GetType().Name == "MessageBoxForm" || f.GetType().Name == "ReportDesignerForm") && f.Visible);
+                Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => (f.GetType().Name == "MessageBoxForm" || f.GetType().Name == "ReportDesignerForm") && f.Visible && !before.Contains(f));
                 if (box == null) { Thread.Sleep(50); continue; }
                 if (box.GetType().Name == "ReportDesignerForm")
                 {
@@ -228,7 +229,8 @@ namespace FenlaRa.Tests
 
                 // 主图 800x600 → 浏览图在 400x400 内，宽 400
                 using (Bitmap b = new Bitmap(800, 600)) b.Save(dir + fdid + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
-                Focus(dress, "gridView6", 0);
+                var dresses = F<DevExpress.XtraGrid.Views.Grid.GridView>(dress, "gridView6");
+                Focus(dress, "gridView6", Ui(() => Enumerable.Range(0, dresses.DataRowCount).First(i => dresses.GetDataRow(i)["fdid"].ToString() == fdid)));
                 Press(dress, "button11_Click");
                 string browse = Directory.GetFiles(dir).Single(f => f.EndsWith(fdid + "-Z.JPG"));
                 using (Image z = Image.FromFile(browse)) Assert.Equal(new Size(400, 300), z.Size);
