@@ -326,7 +326,7 @@ namespace FenlaRa.Tests
             string id = NewOrder();
             string album = NewItem(id, "相册", 5);
             string frame = NewItem(id, "相框框", 5);
-            Exec("insert into s_foundryfirmset(mfsid, shop_code, manufacturers_name) values(@p0, @p1, @p2)", "M" + fx.Tag, Shop, "厂商" + fx.Tag);
+            Exec("insert into s_foundryfirmset(mfsid, shop_code, manufacturers_name) select @p0, @p1, @p2 from dual where not exists (select 1 from s_foundryfirmset where mfsid = @p0)", "M" + fx.Tag, Shop, "厂商" + fx.Tag);
             Exec("insert into s_foundry_projectset(foundry_firmId, shop_code, project_name, makedays) values(@p0, @p1, '相册翻新', 5)", "M" + fx.Tag, Shop);
             InScreen("维修送件", rd =>
             {
@@ -337,7 +337,7 @@ namespace FenlaRa.Tests
                 // 送件：选厂商与代工产品，应回件日 = 送件日 + 制作天数
                 Func<Form, bool> send = op =>
                 {
-                    op.Invoke((Action)(() => { F<ComboBox>(op, "cmb_manuname").SelectedIndex = 0; F<ComboBox>(op, "cmb_fitemname").SelectedIndex = 0; }));
+                    op.Invoke((Action)(() => { F<ComboBox>(op, "cmb_manuname").SelectedIndex = 0; F<ComboBox>(op, "cmb_fitemname").SelectedIndex = F<ComboBox>(op, "cmb_fitemname").FindStringExact("相册翻新"); }));
                     Press(op, "btn_ok_Click");
                     return true;
                 };
