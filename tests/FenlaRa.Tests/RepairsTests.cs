@@ -20,15 +20,28 @@ namespace FenlaRa.Tests
     /// 维修滞留件提醒、维修送件、取件：从登录进入，由主窗口打开，对测试自己建的订单操作，看数据库
     /// </summary>
     [Collection("client")]
-    public class RepairsTests
+    public class RepairsTests : IDisposable
     {
         const BindingFlags All = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         readonly ClientStartFixture fx;
         static int seq;
+        // 界面线程上未处理的异常：记下来让测试失败，而不是让登录窗体关闭、整个进程退出
+        readonly List<Exception> uiErrors = new List<Exception>();
 
         public RepairsTests(ClientStartFixture fx)
         {
             this.fx = fx;
+            Ui(() => Application.ThreadException += OnUiException);
+        }
+
+        public void Dispose()
+        {
+            Ui(() => Application.ThreadException -= OnUiException);
+        }
+
+        void OnUiException(object sender, ThreadExceptionEventArgs e)
+        {
+            lock (uiErrors) uiErrors.Add(e.Exception);
         }
 
         string Shop { get { return "S" + fx.Tag; } }
@@ -58,8 +71,11 @@ namespace FenlaRa.Tests
             HashSet<Form> handled = new HashSet<Form>(Forms());
             IAsyncResult call = fx.Login.BeginInvoke((Action)(() => target.GetType().GetMethod(handler, All).Invoke(target, args ?? new object[] { null, EventArgs.Empty })));
             List<string> texts = new List<string>();
+            DateTime until = DateTime.Now.AddMinutes(1);
             while (!call.IsCompleted)
             {
+                if (DateTime.Now > until) throw new TimeoutException(handler + " did not return");
+                lock (uiErrors) if (uiErrors.Count > 0) throw new InvalidOperationException(handler + " failed on the UI thread", uiErrors[0]);
                 Form top = Forms().LastOrDefault(f => f.Visible && f.Modal && !handled.Contains(f));
                 if (top == null) { Thread.Sleep(50); continue; }
                 handled.Add(top);
@@ -76,6 +92,7 @@ namespace FenlaRa.Tests
                 ClientStartFixture.WaitFor(() => top.IsDisposed || !top.Visible);
             }
             fx.Login.EndInvoke(call);
+            lock (uiErrors) if (uiErrors.Count > 0) throw new InvalidOperationException(handler + " failed on the UI thread", uiErrors[0]);
             return string.Join("\n", texts);
         }
 
@@ -309,7 +326,7 @@ namespace FenlaRa.Tests
             string id = NewOrder();
             string album = NewItem(id, "相册", 5);
             string frame = NewItem(id, "相框框", 5);
-            Exec("insert into s_foundryfirmset(mfsid, shop_code, manufacturers_name) values(@p0, @p1, @p2)", "M" + fx.Tag, Shop, "厂商" + fx.Tag);
+            Exec("insert into s_foundryfirmset(mfsid, shop_code, manufacturers_name) select @p0, @p1, @p2 from dual where not exists (select 1 from s_foundryfirmset where mfsid = @p0)", "M" + fx.Tag, Shop, "厂商" + fx.Tag);
             Exec("insert into s_foundry_projectset(foundry_firmId, shop_code, project_name, makedays) values(@p0, @p1, '相册翻新', 5)", "M" + fx.Tag, Shop);
             InScreen("维修送件", rd =>
             {
@@ -320,7 +337,7 @@ namespace FenlaRa.Tests
                 // 送件：选厂商与代工产品，应回件日 = 送件日 + 制作天数
                 Func<Form, bool> send = op =>
                 {
-                    op.Invoke((Action)(() => { F<ComboBox>(op, "cmb_manuname").SelectedIndex = 0; F<ComboBox>(op, "cmb_fitemname").SelectedIndex = 0; }));
+                    op.Invoke((Action)(() => { F<ComboBox>(op, "cmb_manuname").SelectedIndex = 0; F<ComboBox>(op, "cmb_fitemname").SelectedIndex = F<ComboBox>(op, "cmb_fitemname").FindStringExact("相册翻新"); }));
                     Press(op, "btn_ok_Click");
                     return true;
                 };
