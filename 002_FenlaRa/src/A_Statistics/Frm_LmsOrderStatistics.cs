@@ -508,12 +508,12 @@ namespace FenlaRa.A_Statistics
 					string value2="";
 					if (this.gridView3.GetDataRow(i)["returndate"].ToString()!="")
 					{
-						value2=System.DateTime.ParseExact(this.gridView3.GetDataRow(i)["returndate"].ToString(), "yyyyMMdd", null).ToString("yyyyMMdd");
+						value2=System.Convert.ToDateTime(this.gridView3.GetDataRow(i)["returndate"].ToString()).ToString("yyyyMMdd");
 					}
 					string value3="";
 					if (this.gridView3.GetDataRow(i)["shouldreturndate"].ToString()!="")
 					{
-						value3=System.DateTime.ParseExact(this.gridView3.GetDataRow(i)["shouldreturndate"].ToString(), "yyyyMMdd", null).ToString("yyyyMMdd");
+						value3=System.Convert.ToDateTime(this.gridView3.GetDataRow(i)["shouldreturndate"].ToString()).ToString("yyyyMMdd");
 					}
 					if (text=="退件")
 					{
