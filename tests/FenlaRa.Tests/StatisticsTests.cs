@@ -24,8 +24,8 @@ namespace FenlaRa.Tests
         readonly ClientStartFixture fx;
         readonly ClientStartTests start;
         readonly string order, order2, shop, day;
-        readonly Frm_MainItem main;
-        readonly Frm_StatisticalAnalysis fsa;
+        Frm_MainItem main;
+        Frm_StatisticalAnalysis fsa;
 
         public StatisticsTests(ClientStartFixture fx)
         {
@@ -49,6 +49,13 @@ namespace FenlaRa.Tests
                     "insert into acceptor_address(acceptoraddress_name) select '门店' from dual where not exists (select 1 from acceptor_address); " +
                     "insert into consumption_type(consumption_name) select '套系' from dual where not exists (select 1 from consumption_type)", conn).ExecuteNonQuery();
             }
+            OpenStatistics();
+        }
+
+        /// <summary>Logs in and opens 统计分析 from the main window.</summary>
+        void OpenStatistics()
+        {
+            fsa = null;
             main = (Frm_MainItem)Call(start, "LoginMain");
             UI(() => main.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<Button>().First(b => b.Text == "统计分析").PerformClick());
             fsa = (Frm_StatisticalAnalysis)Wait(f => f is Frm_StatisticalAnalysis);
@@ -56,7 +63,7 @@ namespace FenlaRa.Tests
 
         public void Dispose()
         {
-            fsa.Invoke((Action)fsa.Close);
+            if (!fsa.IsDisposed) fsa.Invoke((Action)fsa.Close);
             Call(start, "Logout", main);
             Sql("update c_functiontable set popedom9=null where gangwei_code=@p0", "G" + fx.Tag);
         }
@@ -290,6 +297,18 @@ namespace FenlaRa.Tests
             Assert.Equal(2, QueryExportEmpty(v).Length);
             Assert.Equal("3", Text(v, "lab_amount"));
             Assert.Equal("￥750.50", Text(v, "lab_money"));
+        }
+
+        [Fact]
+        public void Menu_ShowsTheViewsOfTheOperatorsRights()
+        {
+            fsa.Invoke((Action)fsa.Close);
+            Call(start, "Logout", main);
+            Sql("update c_functiontable set popedom9='1,3,4' where gangwei_code=@p0", "G" + fx.Tag);
+            OpenStatistics();
+            string[] shown = UI(() => new[] { "lab_a01", "lab_a02", "lab_a03", "lab_a04", "lab_a06", "lab_a07", "lab_a08", "lab_a09", "lab_a10", "lab_a11" }
+                .Where(l => Get<Control>(fsa, l).Visible).Select(l => Get<Control>(fsa, l).Text.Trim()).ToArray());
+            Assert.Equal(new[] { "实收明细统计", "摄影订单统计", "销售产品统计" }, shown);
         }
     }
 }
