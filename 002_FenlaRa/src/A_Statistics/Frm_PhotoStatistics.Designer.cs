@@ -90,63 +90,63 @@ namespace FenlaRa.A_Statistics
             // 
             this.super_StartDate.Location = new System.Drawing.Point(84, 16);
             this.super_StartDate.Name = "super_StartDate";
-            this.super_StartDate.Size = new System.Drawing.Size(110, 24);
+            this.super_StartDate.Size = new System.Drawing.Size(100, 24);
             // 
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.Location = new System.Drawing.Point(210, 20);
+            this.label2.Location = new System.Drawing.Point(194, 20);
             this.label2.Name = "label2";
             this.label2.Text = "至";
             // 
             // super_EndDate
             // 
-            this.super_EndDate.Location = new System.Drawing.Point(232, 16);
+            this.super_EndDate.Location = new System.Drawing.Point(216, 16);
             this.super_EndDate.Name = "super_EndDate";
-            this.super_EndDate.Size = new System.Drawing.Size(110, 24);
+            this.super_EndDate.Size = new System.Drawing.Size(100, 24);
             // 
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.Location = new System.Drawing.Point(358, 20);
+            this.label3.Location = new System.Drawing.Point(326, 20);
             this.label3.Name = "label3";
             this.label3.Text = "门店";
             // 
             // look_ShopName
             // 
-            this.look_ShopName.Location = new System.Drawing.Point(394, 16);
+            this.look_ShopName.Location = new System.Drawing.Point(362, 16);
             this.look_ShopName.Name = "look_ShopName";
             this.look_ShopName.Size = new System.Drawing.Size(110, 24);
             // 
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.Location = new System.Drawing.Point(520, 20);
+            this.label4.Location = new System.Drawing.Point(482, 20);
             this.label4.Name = "label4";
             this.label4.Text = "拍照状态";
             // 
             // cmb_photostate
             // 
-            this.cmb_photostate.Location = new System.Drawing.Point(584, 16);
+            this.cmb_photostate.Location = new System.Drawing.Point(546, 16);
             this.cmb_photostate.Name = "cmb_photostate";
             this.cmb_photostate.Size = new System.Drawing.Size(110, 24);
             // 
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.Location = new System.Drawing.Point(710, 20);
+            this.label5.Location = new System.Drawing.Point(666, 20);
             this.label5.Name = "label5";
             this.label5.Text = "搜索";
             // 
             // txt_Search
             // 
-            this.txt_Search.Location = new System.Drawing.Point(746, 16);
+            this.txt_Search.Location = new System.Drawing.Point(702, 16);
             this.txt_Search.Name = "txt_Search";
-            this.txt_Search.Size = new System.Drawing.Size(160, 24);
+            this.txt_Search.Size = new System.Drawing.Size(130, 24);
             // 
             // btn_sel
             // 
-            this.btn_sel.Location = new System.Drawing.Point(922, 12);
+            this.btn_sel.Location = new System.Drawing.Point(842, 12);
             this.btn_sel.Name = "btn_sel";
             this.btn_sel.Size = new System.Drawing.Size(90, 32);
             this.btn_sel.Text = "查询";
@@ -154,7 +154,7 @@ namespace FenlaRa.A_Statistics
             // 
             // btn_DCExcel
             // 
-            this.btn_DCExcel.Location = new System.Drawing.Point(1022, 12);
+            this.btn_DCExcel.Location = new System.Drawing.Point(942, 12);
             this.btn_DCExcel.Name = "btn_DCExcel";
             this.btn_DCExcel.Size = new System.Drawing.Size(90, 32);
             this.btn_DCExcel.Text = "导出Excel";
