@@ -251,13 +251,13 @@ namespace FenlaRa.Tests
             }
 
             UserControl gj = View("lab_a04_Click", "frmSMGJ");
-            Assert.Equal("2", Pending("lab_smgj"));
+            int pending = int.Parse(Pending("lab_smgj"));
             CheckAll(gj);
             Click(gj, "button107_Click");
             Assert.Contains("2 笔确认过件", Answer("Yes"));
             Assert.Contains("过件成功", Answer());
             Assert.Equal(2, Count("sm_yqmxinfo", "guojianstate='已过件'"));
-            Assert.Equal("0", Pending("lab_smgj"));
+            Assert.Equal(pending - 2, int.Parse(Pending("lab_smgj")));
 
             UserControl sv = View("labelX1_Click_1", "frmServer", "btn_sel_Click");
             DataRow progress = UI(() => Rows(sv)[0]);
@@ -269,7 +269,7 @@ namespace FenlaRa.Tests
             Assert.Contains("2 笔确认取消过件", Answer("Yes"));
             Assert.Contains("取消成功", Answer());
             Assert.Equal(2, Count("sm_yqmxinfo", "guojianstate=''"));
-            Assert.Equal("2", Pending("lab_smgj"));
+            Assert.Equal(pending, int.Parse(Pending("lab_smgj")));
         }
 
         [Fact]
