@@ -212,6 +212,7 @@ namespace FenlaRa.A_ShuMa
             this.panel3.Controls.Add(this.label4);
             this.panel3.Controls.Add(this.lab_allscount);
             this.panel3.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.panel3.Font = new System.Drawing.Font("微软雅黑", 10.19469F);
             this.panel3.Size = new System.Drawing.Size(1274, 71);
             this.btn_add.Location = new System.Drawing.Point(25, 19);
             this.btn_add.Size = new System.Drawing.Size(100, 30);
@@ -238,6 +239,7 @@ namespace FenlaRa.A_ShuMa
             this.label17, this.lookUpEdit1, this.labelX16, this.cm_shop, this.date_type, this.superTimeDay1, this.superTimeDay2, this.label2, this.cm_kbstate,
             this.label1, this.txt_order, this.labelX1, this.cm_selstaff, this.btn_sel, this.btn_daorul, this.button101, this.button103, this.lab_count});
             this.panelEx3.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelEx3.Font = new System.Drawing.Font("微软雅黑", 10.19469F);
             this.label17.AutoSize = true;
             this.label17.Location = new System.Drawing.Point(3, 14);
             this.label17.Text = "事 业 部 ：";
