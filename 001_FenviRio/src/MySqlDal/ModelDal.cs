@@ -71,7 +71,8 @@ namespace FenviRio.MySqlDal
         /// <summary>where 为条件(不含 where 关键字),可带 order by</summary>
         public DataSet GetList(string where)
         {
-            string sql = "select * from c_paymentcontent";
+            string sql = "select id,orderId,customerid,payclass,case paytype when 0 then '现金' when 1 then '刷卡' when 2 then '微信' when 3 then '支付宝' when 4 then 'VIP卡' when 5 then '银行转账' when 6 then '信用卡' when 7 then '优惠卷' when 8 then '会员扫码' when 9 then '微信转账' when 10 then '支付宝转账' when 11 then '京东' when 12 then '淘宝' when 13 then '天猫' end as paytype,paymentdate,paymenttime,payment_money,cashierman,fundname,collectmoneynumber,vipcardid,viptype,ourselfresource,othersource,acceptor_address,remarks,"
+                + "case isaudit when 1 then '已核账' else '未核账' end as isaudit,shop_code,shop_name,create_time,isshow,vipuser_id,Wechat_payment,Wechat_payment_mcid,Viprechargemoney,Viprechargecard,suoshu from c_paymentcontent";
             if (!string.IsNullOrWhiteSpace(where))
                 sql += " where " + where;
             return DbHelperMySQL.Query(sql);
@@ -95,12 +96,13 @@ namespace FenviRio.MySqlDal
     public class MoneyRestDal
     {
         /// <summary>
-        /// 按收款记录重算订单的已收、未收:门市(payclass 0)、礼服(1)、化妆(2)
+        /// 按礼服单、化妆单重算礼服、化妆合计,按收款记录重算订单的已收、未收:门市(payclass 0)、礼服(1)、化妆(2)
         /// </summary>
         public bool restmoney(string orderid)
         {
             string paid = "(select ifnull(sum(payment_money),0) from c_paymentcontent where orderId=@orderId and payclass={0})";
-            string sql = "update c_customerorder set payment_money=" + string.Format(paid, 0) + ", nopayment_money=ifnull(total_money,0)-payment_money"
+            string sql = "update c_customerorder set dresstotal=(select ifnull(sum(dress_price),0) from c_customerdress where orderId=@orderId)"
+                + ", makeuptotal=(select ifnull(sum(makeup_money),0) from c_customermakeup where orderId=@orderId), payment_money=" + string.Format(paid, 0) + ", nopayment_money=ifnull(total_money,0)-payment_money"
                 + ", dresspay=" + string.Format(paid, 1) + ", dressnonpay=ifnull(dresstotal,0)-dresspay"
                 + ", makeuppay=" + string.Format(paid, 2) + ", makeupnonpay=ifnull(makeuptotal,0)-makeuppay where orderId=@orderId";
             return DbHelperMySQL.ExecuteSql(sql, new MySqlParameter("@orderId", orderid)) > 0;
