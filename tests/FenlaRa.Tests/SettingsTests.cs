@@ -57,6 +57,13 @@ namespace FenlaRa.Tests
             Ui(() => Application.DoEvents());
         }
 
+        /// <summary>选中表格里某列为 text 的那一行（同店还有别的测试类留下的行）</summary>
+        void Focus(object o, string view, string column, string text)
+        {
+            var gv = F<DevExpress.XtraGrid.Views.Grid.GridView>(o, view);
+            Focus(o, view, Ui(() => Enumerable.Range(0, gv.DataRowCount).First(i => gv.GetDataRow(i)[column].ToString() == text)));
+        }
+
         /// <summary>在界面线程按下处理方法；依次回答它弹出的消息框（默认确定），返回各消息框的文字</summary>
         string Press(object target, string handler, params DialogResult[] answers)
         {
@@ -159,24 +166,30 @@ namespace FenlaRa.Tests
             {
                 // 有 N2 权限时门市设定随窗口打开
                 A_SetItem item = F<A_SetItem>(set, "frmMenshi");
-                Text(item, "textEdit13", "取件点" + fx.Tag);
+                long others = Count("select count(*) from s_taktable where shop_code = @p0", Shop);
+                Text(item, "textEdit13", "设定取件点" + fx.Tag);
                 Assert.Contains("新增成功", Press(item, "button106_Click"));
                 Assert.Contains("数据已存在", Press(item, "button106_Click"));
                 Text(item, "textEdit13", " ");
                 Assert.Contains("请输入取件点", Press(item, "button106_Click"));
-                Assert.Equal(1, Count("select count(*) from s_taktable where shop_code = @p0 and takaddress = @p1", Shop, "取件点" + fx.Tag));
+                Assert.Equal(1, Count("select count(*) from s_taktable where shop_code = @p0 and takaddress = @p1", Shop, "设定取件点" + fx.Tag));
 
-                Focus(item, "gridView3", 0);
-                Text(item, "textEdit13", "新取件点" + fx.Tag);
+                Focus(item, "gridView3", "takaddress", "设定取件点" + fx.Tag);
+                Text(item, "textEdit13", "新设定取件点" + fx.Tag);
                 Assert.Contains("修改成功", Press(item, "button105_Click"));
-                Assert.Equal(1, Count("select count(*) from s_taktable where shop_code = @p0 and takaddress = @p1", Shop, "新取件点" + fx.Tag));
+                Assert.Equal(1, Count("select count(*) from s_taktable where shop_code = @p0 and takaddress = @p1", Shop, "新设定取件点" + fx.Tag));
                 Assert.Contains("删除成功", Press(item, "button104_Click"));
-                Assert.Equal(0, Count("select count(*) from s_taktable where shop_code = @p0", Shop));
+                Assert.Equal(others, Count("select count(*) from s_taktable where shop_code = @p0", Shop));
 
                 // 子类别，再在消费项目里选它作类别
+                Ui(() => F<DevExpress.XtraEditors.RadioGroup>(item, "radioGroup1").EditValue = "摄影");
                 Text(item, "textEdit2", "精修" + fx.Tag);
                 Assert.Contains("新增成功", Press(item, "button103_Click"));
-                PressDialog<Frm_ConsumeType>(item, "simpleButton1_Click", d => d.Choose());
+                PressDialog<Frm_ConsumeType>(item, "simpleButton1_Click", d =>
+                {
+                    d.dgv_type.CurrentCell = d.dgv_type.Rows.Cast<DataGridViewRow>().First(r => r.Cells["ckssubtype"].Value.ToString() == "精修" + fx.Tag).Cells["ckssubtype"];
+                    d.Choose();
+                });
                 Assert.Equal("摄影 ->> 精修" + fx.Tag, Ui(() => F<Control>(item, "textEdit19").Text));
             });
         }
@@ -207,7 +220,7 @@ namespace FenlaRa.Tests
         [Fact]
         public void DressSettings_Kind_DressWithPicture_BrowseImage_ImportFolder()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "dress" + fx.Tag) + "/";
+            string dir = Path.Combine(Path.GetTempPath(), "dressset" + fx.Tag) + "/";
             string fdid = ("A" + fx.Tag).ToUpper();
             Directory.CreateDirectory(dir);
             FenlaRa.ContractClient.Client.Instance.Config.DressPath = dir;
@@ -249,10 +262,11 @@ namespace FenlaRa.Tests
             InSystemSet(set =>
             {
                 Frm_PostProductionSet pps = Page<Frm_PostProductionSet>(set, "lab_a05_Click", "frmPPS");
+                Text(pps, "txt_sendtype", "");
                 Assert.Contains("请填写取件类型", Press(pps, "btn_ty_add_Click"));
-                Text(pps, "txt_sendtype", "快递" + fx.Tag);
+                Text(pps, "txt_sendtype", "自取" + fx.Tag);
                 Press(pps, "btn_ty_add_Click");
-                Assert.Equal(1, Count("select count(*) from s_sendtypeset where shop_code = @p0 and sendtype = @p1", Shop, "快递" + fx.Tag));
+                Assert.Equal(1, Count("select count(*) from s_sendtypeset where shop_code = @p0 and sendtype = @p1", Shop, "自取" + fx.Tag));
 
                 // 代工厂商，再给它加一个代工产品
                 PressDialog<Frm_PostProduction_left>(pps, "button1018_Click", d =>
@@ -312,17 +326,19 @@ namespace FenlaRa.Tests
             {
                 Frm_VipDiscount vip = Page<Frm_VipDiscount>(set, "labelX2_Click", "frmVipDis");
                 SetTableGrid grid = vip.Discounts;
-                string r = Ui(() =>
+                long others = Count("select count(*) from s_vipdiscount where shop_code = @p0", Shop);
+                Assert.Equal("新增成功！", Ui(() =>
                 {
-                    grid.Edits[0].Text = "金卡" + fx.Tag;
+                    grid.Edits[0].Text = "银卡" + fx.Tag;
                     grid.Edits[1].Text = "0.8";
-                    return grid.AddRow() + grid.AddRow();
-                });
-                Assert.Equal("新增成功！名称已存在！", r);
+                    return grid.AddRow();
+                }));
+                Focus(grid, "view", "discount_name", "银卡" + fx.Tag);
+                Assert.Equal("名称已存在！", Ui(() => grid.AddRow()));
                 Assert.Equal("修改成功！", Ui(() => { grid.Edits[1].Text = "0.7"; return grid.UpdateRow(); }));
-                Assert.Equal(1, Count("select count(*) from s_vipdiscount where shop_code = @p0 and discount_name = @p1 and discount = 0.7", Shop, "金卡" + fx.Tag));
+                Assert.Equal(1, Count("select count(*) from s_vipdiscount where shop_code = @p0 and discount_name = @p1 and discount = 0.7", Shop, "银卡" + fx.Tag));
                 Assert.Equal("删除成功！", Ui(() => grid.DeleteRow()));
-                Assert.Equal(0, Count("select count(*) from s_vipdiscount where shop_code = @p0", Shop));
+                Assert.Equal(others, Count("select count(*) from s_vipdiscount where shop_code = @p0", Shop));
 
                 Frm_RemindSet remind = Page<Frm_RemindSet>(set, "labelX1_Click", "frmRem");
                 Assert.Equal("请勾选要提醒的员工！", Ui(() => remind.SetRemind()));
