@@ -236,7 +236,7 @@ namespace FenviRio.Service
                     // data outer-joined, so those fields can be empty. The rule conditions are
                     // appended after "where 1=1".
                     string sqll = @"select DISTINCT a.customerid,a.mname,a.mphone,a.wname,a.wphone,a.bbname,a.bbithdate,
-                                b.targetdate,b.orderId,b.getDate,
+                                b.targetdate,b.orderId,b.getDate,b.storeconsuitant1,b.storeconsuitant2,
                                 p.photodate,p.phototime,p.cameraman,
                                 s.selectday,s.selectTime,s.selectman 
                                 from c_customerinfo a join c_customerorder b on a.customerid=b.customerid 
