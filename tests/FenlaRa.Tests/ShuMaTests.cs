@@ -302,5 +302,23 @@ namespace FenlaRa.Tests
                 ClientStartFixture.WaitFor(() => Count(t[5]) == 0);
             }
         }
+        [Fact]
+        public void Proofing_DeletingTheLatestRecord_MarksTheEarlierOneLast()
+        {
+            fsm = OpenShuMa();
+            UserControl kb = View("labelX1_Click", "frmKB");
+            string yesterday = DateTime.Today.AddDays(-1).ToString("yyyy-MM-dd"), today = DateTime.Today.ToString("yyyy-MM-dd");
+            foreach (string day in new[] { yesterday, today })
+            {
+                Focus(kb, 0);
+                Assert.Contains("操作成功", Save(kb, "btn_add_Click", "superTimeDay1", day));
+            }
+            Assert.Equal(today, Scalar("select kanbanday from sm_kanbaninfo where orderId=@p0 and islast=1", order));
+            Focus(kb, UI(() => Array.FindIndex(Rows(kb), r => r["kanbanday"].ToString() == today)));
+            Click(kb, "btn_cancels_Click");
+            Answer("OK");
+            ClientStartFixture.WaitFor(() => Count("sm_kanbaninfo", "islast=1") == 1);
+            Assert.Equal(yesterday, Scalar("select kanbanday from sm_kanbaninfo where orderId=@p0", order));
+        }
     }
 }
