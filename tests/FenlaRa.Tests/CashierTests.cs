@@ -15,6 +15,7 @@ using FenviRio;
 using FenviRio.DBUtility;
 using MySql.Data.MySqlClient;
 using Xunit;
+using static FenlaRa.Tests.ClientTest;
 
 namespace FenlaRa.Tests
 {
@@ -58,20 +59,10 @@ namespace FenlaRa.Tests
         string Card { get { return "V" + fx.Tag; } }
         string Other { get { return "业绩" + fx.Tag; } }
 
-        static void Exec(string sql, params object[] args)
-        {
-            DbHelperMySQL.ExecuteSql(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray());
-        }
-
         static DataRow Row(string sql, params object[] args)
         {
             DataTable t = DbHelperMySQL.Query(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray()).Tables[0];
             return t.Rows.Count == 0 ? null : t.Rows[0];
-        }
-
-        static long Count(string sql, params object[] args)
-        {
-            return Convert.ToInt64(Row(sql, args)[0]);
         }
 
         /// <summary>新订单：门市总额 total，礼服 800，化妆 500，门市顾问 1 为登录员工</summary>
@@ -84,26 +75,6 @@ namespace FenlaRa.Tests
             Exec("insert into c_customerdress(orderId, dress_price) values(@p0, 800)", id);
             Exec("insert into c_customermakeup(orderId, makeup_money) values(@p0, 500)", id);
             return id;
-        }
-
-        static T F<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, All | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(name);
-        }
-
-        T Ui<T>(Func<T> f)
-        {
-            return (T)fx.Login.Invoke(f);
-        }
-
-        void Ui(Action a)
-        {
-            fx.Login.Invoke(a);
         }
 
         /// <summary>在界面线程按下处理方法（不等它结束）</summary>
@@ -154,7 +125,7 @@ namespace FenlaRa.Tests
         /// </summary>
         void AtCashier(string orderId, Action<Frm_Receivables> job, bool bySearch = true)
         {
-            Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
+            fx.Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
             Begin(fx.Login, "btn_login_Click");
             ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_MainItem>().Any(f => f.Visible) && !fx.Login.Visible);
             Frm_MainItem main = Application.OpenForms.OfType<Frm_MainItem>().First(f => f.Visible);
@@ -162,12 +133,12 @@ namespace FenlaRa.Tests
             IAsyncResult open = null;
             try
             {
-                Ui(() => F<Panel>(main, "pan_menu").Controls.OfType<Button>().Single(b => b.Text == "收款工作").PerformClick());
+                fx.Ui(() => F<Panel>(main, "pan_menu").Controls.OfType<Button>().Single(b => b.Text == "收款工作").PerformClick());
                 info = Dialog<Frm_ReceivablesInfo>();
                 Frm_Receivables frm;
                 if (bySearch)
                 {
-                    Ui(() => F<Control>(info, "txt_Search").Text = orderId);
+                    fx.Ui(() => F<Control>(info, "txt_Search").Text = orderId);
                     open = Begin(info, "txt_Search_KeyDown", new KeyEventArgs(Keys.Return));
                     frm = Dialog<Frm_Receivables>();
                 }
@@ -175,7 +146,7 @@ namespace FenlaRa.Tests
                 {
                     open = Begin(info, "btn_menshi_Click");
                     frm = Dialog<Frm_ReceivableOrderInfo>();
-                    Ui(() => F<Control>(frm, "txt_selinfo").Text = orderId);
+                    fx.Ui(() => F<Control>(frm, "txt_selinfo").Text = orderId);
                     Press(frm, "txt_selinfo_KeyDown", new KeyEventArgs(Keys.Return));
                 }
                 job(frm);
@@ -186,7 +157,7 @@ namespace FenlaRa.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible && f != fx.Login && f != main && f != info).Reverse().ToList())
                     f.BeginInvoke((Action)f.Close);
                 if (open != null) Answer(open);
-                if (info != null) Ui(() => info.Close());
+                if (info != null) fx.Ui(() => info.Close());
                 Press(main, "btn_logout_Click");
                 ClientStartFixture.WaitFor(() => fx.Login.Visible);
             }
@@ -195,7 +166,7 @@ namespace FenlaRa.Tests
         /// <summary>收款单：款项前期款、支付方式、金额；离开金额框时业绩第一行为门市顾问全额</summary>
         void Fill(Form dlg, string payType, string money)
         {
-            Ui(() =>
+            fx.Ui(() =>
             {
                 F<Control>(dlg, "cmb_collectmoney").Text = "前期款";
                 F<Control>(dlg, "cmb_payType").Text = payType;
@@ -206,7 +177,7 @@ namespace FenlaRa.Tests
 
         Frm_BDControlYJ YeJi(Form dlg, int i)
         {
-            return (Frm_BDControlYJ)Ui(() => F<Panel>(dlg, "panel3").Controls[i]);
+            return (Frm_BDControlYJ)fx.Ui(() => F<Panel>(dlg, "panel3").Controls[i]);
         }
 
         DataRow Order(string id)
@@ -229,8 +200,8 @@ namespace FenlaRa.Tests
                 Assert.Equal(1, Count("select count(*) from c_paymentcontent where orderId = @p0 and payclass = 0 and paytype = 0 and payment_money = 500 and fundname = '前期款' and cashierman = @p1", order, fx.Staff));
                 Assert.Equal(500m, Order(order)["payment_money"]);
                 Assert.Equal(2500m, Order(order)["nopayment_money"]);
-                Assert.Equal("2500.00", Ui(() => F<Label>(frm, "lab_m_4").Text));
-                DataTable rows = Ui(() => (DataTable)F<DevExpress.XtraGrid.GridControl>(frm, "dgvMsPayInfo").DataSource);
+                Assert.Equal("2500.00", fx.Ui(() => F<Label>(frm, "lab_m_4").Text));
+                DataTable rows = fx.Ui(() => (DataTable)F<DevExpress.XtraGrid.GridControl>(frm, "dgvMsPayInfo").DataSource);
                 Assert.Equal("现金", rows.Rows[0]["paytype"]);
             });
         }
@@ -241,12 +212,12 @@ namespace FenlaRa.Tests
             string order = NewOrder(3000);
             AtCashier(order, frm =>
             {
-                Ui(() => F<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPageIndex = 1);
+                fx.Ui(() => F<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPageIndex = 1);
                 IAsyncResult add = Begin(frm, "btn_dressSK_Click");
                 Frm_ReceivableOrder dlg = Dialog<Frm_ReceivableOrder>();
                 Fill(dlg, "刷卡", "300");
                 Assert.Contains("请选择刷卡银行", Press(dlg, "btn_add_Click"));
-                Ui(() => F<Control>(dlg, "cm_bank").Text = "工商银行");
+                fx.Ui(() => F<Control>(dlg, "cm_bank").Text = "工商银行");
                 Assert.Contains("收款成功", Press(dlg, "btn_add_Click"));
                 Answer(add);
                 Assert.Equal(1, Count("select count(*) from c_paymentcontent where orderId = @p0 and payclass = 1 and paytype = 1 and vipcardid = '工商银行'", order));
@@ -264,12 +235,12 @@ namespace FenlaRa.Tests
                 IAsyncResult add = Begin(frm, "btn_add_Click");
                 Frm_ReceivableOrder dlg = Dialog<Frm_ReceivableOrder>();
                 Fill(dlg, "VIP卡", "300");
-                Ui(() => { F<Control>(dlg, "txt_vipcard").Text = Card; F<Control>(dlg, "txt_vippwd").Text = "654321"; });
+                fx.Ui(() => { F<Control>(dlg, "txt_vipcard").Text = Card; F<Control>(dlg, "txt_vippwd").Text = "654321"; });
                 Assert.Contains("VIP卡号或者密码错误", Press(dlg, "btn_add_Click"));
-                Ui(() => { F<Control>(dlg, "txt_vippwd").Text = "123456"; F<Control>(dlg, "txt_money").Text = "5000"; });
+                fx.Ui(() => { F<Control>(dlg, "txt_vippwd").Text = "123456"; F<Control>(dlg, "txt_money").Text = "5000"; });
                 Assert.Contains("余额不足", Press(dlg, "btn_add_Click"));
                 Assert.Equal(0, Count("select count(*) from c_paymentcontent where orderId = @p0", order));
-                Ui(() => F<Control>(dlg, "txt_money").Text = "300");
+                fx.Ui(() => F<Control>(dlg, "txt_money").Text = "300");
                 Assert.Contains("收款成功", Press(dlg, "btn_add_Click", DialogResult.Yes));
                 Answer(add);
                 Assert.Equal(1, Count("select count(*) from c_paymentcontent where orderId = @p0 and paytype = 4 and Viprechargecard = @p1 and Viprechargemoney = -300", order, Card));
@@ -286,9 +257,9 @@ namespace FenlaRa.Tests
             {
                 IAsyncResult add = Begin(frm, "button102_Click");
                 Frm_ReceivableCoupon dlg = Dialog<Frm_ReceivableCoupon>();
-                Ui(() => { F<Control>(dlg, "cmb_collectmoney").Text = "前期款"; F<Control>(dlg, "txt_money").Text = "200"; });
+                fx.Ui(() => { F<Control>(dlg, "cmb_collectmoney").Text = "前期款"; F<Control>(dlg, "txt_money").Text = "200"; });
                 Assert.Contains("请填写优惠卷号", Press(dlg, "btn_add_Click"));
-                Ui(() => F<Control>(dlg, "txt_coupon").Text = "Q" + fx.Tag);
+                fx.Ui(() => F<Control>(dlg, "txt_coupon").Text = "Q" + fx.Tag);
                 Press(dlg, "btn_add_Click");
                 Answer(add);
                 Assert.Equal(1, Count("select count(*) from c_paymentcontent where orderId = @p0 and paytype = 7 and vipcardid = @p1 and payment_money = 200", order, "Q" + fx.Tag));
@@ -312,8 +283,8 @@ namespace FenlaRa.Tests
 
                 IAsyncResult edit = Begin(frm, "btn_menshi_update_Click");
                 dlg = Dialog<Frm_ReceivableOrder>();
-                Assert.Equal(500m, decimal.Parse(Ui(() => F<Control>(dlg, "txt_money").Text)));
-                Ui(() => F<Control>(dlg, "txt_money").Text = "800");
+                Assert.Equal(500m, decimal.Parse(fx.Ui(() => F<Control>(dlg, "txt_money").Text)));
+                fx.Ui(() => F<Control>(dlg, "txt_money").Text = "800");
                 Assert.Contains("修改成功", Press(dlg, "btn_add_Click", DialogResult.Yes));
                 Answer(edit);
                 Assert.Equal(800m, Order(order)["payment_money"]);
@@ -343,17 +314,17 @@ namespace FenlaRa.Tests
         {
             AtCashier(NewOrder(3000), frm =>
             {
-                Ui(() => F<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPageIndex = 3);
+                fx.Ui(() => F<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPageIndex = 3);
                 Assert.Contains("不是会员", Press(frm, "button109_Click"));
             });
             string order = NewOrder(3000, Card);
             AtCashier(order, frm =>
             {
-                Ui(() => F<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPageIndex = 3);
+                fx.Ui(() => F<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPageIndex = 3);
                 IAsyncResult add = Begin(frm, "button109_Click");
                 Frm_VipChongZhi dlg = Dialog<Frm_VipChongZhi>();
-                ClientStartFixture.WaitFor(() => Ui(() => F<Control>(dlg, "txt_cardid").Text) == Card);
-                Ui(() =>
+                ClientStartFixture.WaitFor(() => fx.Ui(() => F<Control>(dlg, "txt_cardid").Text) == Card);
+                fx.Ui(() =>
                 {
                     F<Control>(dlg, "cmb_collectmoney").Text = "前期款";
                     F<Control>(dlg, "cmb_payType").Text = "现金";
@@ -364,7 +335,7 @@ namespace FenlaRa.Tests
                 Answer(add);
                 Assert.Equal(1, Count("select count(*) from c_paymentcontent where orderId = @p0 and payclass = 3 and payment_money = 900 and Viprechargemoney = 1000 and Viprechargecard = @p1", order, Card));
                 Assert.Equal(Row("select sum(Viprechargemoney) from c_paymentcontent where Viprechargecard = @p0", Card)[0], Row("select cardmoney from c_vipcardinfo where cardid = @p0", Card)[0]);
-                Assert.Equal("1000.00", Ui(() => F<Label>(frm, "label3").Text));
+                Assert.Equal("1000.00", fx.Ui(() => F<Label>(frm, "label3").Text));
             });
         }
 
@@ -379,9 +350,9 @@ namespace FenlaRa.Tests
                 Fill(dlg, "微信", "100");
                 IAsyncResult pay = Begin(dlg, "btn_weiCode_Click");
                 Frm_QRcode qr = Dialog<Frm_QRcode>();
-                Assert.StartsWith("weixin://", Ui(() => F<Control>(qr, "barCodeControl1").Text));
+                Assert.StartsWith("weixin://", fx.Ui(() => F<Control>(qr, "barCodeControl1").Text));
                 Thread.Sleep(4000);
-                Assert.True(Ui(() => qr.Visible));
+                Assert.True(fx.Ui(() => qr.Visible));
                 Assert.Equal(0, Count("select count(*) from c_paymentcontent where orderId = @p0", order));
 
                 string no = F<string>(qr, "_order_no");
@@ -413,7 +384,7 @@ namespace FenlaRa.Tests
                 DataTable pays = F<DataTable>(io, "dt_Pay");
                 Assert.Equal(new object[] { 500m, "现金" }, new[] { pays.Rows[0]["payment_money"], pays.Rows[0]["paytype"] });
                 // 3 只打印付款情况：没有报表文件时打印原始报表，预览窗关掉后结束
-                Ui(() => F<Control>(io, "txt_Value").Text = "3");
+                fx.Ui(() => F<Control>(io, "txt_Value").Text = "3");
                 IAsyncResult ok = Begin(io, "btn_add_Click");
                 string texts = "";
                 List<string> previews = new List<string>();
@@ -438,7 +409,7 @@ namespace FenlaRa.Tests
                 Answer(ok);
                 Assert.Contains("未能找到报表文件", texts);
                 Assert.Single(previews);
-                Ui(() => io.Close());
+                fx.Ui(() => io.Close());
                 Answer(print);
             });
         }
@@ -452,10 +423,10 @@ namespace FenlaRa.Tests
                 IAsyncResult add = Begin(frm, "btn_add_Click");
                 Frm_ReceivableOrder dlg = Dialog<Frm_ReceivableOrder>();
                 Fill(dlg, "现金", "1000");
-                Assert.Equal(fx.Staff, Ui(() => YeJi(dlg, 0).cmd_P.Text));
-                Ui(() => { YeJi(dlg, 0).txt_money.Text = "1200"; });
+                Assert.Equal(fx.Staff, fx.Ui(() => YeJi(dlg, 0).cmd_P.Text));
+                fx.Ui(() => { YeJi(dlg, 0).txt_money.Text = "1200"; });
                 Assert.Contains("业绩金额不能大于收款金额", Press(dlg, "btn_add_Click"));
-                Ui(() =>
+                fx.Ui(() =>
                 {
                     YeJi(dlg, 0).txt_bfb.Text = "60";
                     YeJi(dlg, 1).cmb_dp.Text = "门市部";
@@ -483,7 +454,7 @@ namespace FenlaRa.Tests
 
                 // 双击收款行
                 var grid = F<DevExpress.XtraGrid.GridControl>(frm, "dgvMsPayInfo");
-                Point p = Ui(() =>
+                Point p = fx.Ui(() =>
                 {
                     DataGridView g = grid.Controls.OfType<DataGridView>().First();
                     Rectangle r = g.GetCellDisplayRectangle(0, 0, false);
@@ -491,8 +462,8 @@ namespace FenlaRa.Tests
                 });
                 IAsyncResult dbl = Begin(frm, "gv_menshi_MouseDown", new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0));
                 Frm_YeJiUpdate upd = Dialog<Frm_YeJiUpdate>();
-                ClientStartFixture.WaitFor(() => Ui(() => YeJi(upd, 0).cmd_P.Text) == fx.Staff);
-                Ui(() =>
+                ClientStartFixture.WaitFor(() => fx.Ui(() => YeJi(upd, 0).cmd_P.Text) == fx.Staff);
+                fx.Ui(() =>
                 {
                     YeJi(upd, 0).txt_money.Text = "200";
                     YeJi(upd, 1).cmd_P.Text = Other;

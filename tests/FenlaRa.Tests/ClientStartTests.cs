@@ -34,6 +34,9 @@ namespace FenlaRa.Tests
         public string WebUrl;
         public Frm_Login Login;
 
+        public T Ui<T>(Func<T> f) { return (T)Login.Invoke(f); }
+        public void Ui(Action a) { Login.Invoke(a); }
+
         static AbstractServerService[] Services
         {
             get { return new AbstractServerService[] { ClientService.Instance, OperationService.Instance, MessageSendService.Instance, ErpClientService.Instance, SpClientService.Instance }; }

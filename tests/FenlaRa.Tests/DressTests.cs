@@ -14,6 +14,7 @@ using FenlaRa.ContractClient;
 using FenviRio.DBUtility;
 using MySql.Data.MySqlClient;
 using Xunit;
+using static FenlaRa.Tests.ClientTest;
 
 namespace FenlaRa.Tests
 {
@@ -33,20 +34,6 @@ namespace FenlaRa.Tests
         }
 
         string Shop { get { return "S" + fx.Tag; } }
-        static string Day(int days) { return DateTime.Today.AddDays(days).ToString("yyyyMMdd"); }
-
-        static T F<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, All | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        void Ui(Action a) { fx.Login.Invoke(a); }
-
         /// <summary>
         /// 在界面线程执行 act；弹出的消息框依次按 answers 回答（之后为 Yes/OK），其他弹出的窗体交给 dialog（不处理就取消）；返回消息框文字
         /// </summary>
@@ -84,11 +71,6 @@ namespace FenlaRa.Tests
             return Run(() => target.GetType().GetMethod(handler, All).Invoke(target, new object[] { null, EventArgs.Empty }), dialog, answers);
         }
 
-        static void Exec(string sql, params object[] args)
-        {
-            DbHelperMySQL.ExecuteSql(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray());
-        }
-
         static DataTable Query(string sql, params object[] args)
         {
             return DbHelperMySQL.Query(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray()).Tables[0];
@@ -123,20 +105,20 @@ namespace FenlaRa.Tests
                 new MySqlCommand("update staff set work_type = ',MS,LFMS,' where staffnumber = '" + fx.Number + "'", conn).ExecuteNonQuery();
             }
             Client.Instance.ShopStaff = new DataSet();
-            Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
+            fx.Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
             fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", All).Invoke(fx.Login, new object[] { null, null })));
             ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_MainItem>().Any(f => f.Visible) && !fx.Login.Visible);
             Frm_MainItem main = Application.OpenForms.OfType<Frm_MainItem>().First(f => f.Visible);
             T screen = null;
             try
             {
-                Ui(() => F<Panel>(main, "pan_menu").Controls.OfType<Button>().Single(b => b.Text == entry).PerformClick());
+                fx.Ui(() => F<Panel>(main, "pan_menu").Controls.OfType<Button>().Single(b => b.Text == entry).PerformClick());
                 ClientStartFixture.WaitFor(() => (screen = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
                 job(screen);
             }
             finally
             {
-                if (screen != null) Ui(() => screen.Close());
+                if (screen != null) fx.Ui(() => screen.Close());
                 main.Invoke((Action)(() => typeof(Frm_MainItem).GetMethod("btn_logout_Click", All).Invoke(main, new object[] { null, null })));
                 ClientStartFixture.WaitFor(() => fx.Login.Visible);
             }
@@ -171,7 +153,7 @@ namespace FenlaRa.Tests
             {
                 if (!(f is Frm_DressOrder)) return false;
                 job((Frm_DressOrder)f);
-                Ui(() => f.Close());
+                fx.Ui(() => f.Close());
                 return true;
             });
         }
@@ -193,7 +175,7 @@ namespace FenlaRa.Tests
                 DataTable sum = (DataTable)F<DevExpress.XtraCharts.ChartControl>(work, "chartControl2").DataSource;
                 Assert.True(Convert.ToInt32(sum.Rows[0]["value"]) >= 1);
                 Assert.StartsWith("挑选客户 [", F<DevExpress.XtraTab.XtraTabPage>(work, "xtraTabPage1").Text);
-                Ui(() => tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(work, "xtraTabPage1"));
+                fx.Ui(() => tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(work, "xtraTabPage1"));
                 Assert.Contains(now, Orders(view));
 
                 Click(work, "bt_currentMonth_Click", null);
@@ -201,12 +183,12 @@ namespace FenlaRa.Tests
                 Assert.DoesNotContain(later, Source(work, "gridControl2").Rows.Cast<DataRow>().Select(r => r["orderId"].ToString()));
 
                 // 范围：70-75 天后，归还页只有归还日在其中的
-                Ui(() => { F<DevExpress.XtraEditors.DateEdit>(work, "dateEdit3").DateTime = DateTime.Today.AddDays(70); F<DevExpress.XtraEditors.DateEdit>(work, "dateEdit4").DateTime = DateTime.Today.AddDays(75); });
+                fx.Ui(() => { F<DevExpress.XtraEditors.DateEdit>(work, "dateEdit3").DateTime = DateTime.Today.AddDays(70); F<DevExpress.XtraEditors.DateEdit>(work, "dateEdit4").DateTime = DateTime.Today.AddDays(75); });
                 Click(work, "bt_search_Click", null);
-                Ui(() => tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(work, "xtraTabPage3"));
+                fx.Ui(() => tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(work, "xtraTabPage3"));
                 Assert.Contains(later, Orders(view));
                 Assert.DoesNotContain(now, Orders(view));
-                Ui(() => tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(work, "xtraTabPage2"));
+                fx.Ui(() => tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(work, "xtraTabPage2"));
                 Assert.DoesNotContain(later, Orders(view));
             });
         }
@@ -218,9 +200,9 @@ namespace FenlaRa.Tests
             NewDress(order, Day(-200), "", "");
             InScreen<Frm_DressWork>("礼服工作", work =>
             {
-                Ui(() => F<Control>(work, "textEdit2").Text = "女" + order.Substring(0, order.Length - 1));
+                fx.Ui(() => F<Control>(work, "textEdit2").Text = "女" + order.Substring(0, order.Length - 1));
                 Click(work, "bt_search2_Click", null);
-                Ui(() => F<DevExpress.XtraTab.XtraTabControl>(work, "xtraTabControl1").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(work, "Tab_Alllf"));
+                fx.Ui(() => F<DevExpress.XtraTab.XtraTabControl>(work, "xtraTabControl1").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(work, "Tab_Alllf"));
                 Assert.Contains(order, Orders(F<DevExpress.XtraGrid.Views.Grid.GridView>(work, "gridView2")));
                 Assert.StartsWith("礼服全部客户 [", F<DevExpress.XtraTab.XtraTabPage>(work, "Tab_Alllf").Text);
             });
@@ -230,7 +212,7 @@ namespace FenlaRa.Tests
         string Save(Form f, string handler, params DialogResult[] answers)
         {
             string text = Click(f, handler, null, answers);
-            if (!f.IsDisposed && f.Visible) Ui(() => f.Close());
+            if (!f.IsDisposed && f.Visible) fx.Ui(() => f.Close());
             return text;
         }
 
@@ -244,7 +226,7 @@ namespace FenlaRa.Tests
             {
                 Click(dress, "btn_add_Click", f =>
                 {
-                    Ui(() =>
+                    fx.Ui(() =>
                     {
                         F<DevExpress.XtraEditors.LookUpEdit>(f, "cm_danju").EditValue = danju;
                         F<DevExpress.XtraEditors.LookUpEdit>(f, "cm_mishu").EditValue = fx.Number;
@@ -258,7 +240,7 @@ namespace FenlaRa.Tests
                 Assert.Equal(1, F<DevExpress.XtraGrid.Views.Grid.GridView>(dress, "gv_dress").DataRowCount);
                 Click(dress, "btn_edit_Click", f =>
                 {
-                    Ui(() => F<DevExpress.XtraEditors.TextEdit>(f, "txt_dress_price").EditValue = "1000");
+                    fx.Ui(() => F<DevExpress.XtraEditors.TextEdit>(f, "txt_dress_price").EditValue = "1000");
                     Save(f, "button101_Click");
                     return true;
                 });
@@ -285,9 +267,9 @@ namespace FenlaRa.Tests
             string refused = "";
             InScreen<Frm_DressWork>("礼服工作", work => InDressOrder(work, order, dress => Click(dress, "btn_add_Click", f =>
             {
-                Ui(() => { F<DevExpress.XtraEditors.LookUpEdit>(f, "cm_danju").EditValue = danju; F<Control>(f, "txt_dress_size").Text = "S"; });
+                fx.Ui(() => { F<DevExpress.XtraEditors.LookUpEdit>(f, "cm_danju").EditValue = danju; F<Control>(f, "txt_dress_size").Text = "S"; });
                 refused = Click(f, "button101_Click", null);
-                Ui(() =>
+                fx.Ui(() =>
                 {
                     F<DevExpress.XtraEditors.LookUpEdit>(f, "cm_mishu").EditValue = fx.Number;
                     F<DevExpress.XtraEditors.DateEdit>(f, "superTimeDay2").DateTime = DateTime.Today.AddDays(5);
@@ -315,7 +297,7 @@ namespace FenlaRa.Tests
             Func<string, Func<Form, bool>> pick = text => f =>
             {
                 if (!(f is Frm_SelDressPhoto)) return false;
-                Ui(() => F<TextBox>(f, "txt_search").Text = fdid);
+                fx.Ui(() => F<TextBox>(f, "txt_search").Text = fdid);
                 Run(() => f.GetType().GetMethod("SearchDress", All).Invoke(f, null), null);
                 Assert.NotNull(F<PictureBox>(f, "pic_dress").Image);
                 Assert.Contains(text, Save(f, "btn_add_Click") + F<Label>(f, "lab_info").Text);
@@ -325,7 +307,7 @@ namespace FenlaRa.Tests
             {
                 InDressOrder(work, a, dress => Click(dress, "btn_dress_Click", pick("登记成功")));
                 InDressOrder(work, b, dress => Click(dress, "btn_dress_Click", pick("与单号:" + a)));
-                Ui(() =>
+                fx.Ui(() =>
                 {
                     F<DevExpress.XtraEditors.DateEdit>(work, "dateEdit1").DateTime = DateTime.Today.AddDays(1);
                     F<DevExpress.XtraEditors.DateEdit>(work, "dateEdit2").DateTime = DateTime.Today.AddDays(2);
@@ -357,7 +339,7 @@ namespace FenlaRa.Tests
         {
             InScreen<Frm_MakeUpOrder>("化妆单据", screen =>
             {
-                Ui(() => F<TextBox>(screen, "txt_search").Text = order);
+                fx.Ui(() => F<TextBox>(screen, "txt_search").Text = order);
                 Run(() => screen.GetType().GetMethod("SearchOrder", All).Invoke(screen, null), null);
                 job(screen);
             });
@@ -370,7 +352,7 @@ namespace FenlaRa.Tests
             Seed(out order, out doc);
             Func<Form, bool> add = f =>
             {
-                Ui(() =>
+                fx.Ui(() =>
                 {
                     F<DevExpress.XtraEditors.LookUpEdit>(f, "look_vouchername").EditValue = doc;
                     F<DevExpress.XtraEditors.LookUpEdit>(f, "look_sellman").EditValue = fx.Number;
@@ -383,10 +365,10 @@ namespace FenlaRa.Tests
             {
                 Click(screen, "btn_addvoucher_Click", add);
                 string again = "";
-                Click(screen, "btn_addvoucher_Click", f => { Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(f, "look_vouchername").EditValue = doc); again = Save(f, "btn_add_Click"); return true; });
+                Click(screen, "btn_addvoucher_Click", f => { fx.Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(f, "look_vouchername").EditValue = doc); again = Save(f, "btn_add_Click"); return true; });
                 Assert.Contains("数据已存在", again);
                 Assert.Equal(1, F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gv_voucher").DataRowCount);
-                Click(screen, "btn_editvoucher_Click", f => { Ui(() => F<Control>(f, "txt_makeuptime").Text = "10:30"); Save(f, "btn_add_Click"); return true; });
+                Click(screen, "btn_editvoucher_Click", f => { fx.Ui(() => F<Control>(f, "txt_makeuptime").Text = "10:30"); Save(f, "btn_add_Click"); return true; });
             });
             DataTable rows = Query("select voucher_name, makeuptime, sellman from c_customermakeup where orderId = @p0", order);
             Assert.Equal(1, rows.Rows.Count);
@@ -405,10 +387,10 @@ namespace FenlaRa.Tests
             Exec("insert into s_consumptionitem(category, ckssubtype, item_name, item_price, shop_code) values('化妆', @p0, @p1, 300, @p2)", "妆面" + fx.Tag, "新娘妆面" + fx.Tag, Shop);
             InMakeup(order, screen =>
             {
-                Click(screen, "btn_additem_Click", f => { Ui(() => F<Control>(f, "txt_amount").Text = "2"); Save(f, "btn_add_c_Click"); return true; });
+                Click(screen, "btn_additem_Click", f => { fx.Ui(() => F<Control>(f, "txt_amount").Text = "2"); Save(f, "btn_add_c_Click"); return true; });
                 Assert.Equal(1, F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gv_item").DataRowCount);
-                Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gv_item").FocusedRowHandle = 0);
-                Click(screen, "btn_edititem_Click", f => { Ui(() => F<Control>(f, "txt_amount").Text = "3"); Save(f, "btn_add_c_Click"); return true; });
+                fx.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gv_item").FocusedRowHandle = 0);
+                Click(screen, "btn_edititem_Click", f => { fx.Ui(() => F<Control>(f, "txt_amount").Text = "3"); Save(f, "btn_add_c_Click"); return true; });
                 Assert.Equal(900m, Convert.ToDecimal(F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gv_voucher").GetDataRow(0)["makeup_money"]));
             });
             DataRow item = Query("select makeupItems, amount, makeup_price, makeup_total from c_customermakeupitems where orderId = @p0", order).Rows[0];
@@ -428,11 +410,11 @@ namespace FenlaRa.Tests
             string file = Path.Combine(Path.GetTempPath(), "dress" + fx.Tag + ".xls");
             InScreen<Frm_DressWork>("礼服工作", work =>
             {
-                Ui(() => F<DevExpress.XtraTab.XtraTabControl>(work, "xtraTabControl1").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(work, "Tab_Alllf"));
+                fx.Ui(() => F<DevExpress.XtraTab.XtraTabControl>(work, "xtraTabControl1").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(work, "Tab_Alllf"));
                 Click(work, "simpleButton1_Click", f =>
                 {
                     Control name = Descendants(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown);
-                    Ui(() => { name.Text = file; Descendants(f).OfType<Button>().First(x => x.Text.Replace("&", "") == "Save").PerformClick(); });
+                    fx.Ui(() => { name.Text = file; Descendants(f).OfType<Button>().First(x => x.Text.Replace("&", "") == "Save").PerformClick(); });
                     return true;
                 }, DialogResult.No);
             });

@@ -13,6 +13,7 @@ using FenlaRa.A_LMS;
 using FenviRio.DBUtility;
 using MySql.Data.MySqlClient;
 using Xunit;
+using static FenlaRa.Tests.ClientTest;
 
 namespace FenlaRa.Tests
 {
@@ -30,12 +31,12 @@ namespace FenlaRa.Tests
         public FinanceTests(ClientStartFixture fx)
         {
             this.fx = fx;
-            Ui(() => Application.ThreadException += OnUiException);
+            fx.Ui(() => Application.ThreadException += OnUiException);
         }
 
         public void Dispose()
         {
-            Ui(() => Application.ThreadException -= OnUiException);
+            fx.Ui(() => Application.ThreadException -= OnUiException);
             Exec("delete from s_foundry_projectset where foundry_firmId = @p0", "LM" + fx.Tag);
             Exec("delete from s_foundryfirmset where mfsid = @p0", "LM" + fx.Tag);
         }
@@ -46,21 +47,7 @@ namespace FenlaRa.Tests
         }
 
         string Shop { get { return "S" + fx.Tag; } }
-        static string Day(int days) { return DateTime.Now.AddDays(days).ToString("yyyyMMdd"); }
-
-        static T F<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, All | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        T Ui<T>(Func<T> f) { return (T)fx.Login.Invoke(f); }
-        void Ui(Action a) { fx.Login.Invoke(a); }
-        Form[] Forms() { return Ui(() => Application.OpenForms.Cast<Form>().ToArray()); }
+        Form[] Forms() { return fx.Ui(() => Application.OpenForms.Cast<Form>().ToArray()); }
 
         /// <summary>
         /// 在界面线程调用处理方法；其间弹出的消息框依次按 answers 回答（之后为 Yes），其他窗体交给 dialog（返回 false 时取消）；返回消息框文字
@@ -111,7 +98,7 @@ namespace FenlaRa.Tests
         /// <summary>双击表格第 row 行 field 列时 MouseDown 的参数</summary>
         object[] DoubleClick(GridView gv, int row, string field)
         {
-            return Ui(() =>
+            return fx.Ui(() =>
             {
                 gv.FocusedRowHandle = row;
                 DataGridView g = Grid(gv);
@@ -121,16 +108,6 @@ namespace FenlaRa.Tests
                 Point p = gv.GridControl.PointToClient(g.PointToScreen(new Point(r.X + r.Width / 2, r.Y + r.Height / 2)));
                 return new object[] { gv, new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0) };
             });
-        }
-
-        static string Scalar(string sql, params object[] args)
-        {
-            return DbHelperMySQL.Query(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray()).Tables[0].Rows[0][0].ToString();
-        }
-
-        static void Exec(string sql, params object[] args)
-        {
-            DbHelperMySQL.ExecuteSql(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray());
         }
 
         /// <summary>一张订单（客户、订单，取件点）；返回订单号</summary>
@@ -149,7 +126,7 @@ namespace FenlaRa.Tests
             string post = "G" + fx.Tag;
             string[] old = DbHelperMySQL.Query("select popedom6, popedom7, popedom8 from c_functiontable where gangwei_code = @p0", new MySqlParameter("@p0", post)).Tables[0].Rows[0].ItemArray.Select(v => v == DBNull.Value ? null : v.ToString()).ToArray();
             Exec("update c_functiontable set popedom6 = @p0, popedom7 = @p0, popedom8 = @p0 where gangwei_code = @p1", string.Join(",", Enumerable.Range(1, 60)), post);
-            Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
+            fx.Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
             fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", All).Invoke(fx.Login, new object[] { null, null })));
             ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_MainItem>().Any(f => f.Visible) && !fx.Login.Visible);
             Frm_MainItem main = Application.OpenForms.OfType<Frm_MainItem>().First(f => f.Visible);
@@ -157,15 +134,15 @@ namespace FenlaRa.Tests
             try
             {
                 HashSet<Form> before = new HashSet<Form>(Forms());
-                Ui(() => F<Panel>(main, "pan_menu").Controls.OfType<Button>().Single(b => b.Text == entry).PerformClick());
-                ClientStartFixture.WaitFor(() => (screen = (Control)Forms().FirstOrDefault(f => f.Visible && !before.Contains(f)) ?? Ui(() => F<Panel>(main, "pan_work").Controls.OfType<UserControl>().FirstOrDefault())) != null);
+                fx.Ui(() => F<Panel>(main, "pan_menu").Controls.OfType<Button>().Single(b => b.Text == entry).PerformClick());
+                ClientStartFixture.WaitFor(() => (screen = (Control)Forms().FirstOrDefault(f => f.Visible && !before.Contains(f)) ?? fx.Ui(() => F<Panel>(main, "pan_work").Controls.OfType<UserControl>().FirstOrDefault())) != null);
                 job(screen);
             }
             finally
             {
                 foreach (Form f in Forms().Reverse().Where(f => f.Modal && f.Visible))
                     f.Invoke((Action)(() => f.DialogResult = DialogResult.Cancel));
-                if (screen is Form) Ui(() => ((Form)screen).Close());
+                if (screen is Form) fx.Ui(() => ((Form)screen).Close());
                 main.Invoke((Action)(() => typeof(Frm_MainItem).GetMethod("btn_logout_Click", All).Invoke(main, new object[] { null, null })));
                 ClientStartFixture.WaitFor(() => fx.Login.Visible);
                 Exec("update c_functiontable set popedom6 = @p0, popedom7 = @p1, popedom8 = @p2 where gangwei_code = @p3", old[0], old[1], old[2], post);
@@ -174,10 +151,10 @@ namespace FenlaRa.Tests
 
         DataRow[] Rows(Control screen)
         {
-            return Ui(() => { GridView gv = F<GridView>(screen, "gridView3"); return Enumerable.Range(0, gv.DataRowCount).Select(gv.GetDataRow).ToArray(); });
+            return fx.Ui(() => { GridView gv = F<GridView>(screen, "gridView3"); return Enumerable.Range(0, gv.DataRowCount).Select(gv.GetDataRow).ToArray(); });
         }
 
-        string Label(Control screen, string name) { return Ui(() => F<Control>(screen, name).Text); }
+        string Label(Control screen, string name) { return fx.Ui(() => F<Control>(screen, name).Text); }
 
         // ---------------- 财务核账 ----------------
 
@@ -191,7 +168,7 @@ namespace FenlaRa.Tests
         /// <summary>按模糊查询（订单号前缀）、日期查询</summary>
         void Query(Control fa, string key, int fromDays)
         {
-            Ui(() =>
+            fx.Ui(() =>
             {
                 F<DevExpress.XtraEditors.DateEdit>(fa, "super_StartDate").DateTime = DateTime.Now.AddDays(fromDays);
                 F<Control>(fa, "txt_Search").Text = key;
@@ -201,7 +178,7 @@ namespace FenlaRa.Tests
 
         void Check(Control fa, params int[] rows)
         {
-            Ui(() =>
+            fx.Ui(() =>
             {
                 GridView gv = F<GridView>(fa, "gridView3");
                 HashSet<object> set = F<HashSet<object>>(gv, "checkedRows");
@@ -234,11 +211,11 @@ namespace FenlaRa.Tests
                 Assert.Equal(new[] { "100.00", "50.00" }, Rows(fa).Select(r => r["payment_money"].ToString()).OrderByDescending(decimal.Parse).ToArray());
                 Assert.Equal("￥100.00|￥50.00|￥150.00", Label(fa, "lab_xj") + "|" + Label(fa, "lab_wxzf") + "|" + Label(fa, "lab_zss"));
 
-                Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(fa, "cm_isaudit").EditValue = "1");
+                fx.Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(fa, "cm_isaudit").EditValue = "1");
                 Query(fa, key, 0);
                 Assert.Equal(new[] { "礼服收款" }, Rows(fa).Select(r => r["payclass"].ToString()).ToArray());
 
-                Ui(() => { F<DevExpress.XtraEditors.LookUpEdit>(fa, "cm_isaudit").EditValue = null; F<DevExpress.XtraEditors.LookUpEdit>(fa, "cmb_status").EditValue = "未核账"; });
+                fx.Ui(() => { F<DevExpress.XtraEditors.LookUpEdit>(fa, "cm_isaudit").EditValue = null; F<DevExpress.XtraEditors.LookUpEdit>(fa, "cmb_status").EditValue = "未核账"; });
                 Query(fa, key, -10);
                 Assert.Equal(new[] { "现金", "刷卡" }, Rows(fa).Select(r => r["paytype"].ToString()).OrderBy(t => t == "刷卡").ToArray());
                 Assert.Equal("2", Label(fa, "lab_all"));
@@ -340,7 +317,7 @@ namespace FenlaRa.Tests
         /// <summary>按订单号查询（可选日期类型与日期范围）</summary>
         void LmsQuery(Control cs, string id, string dateType = null, int fromDays = 0, int toDays = 0)
         {
-            Ui(() =>
+            fx.Ui(() =>
             {
                 F<DevExpress.XtraEditors.LookUpEdit>(cs, "cm_datatype").EditValue = dateType;
                 F<DevExpress.XtraEditors.DateEdit>(cs, "super_StartDate").DateTime = DateTime.Now.AddDays(fromDays);
@@ -358,7 +335,7 @@ namespace FenlaRa.Tests
 
         void Select(Control cs, params int[] rows)
         {
-            Ui(() =>
+            fx.Ui(() =>
             {
                 GridView gv = F<GridView>(cs, "gridView3");
                 gv.FocusedRowHandle = rows[0];
@@ -446,7 +423,7 @@ namespace FenlaRa.Tests
                 // 扫描条码 " 订单号+项 "：该件回件并完成；三件都完成时订单整件完成
                 foreach (string code in new[] { " " + id + "02 ", " " + id + "03 " })
                 {
-                    Ui(() => F<Control>(cs, "txt_Num").Text = code);
+                    fx.Ui(() => F<Control>(cs, "txt_Num").Text = code);
                     Press(cs, "txt_Num_KeyPress", new object[] { null, new KeyPressEventArgs('\r') }, null);
                 }
                 Assert.Equal("1,1,1", Scalar("select group_concat(whethercantake order by sorting) from c_consumptioncontent where orderId = @p0", id));
@@ -472,7 +449,7 @@ namespace FenlaRa.Tests
                     F<Control>(op, "txt_dutier").Text = "责任人" + fx.Tag;
                 }));
                 Assert.Equal("3|36.00|1|责任人" + fx.Tag, Scalar("select concat_ws('|', projectcount, subtotal, Reject, dutier) from c_foundryprojecttable where orderId = @p0", id));
-                Assert.Equal("退件|3", Ui(() => Rows(cs)[0]["Reject"] + "|" + Rows(cs)[0]["projectcount"]));
+                Assert.Equal("退件|3", fx.Ui(() => Rows(cs)[0]["Reject"] + "|" + Rows(cs)[0]["projectcount"]));
                 Assert.Equal("1", Label(cs, "txt_RejectCount"));
             });
         }

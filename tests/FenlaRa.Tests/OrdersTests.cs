@@ -9,6 +9,7 @@ using FenlaRa.A_PersonalWork;
 using FenviRio.DBUtility;
 using MySql.Data.MySqlClient;
 using Xunit;
+using static FenlaRa.Tests.ClientTest;
 
 namespace FenlaRa.Tests
 {
@@ -29,20 +30,6 @@ namespace FenlaRa.Tests
 
         string Shop { get { return "S" + fx.Tag; } }
         static string Today { get { return DateTime.Now.ToString("yyyyMMdd"); } }
-
-        static T F<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, All | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        T Ui<T>(Func<T> f) { return (T)fx.Login.Invoke(f); }
-        void Ui(Action a) { fx.Login.Invoke(a); }
-
         static string BoxText(Form box)
         {
             return string.Join("|", box.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
@@ -93,21 +80,6 @@ namespace FenlaRa.Tests
             return Press(target, handler, null, answers);
         }
 
-        static long Count(string sql, params object[] args)
-        {
-            return Convert.ToInt64(DbHelperMySQL.Query(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray()).Tables[0].Rows[0][0]);
-        }
-
-        static string Scalar(string sql, params object[] args)
-        {
-            return DbHelperMySQL.Query(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray()).Tables[0].Rows[0][0].ToString();
-        }
-
-        static void Exec(string sql, params object[] args)
-        {
-            DbHelperMySQL.ExecuteSql(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray());
-        }
-
         /// <summary>本店一张订单（客户、订单、第一服次），门市为 consultant，预约日今天；返回订单号</summary>
         string NewOrder(string consultant, decimal bargain, decimal paid)
         {
@@ -127,20 +99,20 @@ namespace FenlaRa.Tests
             string flags = string.Join(",", Enumerable.Range(1, 60));
             DataRow before = DbHelperMySQL.Query("select popedom1, popedom2, popedom5, popedom10 from c_functiontable where gangwei_code = @g", new MySqlParameter("@g", "G" + fx.Tag)).Tables[0].Rows[0];
             Exec("update c_functiontable set popedom1 = @p0, popedom2 = @p0, popedom5 = @p0, popedom10 = @p0 where gangwei_code = @p1", flags, "G" + fx.Tag);
-            Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
+            fx.Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
             fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", All).Invoke(fx.Login, new object[] { null, null })));
             ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_MainItem>().Any(f => f.Visible) && !fx.Login.Visible);
             Frm_MainItem main = Application.OpenForms.OfType<Frm_MainItem>().First(f => f.Visible);
             T screen = null;
             try
             {
-                Ui(() => F<Panel>(main, "pan_menu").Controls.OfType<Button>().Single(b => b.Text == entry).PerformClick());
+                fx.Ui(() => F<Panel>(main, "pan_menu").Controls.OfType<Button>().Single(b => b.Text == entry).PerformClick());
                 ClientStartFixture.WaitFor(() => (screen = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
                 job(screen);
             }
             finally
             {
-                if (screen != null) Ui(() => screen.Close());
+                if (screen != null) fx.Ui(() => screen.Close());
                 main.Invoke((Action)(() => typeof(Frm_MainItem).GetMethod("btn_logout_Click", All).Invoke(main, new object[] { null, null })));
                 ClientStartFixture.WaitFor(() => fx.Login.Visible);
                 Exec("update c_functiontable set popedom1 = @p0, popedom2 = @p1, popedom5 = @p2, popedom10 = @p3 where gangwei_code = @p4", before[0], before[1], before[2], before[3], "G" + fx.Tag);
@@ -155,7 +127,7 @@ namespace FenlaRa.Tests
         /// <summary>把焦点放到订单号为 orderId 的行</summary>
         void Focus(Form screen, string orderId, string view = "gridView1")
         {
-            Ui(() =>
+            fx.Ui(() =>
             {
                 var gv = F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, view);
                 for (int i = 0; i < gv.DataRowCount; i++)
@@ -190,22 +162,22 @@ namespace FenlaRa.Tests
             InScreen<Frm_MenShiWork>("门市工作", ms =>
             {
                 // 打开即按今天、本人门市查询
-                ClientStartFixture.WaitFor(() => Ui(() => Rows(ms) != null));
-                string[] shown = Ui(() => Rows(ms).Rows.Cast<DataRow>().Select(r => r["orderId"].ToString()).ToArray());
+                ClientStartFixture.WaitFor(() => fx.Ui(() => Rows(ms) != null));
+                string[] shown = fx.Ui(() => Rows(ms).Rows.Cast<DataRow>().Select(r => r["orderId"].ToString()).ToArray());
                 Assert.Contains(mine, shown);
                 Assert.DoesNotContain(other, shown);
                 Assert.DoesNotContain(later, shown);
                 // 按日期范围查询，合计随之
-                Ui(() => { F<Control>(ms, "date_StartDate").Text = day; F<Control>(ms, "date_EndDate").Text = day; });
+                fx.Ui(() => { F<Control>(ms, "date_StartDate").Text = day; F<Control>(ms, "date_EndDate").Text = day; });
                 Press(ms, "bt_search_Click");
-                Assert.Equal(new[] { later }, Ui(() => Rows(ms).Rows.Cast<DataRow>().Select(r => r["orderId"].ToString()).ToArray()));
-                Assert.Equal("800", Ui(() => F<Control>(ms, "lb_AM1").Text));
-                Assert.Equal("500", Ui(() => F<Control>(ms, "lb_AM5").Text));
+                Assert.Equal(new[] { later }, fx.Ui(() => Rows(ms).Rows.Cast<DataRow>().Select(r => r["orderId"].ToString()).ToArray()));
+                Assert.Equal("800", fx.Ui(() => F<Control>(ms, "lb_AM1").Text));
+                Assert.Equal("500", fx.Ui(() => F<Control>(ms, "lb_AM5").Text));
                 // 关键字查询不看门市与日期
-                Ui(() => F<Control>(ms, "textEdit2").Text = "女" + other);
+                fx.Ui(() => F<Control>(ms, "textEdit2").Text = "女" + other);
                 Press(ms, "bt_search2_Click");
-                Assert.Equal(new[] { other }, Ui(() => Rows(ms).Rows.Cast<DataRow>().Select(r => r["orderId"].ToString()).ToArray()));
-                Assert.Contains("[ 1 ]", Ui(() => F<Control>(ms, "Tab_Order").Text));
+                Assert.Equal(new[] { other }, fx.Ui(() => Rows(ms).Rows.Cast<DataRow>().Select(r => r["orderId"].ToString()).ToArray()));
+                Assert.Contains("[ 1 ]", fx.Ui(() => F<Control>(ms, "Tab_Order").Text));
             });
         }
 
@@ -274,7 +246,7 @@ namespace FenlaRa.Tests
                 Assert.Equal(0, Count("select count(*) from c_customerorder where orderId = @p0", id));
                 Assert.Equal(0, Count("select count(*) from c_customerorder_servicefc where orderId = @p0", id));
                 Assert.Equal(0, Count("select count(*) from c_customerinfo where customerid = @p0", cus));
-                Assert.DoesNotContain(id, Ui(() => Rows(ms).Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => r["orderId"].ToString()).ToArray()));
+                Assert.DoesNotContain(id, fx.Ui(() => Rows(ms).Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).Select(r => r["orderId"].ToString()).ToArray()));
             });
         }
 
@@ -344,21 +316,21 @@ namespace FenlaRa.Tests
         {
             InScreen<Frm_MenShiWork>("门市工作", ms =>
             {
-                Ui(() => F<Control>(ms, "textEdit2").Text = orderId);
+                fx.Ui(() => F<Control>(ms, "textEdit2").Text = orderId);
                 Press(ms, "bt_search2_Click");
                 Focus(ms, orderId);
                 Press(ms, "查询订单详情ToolStripMenuItem_Click");
                 FenlaRa.A_AOrderFC.Frm_OrderFC fc = null;
                 ClientStartFixture.WaitFor(() => (fc = Application.OpenForms.OfType<FenlaRa.A_AOrderFC.Frm_OrderFC>().FirstOrDefault(f => f.Visible)) != null);
                 try { job(fc); }
-                finally { Ui(() => fc.Close()); }
+                finally { fx.Ui(() => fc.Close()); }
             });
         }
 
         /// <summary>选中服次表第 row 行</summary>
         void FcRow(Form fc, int row)
         {
-            Ui(() => { DataGridView g = F<DataGridView>(fc, "dgv_FC"); g.ClearSelection(); g.CurrentCell = g.Rows[row].Cells["currentfc"]; g.Rows[row].Selected = true; });
+            fx.Ui(() => { DataGridView g = F<DataGridView>(fc, "dgv_FC"); g.ClearSelection(); g.CurrentCell = g.Rows[row].Cells["currentfc"]; g.Rows[row].Selected = true; });
         }
 
         [Fact]
@@ -370,7 +342,7 @@ namespace FenlaRa.Tests
                 Assert.Contains("确定增加一次服务吗", Press(fc, "sb_search_Click"));
                 Assert.Equal(2, Count("select count(*) from c_customerorder_servicefc where orderId = @p0 and allfc = 2", id));
                 Assert.Equal("2", OrderField(id, "servicenumber"));
-                Assert.Equal(2, Ui(() => F<DataGridView>(fc, "dgv_FC").Rows.Count));
+                Assert.Equal(2, fx.Ui(() => F<DataGridView>(fc, "dgv_FC").Rows.Count));
 
                 // 只能删最后一次，第一次不能删
                 FcRow(fc, 0);
@@ -383,10 +355,10 @@ namespace FenlaRa.Tests
                 Assert.Contains("第一次服务不能删除", Press(fc, "simpleButton1_Click"));
 
                 // 双击服次：完成，再双击：取消完成
-                Ui(() => Call2(fc, "dgv_FC_CellDoubleClick", new DataGridViewCellEventArgs(0, 0)));
+                fx.Ui(() => Call2(fc, "dgv_FC_CellDoubleClick", new DataGridViewCellEventArgs(0, 0)));
                 Assert.Equal("已完成", Scalar("select fcstate from c_customerorder_servicefc where orderId = @p0", id));
-                Assert.Equal("1/1", Ui(() => F<Control>(fc, "txt_fc").Text));
-                Ui(() => Call2(fc, "dgv_FC_CellDoubleClick", new DataGridViewCellEventArgs(0, 0)));
+                Assert.Equal("1/1", fx.Ui(() => F<Control>(fc, "txt_fc").Text));
+                fx.Ui(() => Call2(fc, "dgv_FC_CellDoubleClick", new DataGridViewCellEventArgs(0, 0)));
                 Assert.Equal("", Scalar("select fcstate from c_customerorder_servicefc where orderId = @p0", id));
             });
         }
@@ -407,7 +379,7 @@ namespace FenlaRa.Tests
             InOrderFC(id, fc =>
             {
                 FcRow(fc, 0);
-                Ui(() =>
+                fx.Ui(() =>
                 {
                     var type = F<DevExpress.XtraEditors.LookUpEdit>(fc, "cm_phototype");
                     type.EditValue = ((DataTable)type.Properties.DataSource).Rows[0]["id"];
@@ -422,7 +394,7 @@ namespace FenlaRa.Tests
             InOrderFC(other, fc =>
             {
                 FcRow(fc, 0);
-                Ui(() =>
+                fx.Ui(() =>
                 {
                     var type = F<DevExpress.XtraEditors.LookUpEdit>(fc, "cm_phototype");
                     type.EditValue = ((DataTable)type.Properties.DataSource).Rows[0]["id"];
@@ -435,10 +407,10 @@ namespace FenlaRa.Tests
             InOrderFC(id, fc =>
             {
                 FcRow(fc, 0);
-                Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(fc, "gv_photo").FocusedRowHandle = 0);
+                fx.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(fc, "gv_photo").FocusedRowHandle = 0);
                 // 打开时拍照页显示该拍照记录的门店（没有选片记录时不被选片页清掉）
-                Assert.Equal(Shop, Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(fc, "cm_shop").EditValue));
-                Ui(() => F<Control>(fc, "txt_phototime").Text = "14:30");
+                Assert.Equal(Shop, fx.Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(fc, "cm_shop").EditValue));
+                fx.Ui(() => F<Control>(fc, "txt_phototime").Text = "14:30");
                 Assert.Contains("修改成功", Press(fc, "btn_update_photo_Click"));
                 Assert.Equal("14:30", Scalar("select phototime from c_customerphoto where orderId = @p0", id));
                 Assert.Contains("确定删除摄影订单", Press(fc, "btn_delphoto_Click", DialogResult.OK));
@@ -454,7 +426,7 @@ namespace FenlaRa.Tests
             InOrderFC(id, fc =>
             {
                 FcRow(fc, 0);
-                Ui(() =>
+                fx.Ui(() =>
                 {
                     F<DevExpress.XtraEditors.LookUpEdit>(fc, "cm_sp_shopname").EditValue = Shop;
                     F<DevExpress.XtraEditors.LookUpEdit>(fc, "txt_Sordername").Text = "精修单" + fx.Tag;
@@ -465,7 +437,7 @@ namespace FenlaRa.Tests
                 Assert.Contains("新增成功", Press(fc, "btn_add_sp_Click"));
                 Assert.Equal(1, Count("select count(*) from c_customersp where orderId = @p0 and select_order_name = @p1 and spcount = 30 and shop_code = @p2", id, "精修单" + fx.Tag, Shop));
 
-                Ui(() => { F<DevExpress.XtraGrid.Views.Grid.GridView>(fc, "gv_sp").FocusedRowHandle = 0; F<Control>(fc, "txt_sptime").Text = "15:00"; });
+                fx.Ui(() => { F<DevExpress.XtraGrid.Views.Grid.GridView>(fc, "gv_sp").FocusedRowHandle = 0; F<Control>(fc, "txt_sptime").Text = "15:00"; });
                 Press(fc, "btn_update_sp_Click");
                 Assert.Equal("15:00", Scalar("select selectTime from c_customersp where orderId = @p0", id));
                 Assert.Contains("确定删除选片订单", Press(fc, "btn_Del_sp_Click", DialogResult.OK));
@@ -482,7 +454,7 @@ namespace FenlaRa.Tests
             InOrderFC(id, fc =>
             {
                 Press(fc, "btn_zhuti_Click");
-                Ui(() =>
+                fx.Ui(() =>
                 {
                     F<DevExpress.XtraEditors.CheckedListBoxControl>(fc, "checkedListBoxControl1").Items["复古" + fx.Tag].CheckState = CheckState.Checked;
                     F<DevExpress.XtraEditors.CheckedListBoxControl>(fc, "checkedListBoxControl2").Items["中式" + fx.Tag].CheckState = CheckState.Checked;
@@ -507,22 +479,22 @@ namespace FenlaRa.Tests
             InScreen<Frm_SpWork>("选片工作", sp =>
             {
                 // 打开即按选片日期今天查询
-                DataView dv = Ui(() => F<DataView>(sp, "dv"));
-                Assert.Equal(new[] { selecting, done }.OrderBy(x => x).ToArray(), Ui(() => Ids(dv)));
-                Assert.Contains("[ 1 ]", Ui(() => F<Control>(sp, "Tab_OrderXPZ").Text));
-                Assert.Contains("[ 1 ]", Ui(() => F<Control>(sp, "Tab_OrderXPW").Text));
+                DataView dv = fx.Ui(() => F<DataView>(sp, "dv"));
+                Assert.Equal(new[] { selecting, done }.OrderBy(x => x).ToArray(), fx.Ui(() => Ids(dv)));
+                Assert.Contains("[ 1 ]", fx.Ui(() => F<Control>(sp, "Tab_OrderXPZ").Text));
+                Assert.Contains("[ 1 ]", fx.Ui(() => F<Control>(sp, "Tab_OrderXPW").Text));
                 var tabs = F<DevExpress.XtraTab.XtraTabControl>(sp, "xtraTabControl1");
-                Ui(() => tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(sp, "Tab_OrderXPW"));
-                Assert.Equal(new[] { done }, Ui(() => Ids(dv)));
-                Ui(() => tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(sp, "Tab_OrderXPZ"));
-                Assert.Equal(new[] { selecting }, Ui(() => Ids(dv)));
+                fx.Ui(() => tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(sp, "Tab_OrderXPW"));
+                Assert.Equal(new[] { done }, fx.Ui(() => Ids(dv)));
+                fx.Ui(() => tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(sp, "Tab_OrderXPZ"));
+                Assert.Equal(new[] { selecting }, fx.Ui(() => Ids(dv)));
 
                 // 关键字找到未安排选片的单，落在“未安排选片”页
-                Ui(() => { tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(sp, "Tab_Order"); F<Control>(sp, "textEdit2").Text = "男" + unplanned; });
+                fx.Ui(() => { tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(sp, "Tab_Order"); F<Control>(sp, "textEdit2").Text = "男" + unplanned; });
                 Press(sp, "bt_search2_Click");
-                dv = Ui(() => F<DataView>(sp, "dv"));
-                Assert.Equal(new[] { unplanned }, Ui(() => Ids(dv)));
-                Assert.Contains("[ 1 ]", Ui(() => F<Control>(sp, "Tab_OrderXPWP").Text));
+                dv = fx.Ui(() => F<DataView>(sp, "dv"));
+                Assert.Equal(new[] { unplanned }, fx.Ui(() => Ids(dv)));
+                Assert.Contains("[ 1 ]", fx.Ui(() => F<Control>(sp, "Tab_OrderXPWP").Text));
             });
         }
 
@@ -541,23 +513,23 @@ namespace FenlaRa.Tests
             InScreen<Frm_ReceivablesInfo>("收款工作", rv =>
             {
                 // 打开即列今天本店的收款
-                Assert.Contains(id, Ui(() => Ids(F<DataView>(rv, "dv"))));
-                Ui(() => { F<Control>(rv, "dateEdit1").Text = day.ToString("yyyy-MM-dd"); F<Control>(rv, "dateEdit2").Text = day.ToString("yyyy-MM-dd"); });
+                Assert.Contains(id, fx.Ui(() => Ids(F<DataView>(rv, "dv"))));
+                fx.Ui(() => { F<Control>(rv, "dateEdit1").Text = day.ToString("yyyy-MM-dd"); F<Control>(rv, "dateEdit2").Text = day.ToString("yyyy-MM-dd"); });
                 Press(rv, "bt_search_Click");
-                Assert.Contains("[ 3 ]", Ui(() => F<Control>(rv, "xtraTabPage1").Text));
-                Assert.Contains("门市收款 [ 1 ]", Ui(() => F<Control>(rv, "xtraTabPage2").Text));
-                Assert.Contains("礼服收款 [ 1 ]", Ui(() => F<Control>(rv, "xtraTabPage3").Text));
-                Assert.Equal("￥300.00", Ui(() => F<Control>(rv, "lab_xj").Text));
-                Assert.Equal("￥200.00", Ui(() => F<Control>(rv, "lab_wxzf").Text));
-                Assert.Equal("￥100.00", Ui(() => F<Control>(rv, "lab_hzje").Text));
-                Assert.Equal("￥600.00", Ui(() => F<Control>(rv, "lab_ZJe").Text));
-                Assert.Equal("3", Ui(() => F<Control>(rv, "lab_all").Text));
+                Assert.Contains("[ 3 ]", fx.Ui(() => F<Control>(rv, "xtraTabPage1").Text));
+                Assert.Contains("门市收款 [ 1 ]", fx.Ui(() => F<Control>(rv, "xtraTabPage2").Text));
+                Assert.Contains("礼服收款 [ 1 ]", fx.Ui(() => F<Control>(rv, "xtraTabPage3").Text));
+                Assert.Equal("￥300.00", fx.Ui(() => F<Control>(rv, "lab_xj").Text));
+                Assert.Equal("￥200.00", fx.Ui(() => F<Control>(rv, "lab_wxzf").Text));
+                Assert.Equal("￥100.00", fx.Ui(() => F<Control>(rv, "lab_hzje").Text));
+                Assert.Equal("￥600.00", fx.Ui(() => F<Control>(rv, "lab_ZJe").Text));
+                Assert.Equal("3", fx.Ui(() => F<Control>(rv, "lab_all").Text));
 
                 // 按支付方式“微信”查询
-                Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(rv, "cmb_payType").EditValue = "2");
+                fx.Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(rv, "cmb_payType").EditValue = "2");
                 Press(rv, "bt_search_Click");
-                Assert.Equal("1", Ui(() => F<Control>(rv, "lab_all").Text));
-                Assert.Equal("￥200.00", Ui(() => F<Control>(rv, "lab_ZJe").Text));
+                Assert.Equal("1", fx.Ui(() => F<Control>(rv, "lab_all").Text));
+                Assert.Equal("￥200.00", fx.Ui(() => F<Control>(rv, "lab_ZJe").Text));
             });
         }
 
@@ -570,13 +542,13 @@ namespace FenlaRa.Tests
             Exec("insert into c_parameterdress(orderId, customerid, sextype, customdate, dressname) values(@p0, @p1, 0, @p2, '婚纱')", woman, OrderField(woman, "customerid"), Today);
             InScreen<FenlaRa.A_PersonalWork.Frm_DressDingZhiWork>("礼服定制工作", dz =>
             {
-                DataView dv = Ui(() => F<DataView>(dz, "dv"));
-                Assert.Contains(man, Ui(() => Ids(dv)));
-                Assert.Contains(woman, Ui(() => Ids(dv)));
-                Assert.Contains("男士礼服定制 [ 1 ]", Ui(() => F<Control>(dz, "Tab_OrderNAN").Text));
+                DataView dv = fx.Ui(() => F<DataView>(dz, "dv"));
+                Assert.Contains(man, fx.Ui(() => Ids(dv)));
+                Assert.Contains(woman, fx.Ui(() => Ids(dv)));
+                Assert.Contains("男士礼服定制 [ 1 ]", fx.Ui(() => F<Control>(dz, "Tab_OrderNAN").Text));
                 var tabs = F<DevExpress.XtraTab.XtraTabControl>(dz, "xtraTabControl1");
-                Ui(() => tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(dz, "Tab_OrderNV"));
-                Assert.Equal(new[] { woman }, Ui(() => Ids(dv)));
+                fx.Ui(() => tabs.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(dz, "Tab_OrderNV"));
+                Assert.Equal(new[] { woman }, fx.Ui(() => Ids(dv)));
             });
         }
 
@@ -620,7 +592,7 @@ namespace FenlaRa.Tests
         /// </summary>
         string PrintThroughCheck(string type, string id, int payclass, string consSql, string option, List<string> previews)
         {
-            FenlaRa.A_Print.Frm_InputOption io = Ui(() => new FenlaRa.A_Print.Frm_InputOption("系统提示", "请输入打印选择", id,
+            FenlaRa.A_Print.Frm_InputOption io = fx.Ui(() => new FenlaRa.A_Print.Frm_InputOption("系统提示", "请输入打印选择", id,
                 FenlaRa.ContractClient.Client.Instance.GetPaymentcontent(" orderId='" + id + "' and payclass=" + payclass + " order by paymentdate").Tables[0],
                 FenlaRa.ContractClient.Client.Instance.exeSql(consSql).Tables[0], type));
             int ticked = -1;
@@ -691,14 +663,14 @@ namespace FenlaRa.Tests
                 InOrderFC(id, fc =>
                 {
                     FcRow(fc, 0);
-                    Ui(() => { F<DevExpress.XtraGrid.Views.Grid.GridView>(fc, "gv_photo").FocusedRowHandle = 0; F<Control>(fc, "textEdit4").Text = "L" + fx.Tag; });
+                    fx.Ui(() => { F<DevExpress.XtraGrid.Views.Grid.GridView>(fc, "gv_photo").FocusedRowHandle = 0; F<Control>(fc, "textEdit4").Text = "L" + fx.Tag; });
                     Assert.Equal("", Press(fc, "bt_lifusearh_Click"));
                     string said = Press(fc, "simpleButton2_Click");
                     if (id == first)
                     {
                         Assert.Contains("登记成功", said);
                         Assert.Equal(1, Count("select count(*) from c_formal_dress_lease where orderId = @p0 and formaldressnum = @p1 and formaldresstype = 1", id, "L" + fx.Tag));
-                        Assert.Equal(1, Ui(() => ((DataTable)F<DevExpress.XtraGrid.GridControl>(fc, "gridControl2").DataSource).Rows.Count));
+                        Assert.Equal(1, fx.Ui(() => ((DataTable)F<DevExpress.XtraGrid.GridControl>(fc, "gridControl2").DataSource).Rows.Count));
                     }
                     else
                     {
@@ -794,7 +766,7 @@ namespace FenlaRa.Tests
             InOrderFC(id, fc =>
             {
                 FcRow(fc, 0);
-                Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(fc, "gv_photo").FocusedRowHandle = 0);
+                fx.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(fc, "gv_photo").FocusedRowHandle = 0);
                 foreach (string handler in new[] { "btn_lf_add_Click", "btn_deldressC_Click" })
                 {
                     string seen = null;
@@ -816,7 +788,7 @@ namespace FenlaRa.Tests
             InScreen<Frm_ReceivablesInfo>("收款工作", rv =>
             {
                 List<string> opened = new List<string>();
-                Ui(() => F<Control>(rv, "txt_Search").Text = id);
+                fx.Ui(() => F<Control>(rv, "txt_Search").Text = id);
                 Press(() => rv.GetType().GetMethod("txt_Search_KeyDown", All).Invoke(rv, new object[] { null, new KeyEventArgs(Keys.Return) }), f => { opened.Add(f.GetType().Name); return false; });
                 Press(rv, "btn_menshi_Click", f => { opened.Add(f.GetType().Name); return false; });
                 Assert.Equal(new[] { "Frm_Receivables", "Frm_ReceivableOrderInfo" }, opened.Take(2).ToArray());

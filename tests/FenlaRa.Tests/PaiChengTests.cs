@@ -13,6 +13,7 @@ using FenlaRa.A_PaiCheng;
 using FenviRio.DBUtility;
 using MySql.Data.MySqlClient;
 using Xunit;
+using static FenlaRa.Tests.ClientTest;
 
 namespace FenlaRa.Tests
 {
@@ -34,31 +35,6 @@ namespace FenlaRa.Tests
 
         string Shop { get { return "S" + fx.Tag; } }
 
-        static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, All).GetValue(o);
-        }
-
-        T Ui<T>(Func<T> f)
-        {
-            return (T)fx.Login.Invoke(f);
-        }
-
-        void Ui(Action a)
-        {
-            fx.Login.Invoke(a);
-        }
-
-        static long Count(string sql, params object[] args)
-        {
-            return Convert.ToInt64(DbHelperMySQL.Query(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray()).Tables[0].Rows[0][0]);
-        }
-
-        static void Exec(string sql, params object[] args)
-        {
-            DbHelperMySQL.ExecuteSql(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray());
-        }
-
         /// <summary>
         /// 在界面线程调用处理方法；回答它弹出的消息框（依次用 answers，之后确定），其他对话框交给 dialog；返回各消息框的文字
         /// </summary>
@@ -70,7 +46,7 @@ namespace FenlaRa.Tests
             var seen = new HashSet<Form>();
             while (!call.IsCompleted)
             {
-                Form[] open = Ui(() => Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToArray());
+                Form[] open = fx.Ui(() => Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Modal).ToArray());
                 Form box = open.FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                 Form other = open.FirstOrDefault(f => f.GetType().Name != "MessageBoxForm" && !seen.Contains(f));
                 if (box != null)
@@ -125,18 +101,18 @@ namespace FenlaRa.Tests
                 cmd.Parameters.AddWithValue("@p0", Shop);
                 cmd.ExecuteNonQuery();
             }
-            Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
+            fx.Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
             fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", All).Invoke(fx.Login, new object[] { null, null })));
             ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_MainItem>().Any(f => f.Visible) && !fx.Login.Visible);
             Frm_MainItem main = Application.OpenForms.OfType<Frm_MainItem>().First(f => f.Visible);
             try
             {
                 // 窗口放大到能摆下日历与排程表（Xvfb 的屏幕只有 640x480）
-                Ui(() => { main.WindowState = FormWindowState.Normal; main.Size = new Size(1900, 1100); });
-                Button btn = Ui(() => F<FlowLayoutPanel>(main, "pan_menu").Controls.OfType<Button>().First(b => b.Text == entry));
+                fx.Ui(() => { main.WindowState = FormWindowState.Normal; main.Size = new Size(1900, 1100); });
+                Button btn = fx.Ui(() => F<FlowLayoutPanel>(main, "pan_menu").Controls.OfType<Button>().First(b => b.Text == entry));
                 Press(btn, "OnClick", new object[] { EventArgs.Empty });
-                var pc = Ui(() => F<Panel>(main, "pan_work").Controls.OfType<T>().Single());
-                Assert.Equal(Shop, Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(pc, "mc_shopname2").EditValue));
+                var pc = fx.Ui(() => F<Panel>(main, "pan_work").Controls.OfType<T>().Single());
+                Assert.Equal(Shop, fx.Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(pc, "mc_shopname2").EditValue));
                 job(pc);
             }
             finally
@@ -149,7 +125,7 @@ namespace FenlaRa.Tests
         /// <summary>排程月份改为 day 所在的日期，再点日历上这一天</summary>
         string PickDay(Control pc, string day)
         {
-            Ui(() => F<DevExpress.XtraEditors.DateEdit>(pc, "dateEdit1").EditValue = DateTime.ParseExact(day, "yyyyMMdd", null));
+            fx.Ui(() => F<DevExpress.XtraEditors.DateEdit>(pc, "dateEdit1").EditValue = DateTime.ParseExact(day, "yyyyMMdd", null));
             BandedCalendar cal = Calendar(pc);
             var args = new RowCellClickEventArgs(new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0), cal.Row, cal.Column, day);
             return Press(pc, "gv_calendar_RowCellClick", new object[] { null, args });
@@ -165,7 +141,7 @@ namespace FenlaRa.Tests
         /// <summary>日历上 dateEdit1 这一天的格子：第一行是已排数，第二行是可排数</summary>
         BandedCalendar Calendar(Control pc)
         {
-            return Ui(() =>
+            return fx.Ui(() =>
             {
                 string day = F<DevExpress.XtraEditors.DateEdit>(pc, "dateEdit1").DateTime.ToString("yyyyMMdd");
                 var view = F<GridView>(pc, "gv_calendar");
@@ -187,14 +163,14 @@ namespace FenlaRa.Tests
         /// <summary>按订单号查询拍照客户，焦点放在第一行</summary>
         void Search(Control pc, string orderId)
         {
-            Ui(() => F<Control>(pc, "txt_order").Text = orderId);
+            fx.Ui(() => F<Control>(pc, "txt_order").Text = orderId);
             Press(pc, "btn_sel_Click");
-            Ui(() => F<GridView>(pc, pc is Frm_NewPaiChengTable ? "gv_photo" : "gv_sp").FocusedRowHandle = 0);
+            fx.Ui(() => F<GridView>(pc, pc is Frm_NewPaiChengTable ? "gv_photo" : "gv_sp").FocusedRowHandle = 0);
         }
 
         void FocusSlot(Control pc, Func<DataRow, bool> which)
         {
-            Ui(() =>
+            fx.Ui(() =>
             {
                 GridView v = Slots(pc);
                 for (int i = 0; i < v.DataRowCount; i++)
@@ -206,7 +182,7 @@ namespace FenlaRa.Tests
         /// <summary>在排程表焦点行上双击（鼠标事件落在该行的第一格）</summary>
         string DoubleClickSlot(Control pc)
         {
-            MouseEventArgs e = Ui(() =>
+            MouseEventArgs e = fx.Ui(() =>
             {
                 var grid = F<GridControl>(pc, "gridControl1");
                 var g = grid.Controls.OfType<DataGridView>().Single();
@@ -220,7 +196,7 @@ namespace FenlaRa.Tests
         /// <summary>勾选表格的每一行（点每行的勾选格）</summary>
         void TickAll(GridControl grid)
         {
-            Ui(() =>
+            fx.Ui(() =>
             {
                 var g = grid.Controls.OfType<DataGridView>().Single();
                 MethodInfo click = typeof(DataGridView).GetMethod("OnCellContentClick", All);
@@ -237,7 +213,7 @@ namespace FenlaRa.Tests
             InPhotoTable(pc =>
             {
                 Search(pc, order);
-                Assert.Equal(new[] { order }, Ui(() => Enumerable.Range(0, F<GridView>(pc, "gv_photo").DataRowCount).Select(i => F<GridView>(pc, "gv_photo").GetDataRow(i)["orderId"].ToString()).ToArray()));
+                Assert.Equal(new[] { order }, fx.Ui(() => Enumerable.Range(0, F<GridView>(pc, "gv_photo").DataRowCount).Select(i => F<GridView>(pc, "gv_photo").GetDataRow(i)["orderId"].ToString()).ToArray()));
                 // 导出：保存对话框里填文件名并保存，"是否打开文件"答否
                 string text = Press(pc, "btn_DCExcel_Click", null, dlg => dlg.Invoke((Action)(() =>
                 {
@@ -268,8 +244,8 @@ namespace FenlaRa.Tests
                 Assert.Equal("3", cell.Capacity);
                 // 当天的排程位按设定建好：0900 两个、1400 一个；没占排程位的拍照排在后面
                 Assert.Equal(3, Count("select count(*) from c_customer_phototable where shop_code = @p0 and pcday = '20310312'", Shop));
-                Assert.Equal(4, Ui(() => Slots(pc).DataRowCount));
-                Assert.Equal(order, Ui(() => Slots(pc).GetDataRow(3)["orderId"].ToString()));
+                Assert.Equal(4, fx.Ui(() => Slots(pc).DataRowCount));
+                Assert.Equal(order, fx.Ui(() => Slots(pc).GetDataRow(3)["orderId"].ToString()));
             });
         }
 
@@ -293,7 +269,7 @@ namespace FenlaRa.Tests
             {
                 PickDay(pc, "20311012");
                 Press(pc, "bt_nextMonth_Click");
-                Assert.Equal(new DateTime(2031, 11, 12), Ui(() => F<DevExpress.XtraEditors.DateEdit>(pc, "dateEdit1").DateTime));
+                Assert.Equal(new DateTime(2031, 11, 12), fx.Ui(() => F<DevExpress.XtraEditors.DateEdit>(pc, "dateEdit1").DateTime));
                 Assert.NotNull(Calendar(pc));
                 Press(pc, "bt_upMonth_Click");
                 Assert.Equal("2", Calendar(pc).Capacity);
@@ -428,10 +404,10 @@ namespace FenlaRa.Tests
             Exec("insert into c_customer_phototable(pcday, pctime, islock, area, shop_code, isinll, orderId) values('20310809', '0900', 0, '全部', @p0, 1, @p1)", Shop, order);
             InPhotoTable(pc =>
             {
-                var set = Ui(() => { var f = new Frm_PcDayTimeSet(0, Shop, "20310809"); f.Show(); return f; });
+                var set = fx.Ui(() => { var f = new Frm_PcDayTimeSet(0, Shop, "20310809"); f.Show(); return f; });
                 try
                 {
-                    Ui(() =>
+                    fx.Ui(() =>
                     {
                         F<DevExpress.XtraEditors.LookUpEdit>(set, "cm_area").EditValue = "全部";
                         F<Control>(set, "txt_time").Text = "1030";
@@ -442,7 +418,7 @@ namespace FenlaRa.Tests
 
                     // 勾选全部后改时间、再删除：已排订单的位置不动
                     TickAll(F<GridControl>(set, "dgvPhoto"));
-                    Ui(() => F<Control>(set, "txt_time").Text = "1100");
+                    fx.Ui(() => F<Control>(set, "txt_time").Text = "1100");
                     Assert.Contains("修改成功", Press(set, "button101_Click"));
                     Assert.Equal(3, Count("select count(*) from c_customer_phototable where shop_code = @p0 and pcday = '20310809' and pctime = '1100'", Shop));
                     TickAll(F<GridControl>(set, "dgvPhoto"));
@@ -452,7 +428,7 @@ namespace FenlaRa.Tests
                 }
                 finally
                 {
-                    Ui(() => set.Close());
+                    fx.Ui(() => set.Close());
                 }
             });
         }

@@ -13,6 +13,7 @@ using FenlaRa.ContractClient;
 using FenviRio.DBUtility;
 using MySql.Data.MySqlClient;
 using Xunit;
+using static FenlaRa.Tests.ClientTest;
 
 namespace FenlaRa.Tests
 {
@@ -31,12 +32,12 @@ namespace FenlaRa.Tests
         public RepairsTests(ClientStartFixture fx)
         {
             this.fx = fx;
-            Ui(() => Application.ThreadException += OnUiException);
+            fx.Ui(() => Application.ThreadException += OnUiException);
         }
 
         public void Dispose()
         {
-            Ui(() => Application.ThreadException -= OnUiException);
+            fx.Ui(() => Application.ThreadException -= OnUiException);
         }
 
         void OnUiException(object sender, ThreadExceptionEventArgs e)
@@ -45,22 +46,7 @@ namespace FenlaRa.Tests
         }
 
         string Shop { get { return "S" + fx.Tag; } }
-        static string Day(int days) { return DateTime.Now.AddDays(days).ToString("yyyyMMdd"); }
-
-        static T F<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, All | BindingFlags.DeclaredOnly);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        T Ui<T>(Func<T> f) { return (T)fx.Login.Invoke(f); }
-        void Ui(Action a) { fx.Login.Invoke(a); }
-
-        Form[] Forms() { return Ui(() => Application.OpenForms.Cast<Form>().ToArray()); }
+        Form[] Forms() { return fx.Ui(() => Application.OpenForms.Cast<Form>().ToArray()); }
 
         /// <summary>
         /// 在界面线程调用处理方法（args 为空时传 null, EventArgs.Empty）；此后弹出的消息框依次按 answers 回答（之后默认 Yes），
@@ -104,7 +90,7 @@ namespace FenlaRa.Tests
         /// <summary>双击表格第 row 行 field 列的格子时 MouseDown 的参数（先把焦点放到该行）</summary>
         object[] DoubleClick(GridView gv, int row, string field)
         {
-            return Ui(() =>
+            return fx.Ui(() =>
             {
                 gv.FocusedRowHandle = row;
                 DataGridView g = (DataGridView)typeof(GridControl).GetField("Grid", All).GetValue(gv.GridControl);
@@ -114,21 +100,6 @@ namespace FenlaRa.Tests
                 Point p = gv.GridControl.PointToClient(g.PointToScreen(new Point(r.X + r.Width / 2, r.Y + r.Height / 2)));
                 return new object[] { gv, new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0) };
             });
-        }
-
-        static long Count(string sql, params object[] args)
-        {
-            return Convert.ToInt64(Scalar(sql, args));
-        }
-
-        static string Scalar(string sql, params object[] args)
-        {
-            return DbHelperMySQL.Query(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray()).Tables[0].Rows[0][0].ToString();
-        }
-
-        static void Exec(string sql, params object[] args)
-        {
-            DbHelperMySQL.ExecuteSql(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray());
         }
 
         /// <summary>本店一张订单（客户、订单、第一服次，预约取件今天）；返回订单号</summary>
@@ -158,7 +129,7 @@ namespace FenlaRa.Tests
         {
             string flags = string.Join(",", Enumerable.Range(1, 60));
             Exec("update c_functiontable set popedom1 = @p0, popedom6 = @p0, popedom7 = @p0 where gangwei_code = @p1", flags, "G" + fx.Tag);
-            Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
+            fx.Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
             fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", All).Invoke(fx.Login, new object[] { null, null })));
             ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_MainItem>().Any(f => f.Visible) && !fx.Login.Visible);
             Frm_MainItem main = Application.OpenForms.OfType<Frm_MainItem>().First(f => f.Visible);
@@ -166,7 +137,7 @@ namespace FenlaRa.Tests
             try
             {
                 HashSet<Form> before = new HashSet<Form>(Forms());
-                Ui(() => F<Panel>(main, "pan_menu").Controls.OfType<Button>().Single(b => b.Text == entry).PerformClick());
+                fx.Ui(() => F<Panel>(main, "pan_menu").Controls.OfType<Button>().Single(b => b.Text == entry).PerformClick());
                 ClientStartFixture.WaitFor(() => (screen = Forms().FirstOrDefault(f => f.Visible && !before.Contains(f))) != null);
                 job(screen);
             }
@@ -175,7 +146,7 @@ namespace FenlaRa.Tests
                 // 出错时留下的对话框先关掉，再关界面、注销
                 foreach (Form f in Forms().Reverse().Where(f => f.Modal && f.Visible))
                     f.Invoke((Action)(() => f.DialogResult = DialogResult.Cancel));
-                if (screen != null) Ui(() => screen.Close());
+                if (screen != null) fx.Ui(() => screen.Close());
                 main.Invoke((Action)(() => typeof(Frm_MainItem).GetMethod("btn_logout_Click", All).Invoke(main, new object[] { null, null })));
                 ClientStartFixture.WaitFor(() => fx.Login.Visible);
             }
@@ -185,12 +156,12 @@ namespace FenlaRa.Tests
 
         DataRow[] Rows(Form screen, string orderId, string view = "gridView1")
         {
-            return Ui(() => ((DataTable)View(screen, view).GridControl.DataSource).Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r["orderId"].ToString() == orderId).ToArray());
+            return fx.Ui(() => ((DataTable)View(screen, view).GridControl.DataSource).Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted && r["orderId"].ToString() == orderId).ToArray());
         }
 
         int Handle(Form screen, string miid)
         {
-            return Ui(() =>
+            return fx.Ui(() =>
             {
                 GridView gv = View(screen);
                 for (int i = 0; i < gv.DataRowCount; i++)
@@ -217,7 +188,7 @@ namespace FenlaRa.Tests
         /// <summary>门市工作的取件客户页上这张订单的行（焦点放在它上面）</summary>
         DataRow PickupRow(Form ms, string orderId)
         {
-            return Ui(() =>
+            return fx.Ui(() =>
             {
                 var tab = F<DevExpress.XtraTab.XtraTabControl>(ms, "xtraTabControl1");
                 tab.SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(ms, "Tab_OrderQJ");
@@ -237,7 +208,7 @@ namespace FenlaRa.Tests
                 Press(ms, "btn_xiaofeiinfo_Click", null, tp =>
                 {
                     try { job(tp, row); }
-                    finally { Ui(() => { if (!tp.IsDisposed) tp.Close(); }); }
+                    finally { fx.Ui(() => { if (!tp.IsDisposed) tp.Close(); }); }
                     return true;
                 });
             });
@@ -264,17 +235,17 @@ namespace FenlaRa.Tests
             {
                 // 打开即列出本店取件日已过、未取的维修件
                 Assert.Equal(new[] { late }, Rows(wx, id).Select(r => r["miid"].ToString()).ToArray());
-                Ui(() => { F<RadioButton>(wx, "radioButton2").Checked = true; F<Control>(wx, "txt_tian").Text = "三"; });
+                fx.Ui(() => { F<RadioButton>(wx, "radioButton2").Checked = true; F<Control>(wx, "txt_tian").Text = "三"; });
                 Assert.Contains("超时天数为数字", Press(wx, "btn_sel_Click"));
-                Ui(() => F<Control>(wx, "txt_tian").Text = "2");
+                fx.Ui(() => F<Control>(wx, "txt_tian").Text = "2");
                 Press(wx, "btn_sel_Click");
                 Assert.Empty(Rows(wx, id));
-                Ui(() => F<Control>(wx, "txt_tian").Text = "3");
+                fx.Ui(() => F<Control>(wx, "txt_tian").Text = "3");
                 Press(wx, "btn_sel_Click");
                 Assert.Single(Rows(wx, id));
 
                 // 标记：对选中的行写入标记、日期与备注
-                Ui(() => View(wx).FocusedRowHandle = Handle(wx, late));
+                fx.Ui(() => View(wx).FocusedRowHandle = Handle(wx, late));
                 Press(wx, "tsm_biaoji_Click", null, f =>
                 {
                     f.Invoke((Action)(() => F<ComboBox>(f, "cmb_StayMark").SelectedItem = "未联络到"));
@@ -313,7 +284,7 @@ namespace FenlaRa.Tests
                     items.Invoke((Action)(() => { var g = F<DataGridView>(items, "dgv_items"); g.CurrentCell = g.Rows[1].Cells.Cast<DataGridViewCell>().First(c => c.Visible); }));
                     Assert.Contains("删除成功", Press(items, "btn_del_Click", DialogResult.Yes));
                     Assert.Equal(1, Count("select count(*) from c_maintenanceitems where orderId = @p0", id));
-                    Ui(() => items.Close());
+                    fx.Ui(() => items.Close());
                     return true;
                 });
             });
@@ -330,7 +301,7 @@ namespace FenlaRa.Tests
             Exec("insert into s_foundry_projectset(foundry_firmId, shop_code, project_name, makedays) values(@p0, @p1, '相册翻新', 5)", "M" + fx.Tag, Shop);
             InScreen("维修送件", rd =>
             {
-                Ui(() => F<Control>(rd, "txt_Search").Text = id);
+                fx.Ui(() => F<Control>(rd, "txt_Search").Text = id);
                 Press(rd, "btn_sel_Click");
                 Assert.Equal(2, Rows(rd, id).Length);
 
@@ -344,13 +315,13 @@ namespace FenlaRa.Tests
                 Press(rd, "gridView1_MouseDown", DoubleClick(View(rd), Handle(rd, album), "itemname"), send);
                 Assert.Equal("厂商" + fx.Tag + "|相册翻新|" + Day(0) + "|" + Day(5) + "|" + fx.Staff,
                     Scalar("select concat_ws('|', manuname, fitemname, date_format(senddate, '%Y%m%d'), date_format(shouldbackdate, '%Y%m%d'), sendman) from c_foundryitemstable where ForderId = @p0 and mid = @p1", id, album));
-                Assert.Equal("制作中 1 件", Ui(() => F<Control>(rd, "label3").Text));
+                Assert.Equal("制作中 1 件", fx.Ui(() => F<Control>(rd, "label3").Text));
 
                 // 回件（双击送件行）
                 Press(rd, "gridView2_MouseDown", DoubleClick(View(rd, "gridView2"), 0, "manuname"), op => { Press(op, "btn_ok_Click"); return true; });
                 Assert.Equal(Day(0) + "|" + fx.Staff, Scalar("select concat_ws('|', date_format(backdate, '%Y%m%d'), backman) from c_foundryitemstable where mid = @p0", album));
                 Assert.Equal("1", Scalar("select whethercantake from c_maintenanceitems where miid = @p0", album));
-                Assert.Equal("1", Ui(() => F<Control>(rd, "txt_OntimeCount").Text));
+                Assert.Equal("1", fx.Ui(() => F<Control>(rd, "txt_OntimeCount").Text));
 
                 // 另一件十天前送出、昨天应回：逾期
                 Press(rd, "gridView1_MouseDown", DoubleClick(View(rd), Handle(rd, frame), "itemname"), op =>
@@ -360,25 +331,25 @@ namespace FenlaRa.Tests
                     Press(op, "btn_ok_Click");
                     return true;
                 });
-                Assert.Equal("1", Ui(() => F<Control>(rd, "txt_TimeoutCount").Text));
+                Assert.Equal("1", fx.Ui(() => F<Control>(rd, "txt_TimeoutCount").Text));
 
                 // 扫描条码 " 订单号 件号W " 记回件：过期回件
-                Ui(() => F<Control>(rd, "txt_Num").Text = " " + id + " " + frame + "W ");
+                fx.Ui(() => F<Control>(rd, "txt_Num").Text = " " + id + " " + frame + "W ");
                 Press(rd, "txt_Num_KeyPress", new object[] { null, new KeyPressEventArgs('\r') }, null);
                 Assert.Equal(Day(0), Scalar("select date_format(backdate, '%Y%m%d') from c_foundryitemstable where mid = @p0", frame));
                 Assert.Equal("1", Scalar("select whethercantake from c_maintenanceitems where miid = @p0", frame));
-                Assert.Equal("1", Ui(() => F<Control>(rd, "txt_PassBackCount").Text));
+                Assert.Equal("1", fx.Ui(() => F<Control>(rd, "txt_PassBackCount").Text));
 
                 // 删除选中的送件
-                Ui(() => View(rd, "gridView2").FocusedRowHandle = 0);
+                fx.Ui(() => View(rd, "gridView2").FocusedRowHandle = 0);
                 Assert.Contains("删除成功", Press(rd, "btn_cancels_Click", DialogResult.Yes));
                 Assert.Equal(0, Count("select count(*) from c_foundryitemstable where mid = @p0", album));
-                Assert.Equal("0", Ui(() => F<Control>(rd, "txt_OntimeCount").Text));
+                Assert.Equal("0", fx.Ui(() => F<Control>(rd, "txt_OntimeCount").Text));
 
                 // 打印条码：要 G6 权限；有权限时把条码单送往打印机（这里没有装打印机）
-                Ui(() => Client.Instance.Operater.Function.G6 = false);
+                fx.Ui(() => Client.Instance.Operater.Function.G6 = false);
                 Assert.Contains("没有相关操作权限", Press(rd, "btn_PrintNum_Click"));
-                Ui(() => Client.Instance.Operater.Function.G6 = true);
+                fx.Ui(() => Client.Instance.Operater.Function.G6 = true);
                 Exception print = Record.Exception(() => Press(rd, "btn_PrintNum_Click"));
                 Assert.IsType<System.Drawing.Printing.InvalidPrinterException>(print.GetBaseException());
             });
@@ -393,12 +364,12 @@ namespace FenlaRa.Tests
                 Press(tp, "btn_add_c_Click", DialogResult.Yes);
                 Assert.Equal(2, Count("select count(*) from c_consumptioncontent where orderId = @p0 and whethercantake = 1 and date_format(take_can_date, '%Y%m%d') = @p1", id, Day(0)));
                 Assert.Equal("1", Round(id, "iswhethercantake"));
-                Assert.Equal("整件完成", Ui(() => row["iswhethercantake"].ToString()));
+                Assert.Equal("整件完成", fx.Ui(() => row["iswhethercantake"].ToString()));
 
                 Press(tp, "btn_allqujian_Click", DialogResult.Yes);
                 Assert.Equal(2, Count("select count(*) from c_consumptioncontent where orderId = @p0 and whether_already_take = 1 and getuser = @p1", id, fx.Staff));
                 Assert.Equal("1", Round(id, "isalreadytake"));
-                Assert.Equal(Day(0), Ui(() => F<Control>(tp, "txt_alreadytakedate").Text));
+                Assert.Equal(Day(0), fx.Ui(() => F<Control>(tp, "txt_alreadytakedate").Text));
 
                 Press(tp, "btn_allqujian_Click", DialogResult.No);
                 Assert.Equal(0, Count("select count(*) from c_consumptioncontent where orderId = @p0 and whether_already_take = 1", id));
@@ -420,17 +391,17 @@ namespace FenlaRa.Tests
                 Assert.Contains("未整件不可修改取件完成", Press(tp, "gridView1_MouseDown", DoubleClick(gv, 0, "whether_already_take"), null));
                 Press(tp, "gridView1_MouseDown", DoubleClick(gv, 0, "whethercantake"), null);
                 Press(tp, "gridView1_MouseDown", DoubleClick(gv, 0, "whether_already_take"), null);
-                string first = Ui(() => gv.GetDataRow(0)["sorting"].ToString());
+                string first = fx.Ui(() => gv.GetDataRow(0)["sorting"].ToString());
                 Assert.Equal("1|1|" + fx.Staff, Scalar("select concat_ws('|', whethercantake, whether_already_take, getuser) from c_consumptioncontent where orderId = @p0 and sorting = @p1", id, first));
                 Assert.Contains("已取件不可修改取消完成", Press(tp, "gridView1_MouseDown", DoubleClick(gv, 0, "whethercantake"), null));
                 Press(tp, "gridView1_MouseDown", DoubleClick(gv, 1, "Urgent"), null);
-                string second = Ui(() => gv.GetDataRow(1)["sorting"].ToString());
+                string second = fx.Ui(() => gv.GetDataRow(1)["sorting"].ToString());
                 Assert.Equal("1", Pick(id, "Urgent", int.Parse(second)));
                 // 只完成了一件，服次未整件完成
                 Assert.Equal("0", Round(id, "iswhethercantake"));
 
                 // 在表格里改已取件的取件日期
-                Ui(() =>
+                fx.Ui(() =>
                 {
                     DataGridView g = (DataGridView)typeof(GridControl).GetField("Grid", All).GetValue(gv.GridControl);
                     g.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.OwningColumn.DataPropertyName == "take_away_date").Value = DateTime.Today.AddDays(-2);
@@ -455,7 +426,7 @@ namespace FenlaRa.Tests
                         listed = (string[])check.Invoke((Func<string[]>)(() => ((DataTable)F<GridControl>(check, "gridControl3").DataSource).Rows.Cast<DataRow>().Select(r => r["consumption_name"].ToString()).ToArray()));
                         return false;
                     });
-                    Ui(() => { if (!io.IsDisposed) io.Close(); });
+                    fx.Ui(() => { if (!io.IsDisposed) io.Close(); });
                     return true;
                 });
                 Assert.Equal(new[] { "相册" + fx.Tag, "摆台" + fx.Tag }, listed);
@@ -501,7 +472,7 @@ namespace FenlaRa.Tests
             string id = NewPickupOrder();
             InPickup(id, (tp, row) =>
             {
-                Ui(() => View(tp).FocusedRowHandle = 0);
+                fx.Ui(() => View(tp).FocusedRowHandle = 0);
                 Press(tp, "tms_QJSendType_Click", null, st =>
                 {
                     st.Invoke((Action)(() => F<ComboBox>(st, "cmb_sendtype").SelectedIndex = 0));
@@ -540,7 +511,7 @@ namespace FenlaRa.Tests
                     }, DialogResult.Yes);
                     return true;
                 });
-                Assert.Equal(Day(1), Ui(() => F<Control>(tp, "txt_yuyr").Text));
+                Assert.Equal(Day(1), fx.Ui(() => F<Control>(tp, "txt_yuyr").Text));
             });
             Assert.Equal(new[] { Scalar("select mphone from c_customerinfo where customerid = @p0", "C" + id), Scalar("select wphone from c_customerinfo where customerid = @p0", "C" + id) }, phones);
         }

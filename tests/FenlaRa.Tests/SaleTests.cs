@@ -14,6 +14,7 @@ using FenviRio;
 using FenviRio.DBUtility;
 using MySql.Data.MySqlClient;
 using Xunit;
+using static FenlaRa.Tests.ClientTest;
 
 namespace FenlaRa.Tests
 {
@@ -43,19 +44,11 @@ namespace FenlaRa.Tests
         string Tag { get { return fx.Tag; } }
 
         #region 界面与数据库
-        static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, All).GetValue(o);
-        }
-
-        T Ui<T>(Func<T> f) { return (T)fx.Login.Invoke(f); }
-        void Ui(Action a) { fx.Login.Invoke(a); }
-
-        void Text(object o, string field, string text) { Ui(() => F<Control>(o, field).Text = text); }
+        void Text(object o, string field, string text) { fx.Ui(() => F<Control>(o, field).Text = text); }
 
         void Value(object o, string field, object v)
         {
-            Ui(() => { object c = F<object>(o, field); c.GetType().GetProperty("EditValue").SetValue(c, v, null); });
+            fx.Ui(() => { object c = F<object>(o, field); c.GetType().GetProperty("EditValue").SetValue(c, v, null); });
         }
 
         /// <summary>
@@ -63,20 +56,20 @@ namespace FenlaRa.Tests
         /// </summary>
         string Press(object target, string handler, Action<Form> onForm = null, params DialogResult[] answers)
         {
-            HashSet<Form> seen = new HashSet<Form>(Ui(() => Application.OpenForms.Cast<Form>().ToList()));
+            HashSet<Form> seen = new HashSet<Form>(fx.Ui(() => Application.OpenForms.Cast<Form>().ToList()));
             IAsyncResult call = fx.Login.BeginInvoke((Action)(() => target.GetType().GetMethod(handler, All).Invoke(target, new object[] { null, EventArgs.Empty })));
             List<string> texts = new List<string>();
             DateTime until = DateTime.Now.AddSeconds(90);
             while (!call.IsCompleted)
             {
                 Assert.True(DateTime.Now < until, handler + " did not return");
-                Form[] open = Ui(() => Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray());
+                Form[] open = fx.Ui(() => Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToArray());
                 Form box = open.FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                 if (box != null)
                 {
                     texts.Add(string.Join("|", box.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
                     DialogResult r = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.OK;
-                    Ui(() => box.DialogResult = r);
+                    fx.Ui(() => box.DialogResult = r);
                     ClientStartFixture.WaitFor(() => box.IsDisposed || !box.Visible);
                     continue;
                 }
@@ -85,7 +78,7 @@ namespace FenlaRa.Tests
                 {
                     seen.Add(dlg);
                     if (onForm != null) onForm(dlg);
-                    Ui(() => { if (!dlg.IsDisposed && dlg.Visible) dlg.Close(); });
+                    fx.Ui(() => { if (!dlg.IsDisposed && dlg.Visible) dlg.Close(); });
                     continue;
                 }
                 Thread.Sleep(50);
@@ -178,7 +171,7 @@ namespace FenlaRa.Tests
         /// <summary>登录（门市与进客登记权限）做一件事，结束时关掉其间打开的窗口并注销</summary>
         void AsStaff(Action<Frm_MainItem> job)
         {
-            Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
+            fx.Ui(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; });
             fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", All).Invoke(fx.Login, new object[] { null, null })));
             ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_MainItem>().Any(f => f.Visible) && !fx.Login.Visible);
             Frm_MainItem main = Application.OpenForms.OfType<Frm_MainItem>().First(f => f.Visible);
@@ -188,7 +181,7 @@ namespace FenlaRa.Tests
             }
             finally
             {
-                Ui(() =>
+                fx.Ui(() =>
                 {
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f != fx.Login && f != main).Reverse().ToList()) f.Close();
                 });
@@ -200,15 +193,15 @@ namespace FenlaRa.Tests
         /// <summary>主窗口的“进客登记”打开进客列表</summary>
         Frm_GuestList GuestList(Frm_MainItem main)
         {
-            Ui(() => main.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<Button>().First(b => b.Text == "进客登记").PerformClick());
+            fx.Ui(() => main.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<Button>().First(b => b.Text == "进客登记").PerformClick());
             ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_GuestList>().Any(f => f.Visible));
             return Application.OpenForms.OfType<Frm_GuestList>().First(f => f.Visible);
         }
 
         Frm_SalePrice SalePrice(DataRow order)
         {
-            Frm_SalePrice frm = Ui(() => { Frm_SalePrice f = new Frm_SalePrice(Shop); f.Dr = order; f.Show(); return f; });
-            ClientStartFixture.WaitFor(() => Ui(() => F<DevExpress.XtraGrid.GridControl>(frm, "gridControl1").DataSource != null));
+            Frm_SalePrice frm = fx.Ui(() => { Frm_SalePrice f = new Frm_SalePrice(Shop); f.Dr = order; f.Show(); return f; });
+            ClientStartFixture.WaitFor(() => fx.Ui(() => F<DevExpress.XtraGrid.GridControl>(frm, "gridControl1").DataSource != null));
             return frm;
         }
 
@@ -228,12 +221,12 @@ namespace FenlaRa.Tests
                 Press(list, "btn_order_Click", form =>
                 {
                     Frm_AddSaleInfo sale = Assert.IsType<Frm_AddSaleInfo>(form);
-                    ClientStartFixture.WaitFor(() => Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(sale, "cm_packageset").Properties.DataSource != null));
+                    ClientStartFixture.WaitFor(() => fx.Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(sale, "cm_packageset").Properties.DataSource != null));
                     long package = Count("select id from s_packageset where package_name = @p0", "套系" + Tag);
                     Value(sale, "cm_packageset", package);
                     Value(sale, "cmd_viptype", Count("select id from s_vipdiscount where discount_name = @p0", "金卡" + Tag));
                     Assert.Equal("", Press(sale, "btn_faka_Click"));
-                    card = Ui(() => F<Control>(sale, "lab_vipcards").Text);
+                    card = fx.Ui(() => F<Control>(sale, "lab_vipcards").Text);
                     Value(sale, "cm_consumptiontype", Listed(DorvaTixCommon.Util.BaseAddress.CUMTYPE)["id"]);
                     // 进客没有门市接待：选本人
                     Value(sale, "cm_menshi", fx.Number);
@@ -242,12 +235,12 @@ namespace FenlaRa.Tests
                     Assert.Equal(0, Count("select count(*) from c_customerinfo where wphone = @p0", tel));
 
                     Value(sale, "cm_area", area);
-                    orderId = Ui(() => F<Control>(sale, "txt_orderid").Text);
+                    orderId = fx.Ui(() => F<Control>(sale, "txt_orderid").Text);
                     string saved = Press(sale, "btn_add_Click", price =>
                     {
                         Frm_SalePrice sp = Assert.IsType<Frm_SalePrice>(price);
-                        ClientStartFixture.WaitFor(() => Ui(() => F<DataTable>(sp, "_dtItem") != null));
-                        Assert.Equal(3, Ui(() => F<DataTable>(sp, "_dtItem").Rows.Count));
+                        ClientStartFixture.WaitFor(() => fx.Ui(() => F<DataTable>(sp, "_dtItem") != null));
+                        Assert.Equal(3, fx.Ui(() => F<DataTable>(sp, "_dtItem").Rows.Count));
                     });
                     Assert.Equal("", saved);
                 });
@@ -273,7 +266,7 @@ namespace FenlaRa.Tests
             DataRow order = Order(out orderId);
             AsStaff(main =>
             {
-                Frm_Customerinfo info = Ui(() => { Frm_Customerinfo f = new Frm_Customerinfo(); f.Dr = order; f.Show(); return f; });
+                Frm_Customerinfo info = fx.Ui(() => { Frm_Customerinfo f = new Frm_Customerinfo(); f.Dr = order; f.Show(); return f; });
                 Text(info, "txt_wname", "改名" + Tag);
                 Press(info, "button101_Click");
             });
@@ -290,7 +283,7 @@ namespace FenlaRa.Tests
             order = Client.Instance.exeSql("select a.*, b.* from c_customerinfo a inner join c_customerorder b on a.customerid = b.customerid where b.orderId = '" + orderId + "'").Tables[0].Rows[0];
             AsStaff(main =>
             {
-                Frm_Customerinfo info = Ui(() => { Frm_Customerinfo f = new Frm_Customerinfo(); f.Dr = order; f.Show(); return f; });
+                Frm_Customerinfo info = fx.Ui(() => { Frm_Customerinfo f = new Frm_Customerinfo(); f.Dr = order; f.Show(); return f; });
                 Text(info, "txt_address", "新地址" + Tag);
                 Press(info, "button101_Click");
             });
@@ -306,12 +299,12 @@ namespace FenlaRa.Tests
             AsStaff(main =>
             {
                 Frm_SalePrice sp = SalePrice(order);
-                Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(sp, "gridView1").FocusedRowHandle = 0);
+                fx.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(sp, "gridView1").FocusedRowHandle = 0);
                 Press(sp, "btn_upgrade_Click", form =>
                 {
                     Frm_UpgradeConsumptionItem up = Assert.IsType<Frm_UpgradeConsumptionItem>(form);
                     Value(up, "cmb_consumptionname", Count("select id from s_consumptionitem where item_name = @p0", "大相册" + Tag));
-                    Assert.Equal("800.00", Ui(() => F<Control>(up, "txt_price").Text));
+                    Assert.Equal("800.00", fx.Ui(() => F<Control>(up, "txt_price").Text));
                     Text(up, "txt_amount", "2");
                     Assert.Contains("升级成功", Press(up, "btn_add_Click"));
                 });
@@ -332,7 +325,7 @@ namespace FenlaRa.Tests
                 Value(sp, "cmb_item", Count("select id from s_consumptionitem where item_name = @p0", "水晶" + Tag));
                 Text(sp, "txt_amount", "2");
                 Press(sp, "btn_additem_Click");
-                Assert.Equal("金额合计：500.00", Ui(() => F<Control>(sp, "lab_total").Text));
+                Assert.Equal("金额合计：500.00", fx.Ui(() => F<Control>(sp, "lab_total").Text));
                 // 水晶售价 200 低于成本 500×2：继续后须审核，先拒绝错误的密码，再以正确的密码通过
                 string said = Press(sp, "btn_save_Click", form =>
                 {
@@ -340,7 +333,7 @@ namespace FenlaRa.Tests
                     Value(au, "cm_autoMan", "SP" + Tag);
                     Text(au, "txt_pwd", "wrong");
                     Assert.NotEqual("", Press(au, "button101_Click"));
-                    Assert.False(Ui(() => au.DialogResult == DialogResult.OK));
+                    Assert.False(fx.Ui(() => au.DialogResult == DialogResult.OK));
                     Text(au, "txt_pwd", "ap" + Tag);
                     Press(au, "button101_Click");
                     ClientStartFixture.WaitFor(() => au.IsDisposed || !au.Visible);
@@ -385,7 +378,7 @@ namespace FenlaRa.Tests
                 {
                     Frm_GuestZDorder zd = Assert.IsType<Frm_GuestZDorder>(form);
                     Value(zd, "cm_consumptiontype", Listed(DorvaTixCommon.Util.BaseAddress.CUMTYPE)["id"]);
-                    orderId = Ui(() => F<Control>(zd, "textEdit8").Text);
+                    orderId = fx.Ui(() => F<Control>(zd, "textEdit8").Text);
                     Press(zd, "btn_add_Click");
                 });
             });
@@ -402,15 +395,15 @@ namespace FenlaRa.Tests
             Exec("insert into c_vipcardinfo(cardid, cardtype, percents, cardstate, shop_code, orderId) values(@p0, '银卡', 9.5, 0, @p1, '')", "VC" + Tag, Shop);
             AsStaff(main =>
             {
-                Frm_BandVipCard issue = Ui(() => { var f = new Frm_BandVipCard(first, order1["customerid"].ToString(), order1); f.Show(); return f; });
+                Frm_BandVipCard issue = fx.Ui(() => { var f = new Frm_BandVipCard(first, order1["customerid"].ToString(), order1); f.Show(); return f; });
                 Value(issue, "cmd_viptype", Count("select id from s_vipdiscount where discount_name = @p0", "金卡" + Tag));
                 Assert.Contains("绑定成功", Press(issue, "btn_faka_Click"));
 
-                Frm_BandVipCard bind = Ui(() => { var f = new Frm_BandVipCard(second, order2["customerid"].ToString(), order2); f.Show(); return f; });
-                Ui(() => F<DevExpress.XtraTab.XtraTabControl>(bind, "xtraTabControl1").SelectedTabPageIndex = 1);
+                Frm_BandVipCard bind = fx.Ui(() => { var f = new Frm_BandVipCard(second, order2["customerid"].ToString(), order2); f.Show(); return f; });
+                fx.Ui(() => F<DevExpress.XtraTab.XtraTabControl>(bind, "xtraTabControl1").SelectedTabPageIndex = 1);
                 Text(bind, "txt_card", "VC" + Tag);
                 Press(bind, "btn_sel_Click");
-                Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(bind, "gv_card").FocusedRowHandle = 0);
+                fx.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(bind, "gv_card").FocusedRowHandle = 0);
                 Assert.Contains("绑定成功", Press(bind, "btn_faka_Click"));
             });
             Assert.Equal(first, Scalar("select orderId from c_vipcardinfo where cardid = @p0", order1["wphone"]));
@@ -428,7 +421,7 @@ namespace FenlaRa.Tests
             Exec("insert into c_vipcardinfo(cardid, cardtype, percents, cardstate, shop_code, orderId, start_validity, end_validity) values(@p0, '银卡', 9.5, 0, @p1, '', '2019-01-01', '2020-01-01')", "VE" + Tag, Shop);
             AsStaff(main =>
             {
-                Frm_BandVipCard issue = Ui(() => { var f = new Frm_BandVipCard(orderId, order["customerid"].ToString(), order); f.Show(); return f; });
+                Frm_BandVipCard issue = fx.Ui(() => { var f = new Frm_BandVipCard(orderId, order["customerid"].ToString(), order); f.Show(); return f; });
                 Value(issue, "cmd_viptype", Count("select id from s_vipdiscount where discount_name = @p0", "金卡" + Tag));
                 Text(issue, "txt_cardid", "VB" + Tag);
                 Assert.Contains("已绑定", Press(issue, "btn_faka_Click"));
@@ -451,19 +444,19 @@ namespace FenlaRa.Tests
                 Press(sp, "btn_signature_Click", form =>
                 {
                     Form sign = Assert.IsType<A_DZSignature.Frm_Signature>(form);
-                    ClientStartFixture.WaitFor(() => Ui(() => F<Control>(sign, "barCodeControl1").Text) != "");
-                    string url = Ui(() => F<Control>(sign, "barCodeControl1").Text);
+                    ClientStartFixture.WaitFor(() => fx.Ui(() => F<Control>(sign, "barCodeControl1").Text) != "");
+                    string url = fx.Ui(() => F<Control>(sign, "barCodeControl1").Text);
                     Assert.Equal(fx.WebUrl + "sign/page?code=" + orderId, url);
-                    Assert.True(Ui(() => F<Control>(sign, "pal_ewm").Visible));
+                    Assert.True(fx.Ui(() => F<Control>(sign, "pal_ewm").Visible));
                     using (WebClient web = new WebClient())
                     {
                         web.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
                         web.UploadString(fx.WebUrl + "sign/confirm", "code=" + orderId + "&signer=" + Uri.EscapeDataString("新娘"));
                     }
-                    ClientStartFixture.WaitFor(() => Ui(() => !F<Control>(sign, "pal_ewm").Visible), 30000);
+                    ClientStartFixture.WaitFor(() => fx.Ui(() => !F<Control>(sign, "pal_ewm").Visible), 30000);
                     PictureBox pic = F<PictureBox>(sign, "pic_qianmingpic");
-                    Assert.Equal(fx.WebUrl + "sign/image?code=" + orderId, Ui(() => pic.ImageLocation));
-                    ClientStartFixture.WaitFor(() => Ui(() => pic.Image != null));
+                    Assert.Equal(fx.WebUrl + "sign/image?code=" + orderId, fx.Ui(() => pic.ImageLocation));
+                    ClientStartFixture.WaitFor(() => fx.Ui(() => pic.Image != null));
                 });
             });
         }

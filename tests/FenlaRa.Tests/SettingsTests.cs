@@ -11,6 +11,7 @@ using FenlaRa.A_SetSystem;
 using FenviRio.DBUtility;
 using MySql.Data.MySqlClient;
 using Xunit;
+using static FenlaRa.Tests.ClientTest;
 
 namespace FenlaRa.Tests
 {
@@ -30,38 +31,23 @@ namespace FenlaRa.Tests
 
         string Shop { get { return "S" + fx.Tag; } }
 
-        static T F<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, All).GetValue(o);
-        }
-
-        T Ui<T>(Func<T> f)
-        {
-            return (T)fx.Login.Invoke(f);
-        }
-
-        void Ui(Action a)
-        {
-            fx.Login.Invoke(a);
-        }
-
         void Text(object o, string field, string text)
         {
-            Ui(() => F<Control>(o, field).Text = text);
+            fx.Ui(() => F<Control>(o, field).Text = text);
         }
 
         /// <summary>选中表格的一行，等它的选中事件走完</summary>
         void Focus(object o, string view, int row)
         {
-            Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(o, view).FocusedRowHandle = row);
-            Ui(() => Application.DoEvents());
+            fx.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(o, view).FocusedRowHandle = row);
+            fx.Ui(() => Application.DoEvents());
         }
 
         /// <summary>选中表格里某列为 text 的那一行（同店还有别的测试类留下的行）</summary>
         void Focus(object o, string view, string column, string text)
         {
             var gv = F<DevExpress.XtraGrid.Views.Grid.GridView>(o, view);
-            Focus(o, view, Ui(() => Enumerable.Range(0, gv.DataRowCount).First(i => gv.GetDataRow(i)[column].ToString() == text)));
+            Focus(o, view, fx.Ui(() => Enumerable.Range(0, gv.DataRowCount).First(i => gv.GetDataRow(i)[column].ToString() == text)));
         }
 
         /// <summary>在界面线程按下处理方法；依次回答它弹出的消息框（默认确定），返回各消息框的文字</summary>
@@ -76,7 +62,7 @@ namespace FenlaRa.Tests
                 if (box == null) { Thread.Sleep(50); continue; }
                 if (box.GetType().Name == "ReportDesignerForm")
                 {
-                    texts.Add(Ui(() => box.Text));
+                    texts.Add(fx.Ui(() => box.Text));
                     box.Invoke((Action)box.Close);
                     ClientStartFixture.WaitFor(() => box.IsDisposed || !box.Visible);
                     continue;
@@ -127,11 +113,6 @@ namespace FenlaRa.Tests
             ClientStartFixture.WaitFor(() => fx.Login.Visible);
         }
 
-        long Count(string sql, params object[] args)
-        {
-            return Convert.ToInt64(DbHelperMySQL.Query(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray()).Tables[0].Rows[0][0]);
-        }
-
         /// <summary>登录（岗位带系统设定的 N1–N12 权限），打开系统设定；结束时关掉并注销</summary>
         void InSystemSet(Action<Frm_SystemSet> job)
         {
@@ -139,14 +120,14 @@ namespace FenlaRa.Tests
             Platform("insert into customer_area(area_name) select @p0 from dual where not exists (select 1 from customer_area)", "分区" + fx.Tag);
             DbHelperMySQL.ExecuteSql("update c_functiontable set popedom14 = '1,2,3,4,5,6,7,8,9,10,11,12' where gangwei_code = @g", new MySqlParameter("@g", "G" + fx.Tag));
             Login();
-            Frm_SystemSet set = Ui(() => { Frm_SystemSet s = new Frm_SystemSet(); s.Show(); return s; });
+            Frm_SystemSet set = fx.Ui(() => { Frm_SystemSet s = new Frm_SystemSet(); s.Show(); return s; });
             try
             {
                 job(set);
             }
             finally
             {
-                Ui(() => set.Close());
+                fx.Ui(() => set.Close());
                 Logout();
             }
         }
@@ -182,7 +163,7 @@ namespace FenlaRa.Tests
                 Assert.Equal(others, Count("select count(*) from s_taktable where shop_code = @p0", Shop));
 
                 // 子类别，再在消费项目里选它作类别
-                Ui(() => F<DevExpress.XtraEditors.RadioGroup>(item, "radioGroup1").EditValue = "摄影");
+                fx.Ui(() => F<DevExpress.XtraEditors.RadioGroup>(item, "radioGroup1").EditValue = "摄影");
                 Text(item, "textEdit2", "精修" + fx.Tag);
                 Assert.Contains("新增成功", Press(item, "button103_Click"));
                 PressDialog<Frm_ConsumeType>(item, "simpleButton1_Click", d =>
@@ -190,7 +171,7 @@ namespace FenlaRa.Tests
                     d.dgv_type.CurrentCell = d.dgv_type.Rows.Cast<DataGridViewRow>().First(r => r.Cells["ckssubtype"].Value.ToString() == "精修" + fx.Tag).Cells["ckssubtype"];
                     d.Choose();
                 });
-                Assert.Equal("摄影 ->> 精修" + fx.Tag, Ui(() => F<Control>(item, "textEdit19").Text));
+                Assert.Equal("摄影 ->> 精修" + fx.Tag, fx.Ui(() => F<Control>(item, "textEdit19").Text));
             });
         }
 
@@ -205,7 +186,7 @@ namespace FenlaRa.Tests
                 Assert.Equal(1, Count("select count(*) from s_phototype where shop_code = @p0 and phototype = @p1", Shop, "婚纱照" + fx.Tag));
 
                 // 三天、每天上午 10 点 5 组
-                Ui(() =>
+                fx.Ui(() =>
                 {
                     F<DorvaTixControls.Controls.SuperTimeDay>(photo, "superTimeDay1").Text = "2030-01-01";
                     F<DorvaTixControls.Controls.SuperTimeDay>(photo, "superTimeDay2").Text = "2030-01-03";
@@ -231,7 +212,7 @@ namespace FenlaRa.Tests
                 Assert.Contains("新增成功", Press(dress, "button1021_Click"));
                 Assert.Equal(1, Count("select count(*) from s_dress_kindset where shop_code = @p0 and category_name = @p1", Shop, "婚纱" + fx.Tag));
 
-                Ui(() =>
+                fx.Ui(() =>
                 {
                     F<Control>(dress, "txt_fdid").Text = fdid.ToLower();
                     F<Control>(dress, "txt_shoujia").Text = "800";
@@ -243,7 +224,7 @@ namespace FenlaRa.Tests
                 // 主图 800x600 → 浏览图在 400x400 内，宽 400
                 using (Bitmap b = new Bitmap(800, 600)) b.Save(dir + fdid + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
                 var dresses = F<DevExpress.XtraGrid.Views.Grid.GridView>(dress, "gridView6");
-                Focus(dress, "gridView6", Ui(() => Enumerable.Range(0, dresses.DataRowCount).First(i => dresses.GetDataRow(i)["fdid"].ToString() == fdid)));
+                Focus(dress, "gridView6", fx.Ui(() => Enumerable.Range(0, dresses.DataRowCount).First(i => dresses.GetDataRow(i)["fdid"].ToString() == fdid)));
                 Press(dress, "button11_Click");
                 string browse = Directory.GetFiles(dir).Single(f => f.EndsWith(fdid + "-Z.JPG"));
                 using (Image z = Image.FromFile(browse)) Assert.Equal(new Size(400, 300), z.Size);
@@ -275,7 +256,7 @@ namespace FenlaRa.Tests
                     d.txt_manufacturers_name.Text = "代工" + fx.Tag;
                     d.GetType().GetMethod("button103_Click", All).Invoke(d, new object[] { null, EventArgs.Empty });
                 });
-                Focus(pps, "gv_foundryfirmset", Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(pps, "gv_foundryfirmset").DataRowCount) - 1);
+                Focus(pps, "gv_foundryfirmset", fx.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(pps, "gv_foundryfirmset").DataRowCount) - 1);
                 PressDialog<Frm_PostProduction_right>(pps, "button106_Click", d =>
                 {
                     d.txt_project_name.Text = "相册" + fx.Tag;
@@ -297,7 +278,7 @@ namespace FenlaRa.Tests
             InSystemSet(set =>
             {
                 Frm_FunctionSet fun = Page<Frm_FunctionSet>(set, "lab_a07_Click", "frmFun");
-                Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(fun, "cm_gangwei").EditValue = "G" + fx.Tag);
+                fx.Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(fun, "cm_gangwei").EditValue = "G" + fx.Tag);
                 PressDialog<Frm_FunctionCopy>(fun, "选择参考权限ToolStripMenuItem_Click", d => { d.lst_gangwei.SelectedValue = "H" + fx.Tag; d.Choose(); });
                 Assert.Contains("修改岗位", Press(fun, "btnLeaveAndSave_Click"));
             });
@@ -327,26 +308,26 @@ namespace FenlaRa.Tests
                 Frm_VipDiscount vip = Page<Frm_VipDiscount>(set, "labelX2_Click", "frmVipDis");
                 SetTableGrid grid = vip.Discounts;
                 long others = Count("select count(*) from s_vipdiscount where shop_code = @p0", Shop);
-                Assert.Equal("新增成功！", Ui(() =>
+                Assert.Equal("新增成功！", fx.Ui(() =>
                 {
                     grid.Edits[0].Text = "银卡" + fx.Tag;
                     grid.Edits[1].Text = "0.8";
                     return grid.AddRow();
                 }));
                 Focus(grid, "view", "discount_name", "银卡" + fx.Tag);
-                Assert.Equal("名称已存在！", Ui(() => grid.AddRow()));
-                Assert.Equal("修改成功！", Ui(() => { grid.Edits[1].Text = "0.7"; return grid.UpdateRow(); }));
+                Assert.Equal("名称已存在！", fx.Ui(() => grid.AddRow()));
+                Assert.Equal("修改成功！", fx.Ui(() => { grid.Edits[1].Text = "0.7"; return grid.UpdateRow(); }));
                 Assert.Equal(1, Count("select count(*) from s_vipdiscount where shop_code = @p0 and discount_name = @p1 and discount = 0.7", Shop, "银卡" + fx.Tag));
-                Assert.Equal("删除成功！", Ui(() => grid.DeleteRow()));
+                Assert.Equal("删除成功！", fx.Ui(() => grid.DeleteRow()));
                 Assert.Equal(others, Count("select count(*) from s_vipdiscount where shop_code = @p0", Shop));
 
                 Frm_RemindSet remind = Page<Frm_RemindSet>(set, "labelX1_Click", "frmRem");
-                Assert.Equal("请勾选要提醒的员工！", Ui(() => remind.SetRemind()));
-                Assert.Equal("设定成功！", Ui(() => { remind.chk_staff.SetItemChecked(0, true); remind.txt_title.Text = "提醒" + fx.Tag; return remind.SetRemind(); }));
+                Assert.Equal("请勾选要提醒的员工！", fx.Ui(() => remind.SetRemind()));
+                Assert.Equal("设定成功！", fx.Ui(() => { remind.chk_staff.SetItemChecked(0, true); remind.txt_title.Text = "提醒" + fx.Tag; return remind.SetRemind(); }));
                 Assert.Equal(1, Count("select count(*) from z_message_remind where staffnumber = @p0 and title = @p1", fx.Number, "提醒" + fx.Tag));
 
                 Frm_AllShopSet all = Page<Frm_AllShopSet>(set, "labelX5_Click", "fallset");
-                Assert.Equal("保存成功！", Ui(() =>
+                Assert.Equal("保存成功！", fx.Ui(() =>
                 {
                     DataTable items = (DataTable)all.dgv_set.DataSource;
                     items.Select("设定项 = 'photorestday'")[0]["值"] = "3";

@@ -10,6 +10,7 @@ using FenlaRa.A_ShuMa;
 using FenviRio.DBUtility;
 using MySql.Data.MySqlClient;
 using Xunit;
+using static FenlaRa.Tests.ClientTest;
 
 namespace FenlaRa.Tests
 {
@@ -34,11 +35,11 @@ namespace FenlaRa.Tests
             shop = "S" + fx.Tag;
             order = "SM" + Guid.NewGuid().ToString("N").Substring(0, 10);
             string cust = "C" + order, today = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), day = DateTime.Now.ToString("yyyyMMdd");
-            Sql("update c_functiontable set popedom17='1,2,3,4,5,6,7,8,9,10,11,12' where gangwei_code=@p0", "G" + fx.Tag);
-            Sql("insert into c_customerinfo(customerid, mname, wname, mphone, shop_code) values(@p0, '张三', '李四', '13800000000', @p1)", cust, shop);
-            Sql("insert into c_customerorder(orderId, customerid, shop_code, consumption_type) values(@p0, @p1, @p2, '套系')", order, cust, shop);
-            Sql("insert into c_customerphoto(orderId, customerid, shop_code, photodate, islast) values(@p0, @p1, @p2, @p3, 0), (@p0, @p1, @p2, @p3, 1)", order, cust, shop, today);
-            Sql("insert into c_customersp(orderId, customerid, shop_code, selectday, kanbanriqi, kanbanstate, islast) values(@p0, @p1, @p2, @p3, @p3, 0, 1)", order, cust, shop, day);
+            Exec("update c_functiontable set popedom17='1,2,3,4,5,6,7,8,9,10,11,12' where gangwei_code=@p0", "G" + fx.Tag);
+            Exec("insert into c_customerinfo(customerid, mname, wname, mphone, shop_code) values(@p0, '张三', '李四', '13800000000', @p1)", cust, shop);
+            Exec("insert into c_customerorder(orderId, customerid, shop_code, consumption_type) values(@p0, @p1, @p2, '套系')", order, cust, shop);
+            Exec("insert into c_customerphoto(orderId, customerid, shop_code, photodate, islast) values(@p0, @p1, @p2, @p3, 0), (@p0, @p1, @p2, @p3, 1)", order, cust, shop, today);
+            Exec("insert into c_customersp(orderId, customerid, shop_code, selectday, kanbanriqi, kanbanstate, islast) values(@p0, @p1, @p2, @p3, @p3, 0, 1)", order, cust, shop, day);
             main = (Frm_MainItem)Call(start, "LoginMain");
         }
 
@@ -47,7 +48,7 @@ namespace FenlaRa.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is Frm_ShuMaItem || f is Frm_ShumaOrder).ToList())
                 f.Invoke((Action)f.Close);
             Call(start, "Logout", main);
-            Sql("update c_functiontable set popedom17=null where gangwei_code=@p0", "G" + fx.Tag);
+            Exec("update c_functiontable set popedom17=null where gangwei_code=@p0", "G" + fx.Tag);
         }
 
         static object Call(object target, string name, params object[] args)
@@ -59,11 +60,6 @@ namespace FenlaRa.Tests
         static T Get<T>(object target, string name)
         {
             return (T)target.GetType().GetField(name, Any).GetValue(target);
-        }
-
-        static void Sql(string sql, params object[] args)
-        {
-            DbHelperMySQL.ExecuteSql(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray());
         }
 
         static object Scalar(string sql, params object[] args)

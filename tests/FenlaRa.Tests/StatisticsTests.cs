@@ -9,6 +9,7 @@ using FenlaRa.A_WorkBook;
 using FenviRio.DBUtility;
 using MySql.Data.MySqlClient;
 using Xunit;
+using static FenlaRa.Tests.ClientTest;
 
 namespace FenlaRa.Tests
 {
@@ -36,9 +37,9 @@ namespace FenlaRa.Tests
             order2 = order + "B";
             string cust = "C" + order;
             day = DateTime.Now.ToString("yyyyMMdd");
-            Sql("update c_functiontable set popedom9='1,2,3,4,5,6,7,8,9,10,11' where gangwei_code=@p0", "G" + fx.Tag);
-            Sql("insert into c_customerinfo(customerid, mname, wname, mphone, shop_code) values(@p0, '王五', '赵六', '13900000000', @p1)", cust, shop);
-            Sql("insert into c_customerorder(orderId, customerid, shop_code, shop_name, targetdate, total_money, bargain_money, supplementary_money, payment_money, nopayment_money, blankoutannal) values" +
+            Exec("update c_functiontable set popedom9='1,2,3,4,5,6,7,8,9,10,11' where gangwei_code=@p0", "G" + fx.Tag);
+            Exec("insert into c_customerinfo(customerid, mname, wname, mphone, shop_code) values(@p0, '王五', '赵六', '13900000000', @p1)", cust, shop);
+            Exec("insert into c_customerorder(orderId, customerid, shop_code, shop_name, targetdate, total_money, bargain_money, supplementary_money, payment_money, nopayment_money, blankoutannal) values" +
                 "(@p0, @p2, @p3, '门店', @p4, 5000, 3000, 2000, 4000, 1000, 0), (@p1, @p2, @p3, '门店', @p4, 1000, 1000, 0, 1000, 0, 0)", order, order2, cust, shop, day);
             // the platform's lists the filters show (customer sources, areas, order points, consumption types)
             using (var conn = new MySqlConnection(DbHelperMySQL.BuildConnectionString(FenviRio.Server.Instance.ServerConfig.WeddingDB, Environment.GetEnvironmentVariable("WEBPLATFORM_DB") ?? "webplatform") + ";AutoEnlist=false"))
@@ -65,7 +66,7 @@ namespace FenlaRa.Tests
         {
             if (!fsa.IsDisposed) fsa.Invoke((Action)fsa.Close);
             Call(start, "Logout", main);
-            Sql("update c_functiontable set popedom9=null where gangwei_code=@p0", "G" + fx.Tag);
+            Exec("update c_functiontable set popedom9=null where gangwei_code=@p0", "G" + fx.Tag);
         }
 
         static object Call(object target, string name, params object[] args)
@@ -76,11 +77,6 @@ namespace FenlaRa.Tests
         static T Get<T>(object target, string name)
         {
             return (T)target.GetType().GetField(name, Any).GetValue(target);
-        }
-
-        static void Sql(string sql, params object[] args)
-        {
-            DbHelperMySQL.ExecuteSql(sql, args.Select((a, i) => new MySqlParameter("@p" + i, a)).ToArray());
         }
 
         T UI<T>(Func<T> f) { return (T)fsa.Invoke(f); }
@@ -176,7 +172,7 @@ namespace FenlaRa.Tests
         [Fact]
         public void PaymentDetails_TotalsPerPayType_FirstAndSecondSale()
         {
-            Sql("insert into c_paymentcontent(orderId, payclass, paytype, payment_money, suoshu, paymentdate, shop_code, fundname) values" +
+            Exec("insert into c_paymentcontent(orderId, payclass, paytype, payment_money, suoshu, paymentdate, shop_code, fundname) values" +
                 "(@p0, 0, 0, 1000, '前期款', @p1, @p2, '定金'), (@p0, 0, 2, 500, '后期款', @p1, @p2, '尾款'), (@p0, 1, 0, 200, '', @p1, @p2, '礼服')", order, day, shop);
             UserControl v = View("lab_a01_Click", "frmPaySt");
             Assert.Equal(3, QueryExportEmpty(v).Length);
@@ -205,8 +201,8 @@ namespace FenlaRa.Tests
         [Fact]
         public void SelectionStatistics_CountsPhotosOfTheSelection()
         {
-            Sql("insert into c_customerorder_servicefc(orderId, currentfc, islastfc) values(@p0, 1, 1)", order);
-            Sql("insert into c_customersp(orderId, currentfc, shop_code, selectday, sptstate, spcount, spbook_photocount, spImport_photocount, islast) values(@p0, 1, @p1, @p2, 1, 40, 30, 120, 1)", order, shop, day);
+            Exec("insert into c_customerorder_servicefc(orderId, currentfc, islastfc) values(@p0, 1, 1)", order);
+            Exec("insert into c_customersp(orderId, currentfc, shop_code, selectday, sptstate, spcount, spbook_photocount, spImport_photocount, islast) values(@p0, 1, @p1, @p2, 1, 40, 30, 120, 1)", order, shop, day);
             UserControl v = View("lab_a04_Click", "frmSelectSt");
             Assert.Single(QueryExportEmpty(v));
             Assert.Equal("40", Text(v, "lab_xpzs"));
@@ -217,7 +213,7 @@ namespace FenlaRa.Tests
         [Fact]
         public void RepairItems_ByReceiveDate()
         {
-            Sql("insert into c_maintenanceitems(orderId, itemname, amount, receivedate, source, whethercantake) values(@p0, '相册', 1, @p1, 0, 1), (@p0, '相框', 2, @p1, 1, 0)", order, day);
+            Exec("insert into c_maintenanceitems(orderId, itemname, amount, receivedate, source, whethercantake) values(@p0, '相册', 1, @p1, 0, 1), (@p0, '相框', 2, @p1, 1, 0)", order, day);
             UserControl v = View("lab_a07_Click", "frmmist");
             DataRow[] rows = QueryExportEmpty(v);
             Assert.Equal(new[] { "相册", "相框" }, rows.Select(r => r["itemname"].ToString()).OrderBy(s => s).ToArray());
@@ -228,7 +224,7 @@ namespace FenlaRa.Tests
         [Fact]
         public void StaffPerformance_SumsTheMoney()
         {
-            Sql("insert into c_jobscore(orderId, staffname, yj_payclass, yj_paytype, yj_money, yj_paymentdate, shop_code) values(@p0, @p2, 0, 0, 800, @p1, @p3), (@p0, @p2, 0, 2, 450.5, @p1, @p3)", order, day, fx.Staff, shop);
+            Exec("insert into c_jobscore(orderId, staffname, yj_payclass, yj_paytype, yj_money, yj_paymentdate, shop_code) values(@p0, @p2, 0, 0, 800, @p1, @p3), (@p0, @p2, 0, 2, 450.5, @p1, @p3)", order, day, fx.Staff, shop);
             UserControl v = View("lab_a08_Click", "frmyeji");
             Assert.Equal(new[] { "微信", "现金" }, QueryExportEmpty(v).Select(r => r["yj_paytype"].ToString()).OrderBy(s => s).ToArray());
             Assert.Equal("￥1250.50", Text(v, "lab_ZJe"));
@@ -239,7 +235,7 @@ namespace FenlaRa.Tests
         public void OutsourcedLabItems_StateCounts()
         {
             string yesterday = DateTime.Now.AddDays(-1).ToString("yyyyMMdd");
-            Sql("insert into c_foundryprojecttable(orderId, fdid, projectsname, subtotal, shouldreturndate, returndate, Reject, shop_code) values" +
+            Exec("insert into c_foundryprojecttable(orderId, fdid, projectsname, subtotal, shouldreturndate, returndate, Reject, shop_code) values" +
                 "(@p0, '1', '放大', 100, @p1, @p1, 0, @p2), (@p0, '2', '相册', 300, @p1, null, 0, @p2), (@p0, '3', '挂历', 50, @p1, null, 1, @p2), (@p0, '4', '台历', 20, @p1, @p3, 0, @p2)", order, day, shop, yesterday);
             UserControl v = View("lab_a09_Click", "frmlost");
             Set(v, "cm_datatype", "应回件日");
@@ -254,7 +250,7 @@ namespace FenlaRa.Tests
         [Fact]
         public void HomeDeliveries_BySendDate()
         {
-            Sql("insert into qj_sendrecord(orderId, sj_sendnumber, sj_sendname, sj_sendaddress, sj_senddate) values(@p0, '1', '小李', '幸福路1号', @p2), (@p1, '1', '小李', '幸福路1号', @p2), (@p1, '2', '小李', '幸福路1号', @p2)", order, order2, day);
+            Exec("insert into qj_sendrecord(orderId, sj_sendnumber, sj_sendname, sj_sendaddress, sj_senddate) values(@p0, '1', '小李', '幸福路1号', @p2), (@p1, '1', '小李', '幸福路1号', @p2), (@p1, '2', '小李', '幸福路1号', @p2)", order, order2, day);
             UserControl v = View("lab_a10_Click", "frmqjsst");
             Set(v, "cmb_DateType", "1");
             Assert.Equal(3, QueryExportEmpty(v).Length);
@@ -265,7 +261,7 @@ namespace FenlaRa.Tests
         [Fact]
         public void PhotoSessions_ByPhotoDateAndState()
         {
-            Sql("insert into c_customerphoto(orderId, customerid, shop_code, photodate, photostate, photocount, dress_count, cameraman) values(@p0, @p1, @p2, @p3, 2, 30, 3, '摄影甲'), (@p4, @p1, @p2, @p3, 1, 20, 2, '摄影乙')", order, "C" + order, shop, day, order2);
+            Exec("insert into c_customerphoto(orderId, customerid, shop_code, photodate, photostate, photocount, dress_count, cameraman) values(@p0, @p1, @p2, @p3, 2, 30, 3, '摄影甲'), (@p4, @p1, @p2, @p3, 1, 20, 2, '摄影乙')", order, "C" + order, shop, day, order2);
             UserControl v = View("lab_a03_Click", "frmPhotoSt");
             Assert.Equal(2, QueryExportEmpty(v).Length);
             Assert.Equal("50", Text(v, "lab_photocount"));
@@ -292,7 +288,7 @@ namespace FenlaRa.Tests
         public void ProductsSold_TotalsAmountAndMoney()
         {
             string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
-            Sql("insert into c_consumptioncontent(orderId, customerid, consumption_name, categories, amount, price, total, shop_code, create_time) values(@p0, @p1, '水晶相册', '相册', 2, 300, 600, @p2, @p3), (@p0, @p1, '相框', '摆台', 1, 150.5, 150.5, @p2, @p3)", order, "C" + order, shop, now);
+            Exec("insert into c_consumptioncontent(orderId, customerid, consumption_name, categories, amount, price, total, shop_code, create_time) values(@p0, @p1, '水晶相册', '相册', 2, 300, 600, @p2, @p3), (@p0, @p1, '相框', '摆台', 1, 150.5, 150.5, @p2, @p3)", order, "C" + order, shop, now);
             UserControl v = View("labelX1_Click_1", "frmcpst");
             Assert.Equal(2, QueryExportEmpty(v).Length);
             Assert.Equal("3", Text(v, "lab_amount"));
@@ -304,7 +300,7 @@ namespace FenlaRa.Tests
         {
             fsa.Invoke((Action)fsa.Close);
             Call(start, "Logout", main);
-            Sql("update c_functiontable set popedom9='1,3,4' where gangwei_code=@p0", "G" + fx.Tag);
+            Exec("update c_functiontable set popedom9='1,3,4' where gangwei_code=@p0", "G" + fx.Tag);
             OpenStatistics();
             string[] shown = UI(() => new[] { "lab_a01", "lab_a02", "lab_a03", "lab_a04", "lab_a06", "lab_a07", "lab_a08", "lab_a09", "lab_a10", "lab_a11" }
                 .Where(l => Get<Control>(fsa, l).Visible).Select(l => Get<Control>(fsa, l).Text.Trim()).ToArray());
