@@ -94,7 +94,7 @@ namespace FenlaRa.Tests
                 Assert.True(waited < 60000, "handler did not return");
                 Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "MessageBoxForm" && f.Visible);
                 if (box == null) { Thread.Sleep(50); continue; }
-                texts.Add(string.Join("|", box.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
+                texts.Add(BoxText(box));
                 DialogResult r = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.OK;
                 box.Invoke((Action)(() => box.DialogResult = r));
                 ClientStartFixture.WaitFor(() => box.IsDisposed || !box.Visible);
@@ -394,7 +394,7 @@ namespace FenlaRa.Tests
                     Form preview = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == typeof(Form) && f.Visible);
                     if (box != null)
                     {
-                        texts += string.Join("|", box.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
+                        texts += BoxText(box);
                         box.Invoke((Action)(() => box.DialogResult = DialogResult.Yes));
                         ClientStartFixture.WaitFor(() => box.IsDisposed || !box.Visible);
                     }

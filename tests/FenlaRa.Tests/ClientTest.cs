@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using FenviRio.DBUtility;
 using MySql.Data.MySqlClient;
 
@@ -17,6 +18,12 @@ namespace FenlaRa.Tests
                 if (f != null) return (T)f.GetValue(o);
             }
             throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        /// <summary>消息框的文字（它的各字符串字段以 | 连起）</summary>
+        public static string BoxText(Form box)
+        {
+            return string.Join("|", box.GetType().GetFields(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
         }
 
         public static string Day(int days) { return DateTime.Now.AddDays(days).ToString("yyyyMMdd"); }

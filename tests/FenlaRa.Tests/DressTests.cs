@@ -49,7 +49,7 @@ namespace FenlaRa.Tests
                 handled.Add(top);
                 if (top.GetType().Name == "MessageBoxForm")
                 {
-                    texts.Add(string.Join("|", top.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(top))));
+                    texts.Add(BoxText(top));
                     DialogResult r = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.Yes;
                     top.Invoke((Action)(() => top.DialogResult = r));
                 }

@@ -30,11 +30,6 @@ namespace FenlaRa.Tests
 
         string Shop { get { return "S" + fx.Tag; } }
         static string Today { get { return DateTime.Now.ToString("yyyyMMdd"); } }
-        static string BoxText(Form box)
-        {
-            return string.Join("|", box.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box)));
-        }
-
         /// <summary>
         /// 在界面线程调用处理方法；依次回答弹出的消息框（answers，之后默认 Yes/OK），其他弹出的窗体交给 dialog 处理（不处理就关掉）；返回消息框文字
         /// </summary>

@@ -51,7 +51,7 @@ namespace FenlaRa.Tests
                 Form other = open.FirstOrDefault(f => f.GetType().Name != "MessageBoxForm" && !seen.Contains(f));
                 if (box != null)
                 {
-                    texts.Add(string.Join("|", box.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
+                    texts.Add(BoxText(box));
                     DialogResult r = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.OK;
                     box.Invoke((Action)(() => box.DialogResult = r));
                     ClientStartFixture.WaitFor(() => box.IsDisposed || !box.Visible);

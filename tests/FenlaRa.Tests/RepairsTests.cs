@@ -10,8 +10,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using FenlaRa.A_Maintenance;
 using FenlaRa.ContractClient;
-using FenviRio.DBUtility;
-using MySql.Data.MySqlClient;
 using Xunit;
 using static FenlaRa.Tests.ClientTest;
 
@@ -67,7 +65,7 @@ namespace FenlaRa.Tests
                 handled.Add(top);
                 if (top.GetType().Name == "MessageBoxForm")
                 {
-                    texts.Add(string.Join("|", top.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(top))));
+                    texts.Add(BoxText(top));
                     DialogResult r = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.Yes;
                     top.Invoke((Action)(() => top.DialogResult = r));
                 }

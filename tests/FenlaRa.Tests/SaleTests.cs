@@ -67,7 +67,7 @@ namespace FenlaRa.Tests
                 Form box = open.FirstOrDefault(f => f.GetType().Name == "MessageBoxForm");
                 if (box != null)
                 {
-                    texts.Add(string.Join("|", box.GetType().GetFields(All).Where(f => f.FieldType == typeof(string)).Select(f => f.GetValue(box))));
+                    texts.Add(BoxText(box));
                     DialogResult r = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.OK;
                     fx.Ui(() => box.DialogResult = r);
                     ClientStartFixture.WaitFor(() => box.IsDisposed || !box.Visible);
