@@ -38,6 +38,9 @@ namespace FenviRio.Tests
             Assert.True(LoadConfig());
             foreach (AbstractServerService s in Services) Assert.True(s.Init(), s.GetType().Name + ".Init");
             foreach (AbstractServerService s in Services) s.StartService();
+            // Their upgrade threads end by saving server_config.ini, which each test reads afresh: wait for them.
+            foreach (AbstractServerService s in new AbstractServerService[] { ErpClientService.Instance, SpClientService.Instance })
+                ((Thread)s.GetType().GetField("AlertDb_Thread", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(s)).Join();
         }
 
         public void Dispose()
