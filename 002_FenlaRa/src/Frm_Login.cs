@@ -57,7 +57,7 @@ namespace FenlaRa
 
         private void btn_cancel_Click(object sender, EventArgs e)
         {
-            Application.Exit();
+            this.Close();
         }
 
         /// <summary>

@@ -256,5 +256,26 @@ namespace FenlaRa.Tests
             public void NotifyRemoteLogin() { }
             public void GetNetWork(string time) { }
         }
+
+        [Fact]
+        public void Cancel_EndsTheClient()
+        {
+            // 取消 ends the process, so a client of its own is started as Program starts it, and 取消 is pressed in it.
+            string bin = AppDomain.CurrentDomain.BaseDirectory, exe = System.IO.Path.Combine(bin, "FenlaRa.Cancel.exe");
+            var options = new System.CodeDom.Compiler.CompilerParameters(new[] { "System.dll", "System.Core.dll", "System.Windows.Forms.dll", System.IO.Path.Combine(bin, "FenlaRa.exe") }, exe) { GenerateExecutable = true };
+            Assert.Empty(new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(options, @"
+using System; using System.Linq; using System.Reflection; using System.Threading; using System.Windows.Forms; using FenlaRa;
+static class Cancel { [STAThread] static void Main() {
+    new Thread(() => { Frm_Login f; while ((f = Application.OpenForms.OfType<Frm_Login>().FirstOrDefault(l => l.Visible)) == null) Thread.Sleep(100);
+        f.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod(""btn_cancel_Click"", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(f, new object[] { null, null }))); }) { IsBackground = true }.Start();
+    typeof(Frm_Login).Assembly.EntryPoint.Invoke(null, null); } }").Errors);
+            System.IO.File.Copy(System.IO.Path.Combine(bin, "FenlaRa.exe.config"), exe + ".config", true);
+            using (var client = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false }))
+            {
+                bool ended = client.WaitForExit(30000);
+                if (!ended) client.Kill();
+                Assert.True(ended && client.ExitCode == 0, "the client still runs after 取消");
+            }
+        }
     }
 }
