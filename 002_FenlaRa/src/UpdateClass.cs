@@ -11,7 +11,7 @@ namespace FenlaRa
     {
         private FenlaRa.SXUpdate.FileServiceClient fsc;
         private ArrayList dellist = new ArrayList();
-        private string localpath = Application.StartupPath + @"\";
+        private string localpath = Application.StartupPath + Path.DirectorySeparatorChar;
         private string vvsion = "";
         public UpdateClass()
         {
