@@ -226,7 +226,7 @@ namespace FenlaRa.Tests
                 var dresses = F<DevExpress.XtraGrid.Views.Grid.GridView>(dress, "gridView6");
                 Focus(dress, "gridView6", fx.Ui(() => Enumerable.Range(0, dresses.DataRowCount).First(i => dresses.GetDataRow(i)["fdid"].ToString() == fdid)));
                 Press(dress, "button11_Click");
-                string browse = Directory.GetFiles(dir).Single(f => f.EndsWith(fdid + "-Z.JPG"));
+                string browse = Directory.GetFiles(dir).Single(f => f.EndsWith(fdid + "-Z.jpg"));
                 using (Image z = Image.FromFile(browse)) Assert.Equal(new Size(400, 300), z.Size);
 
                 // 汇入：有主图的编号记主图，另一张新编号的图建一条礼服
@@ -335,6 +335,33 @@ namespace FenlaRa.Tests
                 }));
                 Assert.Equal(1, Count("select count(*) from s_systeminitialset where shop_code = @p0 and photorestday = '3'", Shop));
             });
+        }
+
+        [Fact]
+        public void DressPictures_BrowseImageShows_ImportTakesFileNames_ChineseNameToErrorFolder()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "dresspic" + fx.Tag) + "/";
+            string fdid = ("P" + fx.Tag).ToUpper(), added = ("Q" + fx.Tag).ToUpper();
+            Directory.CreateDirectory(dir);
+            FenlaRa.ContractClient.Client.Instance.Config.DressPath = dir;
+            Exec("insert into s_dress_infoset(fdid, shop_code) values(@p0, @p1)", fdid, Shop);
+            foreach (string name in new[] { fdid, added, "礼服" + fx.Tag })
+                using (Bitmap b = new Bitmap(40, 30)) b.Save(dir + name + ".jpg", System.Drawing.Imaging.ImageFormat.Jpeg);
+            InSystemSet(set =>
+            {
+                Frm_DressSet dress = Page<Frm_DressSet>(set, "lab_a02_Click", "frmDress");
+                Focus(dress, "gridView6", "fdid", fdid);
+                Press(dress, "button11_Click");
+                Assert.NotNull(fx.Ui(() => F<PictureBox>(dress, "pictureBox5").Image));
+
+                // 汇入：礼服编号取文件名，浏览图也记上；中文名的图移入“错误编码的图片”
+                Assert.Contains("汇入完成", Press(dress, "button1014_Click"));
+                Assert.Equal(1, Count("select count(*) from s_dress_infoset where shop_code = @p0 and fdid = @p1 and master_graphic = 1 and browse_graphic = 1", Shop, fdid));
+                Assert.Equal(1, Count("select count(*) from s_dress_infoset where shop_code = @p0 and fdid = @p1 and master_graphic = 1", Shop, added));
+                Assert.True(File.Exists(Path.Combine(dir, "错误编码的图片", "礼服" + fx.Tag + ".jpg")));
+            });
+            Exec("delete from s_dress_infoset where shop_code = @p0 and fdid in (@p1, @p2)", Shop, fdid, added);
+            Directory.Delete(dir, true);
         }
     }
 }

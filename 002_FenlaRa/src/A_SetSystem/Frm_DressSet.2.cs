@@ -370,9 +370,9 @@ namespace FenlaRa.A_SetSystem
 		private void dressStart()
 		{
 			this.picPath = Client.Instance.Config.DressPath;
-			this.picPathError = Client.Instance.Config.DressPath + "错误编码的图片\\";
-			this.picPathNoF = Client.Instance.Config.DressPath + "没有主图的附图\\";
-			this.picPathNoL = Client.Instance.Config.DressPath + "没有主图的浏览图\\";
+			this.picPathError = Client.Instance.Config.DressPath + "错误编码的图片" + Path.DirectorySeparatorChar;
+			this.picPathNoF = Client.Instance.Config.DressPath + "没有主图的附图" + Path.DirectorySeparatorChar;
+			this.picPathNoL = Client.Instance.Config.DressPath + "没有主图的浏览图" + Path.DirectorySeparatorChar;
 			this.bindCboxDress();
 		}
 

@@ -323,11 +323,11 @@ namespace FenlaRa.A_SetSystem
             if (dr != null)
             {
                 string backPath = this.picPath + dr["fdid"] + ".jpg";
-                string str = this.picPath + @"\" + dr["fdid"].ToString().ToUpper() + "-Z.JPG";
+                string str = Path.Combine(this.picPath, dr["fdid"] + "-Z.jpg");
                 if (File.Exists(backPath))
                 {
                     ClassFilePic.ResizeImage(backPath, str, 400, 400);
-                    fillPic(dr["fdid"].ToString().ToUpper() + "-Z.JPG", this.pictureBox5);
+                    fillPic(dr["fdid"] + "-Z.jpg", this.pictureBox5);
                 }
                 else
                 {
@@ -410,7 +410,7 @@ namespace FenlaRa.A_SetSystem
             #region 循环记录信息
             foreach (string j in jpgs)
             {
-                string name = j.Substring(j.LastIndexOf(@"\") + 1);
+                string name = Path.GetFileName(j);
                 string ppp = name.Substring(0, name.LastIndexOf("."));
                 //判断文件名中是否有中文
                 if (yanzhengstr(name))
