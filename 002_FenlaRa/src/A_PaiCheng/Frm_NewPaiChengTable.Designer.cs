@@ -858,7 +858,7 @@ namespace FenlaRa.A_PaiCheng
             // gridColumn31
             // 
             this.gridColumn31.Caption = "妈妈姓名";
-            this.gridColumn31.FieldName = "mname";
+            this.gridColumn31.FieldName = "wname";
             this.gridColumn31.Name = "gridColumn31";
             this.gridColumn31.Visible = true;
             this.gridColumn31.VisibleIndex = 10;
@@ -867,7 +867,7 @@ namespace FenlaRa.A_PaiCheng
             // gridColumn39
             // 
             this.gridColumn39.Caption = "爸爸姓名";
-            this.gridColumn39.FieldName = "wname";
+            this.gridColumn39.FieldName = "mname";
             this.gridColumn39.Name = "gridColumn39";
             this.gridColumn39.Visible = true;
             this.gridColumn39.VisibleIndex = 11;
@@ -1036,7 +1036,7 @@ namespace FenlaRa.A_PaiCheng
             // gridColumn6
             // 
             this.gridColumn6.Caption = "妈妈姓名";
-            this.gridColumn6.FieldName = "mname";
+            this.gridColumn6.FieldName = "wname";
             this.gridColumn6.Name = "gridColumn6";
             this.gridColumn6.Visible = true;
             this.gridColumn6.VisibleIndex = 4;
@@ -1045,7 +1045,7 @@ namespace FenlaRa.A_PaiCheng
             // gridColumn7
             // 
             this.gridColumn7.Caption = "妈妈电话";
-            this.gridColumn7.FieldName = "mphone";
+            this.gridColumn7.FieldName = "wphone";
             this.gridColumn7.Name = "gridColumn7";
             this.gridColumn7.Visible = true;
             this.gridColumn7.VisibleIndex = 5;
@@ -1054,7 +1054,7 @@ namespace FenlaRa.A_PaiCheng
             // gridColumn8
             // 
             this.gridColumn8.Caption = "爸爸姓名";
-            this.gridColumn8.FieldName = "wname";
+            this.gridColumn8.FieldName = "mname";
             this.gridColumn8.Name = "gridColumn8";
             this.gridColumn8.Visible = true;
             this.gridColumn8.VisibleIndex = 6;
@@ -1063,7 +1063,7 @@ namespace FenlaRa.A_PaiCheng
             // gridColumn9
             // 
             this.gridColumn9.Caption = "爸爸电话";
-            this.gridColumn9.FieldName = "wphone";
+            this.gridColumn9.FieldName = "mphone";
             this.gridColumn9.Name = "gridColumn9";
             this.gridColumn9.Visible = true;
             this.gridColumn9.VisibleIndex = 7;
