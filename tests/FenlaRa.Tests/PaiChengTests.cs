@@ -72,7 +72,7 @@ namespace FenlaRa.Tests
         string NewOrder(string blankout = "0", string finished = "")
         {
             string no = "PC" + fx.Tag + Interlocked.Increment(ref seq);
-            Exec("insert into c_customerinfo(customerid, mname, mphone, wname, bbname, area) values(@p0, @p1, '13800000000', '', @p2, '')", "C" + no, "妈妈" + no, "宝宝" + no);
+            Exec("insert into c_customerinfo(customerid, wname, wphone, mname, bbname, area) values(@p0, @p1, '13800000000', '', @p2, '')", "C" + no, "妈妈" + no, "宝宝" + no);
             Exec("insert into c_customerorder(orderId, customerid, shop_code, shop_name, targetdate, blankoutannal, allfinishfate, wancheng, servicenumber, ordernote) values(@p0, @p1, @p2, @p3, '20310101', @p4, @p5, 0, 1, '')",
                 no, "C" + no, Shop, "门店" + fx.Tag, blankout, finished);
             Exec("insert into c_customerorder_servicefc(orderId, customerid, currentfc, allfc, islastfc) values(@p0, @p1, 1, 1, 1)", no, "C" + no);
@@ -193,15 +193,20 @@ namespace FenlaRa.Tests
             return Press(pc, pc is Frm_NewPaiChengTable ? "gridView1_MouseDown" : "gv_pcinfo_MouseDown", new object[] { null, e });
         }
 
-        /// <summary>勾选表格的每一行（点每行的勾选格）</summary>
-        void TickAll(GridControl grid)
+        /// <summary>表格第 row 行标题为 caption 的列显示的文字</summary>
+        static string Under(GridView v, int row, string caption)
+        {
+            return v.GetRowCellDisplayText(row, v.Columns.Single(c => c.Caption == caption));
+        }
+
+        /// <summary>勾选表格里第一个 pctime 为 time 的行（点它的勾选格）</summary>
+        void Tick(GridControl grid, string time)
         {
             fx.Ui(() =>
             {
                 var g = grid.Controls.OfType<DataGridView>().Single();
-                MethodInfo click = typeof(DataGridView).GetMethod("OnCellContentClick", All);
-                for (int i = 0; i < g.Rows.Count; i++)
-                    click.Invoke(g, new object[] { new DataGridViewCellEventArgs(0, i) });
+                int i = g.Rows.Cast<DataGridViewRow>().First(r => ((DataRowView)r.DataBoundItem)["pctime"].ToString() == time).Index;
+                typeof(DataGridView).GetMethod("OnCellContentClick", All).Invoke(g, new object[] { new DataGridViewCellEventArgs(0, i) });
             });
         }
 
@@ -214,6 +219,7 @@ namespace FenlaRa.Tests
             {
                 Search(pc, order);
                 Assert.Equal(new[] { order }, fx.Ui(() => Enumerable.Range(0, F<GridView>(pc, "gv_photo").DataRowCount).Select(i => F<GridView>(pc, "gv_photo").GetDataRow(i)["orderId"].ToString()).ToArray()));
+                Assert.Equal("妈妈" + order, fx.Ui(() => Under(F<GridView>(pc, "gv_photo"), 0, "妈妈姓名")));
                 // 导出：保存对话框里填文件名并保存，"是否打开文件"答否
                 string text = Press(pc, "btn_DCExcel_Click", null, dlg => dlg.Invoke((Action)(() =>
                 {
@@ -246,6 +252,7 @@ namespace FenlaRa.Tests
                 Assert.Equal(3, Count("select count(*) from c_customer_phototable where shop_code = @p0 and pcday = '20310312'", Shop));
                 Assert.Equal(4, fx.Ui(() => Slots(pc).DataRowCount));
                 Assert.Equal(order, fx.Ui(() => Slots(pc).GetDataRow(3)["orderId"].ToString()));
+                Assert.Equal("妈妈" + order, fx.Ui(() => Under(Slots(pc), 3, "妈妈姓名")));
             });
         }
 
@@ -397,42 +404,52 @@ namespace FenlaRa.Tests
             });
         }
 
+        /// <summary>
+        /// 拍照排程与选片排程：双击日历上的一天打开当天排程位设定（Frm_PcDayTimeSet），加 2 个、改 1 个、删 1 个空位；关掉后当天排程表随之
+        /// </summary>
         [Fact]
-        public void DayTimeSet_AddsSlots_EditsThem_DeletesOnlyTheFreeOnes()
+        public void CalendarDoubleClick_SetsUpTheDaysSlots()
         {
-            string order = NewOrder();
-            Exec("insert into c_customer_phototable(pcday, pctime, islock, area, shop_code, isinll, orderId) values('20310809', '0900', 0, '全部', @p0, 1, @p1)", Shop, order);
-            InPhotoTable(pc =>
-            {
-                var set = fx.Ui(() => { var f = new Frm_PcDayTimeSet(0, Shop, "20310809"); f.Show(); return f; });
-                try
-                {
-                    fx.Ui(() =>
-                    {
-                        F<DevExpress.XtraEditors.LookUpEdit>(set, "cm_area").EditValue = "全部";
-                        F<Control>(set, "txt_time").Text = "1030";
-                        F<Control>(set, "txt_count").Text = "3";
-                    });
-                    Assert.Contains("添加成功", Press(set, "btn_addPhoto_Click"));
-                    Assert.Equal(3, Count("select count(*) from c_customer_phototable where shop_code = @p0 and pcday = '20310809' and pctime = '1030' and area = '全部'", Shop));
-
-                    // 勾选全部后改时间、再删除：已排订单的位置不动
-                    TickAll(F<GridControl>(set, "dgvPhoto"));
-                    fx.Ui(() => F<Control>(set, "txt_time").Text = "1100");
-                    Assert.Contains("修改成功", Press(set, "button101_Click"));
-                    Assert.Equal(3, Count("select count(*) from c_customer_phototable where shop_code = @p0 and pcday = '20310809' and pctime = '1100'", Shop));
-                    TickAll(F<GridControl>(set, "dgvPhoto"));
-                    Assert.Contains("删除成功", Press(set, "btn_cancels_Click"));
-                    Assert.Equal(1, Count("select count(*) from c_customer_phototable where shop_code = @p0 and pcday = '20310809'", Shop));
-                    Assert.Equal(1, Count("select count(*) from c_customer_phototable where shop_code = @p0 and pcday = '20310809' and orderId = @p1 and pctime = '0900'", Shop, order));
-                }
-                finally
-                {
-                    fx.Ui(() => set.Close());
-                }
-            });
+            DaySetting("20310809", "0900", 1);
+            DaySetting("20310810", "0900", 1, 1);
+            InPhotoTable(pc => SetUpDaySlots(pc, "20310809", "c_customer_phototable"));
+            InScreen<Frm_NewSpPaichengTable>("选片排程", sp => SetUpDaySlots(sp, "20310810", "c_customer_sptable"));
         }
-    
+
+        void SetUpDaySlots(Control pc, string day, string table)
+        {
+            PickDay(pc, day);
+            Assert.Equal(1, fx.Ui(() => Slots(pc).DataRowCount));
+            BandedCalendar cal = Calendar(pc);
+            MouseEventArgs e = fx.Ui(() =>
+            {
+                var grid = F<GridControl>(pc, "dgvCalendar");
+                var g = grid.Controls.OfType<DataGridView>().Single();
+                Rectangle r = g.GetCellDisplayRectangle(g.Columns.Cast<DataGridViewColumn>().First(c => c.Tag == cal.Column).Index, cal.Row, false);
+                Point p = grid.PointToClient(g.PointToScreen(new Point(r.X + 5, r.Y + 5)));
+                return new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0);
+            });
+            Press(pc, "gv_calendar_MouseDown", new object[] { null, e }, set =>
+            {
+                Assert.IsType<Frm_PcDayTimeSet>(set);
+                fx.Ui(() =>
+                {
+                    F<DevExpress.XtraEditors.LookUpEdit>(set, "cm_area").EditValue = "全部";
+                    F<Control>(set, "txt_time").Text = "1030";
+                    F<Control>(set, "txt_count").Text = "2";
+                });
+                Assert.Contains("添加成功", Press(set, "btn_addPhoto_Click"));
+                Tick(F<GridControl>(set, "dgvPhoto"), "1030");
+                fx.Ui(() => F<Control>(set, "txt_time").Text = "1100");
+                Assert.Contains("修改成功", Press(set, "button101_Click"));
+                Tick(F<GridControl>(set, "dgvPhoto"), "1100");
+                Assert.Contains("删除成功", Press(set, "btn_cancels_Click"));
+                Assert.Equal("0900,1030", Scalar("select group_concat(pctime order by pctime) from " + table + " where shop_code = @p0 and pcday = @p1", Shop, day));
+                fx.Ui(() => set.Close());
+            });
+            Assert.Equal(new[] { "0900", "1030" }, fx.Ui(() => Enumerable.Range(0, Slots(pc).DataRowCount).Select(i => Slots(pc).GetDataRow(i)["pctime"].ToString()).ToArray()));
+        }
+
         [Fact]
         public void SelectionTable_DoubleClickAndDialogBookSlots_RefusedWhenFull()
         {

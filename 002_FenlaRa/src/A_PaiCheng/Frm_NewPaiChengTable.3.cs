@@ -199,6 +199,27 @@ namespace FenlaRa.A_PaiCheng
 
         }
 
+        /// <summary>
+        /// 日历双击某天：当天拍照排程时间点设定，关闭后刷新日历与当天排程
+        /// </summary>
+        private void gv_calendar_MouseDown(object sender, MouseEventArgs e)
+        {
+            GridHitInfo hitInfo = gv_calendar.CalcHitInfo(new Point(e.X, e.Y));
+            if (e.Button == MouseButtons.Left && e.Clicks == 2 && hitInfo.InRow)
+            {
+                string day = gv_calendar.GetRowCellValue(hitInfo.RowHandle, hitInfo.Column).ToString();
+                if (day.Length == 8)
+                {
+                    Frm_PcDayTimeSet frm = new Frm_PcDayTimeSet(0, mc_shopname2.EditValue.ToString(), day);
+                    if (frm.ShowDialog() == DialogResult.OK)
+                    {
+                        this.dateEdit1.EditValue = Convert.ToDateTime(day.Substring(0, 4) + "-" + day.Substring(4, 2) + "-" + day.Substring(6, 2));
+                        dateEdit1_EditValueChanged(null, null);
+                    }
+                }
+            }
+        }
+
         private void gridView1_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
             string ttt = gridView1.GetRowCellValue(e.RowHandle, "ttt").ToString();

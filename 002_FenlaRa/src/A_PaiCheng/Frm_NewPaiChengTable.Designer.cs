@@ -393,6 +393,7 @@ namespace FenlaRa.A_PaiCheng
             this.gv_calendar.OptionsView.ShowIndicator = false;
             this.gv_calendar.RowHeight = 20;
             this.gv_calendar.RowCellClick += new DevExpress.XtraGrid.Views.Grid.RowCellClickEventHandler(this.gv_calendar_RowCellClick);
+            this.gv_calendar.MouseDown += new System.Windows.Forms.MouseEventHandler(this.gv_calendar_MouseDown);
             this.gv_calendar.RowCellStyle += new DevExpress.XtraGrid.Views.Grid.RowCellStyleEventHandler(this.gv_calendar_RowCellStyle);
             this.gv_calendar.CustomColumnDisplayText += new DevExpress.XtraGrid.Views.Base.CustomColumnDisplayTextEventHandler(this.gv_calendar_CustomColumnDisplayText);
             // 
