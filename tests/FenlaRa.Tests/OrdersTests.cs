@@ -789,5 +789,31 @@ namespace FenlaRa.Tests
                 Assert.Equal(new[] { "Frm_Receivables", "Frm_ReceivableOrderInfo" }, opened.Take(2).ToArray());
             });
         }
+
+        /// <summary>门市工作取件客户页：改预约取件两次后，右键“预约取件记录”列出这张订单的两条记录</summary>
+        [Fact]
+        public void MenShiWork_PickupReservationChangedTwice_ItsRecordListShowsBoth()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            string[] days = { DateTime.Now.AddDays(3).ToString("yyyyMMdd"), DateTime.Now.AddDays(5).ToString("yyyyMMdd") };
+            InScreen<Frm_MenShiWork>("门市工作", ms =>
+            {
+                fx.Ui(() => F<DevExpress.XtraTab.XtraTabControl>(ms, "xtraTabControl1").SelectedTabPage = F<DevExpress.XtraTab.XtraTabPage>(ms, "Tab_OrderQJ"));
+                Focus(ms, id);
+                foreach (string day in days)
+                    Assert.Contains("是否发送短信", Press(ms, "tsm_upgetdate_Click", up =>
+                    {
+                        up.BeginInvoke((Action)(() => { F<DevExpress.XtraEditors.DateEdit>(up, "super_taktableDate").DateTime = DateTime.ParseExact(day, "yyyyMMdd", null); Call(up, "btn_add_Click"); }));
+                        return true;
+                    }, DialogResult.No));
+                string[] listed = null;
+                Press(ms, "tsm_qjrecord_Click", f =>
+                {
+                    On(f, () => listed = ((DataTable)F<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource).Rows.Cast<DataRow>().Select(r => r["orderId"] + "/" + r["getDate"]).OrderBy(x => x).ToArray());
+                    return false;
+                });
+                Assert.Equal(days.Select(d => id + "/" + d).ToArray(), listed);
+            });
+        }
     }
 }

@@ -85,6 +85,7 @@ namespace FenlaRa.A_PersonalWork
         private ToolStripMenuItem tsm_blankoutannal;
         private ToolStripMenuItem tsm_delorder;
         private ToolStripMenuItem tsm_upgetdate;
+        private ToolStripMenuItem tsm_qjrecord;
         private GridColumn mwechat;
         private GridColumn wwechat;
         private ToolStripMenuItem tsm_ccname;
@@ -691,6 +692,20 @@ namespace FenlaRa.A_PersonalWork
                     frm.Dr = dr;
                     frm.ShowDialog();
                 }
+            }
+        }
+
+        /// <summary>
+        /// 预约取件记录：焦点订单的改预约取件记录
+        /// </summary>
+        private void tsm_qjrecord_Click(object sender, EventArgs e)
+        {
+            DataRow dr = gridView1.GetFocusedDataRow();
+            if (dr != null)
+            {
+                FenlaRa.A_Statistics.Frm_QJReservationStatisics frm = new FenlaRa.A_Statistics.Frm_QJReservationStatisics();
+                frm.Dr = dr;
+                frm.ShowDialog();
             }
         }
 
@@ -1515,6 +1530,7 @@ namespace FenlaRa.A_PersonalWork
             this.toolStripSeparator1 = new ToolStripSeparator();
             this.tsm_delorder = new ToolStripMenuItem();
             this.tsm_upgetdate = new ToolStripMenuItem();
+            this.tsm_qjrecord = new ToolStripMenuItem();
             this.tsm_ccname = new ToolStripMenuItem();
             this.tsm_qjccname = new ToolStripMenuItem();
             this.tsm_salejieshaoren = new ToolStripMenuItem();
@@ -1964,6 +1980,7 @@ namespace FenlaRa.A_PersonalWork
             this.toolStripSeparator1,
             this.tsm_delorder,
             this.tsm_upgetdate,
+            this.tsm_qjrecord,
             this.tsm_ccname,
             this.tsm_qjccname,
             this.tsm_salejieshaoren,
@@ -2039,6 +2056,13 @@ namespace FenlaRa.A_PersonalWork
             this.tsm_upgetdate.Size = new Size(163, 26);
             this.tsm_upgetdate.Text = "修改预约取件";
             this.tsm_upgetdate.Click += new EventHandler(this.tsm_upgetdate_Click);
+            // 
+            // tsm_qjrecord
+            // 
+            this.tsm_qjrecord.Name = "tsm_qjrecord";
+            this.tsm_qjrecord.Size = new Size(163, 26);
+            this.tsm_qjrecord.Text = "预约取件记录";
+            this.tsm_qjrecord.Click += new EventHandler(this.tsm_qjrecord_Click);
             // 
             // tsm_ccname
             // 
