@@ -418,6 +418,8 @@ CREATE TABLE `c_customerphoto` (
   `over_photo_time` VARCHAR(50),
   `photobase` VARCHAR(100),
   `photonote` TEXT,
+  `topic` VARCHAR(100),
+  `shexiangshi` VARCHAR(100),
   PRIMARY KEY (id)
 ) DEFAULT CHARSET=utf8mb4;
 

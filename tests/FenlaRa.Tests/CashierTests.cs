@@ -475,5 +475,23 @@ namespace FenlaRa.Tests
                 Assert.Equal(300m, Row("select yj_money from c_jobscore where orderId = @p0 and staffname = @p1 and yj_paytype = 0", order, Other)[0]);
             });
         }
+
+        [Fact]
+        public void PrintReceipt_OrderWithPhotoSession_FillsThePhotoFields()
+        {
+            string order = NewOrder(3000);
+            Exec("insert into c_customerphoto(orderId, photodate, phototime, cameraman, topic, shexiangshi) values(@p0, @p1, '0930', '摄影甲', '森系', '摄像乙')", order, DateTime.Now.ToString("yyyyMMdd"));
+            AtCashier(order, frm =>
+            {
+                IAsyncResult print = Begin(frm, "btn_print_Click");
+                FenlaRa.A_Print.Frm_InputOption io = Dialog<FenlaRa.A_Print.Frm_InputOption>();
+                fx.Ui(() => F<Control>(io, "txt_Value").Text = "1");
+                // 没有报表文件时不打原始报表：看交给报表的拍照信息
+                Assert.Contains("未能找到报表文件", Press(io, "btn_add_Click", DialogResult.No));
+                DataRow photo = F<DataTable>(io, "dt_photo").Rows[0];
+                Assert.Equal(new object[] { "摄影甲", "森系", "摄像乙", "09：30" }, new[] { photo["摄影师"], photo["摄影主题"], photo["摄像师"], photo["拍照时间"] });
+                Answer(print);
+            });
+        }
     }
 }
