@@ -336,5 +336,19 @@ namespace FenlaRa.Tests
                 Assert.Equal(1, Count("select count(*) from s_systeminitialset where shop_code = @p0 and photorestday = '3'", Shop));
             });
         }
+
+        [Fact]
+        public void StoreSettings_ConsumptionItemFromTheDatabase_Edited()
+        {
+            Exec("insert into s_consumptionitem(category, ckssubtype, item_name, shop_code, item_price, cutlong, cutwide, iscanuse) values('摄影', '相册', @p0, @p1, 100, 30, 20, 1)", "裁切" + fx.Tag, Shop);
+            InSystemSet(set =>
+            {
+                A_SetItem item = F<A_SetItem>(set, "frmMenshi");
+                Focus(item, "gridView1", "item_name", "裁切" + fx.Tag);
+                Text(item, "textEdit4", "120");
+                Assert.Contains("修改成功", Press(item, "btn_update_Click"));
+            });
+            Assert.Equal(1, Count("select count(*) from s_consumptionitem where item_name = @p0 and item_price = 120 and cutlong = 30 and cutwide = 20", "裁切" + fx.Tag));
+        }
     }
 }
