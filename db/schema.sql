@@ -1604,7 +1604,39 @@ CREATE TABLE `z_sms_waitsend` (
   PRIMARY KEY (id)
 ) DEFAULT CHARSET=utf8mb4;
 
--- Seed: the server's upgrade (ErpClientService.update0021/0022) reads SELECT MAX(id) FROM s_function_set
--- and int.Parse fails on an empty table; it pads the table only when a row exists. One row of the
--- kind it inserts itself lets it run.
-insert into s_function_set(A,Aid) values ('','0');
+-- Seed: the rights catalogue Frm_FunctionSet builds its module trees from, in the form ErpClientService.update0021/0022
+-- write it: blank rows, then by id (= the right number FunctionLoad reads from popedomN) the caption X of a right in module X
+-- and its parent Xid. A row per right the client checks (Operater.Function.X), captioned after what its screen guards;
+-- the module rights X1 (the main window's entries, named as the tabs of Frm_FunctionSet) are the roots. P, J17, A36 and
+-- A37 are the upgrade steps' own captions.
+insert into s_function_set(A,Aid) values ('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0'),('','0');
+UPDATE `s_function_set` SET `A`='门市销售',`Aid`='0',`B`='礼服销售',`Bid`='0',`C`='化妆销售',`Cid`='0',`D`='摄影销售',`Did`='0',`E`='选片销售',`Eid`='0',`F`='取件订单',`Fid`='0',`G`='后期制作',`Gid`='0',`H`='财务管理',`Hid`='0',`I`='统计分析',`Iid`='0',`J`='前台收银',`Jid`='0',`K`='进客登记',`Kid`='0',`L`='短信发送',`Lid`='0',`M`='摄影排控',`Mid`='0',`N`='系统设定',`Nid`='0',`O`='服务进度管控',`Oid`='0',`P`='选片系统权限',`Pid`='0',`Q`='数码管控',`Qid`='0' WHERE `id`=1;
+UPDATE `s_function_set` SET `A`='门市工作查询',`Aid`='1',`B`='礼服工作查询',`Bid`='1',`E`='选片工作查询',`Eid`='1',`G`='送件',`Gid`='1',`H`='查询',`Hid`='1',`I`='门市订单统计',`Iid`='1',`J`='查询订单',`Jid`='1',`N`='门市设定',`Nid`='1',`P`='传片',`Pid`='1',`Q`='数码读卡',`Qid`='1' WHERE `id`=2;
+UPDATE `s_function_set` SET `F`='整件完成',`Fid`='1',`G`='回件',`Gid`='1',`H`='审核',`Hid`='1',`I`='实收明细统计',`Iid`='1',`J`='门市收款',`Jid`='1',`N`='服装设定',`Nid`='1',`Q`='样前转档',`Qid`='1' WHERE `id`=3;
+UPDATE `s_function_set` SET `F`='取件完成',`Fid`='1',`G`='修改送件',`Gid`='1',`H`='取消审核',`Hid`='1',`I`='摄影订单统计',`Iid`='1',`J`='修改门市收款',`Jid`='1',`N`='化妆设定',`Nid`='1',`P`='选片',`Pid`='1',`Q`='样前美修',`Qid`='1' WHERE `id`=4;
+UPDATE `s_function_set` SET `F`='全部完成',`Fid`='1',`G`='删除送件',`Gid`='1',`H`='导出Excel',`Hid`='1',`I`='选片订单统计',`Iid`='1',`J`='删除门市收款',`Jid`='1',`N`='摄影设定',`Nid`='1',`Q`='数码过件',`Qid`='1' WHERE `id`=5;
+UPDATE `s_function_set` SET `F`='全部取件',`Fid`='1',`G`='打印条码',`Gid`='1',`J`='打印门市收款',`Jid`='1',`N`='后制设定',`Nid`='1',`Q`='样后美编',`Qid`='1' WHERE `id`=6;
+UPDATE `s_function_set` SET `F`='打印取件单',`Fid`='1',`I`='操作记录查询',`Iid`='1',`J`='礼服收款',`Jid`='1',`N`='短信设定',`Nid`='1',`Q`='样后精修',`Qid`='1' WHERE `id`=7;
+UPDATE `s_function_set` SET `F`='修改整件日期',`Fid`='1',`G`='查询',`Gid`='1',`I`='维修件统计',`Iid`='1',`J`='修改礼服收款',`Jid`='1',`N`='权限设定',`Nid`='1',`Q`='相册排版',`Qid`='1' WHERE `id`=8;
+UPDATE `s_function_set` SET `F`='修改取件日期',`Fid`='1',`I`='实收业绩统计',`Iid`='1',`J`='删除礼服收款',`Jid`='1',`N`='提醒设定',`Nid`='1',`Q`='校稿看版',`Qid`='1' WHERE `id`=9;
+UPDATE `s_function_set` SET `F`='加急',`Fid`='1',`I`='厂商回件统计',`Iid`='1',`J`='打印礼服收款',`Jid`='1',`N`='会员设定',`Nid`='1',`Q`='微电影',`Qid`='1' WHERE `id`=10;
+UPDATE `s_function_set` SET `A`='打印预约单据',`Aid`='1',`F`='修改急件日期',`Fid`='1',`I`='送件上门记录',`Iid`='1',`J`='化妆收款',`Jid`='1',`N`='店内人员',`Nid`='1',`Q`='数码刻盘',`Qid`='1' WHERE `id`=11;
+UPDATE `s_function_set` SET `A`='修改信息',`Aid`='1',`J`='修改化妆收款',`Jid`='1',`N`='打印报表',`Nid`='1',`Q`='数码进度',`Qid`='1' WHERE `id`=12;
+UPDATE `s_function_set` SET `J`='删除化妆收款',`Jid`='1' WHERE `id`=13;
+UPDATE `s_function_set` SET `A`='修改介绍关系',`Aid`='1',`F`='取件类型',`Fid`='1',`J`='打印化妆收款',`Jid`='1' WHERE `id`=14;
+UPDATE `s_function_set` SET `A`='解除介绍关系',`Aid`='1',`F`='送件信息',`Fid`='1',`J`='选择结算日期',`Jid`='1' WHERE `id`=15;
+UPDATE `s_function_set` SET `A`='本单完成',`Aid`='1',`J`='修改业绩',`Jid`='1' WHERE `id`=16;
+UPDATE `s_function_set` SET `A`='本单作废',`Aid`='1',`J`='收款锁定收银人',`Jid`='1',`P`='档案整理删除',`Pid`='1' WHERE `id`=17;
+UPDATE `s_function_set` SET `A`='删除订单',`Aid`='1',`P`='底片云',`Pid`='1' WHERE `id`=18;
+UPDATE `s_function_set` SET `A`='修改预约取件',`Aid`='1',`P`='数码下载',`Pid`='1' WHERE `id`=19;
+UPDATE `s_function_set` SET `A`='客户退款',`Aid`='1',`P`='选片后数码未派活提醒',`Pid`='1' WHERE `id`=20;
+UPDATE `s_function_set` SET `A`='修改预约日期',`Aid`='1',`P`='界面操作',`Pid`='1' WHERE `id`=21;
+UPDATE `s_function_set` SET `A`='选择销售门市',`Aid`='1',`P`='打开原始照片',`Pid`='21' WHERE `id`=22;
+UPDATE `s_function_set` SET `P`='打开照片',`Pid`='21' WHERE `id`=23;
+UPDATE `s_function_set` SET `P`='打开发包档',`Pid`='21' WHERE `id`=24;
+UPDATE `s_function_set` SET `P`='打开发包压缩档',`Pid`='21' WHERE `id`=25;
+UPDATE `s_function_set` SET `A`='维修件管理',`Aid`='1',`P`='上传下载特殊标记图片',`Pid`='21' WHERE `id`=26;
+UPDATE `s_function_set` SET `A`='订单流程单',`Aid`='1',`P`='下载照片',`Pid`='21' WHERE `id`=27;
+UPDATE `s_function_set` SET `P`='解锁',`Pid`='1' WHERE `id`=28;
+UPDATE `s_function_set` SET `A`='整件电子工作簿',`Aid`='1' WHERE `id`=36;
+UPDATE `s_function_set` SET `A`='取件电子工作簿',`Aid`='1' WHERE `id`=37;

@@ -98,10 +98,10 @@ namespace FenlaRa.Tests
             }
         }
 
-        void Login()
+        void Login(string staff = null, string pwd = null)
         {
             if (!fx.Login.Visible) Logout();
-            fx.Login.Invoke((Action)(() => { F<TextBox>(fx.Login, "txt_username").Text = fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = fx.Pwd; }));
+            fx.Login.Invoke((Action)(() => { F<TextBox>(fx.Login, "txt_username").Text = staff ?? fx.Staff; F<TextBox>(fx.Login, "txt_pwd").Text = pwd ?? fx.Pwd; }));
             fx.Login.BeginInvoke((Action)(() => typeof(Frm_Login).GetMethod("btn_login_Click", All).Invoke(fx.Login, new object[] { null, null })));
             ClientStartFixture.WaitFor(() => Application.OpenForms.OfType<Frm_MainItem>().Any(f => f.Visible) && !fx.Login.Visible);
         }
@@ -349,6 +349,26 @@ namespace FenlaRa.Tests
                 Assert.Contains("修改成功", Press(item, "btn_update_Click"));
             });
             Assert.Equal(1, Count("select count(*) from s_consumptionitem where item_name = @p0 and item_price = 120 and cutlong = 30 and cutwide = 20", "裁切" + fx.Tag));
+        }
+
+        [Fact]
+        public void Rights_ModulesAAndIGivenToAPost_ItsStaffSeeOnlyTheirScreens()
+        {
+            Platform("insert into staff_position(position_code, position_name, shop_code) values(@p0, '门市', @p1)", "R" + fx.Tag, Shop);
+            Platform("insert into staff(staffnumber, staffname, password, shop_code, main_position_code, main_work_type, work_type) values(@p0, @p1, md5('x'), @p2, @p0, 'MS', ',MS,')", "R" + fx.Tag, "rs" + fx.Tag, Shop);
+            InSystemSet(set =>
+            {
+                Frm_FunctionSet fun = Page<Frm_FunctionSet>(set, "lab_a07_Click", "frmFun");
+                fx.Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(fun, "cm_gangwei").EditValue = "R" + fx.Tag);
+                // 勾门市销售、统计分析两棵树的根（模块权限），其下各项随之勾上
+                foreach (string tree in new[] { "trelist_01", "trelist_09" })
+                    fx.Ui(() => F<DevExpress.XtraTreeList.TreeList>(fun, tree).Controls.OfType<TreeView>().Single().Nodes[0].Checked = true);
+                Assert.Contains("设置岗位", Press(fun, "btnLeaveAndSave_Click"));
+            });
+            Login("rs" + fx.Tag, "x");
+            Frm_MainItem main = Application.OpenForms.OfType<Frm_MainItem>().First(f => f.Visible);
+            Assert.Equal(new[] { "门市工作", "统计分析" }, fx.Ui(() => F<Panel>(main, "pan_menu").Controls.OfType<Button>().Select(b => b.Text).ToArray()));
+            Logout();
         }
     }
 }
