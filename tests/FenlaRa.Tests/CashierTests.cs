@@ -493,5 +493,25 @@ namespace FenlaRa.Tests
                 Answer(print);
             });
         }
+
+        [Fact]
+        public void EarlyAndLatePayments_SetTheOrdersFirstAndSecondSale()
+        {
+            Exec("insert into s_collectmoneyset(collectitem_name, collectitem_belongs, shop_code) select '后期款', '后期款', @p0 from dual where not exists (select 1 from s_collectmoneyset where shop_code = @p0 and collectitem_name = '后期款')", Shop);
+            string order = NewOrder(3000);
+            AtCashier(order, frm =>
+            {
+                foreach (string fund in new[] { "前期款", "后期款" })
+                {
+                    IAsyncResult add = Begin(frm, "btn_add_Click");
+                    Frm_ReceivableOrder dlg = Dialog<Frm_ReceivableOrder>();
+                    Fill(dlg, "现金", fund == "前期款" ? "500" : "300");
+                    fx.Ui(() => F<Control>(dlg, "cmb_collectmoney").Text = fund);
+                    Assert.Contains("收款成功", Press(dlg, "btn_add_Click"));
+                    Answer(add);
+                }
+            });
+            Assert.Equal(new object[] { 500m, 300m }, Row("select bargain_money, supplementary_money from c_customerorder where orderId = @p0", order).ItemArray);
+        }
     }
 }

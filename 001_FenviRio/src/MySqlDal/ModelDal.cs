@@ -96,16 +96,20 @@ namespace FenviRio.MySqlDal
     public class MoneyRestDal
     {
         /// <summary>
-        /// 按礼服单、化妆单重算礼服、化妆合计,按收款记录重算订单的已收、未收:门市(payclass 0)、礼服(1)、化妆(2)
+        /// 按礼服单、化妆单重算礼服、化妆合计,按收款记录重算订单的已收、未收:门市(payclass 0)、礼服(1)、化妆(2);
+        /// 门市收款按所属款项重算一销(前期款、前期补款)、二销(后期款、后期补款),同实收明细统计
         /// </summary>
         public bool restmoney(string orderid)
         {
             string paid = "(select ifnull(sum(payment_money),0) from c_paymentcontent where orderId=@orderId and payclass={0})";
+            string sold = "(select ifnull(sum(payment_money),0) from c_paymentcontent where orderId=@orderId and payclass=0 and suoshu in ({0}))";
             string sql = "update c_customerorder set dresstotal=(select ifnull(sum(dress_price),0) from c_customerdress where orderId=@orderId)"
                 + ", makeuptotal=(select ifnull(sum(makeup_money),0) from c_customermakeup where orderId=@orderId), payment_money=" + string.Format(paid, 0) + ", nopayment_money=ifnull(total_money,0)-payment_money"
+                + ", bargain_money=" + string.Format(sold, "@first,@firstAdd") + ", supplementary_money=" + string.Format(sold, "@second,@secondAdd")
                 + ", dresspay=" + string.Format(paid, 1) + ", dressnonpay=ifnull(dresstotal,0)-dresspay"
                 + ", makeuppay=" + string.Format(paid, 2) + ", makeupnonpay=ifnull(makeuptotal,0)-makeuppay where orderId=@orderId";
-            return DbHelperMySQL.ExecuteSql(sql, new MySqlParameter("@orderId", orderid)) > 0;
+            return DbHelperMySQL.ExecuteSql(sql, new MySqlParameter("@orderId", orderid), new MySqlParameter("@first", "前期款"), new MySqlParameter("@firstAdd", "前期补款"),
+                new MySqlParameter("@second", "后期款"), new MySqlParameter("@secondAdd", "后期补款")) > 0;
         }
 
         /// <summary>
