@@ -307,7 +307,7 @@ namespace FenlaRa.A_Receivables
                             // Single quotes are doubled so the id stays inside the quoted SQL
                             // literal.
                             string customerid = dr["customerid"].ToString().Replace("'", "''");
-                            string sql = @"select a.id,a.mname,a.mphone,a.wname,a.wphone,a.viptype,a.vipnum, a.area, case b.iswhethercantake  when 1 then '整件完成' else '' end as iswhethercantake,
+                            string sql = @"select a.id,a.mname,a.mphone,a.wname,a.wphone,a.viptype,a.vipnum, a.area,a.familytel, case b.iswhethercantake  when 1 then '整件完成' else '' end as iswhethercantake,
                  b.order_type_name, b.shareshoplist,b.ordertopic, a.customer_from_index as from_index,b.order_type,
                 case b.isalreadytake  when 1 then '取件完成' else '' end as isalreadytake,b.*,CONCAT_WS(' ',a.mname, a.wname) as xingming,CONCAT_WS(' ',a.mphone, a.wphone) as shouji,CONCAT_WS('/',b.wancheng, b.servicenumber) as FC,
 case b.blankoutannal when 1 then '本单作废' else '' end as blankoutannal1,case b.refund when 1 then '退款' else '' end as refund1,a.mwechat,a.wwechat,a.mqq,a.wqq,a.cssname,refunddate,
