@@ -206,7 +206,7 @@ left join c_customerphoto c on a.customerid=c.customerid and b.orderId = c.order
                 case "拍照日期":
                     sql= @"select  a.mname,a.mphone,a.wname,a.wphone, b.orderId,b.targetdate ,b.getDate, c.photodate,c.phototime,c.photostate,c.phototype
  from  c_customerinfo a join c_customerorder b on a.customerid = b.customerid
-left join c_customerphoto c on a.customerid=c.customerid and  b.orderId = c.orderId  and c.islast = 1  where 1=1 " + cnd + "  and  c.photodate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyy-MM-dd 00:00:00") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyy-MM-dd 23:59:59") + "' ";
+left join c_customerphoto c on a.customerid=c.customerid and  b.orderId = c.orderId  and c.islast = 1  where 1=1 " + cnd + "  and  c.photodate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyyMMdd") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyyMMdd") + "' ";
                     break;
                 case "选片日期":
                     sql = @"select  a.mname,a.mphone,a.wname,a.wphone, b.orderId,b.targetdate ,b.getDate 
@@ -251,9 +251,9 @@ left join c_customersp c on a.customerid=c.customerid and b.orderId = c.orderId 
                             // row present but no date, those cells stay DBNull rather than "".
                             if (!string.IsNullOrEmpty(dt_2.Rows[0]["photodate"].ToString()))
                             {
-                                // photodate and dkday are reformatted to yyyyMMdd. The other stage
+                                // photodate is stored as yyyyMMdd and dkday is reformatted to it. The other stage
                                 // dates are shown exactly as the database returns them.
-                                orderisExits["photodate"] = Convert.ToDateTime(dt_2.Rows[0]["photodate"].ToString()).ToString("yyyyMMdd");
+                                orderisExits["photodate"] = dt_2.Rows[0]["photodate"].ToString();
                                 orderisExits["cameraman"] = dt_2.Rows[0]["cameraman"].ToString();
                                 orderisExits["photostate"] = dt_2.Rows[0]["photostate"].ToString();
                             }
