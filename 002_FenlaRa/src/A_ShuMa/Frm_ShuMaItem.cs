@@ -415,8 +415,8 @@ namespace FenlaRa.A_ShuMa
 		/// </summary>
 		private void DuKa_orderinfo()
 		{
-			// The range covers the whole current day, from 00:00:00 to 23:59:59 of the local date.
-			string s = " and b.shop_code='" + SqlText(_shopcode) + "' and  p.photodate between '" + DateTime.Now.ToString("yyyy-MM-dd 00:00:00") + "' and '" + DateTime.Now.ToString("yyyy-MM-dd 23:59:59") + "'  ";
+			// The range covers the current local date, as yyyyMMdd text like photodate.
+			string s = " and b.shop_code='" + SqlText(_shopcode) + "' and  p.photodate between '" + DateTime.Now.ToString("yyyyMMdd") + "' and '" + DateTime.Now.ToString("yyyyMMdd") + "'  ";
 			string s2 = " select a.customerid,a.mname,a.mphone,a.wname,a.wphone,CONCAT_WS(' ', a.mphone, a.wphone) as shouji,CONCAT_WS(' ', a.mname, a.wname) as ordername,    a.area, b.orderId,b.consumption_type,p.photodate,p.phototype,p.photostate,p.id as pid,p.photocount as pzhangshu,p.dress_count as pdressshu , c.id as dkid,c.dkcs,c.dukastate,c.dressnumber,c.dress_count,c.photocount,c.changjing,c.remarks,c.dkcs,c.createtime,c.dkstaffname   from c_customerinfo a join c_customerorder b on a.customerid=b.customerid    left join c_customerphoto p on a.customerid=p.customerid and b.orderId=p.orderId   left join sm_dukainfo c on b.orderId=c.orderId and p.id=c.photoid  where 1=1  ";
 			DataTable dataTable = Client.Instance.exeSql(s2 + s + " order by b.orderId, p.photodate,p.id  asc ").Tables[0];
 			// The "is null" branch is needed. A shoot with no sm_dukainfo row gets nulls from the
@@ -438,7 +438,7 @@ namespace FenlaRa.A_ShuMa
 		/// </summary>
 		private void YQZD_orderinfo()
 		{
-			string s = " and b.shop_code='" + SqlText(_shopcode) + "' and  p.photodate between '" + DateTime.Now.ToString("yyyy-MM-dd 00:00:00") + "' and '" + DateTime.Now.ToString("yyyy-MM-dd 23:59:59") + "'  ";
+			string s = " and b.shop_code='" + SqlText(_shopcode) + "' and  p.photodate between '" + DateTime.Now.ToString("yyyyMMdd") + "' and '" + DateTime.Now.ToString("yyyyMMdd") + "'  ";
 			string s2 = " select a.customerid,a.mname,a.mphone,a.wname,a.wphone,CONCAT_WS(' ', a.mphone, a.wphone) as shouji,CONCAT_WS(' ', a.mname, a.wname) as ordername,    a.area, b.orderId,b.consumption_type,p.photodate,p.phototype,p.photostate,p.id as pid,p.photocount as pzhangshu,p.dress_count as pdressshu , c.id as yqzdid ,c.tiaosestaff,c.zdday,c.zdcount,c.zdremark,c.yqzdstate    from c_customerinfo a join c_customerorder b on a.customerid=b.customerid    left join c_customerphoto p on  a.customerid=p.customerid and b.orderId=p.orderId   left join sm_yqzhuandanginfo c on b.orderId=c.orderId and p.id=c.photoid  where 1=1  ";
 			DataTable dataTable = Client.Instance.exeSql(s2 + s + " order by b.orderId, p.photodate,p.id  asc ").Tables[0];
 			DataRow[] array = dataTable.Select(" yqzdstate <>'已转档' or  yqzdstate is null  ");
@@ -457,7 +457,7 @@ namespace FenlaRa.A_ShuMa
 		/// </summary>
 		private void YQMX_orderinfo()
 		{
-			string s = " and b.shop_code='" + SqlText(_shopcode) + "' and  p.photodate between '" + DateTime.Now.ToString("yyyy-MM-dd 00:00:00") + "' and '" + DateTime.Now.ToString("yyyy-MM-dd 23:59:59") + "'  ";
+			string s = " and b.shop_code='" + SqlText(_shopcode) + "' and  p.photodate between '" + DateTime.Now.ToString("yyyyMMdd") + "' and '" + DateTime.Now.ToString("yyyyMMdd") + "'  ";
 			string s2 = " select a.customerid,a.mname,a.mphone,a.wname,a.wphone,CONCAT_WS(' ', a.mphone, a.wphone) as shouji,CONCAT_WS(' ', a.mname, a.wname) as ordername,    a.area, b.orderId,b.consumption_type,p.photodate,p.phototype,p.photostate,p.id as pid,p.photocount as pzhangshu,p.dress_count as pdressshu,  c.id as yqmxid ,c.mxstate,c.xpstaff,c.xpwcday,c.xpcount,c.texiaocount, c.zxpcount,c.xpremarks,c.filesizes      from c_customerinfo a join c_customerorder b on a.customerid=b.customerid    left join c_customerphoto p on a.customerid=p.customerid and  b.orderId=p.orderId   left join sm_yqmxinfo c on b.orderId=c.orderId and p.id=c.photoid  where 1=1  ";
 			DataTable dataTable = Client.Instance.exeSql(s2 + s + " order by b.orderId, p.photodate,p.id  asc ").Tables[0];
 			DataRow[] array = dataTable.Select(" mxstate <>'已修完' or  mxstate is null  ");
@@ -477,7 +477,7 @@ namespace FenlaRa.A_ShuMa
 		/// </summary>
 		private void SMGJB_orderinfo()
 		{
-			string s = " and b.shop_code='" + SqlText(_shopcode) + "' and  p.photodate between '" + DateTime.Now.ToString("yyyy-MM-dd 00:00:00") + "' and '" + DateTime.Now.ToString("yyyy-MM-dd 23:59:59") + "'  ";
+			string s = " and b.shop_code='" + SqlText(_shopcode) + "' and  p.photodate between '" + DateTime.Now.ToString("yyyyMMdd") + "' and '" + DateTime.Now.ToString("yyyyMMdd") + "'  ";
 			string s2 = " select a.customerid,a.mname,a.mphone,a.wname,a.wphone,CONCAT_WS(' ', a.mphone, a.wphone) as shouji,CONCAT_WS(' ', a.mname, a.wname) as ordername,    a.area, b.orderId,b.consumption_type,p.photodate,p.phototype,p.photostate,p.id as pid,p.photocount as pzhangshu,p.dress_count as pdressshu,  c.id as yqmxid ,c.mxstate,c.xpstaff,c.xpwcday,c.xpcount,c.texiaocount, c.zxpcount,c.xpremarks,c.guojianday,c.guojianstate,c.guojianstaff,c.filesizes      from c_customerinfo a join c_customerorder b on a.customerid=b.customerid    left join c_customerphoto p on a.customerid=p.customerid and  b.orderId=p.orderId   left join sm_yqmxinfo c on b.orderId=c.orderId and p.id=c.photoid  where 1=1  ";
 			DataTable dataTable = Client.Instance.exeSql(s2 + s + " order by b.orderId, p.photodate,p.id  asc ").Tables[0];
 			DataRow[] array = dataTable.Select(" guojianstate <>'已过件' or  guojianstate is null  ");

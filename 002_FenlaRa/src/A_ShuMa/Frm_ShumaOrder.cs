@@ -283,7 +283,7 @@ namespace FenlaRa.A_ShuMa
                         Wheres += " and b.targetdate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyyMMdd") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyyMMdd") + "'";
                         break;
                     case "拍照日期":
-                        Wheres += " and  p.photodate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyy-MM-dd 00:00:00") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyy-MM-dd 23:59:59") + "'  ";
+                        Wheres += " and  p.photodate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyyMMdd") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyyMMdd") + "'  ";
                         break;
                 }
             }
@@ -477,7 +477,7 @@ c.id as dkid,c.dkcs,c.dukastate,c.dressnumber,c.dress_count,c.photocount,c.chang
                         Wheres += " and b.targetdate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyyMMdd") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyyMMdd") + "'";
                         break;
                     case "拍照日期":
-                        Wheres += " and  p.photodate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyy-MM-dd 00:00:00") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyy-MM-dd 23:59:59") + "'  ";
+                        Wheres += " and  p.photodate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyyMMdd") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyyMMdd") + "'  ";
                         break;
                 }
             }

@@ -173,19 +173,18 @@ namespace FenlaRa.A_ShuMa
                 switch (this.cm_datatype.Text)
                 {
                     case "订单日期":
-                        // targetdate is compared as a yyyyMMdd string, for example '20240105'. The
-                        // other two date types use full timestamps, and the end date is stretched
-                        // to 23:59:59 so the last day is included.
+                        // targetdate and photodate are compared as yyyyMMdd strings, for example
+                        // '20240105'; guojianday as yyyy-MM-dd, the form it is written in.
                         text = text + " and b.targetdate between '" + Convert.ToDateTime(this.superTimeDay1.Text).ToString("yyyyMMdd") + "' and '" +
                                Convert.ToDateTime(this.superTimeDay2.Text).ToString("yyyyMMdd") + "'";
                         break;
                     case "拍照日期":
-                        text = text + " and  p.photodate between '" + Convert.ToDateTime(this.superTimeDay1.Text).ToString("yyyy-MM-dd 00:00:00") +
-                               "' and '" + Convert.ToDateTime(this.superTimeDay2.Text).ToString("yyyy-MM-dd 23:59:59") + "'  ";
+                        text = text + " and  p.photodate between '" + Convert.ToDateTime(this.superTimeDay1.Text).ToString("yyyyMMdd") +
+                               "' and '" + Convert.ToDateTime(this.superTimeDay2.Text).ToString("yyyyMMdd") + "'  ";
                         break;
                     case "过件日期":
-                        text = text + " and c.guojianday between '" + Convert.ToDateTime(this.superTimeDay1.Text).ToString("yyyy-MM-dd 00:00:00") + "' and '" +
-                               Convert.ToDateTime(this.superTimeDay2.Text).ToString("yyyy-MM-dd 23:59:59") + "'  ";
+                        text = text + " and c.guojianday between '" + Convert.ToDateTime(this.superTimeDay1.Text).ToString("yyyy-MM-dd") + "' and '" +
+                               Convert.ToDateTime(this.superTimeDay2.Text).ToString("yyyy-MM-dd") + "'  ";
                         break;
                 }
                 if (!string.IsNullOrEmpty(this.cm_selstaff.Text))

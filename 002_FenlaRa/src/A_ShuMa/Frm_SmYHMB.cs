@@ -162,17 +162,17 @@ namespace FenlaRa.A_ShuMa
                     switch (this.date_type.Text)
                     {
                         case "选片日期":
-                            // Dates are compared as yyyyMMdd strings, so these columns are
-                            // expected to hold that format; both ends of the range are included.
+                            // selectday is compared as yyyyMMdd strings, createtime and mbday in the
+                            // yyyy-MM-dd form the add dialog writes; both ends of the range are included.
                             sqlwhere += " and  c.selectday between '" + superTimeDay1.DateTime.ToString("yyyyMMdd") + "' and '" + superTimeDay2.DateTime.ToString("yyyyMMdd") + "'  ";
                             break;
 
                         case "分配日期":
-                            sqlwhere += " and  d.createtime between '" + superTimeDay1.DateTime.ToString("yyyyMMdd") + "' and '" + superTimeDay2.DateTime.ToString("yyyyMMdd") + "'  ";
+                            sqlwhere += " and  d.createtime between '" + superTimeDay1.DateTime.ToString("yyyy-MM-dd 00:00:00") + "' and '" + superTimeDay2.DateTime.ToString("yyyy-MM-dd 23:59:59") + "'  ";
                             break;
 
                         case "完成日期":
-                            sqlwhere += " and  d.mbday between '" + superTimeDay1.DateTime.ToString("yyyyMMdd") + "' and '" + superTimeDay2.DateTime.ToString("yyyyMMdd") + "'  ";
+                            sqlwhere += " and  d.mbday between '" + superTimeDay1.DateTime.ToString("yyyy-MM-dd") + "' and '" + superTimeDay2.DateTime.ToString("yyyy-MM-dd") + "'  ";
                             break;
                     }
 

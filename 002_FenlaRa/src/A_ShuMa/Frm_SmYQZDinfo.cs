@@ -128,7 +128,7 @@ namespace FenlaRa.A_ShuMa
                         strsql += " and b.targetdate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyyMMdd") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyyMMdd") + "'";
                         break;
                     case "拍照日期":
-                        strsql += " and  p.photodate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyy-MM-dd 00:00:00") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyy-MM-dd 23:59:59") + "'  ";
+                        strsql += " and  p.photodate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyyMMdd") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyyMMdd") + "'  ";
                         break;
                 }
                 if (!string.IsNullOrEmpty(this.cm_selstaff.Text))
