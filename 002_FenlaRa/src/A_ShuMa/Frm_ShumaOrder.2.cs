@@ -32,7 +32,7 @@ namespace FenlaRa.A_ShuMa
                         where = where + " and b.targetdate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyyMMdd") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyyMMdd") + "'";
                         break;
                     case "拍照日期":
-                        where = where + " and  p.photodate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyy-MM-dd 00:00:00") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyy-MM-dd 23:59:59") + "'  ";
+                        where = where + " and  p.photodate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyyMMdd") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyyMMdd") + "'  ";
                         break;
 
                 }
@@ -154,7 +154,7 @@ namespace FenlaRa.A_ShuMa
                         where = where + " and b.targetdate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyyMMdd") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyyMMdd") + "'";
                         break;
                     case "拍照日期":
-                        where = where + " and  p.photodate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyy-MM-dd 00:00:00") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyy-MM-dd 23:59:59") + "'  ";
+                        where = where + " and  p.photodate between '" + Convert.ToDateTime(superTimeDay1.Text).ToString("yyyyMMdd") + "' and '" + Convert.ToDateTime(superTimeDay2.Text).ToString("yyyyMMdd") + "'  ";
                         break;
 
                 }
