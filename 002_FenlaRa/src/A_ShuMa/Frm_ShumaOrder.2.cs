@@ -389,7 +389,7 @@ namespace FenlaRa.A_ShuMa
             }
             string sql = @" select a.customerid,a.mname,a.mphone,a.wname,a.wphone,CONCAT_WS(' ', a.mphone, a.wphone) as shouji,CONCAT_WS(' ', a.mname, a.wname) as ordername,
     a.area,  b.orderId,b.consumption_type,  c.selectday,c.sptype,c.sptstate,c.id as spid,
-    d.mbstate ,d.xgtcount,d.sjcount,d.mbremarks,d.mbday,d.mbstaff,d.id as mbid
+    d.mbstate ,d.xgtcount,d.sjcount,d.yixuancount,d.mbremarks,d.mbday,d.mbstaff,d.id as mbid
    from c_customerinfo a join c_customerorder b on a.customerid=b.customerid
     left join c_customersp c on b.orderId=c.orderId
    left join sm_yhmbinfo d on b.orderId=d.orderId and c.id=d.spid
@@ -613,7 +613,7 @@ namespace FenlaRa.A_ShuMa
             }
             string sql = @" select a.customerid,a.mname,a.mphone,a.wname,a.wphone,CONCAT_WS(' ', a.mphone, a.wphone) as shouji,CONCAT_WS(' ', a.mname, a.wname) as ordername,
     a.area,  b.orderId,b.consumption_type,  c.selectday,c.sptype,c.sptstate,c.id as spid,
-    d.jjstaff ,d.jjstate,d.jjday,d.jjphotocount,d.jjremarks,d.id as jjid 
+    d.jjstaff ,d.jjstate,d.jjday,d.jjphotocount,d.jjremarks,d.mailbox,d.id as jjid 
     from c_customerinfo a join c_customerorder b on a.customerid=b.customerid
     left join c_customersp c on b.orderId=c.orderId
    left join sm_vdianyinginfo d on b.orderId=d.orderId 
