@@ -475,5 +475,27 @@ namespace FenlaRa.Tests
                 Assert.Equal(300m, Row("select yj_money from c_jobscore where orderId = @p0 and staffname = @p1 and yj_paytype = 0", order, Other)[0]);
             });
         }
+
+        [Fact]
+        public void DoubleClickOrder_OpensCustomerInfo_WithFamilyPhone()
+        {
+            string order = NewOrder(3000);
+            Exec("update c_customerinfo set familytel = '0755-1234567' where customerid = @p0", "C" + order);
+            AtCashier(order, frm =>
+            {
+                var grid = F<DevExpress.XtraGrid.GridControl>(frm, "gridControl1");
+                Point p = fx.Ui(() =>
+                {
+                    DataGridView g = grid.Controls.OfType<DataGridView>().First();
+                    Rectangle r = g.GetCellDisplayRectangle(0, 0, false);
+                    return grid.PointToClient(g.PointToScreen(new Point(r.X + 5, r.Y + 5)));
+                });
+                IAsyncResult dbl = Begin(frm, "gv_order_MouseDown", new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0));
+                FenlaRa.A_Sale.Frm_Customerinfo info = Dialog<FenlaRa.A_Sale.Frm_Customerinfo>();
+                Assert.Equal("0755-1234567", fx.Ui(() => F<Control>(info, "txt_familytel").Text));
+                fx.Ui(() => info.Close());
+                Answer(dbl);
+            });
+        }
     }
 }
