@@ -34,11 +34,11 @@ namespace FenlaRa.Tests
             start = new ClientStartTests(fx);
             shop = "S" + fx.Tag;
             order = "SM" + Guid.NewGuid().ToString("N").Substring(0, 10);
-            string cust = "C" + order, today = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), day = DateTime.Now.ToString("yyyyMMdd");
+            string cust = "C" + order, day = DateTime.Now.ToString("yyyyMMdd");
             Exec("update c_functiontable set popedom17='1,2,3,4,5,6,7,8,9,10,11,12' where gangwei_code=@p0", "G" + fx.Tag);
             Exec("insert into c_customerinfo(customerid, mname, wname, mphone, shop_code) values(@p0, '张三', '李四', '13800000000', @p1)", cust, shop);
             Exec("insert into c_customerorder(orderId, customerid, shop_code, consumption_type) values(@p0, @p1, @p2, '套系')", order, cust, shop);
-            Exec("insert into c_customerphoto(orderId, customerid, shop_code, photodate, islast) values(@p0, @p1, @p2, @p3, 0), (@p0, @p1, @p2, @p3, 1)", order, cust, shop, today);
+            Exec("insert into c_customerphoto(orderId, customerid, shop_code, photodate, islast) values(@p0, @p1, @p2, @p3, 0), (@p0, @p1, @p2, @p3, 1)", order, cust, shop, day);
             Exec("insert into c_customersp(orderId, customerid, shop_code, selectday, kanbanriqi, kanbanstate, islast) values(@p0, @p1, @p2, @p3, @p3, 0, 1)", order, cust, shop, day);
             main = (Frm_MainItem)Call(start, "LoginMain");
         }
@@ -298,6 +298,25 @@ namespace FenlaRa.Tests
                 ClientStartFixture.WaitFor(() => Count(t[5]) == 0);
             }
         }
+        [Fact]
+        public void ShumaOrder_EditsFinishingAndMicroFilm_KeepingWhatItDoesNotChange()
+        {
+            string done = DateTime.Today.ToString("yyyy-MM-dd");
+            Exec("insert into sm_yhmbinfo(orderId, spid, mbstate, mbday, yixuancount, islast) select orderId, id, '已完成', @p1, 30, 1 from c_customersp where orderId=@p0", order, done);
+            Exec("insert into sm_vdianyinginfo(orderId, jjstate, mailbox, islast) values(@p0, '已完成', 'a@b.cn', 1)", order);
+            UI(() => main.Controls.Cast<Control>().SelectMany(c => c.Controls.Cast<Control>()).OfType<Button>().First(b => b.Text == "数码订单").PerformClick());
+            Form so = Wait(f => f is Frm_ShumaOrder);
+            // 不填单号查询：列出今天的拍照
+            UI(() => Call(so, "btn_sel_Click", null, EventArgs.Empty));
+            ClientStartFixture.WaitFor(() => UI(() => Rows(so, "grid_duka").Length == 2 && Rows(so, "grad_vdianying").Length > 0));
+            Focus(so, 0, "grid_yhmb");
+            Save(so, "button109_Click", "cm_mbstate", "未完成");
+            Assert.Equal("未完成|" + done + "|30", Scalar("select concat_ws('|', mbstate, mbday, yixuancount) from sm_yhmbinfo where orderId=@p0", order));
+            Focus(so, 0, "grad_vdianying");
+            Save(so, "button1013_Click", "cm_jjstate", "未完成");
+            Assert.Equal("未完成|a@b.cn", Scalar("select concat_ws('|', jjstate, mailbox) from sm_vdianyinginfo where orderId=@p0", order));
+        }
+
         [Fact]
         public void Proofing_DeletingTheLatestRecord_MarksTheEarlierOneLast()
         {
