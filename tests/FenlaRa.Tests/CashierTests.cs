@@ -513,5 +513,27 @@ namespace FenlaRa.Tests
             });
             Assert.Equal(new object[] { 500m, 300m }, Row("select bargain_money, supplementary_money from c_customerorder where orderId = @p0", order).ItemArray);
         }
+
+        [Fact]
+        public void DoubleClickOrder_OpensCustomerInfo_WithFamilyPhone()
+        {
+            string order = NewOrder(3000);
+            Exec("update c_customerinfo set familytel = '0755-1234567' where customerid = @p0", "C" + order);
+            AtCashier(order, frm =>
+            {
+                var grid = F<DevExpress.XtraGrid.GridControl>(frm, "gridControl1");
+                Point p = fx.Ui(() =>
+                {
+                    DataGridView g = grid.Controls.OfType<DataGridView>().First();
+                    Rectangle r = g.GetCellDisplayRectangle(0, 0, false);
+                    return grid.PointToClient(g.PointToScreen(new Point(r.X + 5, r.Y + 5)));
+                });
+                IAsyncResult dbl = Begin(frm, "gv_order_MouseDown", new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0));
+                FenlaRa.A_Sale.Frm_Customerinfo info = Dialog<FenlaRa.A_Sale.Frm_Customerinfo>();
+                Assert.Equal("0755-1234567", fx.Ui(() => F<Control>(info, "txt_familytel").Text));
+                fx.Ui(() => info.Close());
+                Answer(dbl);
+            });
+        }
     }
 }
