@@ -421,6 +421,30 @@ namespace FenlaRa.Tests
             Assert.Contains(order, File.ReadAllText(file));
         }
 
+        /// <summary>礼服定制工作：双击本周定制的行打开礼服定制，改礼服名称并保存</summary>
+        [Fact]
+        public void DressCustomize_DoubleClickInDingZhiWork_OpensAndSaves()
+        {
+            string order = NewOrder();
+            Exec("insert into c_parameterdress(orderId, customerid, sextype, customdate, dressname) values(@p0, @p1, 0, @p2, '婚纱')", order, "C" + order, Day(0));
+            InScreen<FenlaRa.A_PersonalWork.Frm_DressDingZhiWork>("礼服定制工作", work => Run(() =>
+            {
+                var view = F<DevExpress.XtraGrid.Views.Grid.GridView>(work, "gridView5");
+                view.FocusedRowHandle = Orders(view).IndexOf(order);
+                var grid = F<DataGridView>(F<DevExpress.XtraGrid.GridControl>(work, "gridControl5"), "Grid");
+                Rectangle cell = grid.GetCellDisplayRectangle(0, view.FocusedRowHandle, false);
+                Point p = view.GridControl.PointToClient(grid.PointToScreen(new Point(cell.X + 2, cell.Y + 2)));
+                work.GetType().GetMethod("gridView5_MouseDown", All).Invoke(work, new object[] { null, new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0) });
+            }, f =>
+            {
+                if (!(f is Frm_DressCustomize)) return false;
+                fx.Ui(() => F<Dictionary<string, Control>>(f, "_fields")["dressname"].Text = "鱼尾婚纱");
+                Assert.Contains("保存成功", Save(f, "btn_save_Click"));
+                return true;
+            }));
+            Assert.Equal("鱼尾婚纱", Query("select dressname from c_parameterdress where orderId = @p0", order).Rows[0][0]);
+        }
+
         static IEnumerable<Control> Descendants(Control c)
         {
             return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Descendants(x)));

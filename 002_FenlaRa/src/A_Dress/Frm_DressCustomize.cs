@@ -198,7 +198,7 @@ namespace FenlaRa.A_Dress
         private void AddField(string label, Control control, string field)
         {
             control.Dock = DockStyle.Fill;
-            control.Name = field;
+            control.Name = field ?? control.Name;
             pan_edit.Controls.Add(new Label { Text = label, AutoSize = true, Anchor = AnchorStyles.Left });
             pan_edit.Controls.Add(control);
             if (field != null)
