@@ -288,6 +288,39 @@ namespace FenlaRa.Tests
             });
         }
 
+        /// <summary>同一秒内新增的两件维修件、两次送件各有自己的号：回件只改回来的那件</summary>
+        [Fact]
+        public void MaintenanceItems_TwoAddedAtOnce_StaySeparateThroughSendOutAndReturn()
+        {
+            string id = NewOrder();
+            string late = NewItem(id, "相册", -1);
+            Exec("insert into s_foundryfirmset(mfsid, shop_code, manufacturers_name) select @p0, @p1, @p2 from dual where not exists (select 1 from s_foundryfirmset where mfsid = @p0)", "M" + fx.Tag, Shop, "厂商" + fx.Tag);
+            InScreen("维修滞留件提醒", wx => Press(wx, "gridView1_MouseDown", DoubleClick(View(wx), Handle(wx, late), "itemname"), items =>
+            {
+                foreach (string name in new[] { "水晶摆台", "相框" })
+                {
+                    Set(items, "txt_itemname", name);
+                    Press(items, "btn_add_Click");
+                }
+                fx.Ui(() => items.Close());
+                return true;
+            }));
+            Assert.Equal(3, Count("select count(distinct miid) from c_maintenanceitems where orderId = @p0", id));
+            string crystal = Scalar("select miid from c_maintenanceitems where orderId = @p0 and itemname = '水晶摆台'", id);
+            string frame = Scalar("select miid from c_maintenanceitems where orderId = @p0 and itemname = '相框'", id);
+            InScreen("维修送件", rd =>
+            {
+                fx.Ui(() => F<Control>(rd, "txt_Search").Text = id);
+                Press(rd, "btn_sel_Click");
+                foreach (string miid in new[] { crystal, frame })
+                    Press(rd, "gridView1_MouseDown", DoubleClick(View(rd), Handle(rd, miid), "itemname"), op => { op.Invoke((Action)(() => F<ComboBox>(op, "cmb_manuname").SelectedIndex = 0)); Press(op, "btn_ok_Click"); return true; });
+                Press(rd, "gridView2_MouseDown", DoubleClick(View(rd, "gridView2"), 0, "manuname"), op => { Press(op, "btn_ok_Click"); return true; });
+            });
+            Assert.Equal(2, Count("select count(distinct fmid) from c_foundryitemstable where ForderId = @p0", id));
+            Assert.Equal(1, Count("select count(*) from c_foundryitemstable where ForderId = @p0 and backdate is not null", id));
+            Assert.Equal(1, Count("select count(*) from c_maintenanceitems where orderId = @p0 and whethercantake = 1", id));
+        }
+
         /// <summary>送件、回件、逾期、扫描条码回件、删除送件、打印条码，状态件数随之变化</summary>
         [Fact]
         public void RepairDelivery_SendOutReturnScan_Counts_Delete_PrintBarcode()

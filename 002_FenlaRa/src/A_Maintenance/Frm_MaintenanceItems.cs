@@ -218,7 +218,7 @@ namespace FenlaRa.A_Maintenance
             decimal money;
             if (!ReadEdit(out amount, out money)) return;
             // 件号按时间取，同一订单内不重复，且不少于两位（维修条码把一位件号补 0）
-            string miid = Client.Instance.ServerTime.ToString("yyMMddHHmmssfff");
+            string miid = DateTime.Now.ToString("yyMMddHHmmssfff");
             string customerid = _dr.Table.Columns.Contains("customerid") ? _dr["customerid"].ToString() : "";
             DataTable times = Client.Instance.exeSql("select count(*) from c_maintenanceitems where orderId='" + SqlText(_orderId) + "' and itemname='" + SqlText(txt_itemname.Text.Trim()) + "'").Tables[0];
             int wsfrequency = Convert.ToInt32(times.Rows[0][0]) + 1;

@@ -211,7 +211,7 @@ namespace FenlaRa.A_Maintenance
             string fmid;
             if (_type == 1)
             {
-                fmid = Client.Instance.ServerTime.ToString("yyMMddHHmmssfff");
+                fmid = DateTime.Now.ToString("yyMMddHHmmssfff");
                 sql.Add("insert into c_foundryitemstable set fmid='" + fmid + "', ForderId='" + SqlText(_orderId) + "', mid='" + SqlText(_miid) + "', itemname='" + SqlText(_itemname)
                     + "', reject='', shop_code='" + SqlText(Client.Instance.Operater.Shopcode) + "', shop_name='" + SqlText(Client.Instance.Operater.Shopname)
                     + "', setkey='" + SqlText(Client.Instance.Operater.Shopcode) + "', sendman='" + SqlText(Client.Instance.Operater.UserName) + "', " + sets);
