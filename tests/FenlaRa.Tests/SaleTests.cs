@@ -345,6 +345,32 @@ namespace FenlaRa.Tests
             Assert.Equal(500m, Convert.ToDecimal(Scalar("select total_money from c_customerorder where orderId = @p0", orderId)));
         }
 
+        /// <summary>第二次保存要审核时，申请消息写的原金额是上一次保存后的订单金额</summary>
+        [Fact]
+        public void SalePrice_OverCostAfterASave_ApprovalRequestShowsTheOldAndNewTotals()
+        {
+            string orderId;
+            DataRow order = Order(out orderId);
+            AsStaff(main =>
+            {
+                Frm_SalePrice sp = SalePrice(order);
+                foreach (string item in new[] { "大相册", "水晶" })
+                {
+                    Value(sp, "cmb_item", Count("select id from s_consumptionitem where item_name = @p0", item + Tag));
+                    Text(sp, "txt_amount", "1");
+                    Press(sp, "btn_additem_Click");
+                    Press(sp, "btn_save_Click", form =>
+                    {
+                        Value(form, "cm_autoMan", "SP" + Tag);
+                        Press(form, "button102_Click");
+                        Text(form, "txt_pwd", "ap" + Tag);
+                        Press(form, "button101_Click");
+                    }, DialogResult.Yes);
+                }
+            });
+            Assert.Contains("金额由 1100.00 改为 1200.00", Scalar("select info from z_message_remind where staffnumber = @p0 and info like @p1", "SP" + Tag, "%" + orderId + "%").ToString());
+        }
+
         [Fact]
         public void GuestList_AddRefusesDuplicatePhone_Edit_ThenTurnsTheVisitorIntoAnOrder()
         {

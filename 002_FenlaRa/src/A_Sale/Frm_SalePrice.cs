@@ -287,6 +287,7 @@ namespace FenlaRa.A_Sale
                 if (r.RowState != DataRowState.Deleted) total += ToDecimal(r["total"]);
             }
             Client.Instance.bill(new List<string> { "update c_customerorder set total_money = " + total.ToString(System.Globalization.CultureInfo.InvariantCulture) + " where orderId = '" + SqlText(_orderId) + "'" });
+            _dtOrder.Rows[0]["total_money"] = total;
             Client.Instance.MoneyRest(_orderId);
         }
         #endregion
