@@ -43,7 +43,7 @@ namespace FenlaRa.A_Statistics
             if (txt_Search.Text.Trim().Length > 0)
             {
                 string s = SqlEscape(txt_Search.Text.Trim());
-                where += " and (module like '%" + s + "%' or controller like '%" + s + "%' or action like '%" + s + "%' or customer_id like '%" + s + "%' or data like '%" + s + "%')";
+                where += " and (module like '%" + s + "%' or controller like '%" + s + "%' or action like '%" + s + "%' or customer_id like '%" + s + "%' or old_data like '%" + s + "%' or data like '%" + s + "%')";
             }
             gridControl1.DataSource = Client.Instance.exeSqlforLog("select id, module, controller, action, old_data, data, customer_id, staff_name, staff_id, create_time from action_log where 1=1 " + where + " order by create_time desc, id desc").Tables[0];
             lab_all.Text = gridView1.DataRowCount.ToString();
