@@ -340,13 +340,13 @@ namespace FenlaRa.A_Print
 				int num2;
 				try
 				{
-					if (!File.Exists(Application.StartupPath + "\\XPReportSet.xml"))
+					if (!File.Exists(Path.Combine(Application.StartupPath, "XPReportSet.xml")))
 					{
 						MessageBox.Show("缺少打印文件", "提示");
 						base.Close();
 						return;
 					}
-					dataSet.ReadXml(Application.StartupPath + "\\XPReportSet.xml");
+					dataSet.ReadXml(Path.Combine(Application.StartupPath, "XPReportSet.xml"));
 					foreach (DataTable dataTable in dataSet.Tables)
 					{
 						// Only the table whose name equals dtxmlName supplies settings. If none
