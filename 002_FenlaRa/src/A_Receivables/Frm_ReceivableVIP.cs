@@ -659,6 +659,8 @@ namespace FenlaRa.A_Receivables
 
         private void txt_money_Leave(object sender, EventArgs e)
         {
+            bindBrick(_shopid);//加载业绩划分
+            fillDefultStaff();//业绩划分人员设置默认值
         }
 
         //根据款项类型分配
