@@ -355,7 +355,6 @@ namespace FenlaRa.A_Receivables
             this.panel3.Name = "panel3";
             this.panel3.Size = new System.Drawing.Size(490, 200);
             this.panel3.TabIndex = 476;
-            this.panel3.Visible = false;
             // 
             // panel4_er
             // 
@@ -595,7 +594,7 @@ namespace FenlaRa.A_Receivables
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(490, 511);
+            this.ClientSize = new System.Drawing.Size(490, 680);
             this.Controls.Add(this.cmb_collectmoney);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.label19);

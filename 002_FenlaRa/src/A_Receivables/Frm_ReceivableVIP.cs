@@ -346,9 +346,23 @@ namespace FenlaRa.A_Receivables
             model.collectmoneynumber = Client.Instance.GetCollectMoneyNumber(model.paymentdate, _shopid);
             model.Suoshu = lab_suoshu.Text;
 
+            YeJi.Rows.Clear();
+            for (int i = 0; i < panel4_er.Controls.Count; i++)
+            {
+                Frm_BDControlYJ bd = (Frm_BDControlYJ)panel4_er.Controls[i];
+                if (bd.cmd_P.Text.Trim() != "" && bd.txt_money.Text.Trim() != "")
+                {
+                    DataRow dr = YeJi.NewRow();
+                    dr["bumen"] = bd.cmb_dp.Text;
+                    dr["yejiren"] = bd.cmd_P.Text;
+                    dr["qian"] = bd.txt_money.Text.Trim();
+                    YeJi.Rows.Add(dr);
+                }
+            }
             int id = Client.Instance.Addc_paymentcontent(model);
             if (id > 0)
             {
+                model.id = id;
                 List<string> listsql = new List<string>();
 
                 if (YeJi.Rows.Count > 0)
@@ -386,7 +400,6 @@ namespace FenlaRa.A_Receivables
 
                 _op.OldData = "订单编号：" + _orderid + "；[" + payname + "；款项名称：" + model.fundname + "；支付方式：" + remarks + "收款日期：" + Convert.ToDateTime(dateEdit1.EditValue.ToString()).ToString("yyyyMMdd") + "；收款金额：" + model.payment_money + "；收款人：" + model.cashierman + "；收款备注：" + model.remarks + "。]";
                 Client.Instance.AddOpRecord(_op);
-                model.id = id;
                 string money_qian = "0";//前期款，前期补款
                 string money_hou = "0";//后期款，后期补款
                 string date = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
