@@ -737,6 +737,7 @@ CREATE TABLE `c_parameterdress` (
   `buyingexpenses` DECIMAL(18,2) DEFAULT 0,
   `shop_name` VARCHAR(100),
   `customerid` VARCHAR(100),
+  `setkey` VARCHAR(100),
   PRIMARY KEY (id)
 ) DEFAULT CHARSET=utf8mb4;
 
