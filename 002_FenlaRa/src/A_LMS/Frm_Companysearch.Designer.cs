@@ -1003,6 +1003,7 @@ namespace FenlaRa.A_LMS
             this.button106.Size = new System.Drawing.Size(100, 30);
             this.button106.TabIndex = 199;
             this.button106.Text = "导出";
+            this.button106.Click += new System.EventHandler(this.button106_Click);
             // 
             // btn_cancels
             // 

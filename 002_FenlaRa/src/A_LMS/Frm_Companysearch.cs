@@ -342,6 +342,19 @@ namespace FenlaRa.A_LMS
 			}
 			this.BindGridview(text);
 			this.SetDgv3BtnNum();
+			// 订单尚无送件（列表为空）时，按订单编号找到订单，像双击送件行一样打开送件
+			if (this.DtF.Rows.Count == 0 && this.txt_Search.Text.Trim().Length > 0 && Client.Instance.Operater.Function.G2)
+			{
+				string orderId = this.txt_Search.Text.Trim().Replace("'", "''");
+				DataTable order = Client.Instance.exeSql("select b.orderId,b.targetdate,a.customerid,CONCAT_WS('/',a.mname, a.wname) as xingming,a.mname,a.wname,b.take_takaddress from c_customerorder b inner join c_customerinfo a on b.customerid = a.customerid where b.orderId='" + orderId + "' and (b.shop_code='" + Client.Instance.Operater.Shopcode + "' or b.shareshoplist like'%" + Client.Instance.Operater.Shopcode + ",%')").Tables[0];
+				if (order.Rows.Count > 0 && XtraMessageBox.Show("该订单尚无代工送件，是否送件？", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
+				{
+					DataRow o = order.Rows[0];
+					new Frm_OpLms(o["orderId"].ToString(), o["xingming"].ToString(), 5, o["customerid"].ToString(), null, this, o["mname"].ToString(), o["wname"].ToString(), o["take_takaddress"].ToString(), o["targetdate"].ToString()).ShowDialog();
+					this.BindGridview("(b.orderId='" + orderId + "') ");
+					this.SetDgv3BtnNum();
+				}
+			}
 		}
 
 		private void BindGridview(string wherestr)
@@ -1355,6 +1368,25 @@ namespace FenlaRa.A_LMS
 				dataSet.Tables.Add(dataTable.Copy());
 				Rpt_PrintNumTM rpt_PrintNumTM = new Rpt_PrintNumTM(dataSet);
 				rpt_PrintNumTM.ShowRibbonDesignerDialog();
+			}
+		}
+
+		private void button106_Click(object sender, EventArgs e)
+		{
+			if (this.gridView3.DataRowCount > 0)
+			{
+				SaveFileDialog saveFileDialog = new SaveFileDialog();
+				saveFileDialog.Title = "导出Excel";
+				saveFileDialog.Filter = "Excel文件(*.xls)|*.xls";
+				saveFileDialog.FileName = "代工送件";
+				if (saveFileDialog.ShowDialog(this) == DialogResult.OK)
+				{
+					this.gridControl3.ExportToXls(saveFileDialog.FileName);
+					if (XtraMessageBox.Show("导出成功！是否打开文件？", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+					{
+						System.Diagnostics.Process.Start(saveFileDialog.FileName);
+					}
+				}
 			}
 		}
 
