@@ -216,7 +216,7 @@ namespace FenviRio.ContractImpl
         }
 
 
-        private static Dictionary<string, LoginMonitor> LoginMonitors = new Dictionary<string, LoginMonitor>();
+        public static Dictionary<string, LoginMonitor> LoginMonitors = new Dictionary<string, LoginMonitor>();
 
         #endregion
 

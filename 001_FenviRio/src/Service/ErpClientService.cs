@@ -230,11 +230,15 @@ namespace FenviRio.Service
                 try
                 {
                     string staffnums = "";
-                    // Only staff currently logged in get reminders; their numbers are escaped and
+                    // Only staff currently logged in (ERP or selection) get reminders; their numbers are escaped and
                     // quoted into an IN list such as 'a','b'.
                     foreach (System.Collections.Generic.KeyValuePair<string, ErpImpl.LoginMonitor> item in ErpImpl.LoginMonitors)
                     {
                         staffnums = staffnums + "'" + MySqlHelper.EscapeString(item.Key.ToString()) + "',";
+                    }
+                    foreach (string key in SpImpl.LoginMonitors.Keys)
+                    {
+                        staffnums = staffnums + "'" + MySqlHelper.EscapeString(key) + "',";
                     }
 
                     if (staffnums != "")
@@ -261,7 +265,12 @@ namespace FenviRio.Service
                             {
                                 for (int i = 0; i < dtremind.Rows.Count; i++)
                                 {
-                                    ErpImpl.Instance.NotifyNewMessage(dtremind.Rows[i]["staffnumber"].ToString(), Convert.ToInt32(dtremind.Rows[i]["id"]), dtremind.Rows[i]["title"].ToString(), dtremind.Rows[i]["info"].ToString());
+                                    string staff = dtremind.Rows[i]["staffnumber"].ToString();
+                                    // 选片端登录的员工由 SpImpl 推送；两端都登录时两端都推送
+                                    if (ErpImpl.LoginMonitors.ContainsKey(staff) || !SpImpl.LoginMonitors.ContainsKey(staff))
+                                        ErpImpl.Instance.NotifyNewMessage(staff, Convert.ToInt32(dtremind.Rows[i]["id"]), dtremind.Rows[i]["title"].ToString(), dtremind.Rows[i]["info"].ToString());
+                                    if (SpImpl.LoginMonitors.ContainsKey(staff))
+                                        SpImpl.Instance.NotifyNewMessage(staff, Convert.ToInt32(dtremind.Rows[i]["id"]), dtremind.Rows[i]["title"].ToString(), dtremind.Rows[i]["info"].ToString());
                                 }
                             }
                         }
