@@ -212,7 +212,7 @@ namespace FenviRio.Service
         }
 
         /// <summary>
-        /// Builds reminders from every auto-send rule. Any exception, including a bad offset or
+        /// Builds reminders from every valid auto-send rule (isyx 1) not yet run today (slasttime). Any exception, including a bad offset or
         /// time on one rule, ends the whole pass; the next attempt comes an hour later.
         /// </summary>
         private void GetMessageOrderInfo()
@@ -248,6 +248,8 @@ namespace FenviRio.Service
                     List<string> list = new List<string>();
                     for (int i = 0; i < dt.Rows.Count; i++)
                     {
+                        // 无效的规则不发；今天已生成过的规则不再生成
+                        if (dt.Rows[i]["isyx"].ToString() != "1" || dt.Rows[i]["slasttime"].ToString() == date) continue;
                         shop_code = dt.Rows[i]["shop_code"].ToString();
                         stype = dt.Rows[i]["stype"].ToString();
                         sinfo = dt.Rows[i]["sinfo"].ToString();

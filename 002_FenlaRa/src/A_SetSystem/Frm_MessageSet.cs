@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace FenlaRa.A_SetSystem
@@ -8,11 +9,17 @@ namespace FenlaRa.A_SetSystem
     /// </summary>
     public class Frm_MessageSet : UserControl
     {
-        public readonly SetTableGrid Rules = new SetTableGrid("s_smsautosendset", "stype:类型,sba:前后(+/-),sday:天数,stime:发送时间,srecive:接收人(0女1男2双方),sinfo:短信内容,isyx:有效(1是0否)", false);
+        public readonly SetTableGrid Rules = new SetTableGrid("s_smsautosendset", "stype:类型,sba:前后(+/-),sday:天数,stime:发送时间(HHmm),srecive:接收人(0女1男2双方),sinfo:短信内容,isyx:有效(1是0否)", false);
 
         public Frm_MessageSet()
         {
             Controls.Add(Rules);
+            // 服务端按 HHmm 读发送时间：输入 9:30 或 09:30 时存为 0930
+            Rules.Edits[3].EditValueChanged += (s, e) =>
+            {
+                DateTime t;
+                if (DateTime.TryParseExact(Rules.Edits[3].Text.Trim(), "H:mm", null, System.Globalization.DateTimeStyles.None, out t)) Rules.Edits[3].Text = t.ToString("HHmm");
+            };
         }
     }
 }
