@@ -491,5 +491,52 @@ namespace FenlaRa.Tests
                 Press(cs, "btn_printTM_Click", null, read("条码信息", "条码编号", " " + id + "01 "));
             });
         }
+
+        [Fact]
+        public void Lms_OrderWithNothingSent_SendsFromTheSearch_ReturnsAndCompletes()
+        {
+            Firm();
+            string id = NewOrder("FN");
+            Exec("insert into c_consumptioncontent(orderId, customerid, consumption_name, categories, transfer_certificate, sorting, send_count) values(@p0, @p1, @p2, '摄影', 1, 1, 0)", id, "C" + id, "相册" + fx.Tag);
+            InScreen("代工送件", cs =>
+            {
+                // 按订单编号查询：没有送件行，问是否送件，在送件窗体勾选产品、选厂商与项目
+                fx.Ui(() => F<Control>(cs, "txt_Search").Text = id);
+                Assert.Contains("该订单尚无代工送件", Press(cs, "btn_sel_Click", null, Fill(op =>
+                {
+                    F<CheckedListBox>(op, "lst_items").SetItemChecked(0, true);
+                    SelectFirm(op);
+                    F<ComboBox>(op, "cmb_project").SelectedIndex = 0;
+                }), DialogResult.Yes));
+                Assert.Equal(new[] { "相册" + fx.Tag + "|相册制作" }, Rows(cs).Select(r => r["itemname"] + "|" + r["projectsname"]).ToArray());
+                Select(cs, 0);
+                Assert.Contains("回件成功", Press(cs, "button103_Click", DialogResult.Yes));
+                Assert.Contains("整件成功", Press(cs, "btn_whethercantake_Click", DialogResult.Yes));
+                Assert.Equal(Day(0) + "|1|1", Scalar("select concat_ws('|', date_format(f.returndate, '%Y%m%d'), c.whethercantake, o.iswhethercantake) from c_foundryprojecttable f join c_consumptioncontent c on c.id = f.itemnum join c_customerorder o on o.orderId = f.orderId where f.orderId = @p0", id));
+            });
+        }
+
+        [Fact]
+        public void Lms_ExportsTheListedRowsToXls()
+        {
+            string id = NewLmsOrder();
+            string file = Path.Combine(Path.GetTempPath(), "lms" + fx.Tag + ".xls");
+            InScreen("代工送件", cs =>
+            {
+                LmsQuery(cs, id);
+                Assert.Contains("导出成功", Press(cs, "button106_Click", null, f =>
+                {
+                    if (f.GetType().Name != "DialogForm") return false;
+                    f.BeginInvoke((Action)(() =>
+                    {
+                        Descendants(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown && c.Visible).Text = file;
+                        Descendants(f).OfType<Button>().First(b => b.Text.Contains("Save") || b.Text.Contains("保存")).PerformClick();
+                    }));
+                    return true;
+                }, DialogResult.No));
+            });
+            Assert.Contains("相册" + fx.Tag, File.ReadAllText(file));
+            File.Delete(file);
+        }
     }
 }

@@ -336,5 +336,28 @@ namespace FenlaRa.Tests
                 Assert.Equal(1, Count("select count(*) from s_systeminitialset where shop_code = @p0 and photorestday = '3'", Shop));
             });
         }
+
+        [Fact]
+        public void MessageSet_TimeStoredAsHHmm_OnlyValidRulesQueue_OnceADay()
+        {
+            // 三天前的订单；规则：订单日期 -3 天、09:30 发给男方，一条无效一条有效
+            Exec("insert into c_customerinfo(customerid, mname, mphone) values(@p0, '张三', '13500001111')", "M" + fx.Tag);
+            Exec("insert into c_customerorder(orderId, customerid, shop_code, targetdate) values(@p0, @p0, @p1, @p2)", "M" + fx.Tag, Shop, Day(-3));
+            InSystemSet(set =>
+            {
+                SetTableGrid grid = Page<Frm_MessageSet>(set, "lab_a06_Click", "frmMess").Rules;
+                foreach (string yx in new[] { "0", "1" })
+                    Assert.Equal("新增成功！", fx.Ui(() =>
+                    {
+                        string[] v = { "订单日期", "-", "3", "09:30", "1", "△您好" + yx, yx };
+                        for (int i = 0; i < v.Length; i++) grid.Edits[i].Text = v[i];
+                        return grid.AddRow();
+                    }));
+            });
+            // 服务端每小时一轮：同一天两轮只生成一次
+            for (int i = 0; i < 2; i++)
+                typeof(FenviRio.Service.MessageSendService).GetMethod("GetMessageOrderInfo", All).Invoke(FenviRio.Service.MessageSendService.Instance, null);
+            Assert.Equal(DateTime.Now.ToString("yyyy-MM-dd") + " 09:30 张三您好1", Scalar("select group_concat(concat_ws(' ', sendtime, telcontent)) from z_sms_waitsend where shop_code = @p0", Shop));
+        }
     }
 }

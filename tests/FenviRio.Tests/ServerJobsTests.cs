@@ -26,7 +26,7 @@ namespace FenviRio.Tests
         public void NotifyRemoteLogin() { }
         public void GetNetWork(string time) { NetValue = time; Net.Set(); }
         public void CheckXp(DateTime time) { Xp.Set(); }
-        public void NotifyRemindInfoXp(int id, string title, string info) { }
+        public void NotifyRemindInfoXp(int id, string title, string info) { Reminded = "Xp" + id + ":" + title + ":" + info; Remind.Set(); }
         public void NotifyRemoteLoginXp() { }
     }
 
@@ -179,11 +179,30 @@ namespace FenviRio.Tests
             string s = "S" + tag;
             Sql("insert into c_customerinfo (customerid, mname, mphone, wname, wphone) values ('C" + tag + "', '张三', '13500001111', '李四', '')");
             Sql("insert into c_customerorder (orderId, customerid, shop_code, targetdate, storeconsuitant1) values ('O" + tag + "', 'C" + tag + "', '" + s + "', '" + DateTime.Now.AddDays(-3).ToString("yyyyMMdd") + "', '小陈')");
-            Sql("insert into s_smsautosendset (stype, sba, sday, stime, srecive, sinfo, shop_code) values ('订单日期', '-', '3', '0930', '2', '△您好,[销售门市]', '" + s + "')");
+            Sql("insert into s_smsautosendset (stype, sba, sday, stime, srecive, sinfo, shop_code, isyx) values ('订单日期', '-', '3', '0930', '2', '△您好,[销售门市]', '" + s + "', 1)");
             Run(MessageSendService.Instance, "GetMessageOrderInfo");
             DataRow row = DbHelperMySQL.Query("select * from z_sms_waitsend where shop_code='" + s + "'").Tables[0].Rows.Cast<DataRow>().Single();
             Assert.Equal("13500001111 张三您好,小陈 " + DateTime.Now.ToString("yyyy-MM-dd") + " 09:30 0", row["telnum"] + " " + row["telcontent"] + " " + row["sendtime"] + " " + row["smstate"]);
             Assert.Equal(DateTime.Now.ToString("yyyyMMdd"), One("select slasttime from s_smsautosendset where shop_code='" + s + "'"));
+        }
+
+        [Fact]
+        public void Reminders_StoredThroughSp_GoToTheStaffLoggedInThroughLoginSP()
+        {
+            cfg.Authorize = "outernet";
+            var cb = new JobCallback();
+            var sp = ServerFixture.Open<ISpContract>(cb, "Sp");
+            var op = new CurrentOperater { UserID = "Q" + tag };
+            Assert.True(sp.LoginSP(op));
+            try
+            {
+                Assert.True(sp.addMessageRemindSP(new MessageMind { Staffnumber = op.UserID, Title = "选片", Info = "看片" + tag, Senddate = DateTime.Now.AddMinutes(-1) }));
+                Assert.True(cb.Remind.WaitOne(15000));
+                string id = One("select id from z_message_remind where staffnumber='" + op.UserID + "'");
+                Assert.Equal("Xp" + id + ":选片:看片" + tag, cb.Reminded);
+                Assert.Equal("1", One("select state from z_message_remind where id=" + id));
+            }
+            finally { sp.ExitSP(op); }
         }
 
         [Fact]
