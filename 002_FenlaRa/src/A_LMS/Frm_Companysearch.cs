@@ -346,7 +346,7 @@ namespace FenlaRa.A_LMS
 			if (this.DtF.Rows.Count == 0 && this.txt_Search.Text.Trim().Length > 0 && Client.Instance.Operater.Function.G2)
 			{
 				string orderId = this.txt_Search.Text.Trim().Replace("'", "''");
-				DataTable order = Client.Instance.exeSql("select b.orderId,b.targetdate,a.customerid,CONCAT_WS('/',a.mname, a.wname) as xingming,a.mname,a.wname,b.take_takaddress from c_customerorder b inner join c_customerinfo a on b.customerid = a.customerid where b.orderId='" + orderId + "' and (b.shop_code='" + Client.Instance.Operater.Shopcode + "' or b.shareshoplist like'%" + Client.Instance.Operater.Shopcode + ",%')").Tables[0];
+				DataTable order = Client.Instance.exeSql("select b.orderId,b.targetdate,a.customerid,CONCAT_WS('/',a.mname, a.wname) as xingming,a.mname,a.wname,b.take_takaddress from c_customerorder b inner join c_customerinfo a on b.customerid = a.customerid where b.orderId='" + orderId + "' and (b.shop_code='" + Client.Instance.Operater.Shopcode + "' or b.shareshoplist like'%" + Client.Instance.Operater.Shopcode + ",%') and not exists (select 1 from c_foundryprojecttable c where c.orderId = b.orderId)").Tables[0];
 				if (order.Rows.Count > 0 && XtraMessageBox.Show("该订单尚无代工送件，是否送件？", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes)
 				{
 					DataRow o = order.Rows[0];
