@@ -307,7 +307,7 @@ namespace FenlaRa.A_LMS
                     XtraMessageBox.Show("请选择要送件的消费项目！", "系统提示");
                     return;
                 }
-                string stamp = Client.Instance.ServerTime.ToString("yyMMddHHmmssfff");
+                string stamp = DateTime.Now.ToString("yyMMddHHmmssfff");
                 string sendtime = Client.Instance.ServerTime.ToString("yyyy-MM-dd HH:mm:ss");
                 DataTable target = _type == 5 ? (_dr != null ? _dr.Table.Clone() : null) : _parent.DtF;
                 for (int i = 0; i < sources.Count; i++)
