@@ -495,7 +495,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void RestoreLayoutFromXml(string xmlFile)
         {
             var doc = new XmlDocument();
-            doc.Load(xmlFile);
+            using (var stream = File.OpenRead(xmlFile)) doc.Load(stream);
             building = true;
             try
             {
@@ -621,7 +621,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void RestoreLayoutFromXml(string xmlFile)
         {
             var doc = new XmlDocument();
-            doc.Load(xmlFile);
+            using (var stream = File.OpenRead(xmlFile)) doc.Load(stream);
             var fc = new FontConverter();
             foreach (var kv in All())
             {

@@ -256,5 +256,39 @@ namespace FenlaRa.Tests
             public void NotifyRemoteLogin() { }
             public void GetNetWork(string time) { }
         }
+
+        /// <summary>Clicks a menu entry of the main window on its thread.</summary>
+        static void Entry(Frm_MainItem main, string text)
+        {
+            main.Invoke((Action)(() => ClientTest.F<FlowLayoutPanel>(main, "pan_menu").Controls.OfType<Button>().Single(b => b.Text == text).PerformClick()));
+        }
+
+        [Fact]
+        public void MenShiWork_OpensAgainAfterSaveStyle_WithTheSavedColumns()
+        {
+            Frm_MainItem main = LoginMain();
+            string style = null;
+            try
+            {
+                Entry(main, "门市工作");
+                var ms = Open<A_PersonalWork.Frm_MenShiWork>();
+                style = ClientTest.F<string>(ms, "stylepath");
+                // 定义格式：去掉“店面”列，保存样式
+                fx.Ui(() => ClientTest.F<DevExpress.XtraGrid.Columns.GridColumn>(ms, "shop_name").Visible = false);
+                ms.BeginInvoke((Action)(() => typeof(A_PersonalWork.Frm_MenShiWork).GetMethod("bt_savestyle_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(ms, new object[] { null, EventArgs.Empty })));
+                Assert.Contains("保存成功", MessageText());
+                fx.Ui(ms.Close);
+                Entry(main, "门市工作");
+                ms = Open<A_PersonalWork.Frm_MenShiWork>();
+                Assert.False(fx.Ui(() => ClientTest.F<DevExpress.XtraGrid.Columns.GridColumn>(ms, "shop_name").Visible));
+                Assert.True(fx.Ui(() => ClientTest.F<DevExpress.XtraGrid.Columns.GridColumn>(ms, "FC").Visible));
+                fx.Ui(ms.Close);
+            }
+            finally
+            {
+                if (style != null) System.IO.File.Delete(style);
+                Logout(main);
+            }
+        }
     }
 }
