@@ -129,6 +129,7 @@ namespace DevExpress.XtraGrid.Views.Base
             DataGridView g = Grid;
             g.CurrentCellChanged += (s, e) => { if (Active) UpdateFocus(); };
             g.CellFormatting += Grid_CellFormatting;
+            g.CellValueNeeded += Grid_CellValueNeeded;
             g.RowPostPaint += Grid_RowPostPaint;
             g.CellValueChanged += (s, e) => { if (Active && !building && e.RowIndex >= 0 && e.ColumnIndex >= 0) OnGridCellValueChanged(e.RowIndex, e.ColumnIndex); };
             g.CurrentCellDirtyStateChanged += (s, e) => { if (g.IsCurrentCellDirty && g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit); };
@@ -459,6 +460,12 @@ namespace DevExpress.XtraGrid.Views.Base
                 e.FormattingApplied = true;
             }
             OnCellStyle(e.RowIndex, c, e.CellStyle);
+        }
+
+        /// <summary>勾选列不绑定数据：Mono 画勾时取单元格的值（不取格式化后的值），值为空时来这里要，答是否勾上。</summary>
+        private void Grid_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            if (Active && e.RowIndex >= 0 && Grid.Columns[e.ColumnIndex].Name == CheckColumnName) e.Value = checkedRows.Contains(Grid.Rows[e.RowIndex].DataBoundItem);
         }
 
         protected virtual void OnCellStyle(int rowHandle, GridColumn column, DataGridViewCellStyle style) { }

@@ -232,6 +232,8 @@ namespace FenlaRa.Tests
             {
                 Query(fa, id, 0);
                 Check(fa, 0, 1);
+                // 勾上的两笔画出勾：勾选列单元格的值（Mono 按它画勾）
+                Assert.Equal(new object[] { true, true, false }, fx.Ui(() => Grid(F<GridView>(fa, "gridView3")).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value).ToArray()));
                 Assert.Contains("审核成功2 笔", Press(fa, "btn_isaudit_Click", DialogResult.Yes));
                 Assert.Equal("1,1,0", Scalar("select group_concat(isaudit order by id) from c_paymentcontent where orderId = @p0", id));
                 ClientStartFixture.WaitFor(() => logs() == 2);
