@@ -130,6 +130,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CurrentCellChanged += (s, e) => { if (Active) UpdateFocus(); };
             g.CellFormatting += Grid_CellFormatting;
             g.CellValueNeeded += Grid_CellValueNeeded;
+            g.CellPainting += Grid_CellPainting;
             g.RowPostPaint += Grid_RowPostPaint;
             g.CellValueChanged += (s, e) => { if (Active && !building && e.RowIndex >= 0 && e.ColumnIndex >= 0) OnGridCellValueChanged(e.RowIndex, e.ColumnIndex); };
             g.CurrentCellDirtyStateChanged += (s, e) => { if (g.IsCurrentCellDirty && g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit); };
@@ -466,6 +467,18 @@ namespace DevExpress.XtraGrid.Views.Base
         private void Grid_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
         {
             if (Active && e.RowIndex >= 0 && Grid.Columns[e.ColumnIndex].Name == CheckColumnName) e.Value = checkedRows.Contains(Grid.Rows[e.RowIndex].DataBoundItem);
+        }
+
+        /// <summary>行高放不下字体的整行时，Mono 的文本单元格一个字也不画（DevExpress 照画，超出部分裁掉）：这时由这里画字。</summary>
+        private void Grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (!Active || e.RowIndex < 0 || e.ColumnIndex < 0 || !(Grid.Columns[e.ColumnIndex] is DataGridViewTextBoxColumn) || e.CellStyle.Font == null || e.CellStyle.Font.Height + 5 <= e.CellBounds.Height) return;
+            e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
+            DataGridViewContentAlignment a = e.CellStyle.Alignment;
+            TextFormatFlags flags = TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | (a.ToString().EndsWith("Center") ? TextFormatFlags.HorizontalCenter : a.ToString().EndsWith("Right") ? TextFormatFlags.Right : TextFormatFlags.Left);
+            Color color = (e.State & DataGridViewElementStates.Selected) != 0 ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor;
+            TextRenderer.DrawText(e.Graphics, Convert.ToString(e.FormattedValue), e.CellStyle.Font, e.CellBounds, color, flags);
+            e.Handled = true;
         }
 
         protected virtual void OnCellStyle(int rowHandle, GridColumn column, DataGridViewCellStyle style) { }
