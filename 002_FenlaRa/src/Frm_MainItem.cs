@@ -23,7 +23,8 @@ namespace FenlaRa
             this.login = login;
             Text = "主界面";
             WindowState = FormWindowState.Maximized;
-            ClientSize = new Size(1024, 700);
+            StartPosition = FormStartPosition.Manual;
+            Bounds = Screen.PrimaryScreen.WorkingArea;
 
             Panel pan_top = new Panel();
             pan_top.Dock = DockStyle.Top;
@@ -48,8 +49,10 @@ namespace FenlaRa
             pan_top.Controls.AddRange(new Control[] { lab_operater, btn_logout, btn_exit });
 
             pan_menu.Dock = DockStyle.Left;
-            pan_menu.Width = 180;
+            pan_menu.Width = 200;
             pan_menu.FlowDirection = FlowDirection.TopDown;
+            pan_menu.WrapContents = false;
+            pan_menu.AutoScroll = true;
             pan_menu.Padding = new Padding(8);
 
             Panel pan_remind = new Panel();
@@ -64,6 +67,7 @@ namespace FenlaRa
             pan_remind.Controls.Add(lab_remind);
 
             pan_work.Dock = DockStyle.Fill;
+            pan_work.AutoScroll = true;
             Controls.Add(pan_work);
             Controls.Add(pan_remind);
             Controls.Add(pan_menu);
@@ -125,6 +129,8 @@ namespace FenlaRa
             }
             while (pan_work.Controls.Count > 0)
                 pan_work.Controls[0].Dispose();
+            pan_work.AutoScrollPosition = Point.Empty;
+            pan_work.AutoScrollMinSize = screen.Size;
             screen.Dock = DockStyle.Fill;
             pan_work.Controls.Add(screen);
         }

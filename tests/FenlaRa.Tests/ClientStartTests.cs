@@ -264,6 +264,40 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void MainWindow_At1024x700_EveryEntryReachable_HostedScreensWhole()
+        {
+            string post = "G" + fx.Tag;
+            string[] cols = Enumerable.Range(2, 16).Select(i => "popedom" + i).ToArray();
+            object[] old = DbHelperMySQL.Query("select " + string.Join(",", cols) + " from c_functiontable where gangwei_code = @p0", new MySqlParameter("@p0", post)).Tables[0].Rows[0].ItemArray;
+            ClientTest.Exec("update c_functiontable set " + string.Join(",", cols.Select(c => c + " = '1'")) + " where gangwei_code = @p0", post);
+            // 排程表读客户分区
+            MySqlHelper.ExecuteNonQuery(DbHelperMySQL.BuildConnectionString(Server.Instance.ServerConfig.WeddingDB, Environment.GetEnvironmentVariable("WEBPLATFORM_DB") ?? "webplatform"),
+                "insert into customer_area(area_name) select '城区' from dual where not exists (select 1 from customer_area)");
+            Frm_MainItem main = LoginMain();
+            try
+            {
+                fx.Ui(() => { main.WindowState = FormWindowState.Normal; main.Bounds = new System.Drawing.Rectangle(0, 0, 1024, 700); });
+                FlowLayoutPanel menu = ClientTest.F<FlowLayoutPanel>(main, "pan_menu");
+                ClientStartFixture.WaitFor(() => fx.Ui(() => main.Height == 700 && menu.Height < 700 - 48));
+                Button[] entries = fx.Ui(() => menu.Controls.OfType<Button>().ToArray());
+                Assert.Equal(17, entries.Length);
+                foreach (Button b in entries)
+                    Assert.True(fx.Ui(() => { menu.ScrollControlIntoView(b); return menu.ClientRectangle.Contains(b.Bounds); }), b.Text);
+                foreach (string entry in new[] { "代工送件", "拍照排程", "选片排程" })
+                {
+                    Entry(main, entry);
+                    // 界面上的部件都在界面之内，界面在工作区里滚动
+                    Assert.True(fx.Ui(() => ClientTest.F<Panel>(main, "pan_work").Controls[0].Controls.Cast<Control>().Where(c => c.Visible).All(c => c.Left >= 0 && c.Top >= 0 && c.Right <= c.Parent.Width && c.Bottom <= c.Parent.Height)), entry);
+                }
+            }
+            finally
+            {
+                Logout(main);
+                ClientTest.Exec("update c_functiontable set " + string.Join(",", cols.Select((c, i) => c + " = @p" + i)) + " where gangwei_code = @p16", old.Concat(new object[] { post }).ToArray());
+            }
+        }
+
+        [Fact]
         public void MenShiWork_OpensAgainAfterSaveStyle_WithTheSavedColumns()
         {
             Frm_MainItem main = LoginMain();
