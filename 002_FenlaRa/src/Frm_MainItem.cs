@@ -117,7 +117,7 @@ namespace FenlaRa
         }
 
         /// <summary>
-        /// 窗体单独打开；用户控件放进右侧工作区，替换之前的
+        /// 窗体单独打开；用户控件放进右侧工作区，替换之前的；工作区比它的设计大小小时可滚动
         /// </summary>
         private void openScreen(Control screen)
         {
