@@ -129,6 +129,8 @@ namespace DevExpress.XtraGrid.Views.Base
             DataGridView g = Grid;
             g.CurrentCellChanged += (s, e) => { if (Active) UpdateFocus(); };
             g.CellFormatting += Grid_CellFormatting;
+            g.CellValueNeeded += Grid_CellValueNeeded;
+            g.CellPainting += Grid_CellPainting;
             g.RowPostPaint += Grid_RowPostPaint;
             g.CellValueChanged += (s, e) => { if (Active && !building && e.RowIndex >= 0 && e.ColumnIndex >= 0) OnGridCellValueChanged(e.RowIndex, e.ColumnIndex); };
             g.CurrentCellDirtyStateChanged += (s, e) => { if (g.IsCurrentCellDirty && g.CurrentCell is DataGridViewCheckBoxCell) g.CommitEdit(DataGridViewDataErrorContexts.Commit); };
@@ -461,6 +463,24 @@ namespace DevExpress.XtraGrid.Views.Base
             OnCellStyle(e.RowIndex, c, e.CellStyle);
         }
 
+        /// <summary>勾选列不绑定数据：Mono 画勾时取单元格的值（不取格式化后的值），值为空时来这里要，答是否勾上。</summary>
+        private void Grid_CellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            if (Active && e.RowIndex >= 0 && Grid.Columns[e.ColumnIndex].Name == CheckColumnName) e.Value = checkedRows.Contains(Grid.Rows[e.RowIndex].DataBoundItem);
+        }
+
+        /// <summary>行高放不下字体的整行时，Mono 的文本单元格一个字也不画（DevExpress 照画，超出部分裁掉）：这时由这里画字。</summary>
+        private void Grid_CellPainting(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (!Active || e.RowIndex < 0 || e.ColumnIndex < 0 || !(Grid.Columns[e.ColumnIndex] is DataGridViewTextBoxColumn) || e.CellStyle.Font == null || e.CellStyle.Font.Height + 5 <= e.CellBounds.Height) return;
+            e.Paint(e.ClipBounds, e.PaintParts & ~DataGridViewPaintParts.ContentForeground);
+            DataGridViewContentAlignment a = e.CellStyle.Alignment;
+            TextFormatFlags flags = TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | (a.ToString().EndsWith("Center") ? TextFormatFlags.HorizontalCenter : a.ToString().EndsWith("Right") ? TextFormatFlags.Right : TextFormatFlags.Left);
+            Color color = (e.State & DataGridViewElementStates.Selected) != 0 ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor;
+            TextRenderer.DrawText(e.Graphics, Convert.ToString(e.FormattedValue), e.CellStyle.Font, e.CellBounds, color, flags);
+            e.Handled = true;
+        }
+
         protected virtual void OnCellStyle(int rowHandle, GridColumn column, DataGridViewCellStyle style) { }
         protected virtual void Grid_RowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e) { }
 
@@ -495,7 +515,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public void RestoreLayoutFromXml(string xmlFile)
         {
             var doc = new XmlDocument();
-            doc.Load(xmlFile);
+            using (var stream = File.OpenRead(xmlFile)) doc.Load(stream);
             building = true;
             try
             {
@@ -621,7 +641,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void RestoreLayoutFromXml(string xmlFile)
         {
             var doc = new XmlDocument();
-            doc.Load(xmlFile);
+            using (var stream = File.OpenRead(xmlFile)) doc.Load(stream);
             var fc = new FontConverter();
             foreach (var kv in All())
             {
