@@ -202,7 +202,7 @@ namespace FenviRio.Tests
                 Assert.Equal("Xp" + id + ":选片:看片" + tag, cb.Reminded);
                 Assert.Equal("1", One("select state from z_message_remind where id=" + id));
             }
-            finally { sp.ExitSP(op); ((System.ServiceModel.ICommunicationObject)sp).Abort(); }
+            finally { sp.ExitSP(op); }
         }
 
         [Fact]
