@@ -296,6 +296,21 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void ProductsSold_ItemsWrittenAtOpeningCountOnTheOrdersDay()
+        {
+            // 开单 stamps the order; its package and items carry no create_time
+            Exec("update c_customerorder set create_time = @p1 where orderId = @p0", order2, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+            Exec("insert into c_consumptioncontent(orderId, customerid, consumption_name, categories, amount, price, total, shop_code) values(@p0, @p1, '婚纱套系', '套系', 1, 3000, 3000, @p2), (@p0, @p1, '相框', '摆台', 2, 100, 200, @p2)", order2, "C" + order, shop);
+            UserControl v = View("labelX1_Click_1", "frmcpst");
+            Assert.Equal(2, Query(v, order2).Length);
+            Assert.Equal("3", Text(v, "lab_amount"));
+            Assert.Equal("￥3200.00", Text(v, "lab_money"));
+            Set(v, "super_StartDate", DateTime.Now.AddDays(-1));
+            Set(v, "super_EndDate", DateTime.Now.AddDays(-1));
+            Assert.Empty(Query(v, order2));
+        }
+
+        [Fact]
         public void Menu_ShowsTheViewsOfTheOperatorsRights()
         {
             fsa.Invoke((Action)fsa.Close);

@@ -44,7 +44,7 @@ namespace FenlaRa.A_Statistics
                 XtraMessageBox.Show("请输入日期范围", "系统提示");
                 return;
             }
-            string where = " and c.create_time between '" + super_StartDate.DateTime.ToString("yyyy-MM-dd 00:00:00") + "' and '" + super_EndDate.DateTime.ToString("yyyy-MM-dd 23:59:59") + "' ";
+            string where = " and ifnull(c.create_time, o.create_time) between '" + super_StartDate.DateTime.ToString("yyyy-MM-dd 00:00:00") + "' and '" + super_EndDate.DateTime.ToString("yyyy-MM-dd 23:59:59") + "' ";
             if (txt_Search.Text.Trim().Length > 0)
             {
                 string s = SqlEscape(txt_Search.Text.Trim());
@@ -57,8 +57,8 @@ namespace FenlaRa.A_Statistics
                     shops += "'" + SqlEscape(r["shop_code"].ToString()) + "',";
             }
             where += " and c.shop_code in (" + (shops == "" ? "''" : shops.TrimEnd(',')) + ") ";
-            DataTable dt = Client.Instance.exeSql(@"select c.id, c.orderId, CONCAT_WS(' ',a.mname, a.wname) as xingming, CONCAT_WS(' ',a.mphone, a.wphone) as shouji, c.categories, c.consumption_name, c.size, c.price, c.amount, c.total, c.shop_name, c.create_time, c.remarks
-from c_consumptioncontent c left join c_customerinfo a on c.customerid = a.customerid where 1=1 " + where + " order by c.create_time, c.orderId, c.sorting").Tables[0];
+            DataTable dt = Client.Instance.exeSql(@"select c.id, c.orderId, CONCAT_WS(' ',a.mname, a.wname) as xingming, CONCAT_WS(' ',a.mphone, a.wphone) as shouji, c.categories, c.consumption_name, c.size, c.price, c.amount, c.total, c.shop_name, ifnull(c.create_time, o.create_time) as create_time, c.remarks
+from c_consumptioncontent c left join c_customerinfo a on c.customerid = a.customerid left join c_customerorder o on c.orderId = o.orderId where 1=1 " + where + " order by ifnull(c.create_time, o.create_time), c.orderId, c.sorting").Tables[0];
             gridControl1.DataSource = dt;
             int amount = 0;
             decimal money = 0;
