@@ -371,6 +371,7 @@ namespace FenlaRa
                 drNew["item_name"] = textEdit1.Text.Trim();
                 drNew["category"] = str[0];
                 drNew["ckssubtype"] = str[1];
+                drNew["shop_code"] = this._thisShopCode;
                 setdatarow(drNew);
                 table.Rows.Add(drNew);
                 DevExpress.XtraEditors.XtraMessageBox.Show("新增成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

@@ -379,6 +379,24 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void StoreSettings_ConsumptionItemAdded_EditedAtOnce()
+        {
+            InSystemSet(set =>
+            {
+                A_SetItem item = F<A_SetItem>(set, "frmMenshi");
+                Text(item, "textEdit19", "摄影 ->> 相册");
+                Text(item, "textEdit1", "新品" + fx.Tag);
+                Text(item, "textEdit4", "100");
+                Assert.Contains("新增成功", Press(item, "btn_add_Click"));
+                Focus(item, "gridView1", "item_name", "新品" + fx.Tag);
+                Text(item, "textEdit1", "改名" + fx.Tag);
+                Text(item, "textEdit4", "150");
+                Assert.Contains("修改成功", Press(item, "btn_update_Click"));
+            });
+            Assert.Equal(1, Count("select count(*) from s_consumptionitem where shop_code = @p0 and item_name = @p1 and item_price = 150", Shop, "改名" + fx.Tag));
+        }
+
+        [Fact]
         public void Rights_ModulesAAndIGivenToAPost_ItsStaffSeeOnlyTheirScreens()
         {
             Platform("insert into staff_position(position_code, position_name, shop_code) values(@p0, '门市', @p1)", "R" + fx.Tag, Shop);
