@@ -124,7 +124,7 @@ namespace FenlaRa
             Form form = screen as Form;
             if (form != null)
             {
-                form.Show();
+                form.Show(this);
                 return;
             }
             while (pan_work.Controls.Count > 0)
@@ -159,10 +159,12 @@ namespace FenlaRa
         }
 
         /// <summary>
-        /// 通知服务端下线；注销时重新显示登录窗口，否则关闭登录窗口（随之结束程序）
+        /// 关闭所开的界面（Mono 不随主窗口关闭它们），通知服务端下线；注销时重新显示登录窗口，否则关闭登录窗口（随之结束程序）
         /// </summary>
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
+            foreach (Form owned in OwnedForms)
+                owned.Close();
             Client.Instance.ReciveNewMessage -= Instance_ReciveNewMessage;
             base.OnFormClosed(e);
             try

@@ -319,6 +319,17 @@ static class Cancel { [STAThread] static void Main() {
         }
 
         [Fact]
+        public void Logout_ClosesTheOpenScreens()
+        {
+            Frm_MainItem main = LoginMain();
+            Entry(main, "门市工作");
+            var ms = Open<A_PersonalWork.Frm_MenShiWork>();
+            Logout(main);
+            Assert.True(ms.IsDisposed);
+            Assert.Null(Open<A_PersonalWork.Frm_MenShiWork>());
+        }
+
+        [Fact]
         public void MenShiWork_OpensAgainAfterSaveStyle_WithTheSavedColumns()
         {
             Frm_MainItem main = LoginMain();
