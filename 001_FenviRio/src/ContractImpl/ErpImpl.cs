@@ -590,7 +590,7 @@ namespace FenviRio.ContractImpl
                     {
                         if (item.Value.ToString().Contains(":"))
                         {
-                            sqlbuilder.Append("'" + item.Value + "',");
+                            sqlbuilder.Append("'" + (item.Value is DateTime ? ((DateTime)item.Value).ToString("yyyy-MM-dd HH:mm:ss") : item.Value) + "',");
                         }
                         else if (item.Value.GetType().IsValueType)
                         {
@@ -767,12 +767,12 @@ CASE is_success WHEN 1 THEN '成交' else  '' END AS is_success,CASE is_valid WH
             DateTime endTime = DateTime.Parse(end.ToString("yyyy-MM-dd") + " 23:59:59");
             if (orderId == "")
             {
-                string sql = String.Format("select * from c_formal_dress_lease where shop_code = '{2}' and formaldressnum = '{3}' and ((lease_date <= '{0}' and  return_date >= '{0}') or (lease_date <= '{1}' and  return_date >= '{1}') or (lease_date > '{0}' and  return_date < '{1}'))", startTime, endTime, shopCode, dressNumber).ToString();
+                string sql = String.Format("select * from c_formal_dress_lease where shop_code = '{2}' and formaldressnum = '{3}' and ((lease_date <= '{0}' and  return_date >= '{0}') or (lease_date <= '{1}' and  return_date >= '{1}') or (lease_date > '{0}' and  return_date < '{1}'))", startTime.ToString("yyyy-MM-dd HH:mm:ss"), endTime.ToString("yyyy-MM-dd HH:mm:ss"), shopCode, dressNumber).ToString();
                 return ExeSqlDal.Instance.GetList(sql);
             }
             else
             {
-                string sql = String.Format("select * from c_formal_dress_lease where shop_code = '{2}' and formaldressnum = '{3}' and orderId <> '{4}' and ((lease_date <= '{0}' and  return_date >= '{0}') or (lease_date <= '{1}' and  return_date >= '{1}') or (lease_date > '{0}' and  return_date < '{1}'))", startTime, endTime, shopCode, dressNumber, orderId).ToString();
+                string sql = String.Format("select * from c_formal_dress_lease where shop_code = '{2}' and formaldressnum = '{3}' and orderId <> '{4}' and ((lease_date <= '{0}' and  return_date >= '{0}') or (lease_date <= '{1}' and  return_date >= '{1}') or (lease_date > '{0}' and  return_date < '{1}'))", startTime.ToString("yyyy-MM-dd HH:mm:ss"), endTime.ToString("yyyy-MM-dd HH:mm:ss"), shopCode, dressNumber, orderId).ToString();
                 return ExeSqlDal.Instance.GetList(sql);
             }
         }

@@ -299,8 +299,8 @@ namespace FenlaRa.A_AOrderFC
                                 if (Convert.ToDateTime(dr["lease_date"].ToString()).ToString("yyyyMMdd") != Convert.ToDateTime(dts.Rows[0]["lease_date"].ToString()).ToString("yyyyMMdd"))
                                 {
                                     List<string> bill = new List<string>();
-                                    // Dates are stored as yyyyMMdd text, matching the format used
-                                    // when registering.
+                                    // Written as yyyyMMdd, which MariaDB reads as that day in
+                                    // the DATETIME column.
                                     bill.Add("update c_formal_dress_lease set lease_date='" + Convert.ToDateTime(dr["lease_date"].ToString()).ToString("yyyyMMdd") + "' where id='" + SqlStr(dr["id"]) + "' ");
                                     if (!ContractClient.Client.Instance.bill(bill))
                                     {
