@@ -328,6 +328,37 @@ namespace FenlaRa.Tests
             Assert.Equal(a, Query("select orderId from c_formal_dress_lease where formaldressnum = @p0", fdid).Rows[0][0]);
         }
 
+        /// <summary>撞期查询跨年：2026-12-30..2027-01-02 的登记与 2026-12-31 冲突，2027-01-10..12 的与 2026-01-11 不冲突</summary>
+        [Fact]
+        public void DressClash_AcrossTheNewYear_ComparesDates()
+        {
+            string fdid = "F" + fx.Tag + (++seq), a = NewOrder(), b = NewOrder();
+            NewDress(a, Day(0), "20261230", "20270102");
+            NewDress(b, Day(0), "20270110", "20270112");
+            Exec("insert into s_dress_infoset(fdid, shop_code, category_name, color_name) values(@p0, @p1, '婚纱', '白')", fdid, Shop);
+            Func<Form, bool> pick = f =>
+            {
+                if (!(f is Frm_SelDressPhoto)) return false;
+                fx.Ui(() => F<TextBox>(f, "txt_search").Text = fdid);
+                Run(() => f.GetType().GetMethod("SearchDress", All).Invoke(f, null), null);
+                Assert.Contains("登记成功", Save(f, "btn_add_Click") + F<Label>(f, "lab_info").Text);
+                return true;
+            };
+            InScreen<Frm_DressWork>("礼服工作", work =>
+            {
+                InDressOrder(work, b, dress => Click(dress, "btn_dress_Click", pick));
+                InDressOrder(work, a, dress => Click(dress, "btn_dress_Click", pick));
+                Func<DateTime, string> check = day =>
+                {
+                    fx.Ui(() => { F<DevExpress.XtraEditors.DateEdit>(work, "dateEdit1").DateTime = day; F<DevExpress.XtraEditors.DateEdit>(work, "dateEdit2").DateTime = day; F<Control>(work, "textEdit1").Text = fdid; });
+                    Click(work, "bt_singlesearh_Click", null);
+                    return F<Control>(work, "lb_info").Text;
+                };
+                Assert.Contains("与单号:" + a, check(new DateTime(2026, 12, 31)));
+                Assert.Equal("可以使用！", check(new DateTime(2026, 1, 11)));
+            });
+        }
+
         void Seed(out string order, out int doc)
         {
             order = NewOrder();
