@@ -140,7 +140,7 @@ namespace FenlaRa.A_ShuMa
                 }
                 List<string> list = new List<string>();
                 list.Add(" update sm_kanbaninfo set kbstate='" + SqlText(cm_jxstate.Text) + "'" + time + ",jxcount='" + SqlText(txt_jxcount.Text) + "',sjcount='" + SqlText(txt_sjcount.Text) + "',kanbanstaff='" + SqlText(cm_jingxiushi.Text) + "',"
-                    + "  kanbanremarks='" + SqlText(txt_ordernote.Text) + "',createtime='" + DateTime.Now.ToString() + "'"
+                    + "  kanbanremarks='" + SqlText(txt_ordernote.Text) + "',createtime='" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "'"
                     + "    where id='" + SqlText(_dr["smkbid"].ToString()) + "' ");
                 bool result = Client.Instance.bill(list);
                 if (result)

@@ -206,7 +206,7 @@ namespace FenlaRa.A_ShuMa
                 // Every user-entered value passes through SqlText so an embedded single quote is
                 // doubled rather than ending the literal; the date is reformatted from a parsed
                 // DateTime, and pbid comes from the row passed in.
-                strs.Add(" update sm_xcpbinfo set pbstate='" + SqlText(cm_pbstate.Text) + "',rccount='" + SqlText(txt_rccount.Text) + "'" + rq + ",pbpcount='" + SqlText(txt_pbpcount.Text) + "',pbstaff='" + SqlText(cm_paibanshi.Text) + "',  pbremarks='" + SqlText(txt_ordernote.Text) + "',createtime='" + DateTime.Now.ToString() + "'     where id='" + SqlText(_dr["pbid"].ToString()) + "' ");
+                strs.Add(" update sm_xcpbinfo set pbstate='" + SqlText(cm_pbstate.Text) + "',rccount='" + SqlText(txt_rccount.Text) + "'" + rq + ",pbpcount='" + SqlText(txt_pbpcount.Text) + "',pbstaff='" + SqlText(cm_paibanshi.Text) + "',  pbremarks='" + SqlText(txt_ordernote.Text) + "',createtime='" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "'     where id='" + SqlText(_dr["pbid"].ToString()) + "' ");
                 bool b = FenlaRa.ContractClient.Client.Instance.bill(strs);
 
                 // On failure the dialog stays open with no message shown.
