@@ -73,7 +73,7 @@ namespace FenlaRa
             {
                 if (DevExpress.XtraEditors.XtraMessageBox.Show("确定对新单类型：" + thisRow["ordertype"].ToString() + "进行修改？", "系统提示", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1) == DialogResult.OK)
                 {
-                    if (ContractClient.Client.Instance.IsExist("s_ordertype", " and ordertype='" + txt_ordertype.Text.Trim().Replace("'", "''") + "' "))
+                    if (ContractClient.Client.Instance.IsExist("s_ordertype", " and ordertype='" + txt_ordertype.Text.Trim().Replace("'", "''") + "' and id<>'" + thisRow["id"].ToString() + "' "))
                     {
                         DevExpress.XtraEditors.XtraMessageBox.Show("刷新单类型已经存在！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk); return;
                     }
