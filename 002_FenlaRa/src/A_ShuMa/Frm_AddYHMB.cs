@@ -168,7 +168,7 @@ namespace FenlaRa.A_ShuMa
 					str = ",mbday=null";
 				}
 				List<string> list = new List<string>();
-				list.Add(" update sm_yhmbinfo set mbstate='" + EscapeSql(cm_mbstate.Text) + "',xgtcount='" + EscapeSql(txt_xgtcount.Text) + "'" + str + ",sjcount='" + EscapeSql(txt_sjcount.Text) + "',yixuancount='" + EscapeSql(txt_yxcount.Text) + "',mbremarks='" + EscapeSql(txt_ordernote.Text) + "',  mbstaff='" + EscapeSql(cm_shejishi.Text) + "',createtime='" + DateTime.Now.ToString() + "'     where id='" + EscapeSql(_dr["mbid"].ToString()) + "' ");
+				list.Add(" update sm_yhmbinfo set mbstate='" + EscapeSql(cm_mbstate.Text) + "',xgtcount='" + EscapeSql(txt_xgtcount.Text) + "'" + str + ",sjcount='" + EscapeSql(txt_sjcount.Text) + "',yixuancount='" + EscapeSql(txt_yxcount.Text) + "',mbremarks='" + EscapeSql(txt_ordernote.Text) + "',  mbstaff='" + EscapeSql(cm_shejishi.Text) + "',createtime='" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "'     where id='" + EscapeSql(_dr["mbid"].ToString()) + "' ");
 				bool num = Client.Instance.bill(list);
 				if (num)
 				{
