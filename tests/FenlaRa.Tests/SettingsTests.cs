@@ -379,6 +379,23 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void StoreSettings_OrderType_KeepsItsNameWithAnotherConsumptionType_RenameToAnotherRefused()
+        {
+            Platform("insert into consumption_type(consumption_name, shop_code) values(@p0, @p2), (@p1, @p2)", "套系" + fx.Tag, "写真" + fx.Tag, Shop);
+            Exec("insert into s_ordertype(ordertype, consumptiontype, shop_code) values(@p0, @p2, @p3), (@p1, @p2, @p3)", "新单" + fx.Tag, "老单" + fx.Tag, "套系" + fx.Tag, Shop);
+            InSystemSet(set =>
+            {
+                A_SetItem item = F<A_SetItem>(set, "frmMenshi");
+                Focus(item, "gridView6", "ordertype", "新单" + fx.Tag);
+                Text(item, "cm_consumptiontype", "写真" + fx.Tag);
+                Assert.DoesNotContain("已经存在", Press(item, "button1012_Click"));
+                Text(item, "txt_ordertype", "老单" + fx.Tag);
+                Assert.Contains("刷新单类型已经存在", Press(item, "button1012_Click"));
+            });
+            Assert.Equal("新单" + fx.Tag + " 写真" + fx.Tag, Scalar("select group_concat(concat_ws(' ', ordertype, consumptiontype) order by id) from s_ordertype where shop_code = @p0 and consumptiontype <> @p1", Shop, "套系" + fx.Tag));
+        }
+
+        [Fact]
         public void Rights_ModulesAAndIGivenToAPost_ItsStaffSeeOnlyTheirScreens()
         {
             Platform("insert into staff_position(position_code, position_name, shop_code) values(@p0, '门市', @p1)", "R" + fx.Tag, Shop);

@@ -318,6 +318,19 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void Finishing_EditedToday_StillListedUnderTodaysAssignmentDate()
+        {
+            fsm = OpenShuMa();
+            UserControl mb = View("lab_a05_Click", "frmYHMB");
+            Focus(mb, 0);
+            Assert.Contains("操作成功", Save(mb, "btn_add_Click", "cm_mbstate", "未完成"));
+            Focus(mb, 0);
+            Save(mb, "btn_update_Click", "cm_mbstate", "已完成");
+            UI(() => { Get<Control>(mb, "date_type").Text = "分配日期"; Call(mb, "btn_sel_Click", null, EventArgs.Empty); });
+            Assert.Equal("已完成", UI(() => Rows(mb).Single()["mbstate"].ToString()));
+        }
+
+        [Fact]
         public void Proofing_DeletingTheLatestRecord_MarksTheEarlierOneLast()
         {
             fsm = OpenShuMa();
