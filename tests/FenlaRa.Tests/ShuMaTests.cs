@@ -318,16 +318,25 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
-        public void Finishing_EditedToday_StillListedUnderTodaysAssignmentDate()
+        public void EditedToday_StillListedUnderTodaysDate()
         {
             fsm = OpenShuMa();
-            UserControl mb = View("lab_a05_Click", "frmYHMB");
-            Focus(mb, 0);
-            Assert.Contains("操作成功", Save(mb, "btn_add_Click", "cm_mbstate", "未完成"));
-            Focus(mb, 0);
-            Save(mb, "btn_update_Click", "cm_mbstate", "已完成");
-            UI(() => { Get<Control>(mb, "date_type").Text = "分配日期"; Call(mb, "btn_sel_Click", null, EventArgs.Empty); });
-            Assert.Equal("已完成", UI(() => Rows(mb).Single()["mbstate"].ToString()));
+            // menu handler, view field, state editor, state column, new state, edited state, date filter: 样后美编, 校稿看版, 相册排版
+            foreach (string[] s in new[]
+            {
+                new[] { "lab_a05_Click", "frmYHMB", "cm_mbstate", "mbstate", "未完成", "已完成", "分配日期" },
+                new[] { "labelX1_Click", "frmKB", "cm_jxstate", "kbstate", "未完成", "已完成", "登记日期" },
+                new[] { "lab_a07_Click", "frmXCPB", "cm_pbstate", "pbstate", "未排完", "已排完", "登记日期" },
+            })
+            {
+                UserControl view = View(s[0], s[1]);
+                Focus(view, 0);
+                Assert.Contains("操作成功", Save(view, "btn_add_Click", s[2], s[4]));
+                Focus(view, 0);
+                Save(view, "btn_update_Click", s[2], s[5]);
+                UI(() => { Get<Control>(view, "date_type").Text = s[6]; Call(view, "btn_sel_Click", null, EventArgs.Empty); });
+                Assert.Equal(s[5], UI(() => Rows(view).Single()[s[3]].ToString()));
+            }
         }
 
         [Fact]
