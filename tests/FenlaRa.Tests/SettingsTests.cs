@@ -399,18 +399,21 @@ namespace FenlaRa.Tests
         [Fact]
         public void StoreSettings_OrderType_KeepsItsNameWithAnotherConsumptionType_RenameToAnotherRefused()
         {
-            Platform("insert into consumption_type(consumption_name, shop_code) values(@p0, @p2), (@p1, @p2)", "套系" + fx.Tag, "写真" + fx.Tag, Shop);
+            Platform("insert into consumption_type(consumption_name, shop_code) values(@p0, @p1)", "写真" + fx.Tag, Shop);
             Exec("insert into s_ordertype(ordertype, consumptiontype, shop_code) values(@p0, @p2, @p3), (@p1, @p2, @p3)", "新单" + fx.Tag, "老单" + fx.Tag, "套系" + fx.Tag, Shop);
+            string type = null;
             InSystemSet(set =>
             {
                 A_SetItem item = F<A_SetItem>(set, "frmMenshi");
+                // 客户端只取一次消费类型（Client 缓存），取它列出的第一个
+                type = fx.Ui(() => ((DataTable)F<DevExpress.XtraEditors.LookUpEdit>(item, "cm_consumptiontype").Properties.DataSource).Rows[0]["consumption_name"].ToString());
                 Focus(item, "gridView6", "ordertype", "新单" + fx.Tag);
-                Text(item, "cm_consumptiontype", "写真" + fx.Tag);
+                Text(item, "cm_consumptiontype", type);
                 Assert.DoesNotContain("已经存在", Press(item, "button1012_Click"));
                 Text(item, "txt_ordertype", "老单" + fx.Tag);
                 Assert.Contains("刷新单类型已经存在", Press(item, "button1012_Click"));
             });
-            Assert.Equal("新单" + fx.Tag + " 写真" + fx.Tag, Scalar("select group_concat(concat_ws(' ', ordertype, consumptiontype) order by id) from s_ordertype where shop_code = @p0 and consumptiontype <> @p1", Shop, "套系" + fx.Tag));
+            Assert.Equal("新单" + fx.Tag + " " + type, Scalar("select group_concat(concat_ws(' ', ordertype, consumptiontype) order by id) from s_ordertype where shop_code = @p0 and consumptiontype <> @p1", Shop, "套系" + fx.Tag));
         }
 
         [Fact]
