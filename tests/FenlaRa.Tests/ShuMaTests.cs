@@ -354,7 +354,8 @@ namespace FenlaRa.Tests
             Focus(kb, UI(() => Array.FindIndex(Rows(kb), r => r["kanbanday"].ToString() == today)));
             Click(kb, "btn_cancels_Click");
             Answer("OK");
-            ClientStartFixture.WaitFor(() => Count("sm_kanbaninfo", "islast=1") == 1);
+            // 删除后重标最后一条分两步（先全清再标），等两步都做完
+            ClientStartFixture.WaitFor(() => Count("sm_kanbaninfo") == 1 && Count("sm_kanbaninfo", "islast=1") == 1);
             Assert.Equal(yesterday, Scalar("select kanbanday from sm_kanbaninfo where orderId=@p0", order));
         }
     }
