@@ -77,11 +77,11 @@ namespace FenlaRa.Tests
         }
 
         /// <summary>按下处理方法，它打开的对话框 T 出现后在界面线程上操作它</summary>
-        void PressDialog<T>(object target, string handler, Action<T> inDialog) where T : Form
+        void PressDialog<T>(object target, string handler, Action<T> inDialog, Func<T, bool> loaded = null) where T : Form
         {
             T dlg = null;
             IAsyncResult call = fx.Login.BeginInvoke((Action)(() => target.GetType().GetMethod(handler, All).Invoke(target, new object[] { null, EventArgs.Empty })));
-            ClientStartFixture.WaitFor(() => (dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null);
+            ClientStartFixture.WaitFor(() => (dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null && (loaded == null || fx.Ui(() => loaded(dlg))));
             dlg.Invoke((Action)(() => inDialog(dlg)));
             ClientStartFixture.WaitFor(() => call.IsCompleted);
             fx.Login.EndInvoke(call);
@@ -279,7 +279,7 @@ namespace FenlaRa.Tests
             {
                 Frm_FunctionSet fun = Page<Frm_FunctionSet>(set, "lab_a07_Click", "frmFun");
                 fx.Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(fun, "cm_gangwei").EditValue = "G" + fx.Tag);
-                PressDialog<Frm_FunctionCopy>(fun, "选择参考权限ToolStripMenuItem_Click", d => { d.lst_gangwei.SelectedValue = "H" + fx.Tag; d.Choose(); });
+                PressDialog<Frm_FunctionCopy>(fun, "选择参考权限ToolStripMenuItem_Click", d => { d.lst_gangwei.SelectedValue = "H" + fx.Tag; d.Choose(); }, d => d.lst_gangwei.Items.Count > 0);
                 Assert.Contains("修改岗位", Press(fun, "btnLeaveAndSave_Click"));
             });
             Assert.Equal(1, Count("select count(*) from c_functiontable where gangwei_code = @p0 and popedom1 = ',1,3,' and popedom14 = ','", "G" + fx.Tag));
