@@ -43,6 +43,11 @@ namespace FenviRio.ContractImpl
 
 
         #region IErpExtendContract 成员
+        private static string Esc(string value)
+        {
+            return value == null ? null : MySqlHelper.EscapeString(value);
+        }
+
         public string exLogin()
         {
             return "byvyvy";
@@ -689,7 +694,7 @@ where transfer_certificate = 1 and categories='摄影' and sorting<>0  ");
                 }
                 else
                 {
-                    if (t_ydy > t_all)
+                    if (t_ydy >= t_all)
                     {
                         returnvalue = false;
                     }
@@ -1045,7 +1050,7 @@ where transfer_certificate = 1 and categories='摄影' and sorting<>0  ");
         {
             string returnvalue = "";
 
-            string sql = "select cardid,cardtype,cardpwd,start_validity,end_validity,cardstate,orderId from c_vipcardinfo where cardid='" + cardid + "' ";
+            string sql = "select cardid,cardtype,cardpwd,start_validity,end_validity,cardstate,orderId from c_vipcardinfo where cardid='" + Esc(cardid) + "' ";
             DataTable dt = ExeSqlDal.Instance.GetList(sql).Tables[0];
             if (dt.Rows.Count > 0)
             {
@@ -1142,7 +1147,7 @@ where transfer_certificate = 1 and categories='摄影' and sorting<>0  ");
             jfvalue = 0;
             try
             {
-                string sql1 = " select discount_name,isjifen,jfmoney,jfvalue,isjsjifen,jsmoney,jsvalue from s_vipdiscount where shop_code='" + shop_code + "' and discount_name='" + viptype + "'";
+                string sql1 = " select discount_name,isjifen,jfmoney,jfvalue,isjsjifen,jsmoney,jsvalue from s_vipdiscount where shop_code='" + Esc(shop_code) + "' and discount_name='" + Esc(viptype) + "'";
                 DataTable dt1 = ExeSqlDal.Instance.GetList(sql1).Tables[0];
                 if (dt1.Rows.Count > 0)
                 {
@@ -1204,7 +1209,7 @@ where transfer_certificate = 1 and categories='摄影' and sorting<>0  ");
 
 
             string sql = @"insert into c_vipsourcetable(cardid,orderId,stype,sname,resource,money,remark,opdate,opname,shop_code,shop_name ) values(
-                          '" + cardid + @"','" + orderid + @"','" + stype + @"','" + sname + @"','" + resource + @"','" + money + @"','" + remark + @"','" + opdate + @"','" + opname + @"','" + shop_code + @"','" + shop_name + @"' ) ";
+                          '" + Esc(cardid) + @"','" + Esc(orderid) + @"','" + Esc(stype) + @"','" + Esc(sname) + @"','" + resource + @"','" + money + @"','" + Esc(remark) + @"','" + Esc(opdate) + @"','" + Esc(opname) + @"','" + Esc(shop_code) + @"','" + Esc(shop_name) + @"' ) ";
             List<string> sqlList = new List<string>();
             sqlList.Add(sql);
             int num = ExeSqlDal.Instance.ExecuteSqlTran(sqlList);
@@ -1223,7 +1228,7 @@ where transfer_certificate = 1 and categories='摄影' and sorting<>0  ");
             bool returnvalue = false;
 
             //转介绍积分
-            string sql = "select a.introducerid,a.vipnum,a.viptype from c_customerinfo a join c_customerorder b on a.customerid=b.customerid where b.orderId='" + IntroducerID + "'";
+            string sql = "select a.introducerid,a.vipnum,a.viptype from c_customerinfo a join c_customerorder b on a.customerid=b.customerid where b.orderId='" + Esc(IntroducerID) + "'";
             DataTable dt = ExeSqlDal.Instance.GetList(sql).Tables[0];
             if (dt.Rows.Count > 0)
             {
@@ -1234,7 +1239,7 @@ where transfer_certificate = 1 and categories='摄影' and sorting<>0  ");
                     string stype = "转介绍积分";
                     string sname = "转介绍积分";
                     sql = @"insert into c_vipsourcetable(cardid,orderId,stype,sname,resource,money,remark,opdate,opname,shop_code,shop_name ) values(
-                          '" + cardid + @"','" + orderid + @"','" + stype + @"','" + sname + @"','" + resource + @"','" + money + @"','" + remark + @"','" + opdate + @"','" + opname + @"','" + shop_code + @"','" + shop_name + @"' ) ";
+                          '" + Esc(cardid) + @"','" + Esc(orderid) + @"','" + stype + @"','" + sname + @"','" + resource + @"','" + money + @"','" + Esc(remark) + @"','" + Esc(opdate) + @"','" + Esc(opname) + @"','" + Esc(shop_code) + @"','" + Esc(shop_name) + @"' ) ";
                     List<string> sqlList = new List<string>();
                     sqlList.Add(sql);
                     int num = ExeSqlDal.Instance.ExecuteSqlTran(sqlList);
