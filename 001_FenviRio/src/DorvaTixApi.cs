@@ -77,7 +77,7 @@ namespace FenviRio
                     {
                         if (i > 0)
                             builder.Append("&");
-                        builder.AppendFormat("{0}={1}", item.Key, item.Value);
+                        builder.AppendFormat("{0}={1}", WebUtility.UrlEncode(item.Key), WebUtility.UrlEncode(item.Value));
                         i++;
                     }
                     byte[] data = Encoding.UTF8.GetBytes(builder.ToString());
@@ -99,9 +99,11 @@ namespace FenviRio
                     catch (WebException ex)
                     {
                         //WebException可以捕获返回的404,500错误等..
-                        HttpWebResponse httpWebResponse = (HttpWebResponse)ex.Response;
-                        StreamReader sr = new StreamReader(httpWebResponse.GetResponseStream(), Encoding.UTF8);
-                        return sr.ReadToEnd();
+                        using (HttpWebResponse httpWebResponse = (HttpWebResponse)ex.Response)
+                        using (StreamReader sr = new StreamReader(httpWebResponse.GetResponseStream(), Encoding.UTF8))
+                        {
+                            return sr.ReadToEnd();
+                        }
                     }
                 }
                 catch (Exception ex)
@@ -138,7 +140,7 @@ namespace FenviRio
                 {
                     if (i > 0)
                         builder.Append("&");
-                    builder.AppendFormat("{0}={1}", item.Key, item.Value);
+                    builder.AppendFormat("{0}={1}", WebUtility.UrlEncode(item.Key), WebUtility.UrlEncode(item.Value));
                     i++;
                 }
                 byte[] data = Encoding.UTF8.GetBytes(builder.ToString());
@@ -162,9 +164,11 @@ namespace FenviRio
                     //WebException可以捕获返回的404,500错误等..
                     try
                     {
-                        HttpWebResponse httpWebResponse = (HttpWebResponse)ex.Response;
-                        StreamReader sr = new StreamReader(httpWebResponse.GetResponseStream(), Encoding.UTF8);
-                        return sr.ReadToEnd();
+                        using (HttpWebResponse httpWebResponse = (HttpWebResponse)ex.Response)
+                        using (StreamReader sr = new StreamReader(httpWebResponse.GetResponseStream(), Encoding.UTF8))
+                        {
+                            return sr.ReadToEnd();
+                        }
                     }
                     catch (Exception e2)
                     {
@@ -201,7 +205,7 @@ namespace FenviRio
                 {
                     if (i > 0)
                         builder.Append("&");
-                    builder.AppendFormat("{0}={1}", item.Key, item.Value);
+                    builder.AppendFormat("{0}={1}", WebUtility.UrlEncode(item.Key), WebUtility.UrlEncode(item.Value));
                     i++;
                 }
                 byte[] data = Encoding.UTF8.GetBytes(builder.ToString());
@@ -225,9 +229,11 @@ namespace FenviRio
                     //WebException可以捕获返回的404,500错误等..
                     try
                     {
-                        HttpWebResponse httpWebResponse = (HttpWebResponse)ex.Response;
-                        StreamReader sr = new StreamReader(httpWebResponse.GetResponseStream(), Encoding.UTF8);
-                        return sr.ReadToEnd();
+                        using (HttpWebResponse httpWebResponse = (HttpWebResponse)ex.Response)
+                        using (StreamReader sr = new StreamReader(httpWebResponse.GetResponseStream(), Encoding.UTF8))
+                        {
+                            return sr.ReadToEnd();
+                        }
                     }
                     catch (Exception e2)
                     {
@@ -287,10 +293,9 @@ namespace FenviRio
                     if (re4["code"].ToString() == "200")
                     {
                         string data = re4["data"].ToString();
-                        if (!data.Contains("["))
+                        if (!data.StartsWith("["))
                         {
-                            data = data.Replace("{", "[ { ");
-                            data = data.Replace("}", " } ]");
+                            data = "[ " + data + " ]";
                         }
 
                         JArray re5 = JArray.Parse(data);
@@ -328,8 +333,11 @@ namespace FenviRio
                 }
                 return ds;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                DataRow dr4 = error.NewRow();
+                dr4[0] = ex.Message;
+                error.Rows.Add(dr4);
             }
             return ds;
         }
