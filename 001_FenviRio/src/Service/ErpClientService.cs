@@ -63,10 +63,9 @@ namespace FenviRio.Service
                 return false;
             }
             // Single quotes in the value are doubled so it stays a valid DataTable filter literal.
-            // This returns true only when exactly one row matches; two or more matches return
-            // false.
+            // This returns true when one or more rows match.
             DataRow[] rows = dt.Select(columnName + "='" + (fieldData ?? "").Replace("'", "''") + "'");
-            if (rows.Length.Equals(1))
+            if (rows.Length > 0)
             {
                 return true;
             }
