@@ -359,10 +359,10 @@ namespace FenlaRa.A_AOrderFC
             // An empty status is stored as 0, the first key of the status list; otherwise the key
             // string from the list is converted to a short.
             dr["photostate"] = cmd_photostate.EditValue == null ? 0 : Convert.ToInt16(cmd_photostate.EditValue);
-            // Start and end times are cleared on every write, so whatever these columns held
-            // before is replaced.
-            dr["start_photo_time"] = "";
-            dr["over_photo_time"] = "";
+            // Start and end times are set to empty only when the row holds no value yet, so
+            // times already recorded are kept.
+            if (dr["start_photo_time"] == DBNull.Value) dr["start_photo_time"] = "";
+            if (dr["over_photo_time"] == DBNull.Value) dr["over_photo_time"] = "";
             dr["cameraman"] = validateClass.getnulltext(cm_sheying);
             dr["lighting_engineer"] = validateClass.getnulltext(cm_dengguang);
             dr["dresser"] = validateClass.getnulltext(cm_huangzhuang);
