@@ -568,9 +568,9 @@ namespace FenlaRa.A_AOrderFC
                 cm_phototype.Text = "";
                 std_photoday.Text = "";
                 txt_phototime.Text = "";
-                // 5 matches none of the display codes 0, 1 and 2, so the state box shows no known
-                // state while no row is focused.
-                cmd_photostate.EditValue = 5;
+                // With no row focused the state box shows "0", matching the default used when
+                // saving.
+                cmd_photostate.EditValue = "0";
                 cm_sheying.Text = "";
                 cm_dengguang.Text = "";
                 cm_huangzhuang.Text = "";
