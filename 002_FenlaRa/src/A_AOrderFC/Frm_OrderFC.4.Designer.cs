@@ -288,7 +288,7 @@ namespace FenlaRa.A_AOrderFC {
 			this.txt_fcdhcount.Properties.Appearance.Font = new System.Drawing.Font("微软雅黑", 8.920354F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
 			this.txt_fcdhcount.Properties.Appearance.Options.UseFont = true;
 			this.txt_fcdhcount.Properties.Mask.EditMask = "[0-9]*";
-			this.txt_fcdhcount.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+			this.txt_fcdhcount.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.RegEx;
 			this.txt_fcdhcount.Size = new System.Drawing.Size(108, 24);
 			this.txt_fcdhcount.TabIndex = 579;
 			// 
