@@ -68,6 +68,7 @@ namespace FenlaRa.A_AOrderFC
                         List<string> loglist = new List<string>();    // 调整日志说明
                         List<string> sqlList = new List<string>();
                         StringBuilder pcsql = new StringBuilder();
+                        int cnt;
                         pcsql.Clear();
                         pcsql.Append("UPDATE c_customerphoto SET ");
                         if (dr["photodate"].ToString() != this.std_photoday.Text)
@@ -137,27 +138,32 @@ namespace FenlaRa.A_AOrderFC
                         }
                         if (dr["dress_count"].ToString() != this.txt_fuzhuangshu.Text)
                         {
-                            pcsql.AppendFormat(" dress_count = '{0}',", int.Parse(this.txt_fuzhuangshu.Text));
+                            if (!int.TryParse(this.txt_fuzhuangshu.Text, out cnt) && this.txt_fuzhuangshu.Text != "") { MessageBox.Show("服装套数请输入整数！", "系统提示"); return; }
+                            pcsql.AppendFormat(" dress_count = '{0}',", cnt);
                             loglist.Add("[修改服装套数原为：" + dr["dress_count"].ToString() + "；现为：" + this.txt_fuzhuangshu.Text + "。]");
                         }
                         if (dr["photocount"].ToString() != this.txt_paizhaoshu.Text)
                         {
-                            pcsql.AppendFormat(" photocount = '{0}',", int.Parse(this.txt_paizhaoshu.Text));
+                            if (!int.TryParse(this.txt_paizhaoshu.Text, out cnt) && this.txt_paizhaoshu.Text != "") { MessageBox.Show("拍照张数请输入整数！", "系统提示"); return; }
+                            pcsql.AppendFormat(" photocount = '{0}',", cnt);
                             loglist.Add("[修改拍照张数原为：" + dr["photocount"].ToString() + "；现为：" + this.txt_paizhaoshu.Text + "。]");
                         }
                         if (dr["locationcount"].ToString() != this.txt_waijingshu.Text)
                         {
-                            pcsql.AppendFormat(" locationcount = '{0}',", int.Parse(this.txt_waijingshu.Text));
+                            if (!int.TryParse(this.txt_waijingshu.Text, out cnt) && this.txt_waijingshu.Text != "") { MessageBox.Show("外景数请输入整数！", "系统提示"); return; }
+                            pcsql.AppendFormat(" locationcount = '{0}',", cnt);
                             loglist.Add("[修改外景数原为：" + dr["locationcount"].ToString() + "；现为：" + this.txt_waijingshu.Text + "。]");
                         }
                         if (dr["Interiorcount"].ToString() != this.txt_neijingshu.Text)
                         {
-                            pcsql.AppendFormat(" Interiorcount = '{0}',", int.Parse(this.txt_neijingshu.Text));
+                            if (!int.TryParse(this.txt_neijingshu.Text, out cnt) && this.txt_neijingshu.Text != "") { MessageBox.Show("内景数请输入整数！", "系统提示"); return; }
+                            pcsql.AppendFormat(" Interiorcount = '{0}',", cnt);
                             loglist.Add("[修改内景数原为：" + dr["Interiorcount"].ToString() + "；现为：" + this.txt_neijingshu.Text + "。]");
                         }
                         if (dr["haijingshu"].ToString() != this.txt_haijingshu.Text)
                         {
-                            pcsql.AppendFormat(" haijingshu = '{0}',", int.Parse(this.txt_haijingshu.Text));
+                            if (!int.TryParse(this.txt_haijingshu.Text, out cnt) && this.txt_haijingshu.Text != "") { MessageBox.Show("海景数请输入整数！", "系统提示"); return; }
+                            pcsql.AppendFormat(" haijingshu = '{0}',", cnt);
                             loglist.Add("[修改海景数原为：" + dr["haijingshu"].ToString() + "；现为：" + this.txt_haijingshu.Text + "。]");
                         }
                         if (dr["shop_name"].ToString() != this._thisShopName)
@@ -247,7 +253,7 @@ namespace FenlaRa.A_AOrderFC
                                 this._dr["photodate"] = this.std_photoday.Text;
                                 this._dr["phototype"] = this.cm_phototype.Text;
                                 this._dr["phototime"] = this.txt_phototime.Text;
-                                this._dr["photostate"] = this.cmd_photostate.EditValue.ToString();
+                                this._dr["photostate"] = Convert.ToString(this.cmd_photostate.EditValue);
                                 this._dr["cameraman"] = this.cm_sheying.Text;
                                 this._dr["lighting_engineer"] = this.cm_dengguang.Text;
                                 this._dr["dresser"] = this.cm_huangzhuang.Text;
