@@ -227,7 +227,7 @@ namespace FenlaRa.A_AOrderFC
                                 this._dr["select_order_name"] = this.txt_Sordername.Text;
                                 this._dr["selectday"] = this.super_selectday.Text;
                                 this._dr["selectTime"] = this.txt_sptime.Text;
-                                this._dr["sptstate"] = this.look_sptstate.EditValue.ToString();
+                                this._dr["sptstate"] = Convert.ToString(this.look_sptstate.EditValue);
                                 this._dr["selectman"] = this.look_selectman.Text;
                                 this._dr["spnoticedate"] = this.std_xptongzhiri.Text;
                                 this._dr["spnoticeman"] = this.cm_sptzstaff.Text;
@@ -242,7 +242,7 @@ namespace FenlaRa.A_AOrderFC
                                 this._dr["kanbanriqi"] = this.std_kanbanday.Text;
                                 this._dr["kanbanshijian"] = this.txt_kbtime.Text;
                                 this._dr["kanbanshi"] = this.cm_kbman.Text;
-                                this._dr["kanbanstate"] = this.cm_kbstate.EditValue.ToString();
+                                this._dr["kanbanstate"] = Convert.ToString(this.cm_kbstate.EditValue);
                             }
                             XtraMessageBox.Show("修改成功！", "系统提示");
                         }
@@ -276,7 +276,7 @@ namespace FenlaRa.A_AOrderFC
                         listsql.Add("delete from c_customersp where id = " + dataRow["id"] + " and shop_code = '" + SqlText(dataRow["shop_code"].ToString()) + "' and orderId = '" + SqlText(dataRow["orderId"].ToString()) + "'");
                         if (Client.Instance.bill(listsql))
                         {
-                            Client.Instance.Last_photo(this.txt_orderid.Text, id);
+                            Client.Instance.Last_sp(this.txt_orderid.Text, id);
                             OpRecord record = new OpRecord();
                             record.OperationType = OpType.删除;
                             record.ClassName = "选片订单";
