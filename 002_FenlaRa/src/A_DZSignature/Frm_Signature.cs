@@ -324,7 +324,10 @@ namespace FenlaRa.A_DZSignature
         {
             // With txt_url already set, dzqm only re-checks and shows the signature if it exists.
             // It does not create a second link.
-            pic_qianmingpic.Image = null;
+            if (txt_url.Text == "")
+            {
+                pic_qianmingpic.Image = null;
+            }
             dzqm();
         }
 
@@ -340,7 +343,7 @@ namespace FenlaRa.A_DZSignature
                     {
                         // The order is reloaded so that scdzqm, reached through dzqm, sends
                         // current amounts.
-                        alldts = Client.Instance.exeSql("select a.mname,a.mphone,a.wname,a.wphone,a.viptype,b.*,CONCAT_WS('/',a.mname, a.wname) as xingming,CONCAT_WS('/',a.mphone, a.wphone) as shouji,a.vipdiscount, a.customer_from_index as from_index   from c_customerinfo a inner join c_customerorder b on a.customerid = b.customerid  where  b.orderId = '" + EscapeSql(txt_cusid.Text.Trim()) + "'").Tables[0];
+                        alldts = Client.Instance.exeSql("select a.mname,a.mphone,a.wname,a.wphone,a.viptype,a.vipnum,b.*,CONCAT_WS('/',a.mname, a.wname) as xingming,CONCAT_WS('/',a.mphone, a.wphone) as shouji,a.vipdiscount, a.customer_from_index as from_index   from c_customerinfo a inner join c_customerorder b on a.customerid = b.customerid  where  b.orderId = '" + EscapeSql(txt_cusid.Text.Trim()) + "'").Tables[0];
                         if (alldts.Rows.Count > 0)
                         {
                             pal_ewm.Visible = true;
