@@ -20,6 +20,7 @@ namespace FenlaRa.A_Dress
         string _thisShopName;
 
         OpRecord _op = new OpRecord();
+        bool _datesInited;
         /// <param name="dr">订单信息</param>
         /// <param name="isadd">添加还是修改</param>
         public Frm_AddDressOrder(DataRow dr, bool isadd,string shopid,string shopname)
@@ -162,9 +163,13 @@ namespace FenlaRa.A_Dress
         private void bangdingCombox(string shopid)
         {
             //绑定单据类型,礼服秘书，回件人员，礼服主管，跟妆师，门市人员
-            superTimeDay1.DateTime = DateTime.Now;
-            superTimeDay2.DateTime = DateTime.Now;
-            superTimeDay3.DateTime = DateTime.Now;
+            if (!_datesInited)
+            {
+                _datesInited = true;
+                superTimeDay1.DateTime = DateTime.Now;
+                superTimeDay2.DateTime = DateTime.Now;
+                superTimeDay3.DateTime = DateTime.Now;
+            }
 
            
             cm_danju.Properties.DataSource = ContractClient.Client.Instance.getDateSetting("s_dress_danju",_thisShopCode, "").Tables[0];
@@ -280,6 +285,12 @@ namespace FenlaRa.A_Dress
             {
                 _op.OperationType = OpType.修改;
                 _op.Customer_id = _dr["orderId"].ToString();
+                decimal priceValue, countValue;
+                if (!decimal.TryParse(Convert.ToString(txt_dress_price.EditValue), out priceValue) || !decimal.TryParse(Convert.ToString(txt_dress_count.EditValue), out countValue))
+                {
+                    DevExpress.XtraEditors.XtraMessageBox.Show("请填写正确的单据价格和礼服套数！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
                 List<string> sqlList = new List<string>();
                 StringBuilder sb = new StringBuilder();
                 sb.Append(@"UPDATE c_customerdress SET ");
@@ -295,8 +306,8 @@ namespace FenlaRa.A_Dress
                 sb.AppendFormat(" returnman = '{0}',", SqlText(validateClass.getnulltext(cm_huijian)));
                 sb.AppendFormat("  shop_code = '{0}',", SqlText(_thisShopCode));
                 sb.AppendFormat("  shop_name = '{0}',", SqlText(_thisShopName));
-                sb.AppendFormat(" dress_price = {0},", txt_dress_price.EditValue);
-                sb.AppendFormat(" dress_count = {0},", txt_dress_count.EditValue);
+                sb.AppendFormat(" dress_price = {0},", priceValue.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                sb.AppendFormat(" dress_count = {0},", countValue.ToString(System.Globalization.CultureInfo.InvariantCulture));
                 sb.AppendFormat("  storeconsuitant1 = '{0}',", SqlText(validateClass.getnulltext(cm_menshi)));
                 sb.AppendFormat(" dress_designer = '{0}',", SqlText(validateClass.getnulltext(cm_genzhuang)));
                 sb.AppendFormat(" dress_designerbz = '{0}',", SqlText(txt_dress_designerbz.Text));
