@@ -796,7 +796,7 @@ namespace FenlaRa.A_Dress
 			}
 			else
 			{
-				stringBuilder.AppendFormat(" and photodate between '" + DateTime.Parse(dateEdit3.Text).ToString("yyyy-MM-dd 00:00:00") + "'  and '" + DateTime.Parse(dateEdit4.Text).ToString("yyyy-MM-dd 23:59:59") + "' ");
+				stringBuilder.AppendFormat(" and photodate between '" + _startDate.ToString("yyyy-MM-dd 00:00:00") + "'  and '" + _endTime.ToString("yyyy-MM-dd 23:59:59") + "' ");
 			}
 			DataTable dataTable = Client.Instance.exeSql(stringBuilder.ToString()).Tables[0];
 			gvphoto.DataSource = dataTable;
