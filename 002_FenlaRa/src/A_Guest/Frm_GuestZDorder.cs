@@ -250,6 +250,10 @@ namespace FenlaRa.A_Guest
                         GXcode += (node.GetValue("shop_code")) + ",";
                     }
                 }
+                if (!GXcode.Contains(_thisShopCode + ","))
+                {
+                    GXcode = GXcode + _thisShopCode + ",";
+                }
             }
             if (GXcode == "")
             {
