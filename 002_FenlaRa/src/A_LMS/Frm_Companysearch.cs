@@ -517,6 +517,7 @@ namespace FenlaRa.A_LMS
 							if (this.IsinWorkShop(text3, text5, text6, text, text2) == 0)
 							{
                                 XtraMessageBox.Show("连接车间数据库失败", "系统提示");
+								return;
 							}
 							if (this.IsinWorkShop(text3, text5, text6, text, text2) == 1)
 							{
@@ -1211,6 +1212,7 @@ namespace FenlaRa.A_LMS
 					catch (SqlException)
 					{
 						sqlConnection.Close();
+						throw;
 					}
 					result = num;
 				}
