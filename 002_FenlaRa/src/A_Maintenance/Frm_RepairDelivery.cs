@@ -187,7 +187,7 @@ where  b.shop_code in (" + getshopcode() + @")  ";
                         DataRow dr = gridView1.GetFocusedDataRow();
                         // The hit column is matched by its caption text, so renaming the caption
                         // disables the toggle.
-                        if (info.Column.ToString() == "整件完成")
+                        if (info.Column != null && info.Column.ToString() == "整件完成")
                         {
                             if (gridView1.GetFocusedRowCellDisplayText("whethercantake") == "")
                             {
