@@ -295,7 +295,7 @@ namespace FenlaRa.A_Makeup
                     editer = editer + ",voucher_name='" + SqlValue(look_vouchername.Text) + "'";
                     strs.Add("[修改化妆单据原为：" + _dr["voucher_name"].ToString() + "；现为：" + look_vouchername.Text + "。]");
                 }
-                if (super_update.DateTime.ToString("yyyyMMdd") != _dr["makeupdate"].ToString())
+                if (super_update.Text.Trim() != "" && super_update.DateTime.ToString("yyyyMMdd") != _dr["makeupdate"].ToString())
                 {
                     editer = editer + ",makeupdate='" + super_update.DateTime.ToString("yyyyMMdd") + "'";
                     strs.Add("[修改化妆日期原为：" + _dr["makeupdate"].ToString() + "；现为：" + super_update.DateTime.ToString("yyyyMMdd") + "。]");
