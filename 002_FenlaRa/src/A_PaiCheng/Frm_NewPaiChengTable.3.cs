@@ -88,11 +88,11 @@ namespace FenlaRa.A_PaiCheng
                         //修改原有拍照排程；同时清空原栏位的客户占用，再占用新栏位
                         if (photoid > 0)
                         {
-                            sqlarr.Add(" update c_customerphoto set  photodate='" + this.lab_day.Text + "',phototime='" + pcdr["pctime"].ToString() + "',shop_code='" + mc_shopname2.EditValue.ToString() + "',shop_name='" + mc_shopname2.Text + "'    where id='" + photoid + "' ");
-                            sqlarr.Add(" update c_customer_phototable set orderId='',customerid='',photoid='',isinll=0 where orderId='" + orderid + "' and photoid='" + photoid + "' ");
+                            sqlarr.Add(" update c_customerphoto set  photodate='" + SqlText(this.lab_day.Text) + "',phototime='" + SqlText(pcdr["pctime"].ToString()) + "',shop_code='" + SqlText(mc_shopname2.EditValue.ToString()) + "',shop_name='" + SqlText(mc_shopname2.Text) + "'    where id='" + photoid + "' ");
+                            sqlarr.Add(" update c_customer_phototable set orderId='',customerid='',photoid='',isinll=0 where orderId='" + SqlText(orderid) + "' and photoid='" + photoid + "' ");
 
                             //将新的栏位设为占用状态，且写入拍照表id以及订单号
-                            sqlarr.Add(" update c_customer_phototable set orderId='" + orderid + "',customerid='" + photodr["customerid"].ToString() + "',photoid='" + photoid + "',isinll=1 where id='" + pcdr["pcid"].ToString() + "'");
+                            sqlarr.Add(" update c_customer_phototable set orderId='" + SqlText(orderid) + "',customerid='" + SqlText(photodr["customerid"].ToString()) + "',photoid='" + photoid + "',isinll=1 where id='" + SqlText(pcdr["pcid"].ToString()) + "'");
                             //判断如果是当前末次，则更新客户服次；否则不更新
                             if (photodr["islast"].ToString() == "1")
                             {
@@ -492,10 +492,10 @@ namespace FenlaRa.A_PaiCheng
                         sqarr.Add(" delete from c_customerphoto where id='" + photoid + "' ");
                         if (Client.Instance.bill(sqarr) == true)
                         {
+                                Client.Instance.Last_photo(orderid, currentfc);
                                 //更新服次表的相关拍照信息
                                 ServiceFcPhoto(currentfc, orderid);
                            
-                                Client.Instance.Last_photo(orderid, 1);
 
                                 string sj = this.lab_day.Text;
                                 sj = sj.Substring(0, 4) + "-" + sj.Substring(4, 2) + "-" + sj.Substring(6, 2);
@@ -532,12 +532,12 @@ namespace FenlaRa.A_PaiCheng
             if (set != null)
             {
                 DataTable table = set.Tables[0];
-                if (table.Rows.Count > 0)
+                foreach (DataRow row in table.Rows)
                 {
                     //是末次拍照，所以需要修改服次表
-                    if (table.Rows[0]["islast"].ToString() == "1")
+                    if (row["islast"].ToString() == "1")
                     {
-                        dr = set.Tables[0].Rows[0];
+                        dr = row;
                     
                     }
                 }
@@ -547,24 +547,24 @@ namespace FenlaRa.A_PaiCheng
             if (dr != null)
             {
                 str.Append(" UPDATE c_customerorder_servicefc SET ");
-                str.AppendFormat(" photodate = '{0}',", dr["photodate"].ToString());
-                str.AppendFormat(" phototype = '{0}',", dr["phototype"].ToString());
-                str.AppendFormat(" phototime = '{0}',", dr["phototime"].ToString());
-                str.AppendFormat(" photostate = '{0}',", dr["photostate"].ToString());
-                str.AppendFormat(" cameraman = '{0}',", dr["cameraman"].ToString());
-                str.AppendFormat(" lighting_engineer = '{0}',", dr["lighting_engineer"].ToString());
-                str.AppendFormat(" dresser = '{0}',", dr["dresser"].ToString());
-                str.AppendFormat(" mentor_a = '{0}',", dr["mentor_a"].ToString());
+                str.AppendFormat(" photodate = '{0}',", SqlText(dr["photodate"].ToString()));
+                str.AppendFormat(" phototype = '{0}',", SqlText(dr["phototype"].ToString()));
+                str.AppendFormat(" phototime = '{0}',", SqlText(dr["phototime"].ToString()));
+                str.AppendFormat(" photostate = '{0}',", SqlText(dr["photostate"].ToString()));
+                str.AppendFormat(" cameraman = '{0}',", SqlText(dr["cameraman"].ToString()));
+                str.AppendFormat(" lighting_engineer = '{0}',", SqlText(dr["lighting_engineer"].ToString()));
+                str.AppendFormat(" dresser = '{0}',", SqlText(dr["dresser"].ToString()));
+                str.AppendFormat(" mentor_a = '{0}',", SqlText(dr["mentor_a"].ToString()));
 
-                str.AppendFormat(" mentor_b = '{0}',", dr["mentor_b"].ToString());
-                str.AppendFormat(" photoassistant = '{0}',", dr["photoassistant"].ToString());
-                str.AppendFormat(" huazhuangzhuli = '{0}',", dr["huazhuangzhuli"].ToString());
-                str.AppendFormat(" secretaireman = '{0}',", dr["secretaireman"].ToString());
-                str.AppendFormat(" photo_shop_name = '{0}',", dr["shop_name"].ToString());
-                str.AppendFormat(" photo_shop_code = '{0}',", dr["shop_code"].ToString());
-                str.AppendFormat(" communication_date = '{0}',", dr["communication_date"].ToString());
-                str.AppendFormat(" communication_man = '{0}',", dr["communication_man"].ToString());
-                str.AppendFormat(" communication_state = '{0}',", dr["communication_state"].ToString());
+                str.AppendFormat(" mentor_b = '{0}',", SqlText(dr["mentor_b"].ToString()));
+                str.AppendFormat(" photoassistant = '{0}',", SqlText(dr["photoassistant"].ToString()));
+                str.AppendFormat(" huazhuangzhuli = '{0}',", SqlText(dr["huazhuangzhuli"].ToString()));
+                str.AppendFormat(" secretaireman = '{0}',", SqlText(dr["secretaireman"].ToString()));
+                str.AppendFormat(" photo_shop_name = '{0}',", SqlText(dr["shop_name"].ToString()));
+                str.AppendFormat(" photo_shop_code = '{0}',", SqlText(dr["shop_code"].ToString()));
+                str.AppendFormat(" communication_date = '{0}',", SqlText(dr["communication_date"].ToString()));
+                str.AppendFormat(" communication_man = '{0}',", SqlText(dr["communication_man"].ToString()));
+                str.AppendFormat(" communication_state = '{0}',", SqlText(dr["communication_state"].ToString()));
                 str.AppendFormat(" communication_note = ''");
 
 
