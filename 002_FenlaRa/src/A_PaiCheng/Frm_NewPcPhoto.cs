@@ -273,6 +273,11 @@ namespace FenlaRa.A_PaiCheng
                     Client.Instance.AddOpRecord(_op);
                     XtraMessageBox.Show("新增成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 }
+                else
+                {
+                    XtraMessageBox.Show("新增失败！", "系统提示");
+                    return;
+                }
                 
             }
             else
@@ -467,6 +472,7 @@ namespace FenlaRa.A_PaiCheng
                 else
                 {
                     XtraMessageBox.Show("安排失败！", "系统提示");
+                    return;
                 }
                 #endregion
             }
