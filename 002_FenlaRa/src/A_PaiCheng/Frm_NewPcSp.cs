@@ -198,6 +198,7 @@ namespace FenlaRa.A_PaiCheng
                 if (spid.StartsWith("数据"))
                 {
                     XtraMessageBox.Show(spid, "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
                 }
                 else
                 {
@@ -212,6 +213,11 @@ namespace FenlaRa.A_PaiCheng
                     if (Client.Instance.bill(spSql))
                     {
                         XtraMessageBox.Show("新增成功！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
+                    else
+                    {
+                        XtraMessageBox.Show("新增失败！", "系统提示");
+                        return;
                     }
                 }
             }
@@ -369,6 +375,7 @@ namespace FenlaRa.A_PaiCheng
                 else
                 {
                     XtraMessageBox.Show("安排失败！", "系统提示");
+                    return;
                 }
             }
             _dr["shop_name"] = _shop_name;
