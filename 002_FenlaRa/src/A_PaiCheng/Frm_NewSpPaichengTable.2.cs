@@ -214,7 +214,7 @@ namespace FenlaRa.A_PaiCheng
                     newrow["wname"] = dt1.Rows[i]["wname"].ToString();
                     newrow["area"] = dt1.Rows[i]["area"].ToString();
                     newrow["bbname"] = dt1.Rows[i]["bbname"].ToString();
-                    newrow["spid"] = dt1.Rows[i]["spid"].ToString();
+                    newrow["spid"] = dt1.Rows[i]["id"].ToString();
                     newrow["shop_code"] = dt1.Rows[i]["sp_code"].ToString();
                     newrow["currentfc"] = dt1.Rows[i]["currentfc"].ToString();
                     newrow["select_order_name"] = dt1.Rows[i]["select_order_name"].ToString();
