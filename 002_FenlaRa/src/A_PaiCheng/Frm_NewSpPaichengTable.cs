@@ -154,6 +154,7 @@ namespace FenlaRa.A_PaiCheng
         private ControlStyle mycstyle = new ControlStyle();
         String _thisShopCode = "";
         String _thisShopName = "";
+        private int _calendarVersion = 0;
         private System.ComponentModel.IContainer components = null;
         public Frm_NewSpPaichengTable()
         {
@@ -290,6 +291,8 @@ namespace FenlaRa.A_PaiCheng
 
         private void BandPhotoCalendar(String shopid)
         {
+            int version = ++_calendarVersion;
+            if (this.dateEdit1.EditValue == null) return;
             DateTime thisday = Convert.ToDateTime(this.dateEdit1.EditValue);
             // Normalises the selected date to the first of its month. The grid start is worked out
             // from that day.
@@ -377,6 +380,7 @@ namespace FenlaRa.A_PaiCheng
 
                 tempDate = d.ToString("yyyyMMdd");
                 Application.DoEvents();
+                if (version != _calendarVersion) return;
                 int week = (int)d.DayOfWeek;
                 dr1 = cmdphotoset.Select("pcday = '" + tempDate + "'");
                 if (dr1 != null)
