@@ -785,12 +785,12 @@ namespace FenlaRa.A_PersonalWork
         private void gridView1_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
             string orderType = gridView1.GetRowCellDisplayText(e.RowHandle, gridView1.Columns["order_type"]);
-            // decimal.Parse needs nopayment_money to display as a number for every row, because it
-            // is parsed before the column check.
-            decimal nopayment = decimal.Parse(gridView1.GetRowCellDisplayText(e.RowHandle, gridView1.Columns["nopayment_money"]));
             string blankout = gridView1.GetRowCellDisplayText(e.RowHandle, gridView1.Columns["blankoutannal1"]);
             if (e.Column.FieldName == "rownum")
             {
+                // An empty nopayment_money counts as zero, as in the totals.
+                string nopaymentText = gridView1.GetRowCellDisplayText(e.RowHandle, gridView1.Columns["nopayment_money"]);
+                decimal nopayment = nopaymentText == "" ? decimal.Zero : decimal.Parse(nopaymentText);
                 if (nopayment > decimal.Zero)
                 {
                     e.Appearance.BackColor = lab_bsqiankuan.BackColor;
