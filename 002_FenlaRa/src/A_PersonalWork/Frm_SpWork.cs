@@ -131,7 +131,7 @@ c.lighting_engineer,c.mentor_a,c.mentor_b,c.photoassistant,c.huazhuangzhuli,c.se
 c.Interiorcount,c.haijingshu,c.communication_man,c.communication_state 
 from  c_customerinfo a  inner join c_customerorder b on a.customerid = b.customerid 
 left join c_customerorder_servicefc c on   c.orderId=b.orderId  and c.islastfc=1 
-where  (b.shop_code in (" + getshopcode() + ") or c.sp_shop_name='" + EscapeSql(Client.Instance.Operater.Shopcode) + "' ) ");
+where  (b.shop_code in (" + getshopcode() + ") or c.sp_shop_code='" + EscapeSql(Client.Instance.Operater.Shopcode) + "' ) ");
 
             string sqlwhere = "";
             if (condition != "")
@@ -483,6 +483,10 @@ where  (b.shop_code in (" + getshopcode() + ") or c.sp_shop_name='" + EscapeSql(
                         DataRow dr = gridView5.GetFocusedDataRow();
                         if (dr != null)
                         {
+                            if (dr["currentfc"] == DBNull.Value || dr["currentfc"].ToString() == "")
+                            {
+                                return;
+                            }
                             int fc = Convert.ToInt32(dr["currentfc"].ToString());
                             string oid = dr["orderId"].ToString();
                             Frm_OrderFC from = new Frm_OrderFC(oid, fc, dr, 2);
