@@ -606,7 +606,10 @@ select_record, select_recordtime,designerman,americaneditorman,artistman,yhjxman
                                 drsk["Pay" + (i + 1).ToString()] = double.Parse(dt_Pay.Rows[i]["payment_money"].ToString().Trim());
                                 drsk["payee" + (i + 1).ToString()] = dt_Pay.Rows[i]["cashierman"].ToString().Trim();
                                 drsk["paymark" + (i + 1).ToString()] = dt_Pay.Rows[i]["remarks"].ToString().Trim();
-                                // Slot 10 is rewritten on every pass, so after the loop it holds
+                            }
+                            else
+                            {
+                                // Slot 10 is rewritten for each row from index 9 on, so after the loop it holds
                                 // the last payment read from dt_Pay. Slots 1 to 9 hold the first
                                 // nine payments in order. Rows from index 9 on only ever reach
                                 // slot 10.
@@ -726,6 +729,9 @@ select_record, select_recordtime,designerman,americaneditorman,artistman,yhjxman
                             drsk["paymark" + (i + 1).ToString()] = dt_Pay.Rows[i]["remarks"].ToString().Trim();
                             drsk["PayCR" + (i + 1).ToString()] = double.Parse(dt_Pay.Rows[i]["viprechargemoney"].ToString().Trim());
                             
+                        }
+                        else
+                        {
                             // As in the store receipt, slot 10 ends up holding the final dt_Pay
                             // row, here including its recharge amount in PayCR10.
                             drsk["Pay10"] = double.Parse(dt_Pay.Rows[i]["payment_money"].ToString().Trim());
@@ -792,6 +798,9 @@ select_record, select_recordtime,designerman,americaneditorman,artistman,yhjxman
                             drsk["Pay" + (i + 1).ToString()] = double.Parse(dt_Pay.Rows[i]["payment_money"].ToString().Trim());
                             drsk["payee" + (i + 1).ToString()] = dt_Pay.Rows[i]["cashierman"].ToString().Trim();
                             drsk["paymark" + (i + 1).ToString()] = dt_Pay.Rows[i]["remarks"].ToString().Trim();
+                        }
+                        else
+                        {
                             drsk["Pay10"] = double.Parse(dt_Pay.Rows[i]["payment_money"].ToString().Trim());
                             drsk["PayDay10"] = dt_Pay.Rows[i]["paymentdate"].ToString().Trim();
                             drsk["PayName10"] = dt_Pay.Rows[i]["fundname"].ToString().Trim() + "-" + dt_Pay.Rows[i]["paytype"].ToString().Trim();
