@@ -21,6 +21,8 @@ namespace FenlaRa.A_Receivables
        
         string _order_no = "";
 
+        System.Timers.Timer _timer; //轮询定时器
+
         public string pay_order_id = ""; //支付单号
         public string pay_status = ""; //支付状态
         public string pay_fee = ""; //支付金额
@@ -56,16 +58,18 @@ namespace FenlaRa.A_Receivables
 
         private void CheckQrcode()
         {
-            // Polls every 3000 ms until the form goes away; the timer is never stopped here, so
-            // polling continues after a PAYED result or an error message.
+            // Polls every 3000 ms until the form closes or the server reports an error.
             System.Timers.Timer t = new System.Timers.Timer();
+            _timer = t;
             t.Interval = 3000;//3秒检查一次
             t.AutoReset = true;
+            t.SynchronizingObject = this;
 
             t.Enabled = true;
-            // Elapsed is raised on a thread-pool thread, not the UI thread, so the button handler
-            // and QrCode run off the UI thread.
+            // SynchronizingObject makes Elapsed run on the UI thread, so the button handler
+            // and QrCode run on the UI thread.
             t.Elapsed += new System.Timers.ElapsedEventHandler(button1_Click);
+            this.FormClosed += (s, ev) => { t.Stop(); t.Dispose(); };
 
         }
 
@@ -81,8 +85,8 @@ namespace FenlaRa.A_Receivables
                 DataTable table = set.Tables[1]; //出现错误时
                 if (table.Rows.Count > 0)
                 {
-                    // The message box appears again on every poll while the server keeps returning
-                    // the error.
+                    // Polling stops before the message box is shown, so it appears once.
+                    if (_timer != null) _timer.Stop();
                     MessageBox.Show(table.Rows[0][0].ToString());
                    
                 }
