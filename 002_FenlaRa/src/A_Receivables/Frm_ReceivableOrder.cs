@@ -466,7 +466,7 @@ namespace FenlaRa.A_Receivables
                             list1.Add(@"INSERT INTO c_jobscore
     (customerid, orderId, yj_paytype, yj_payclass, yj_paymentdate, yj_money, yj_cashierman, yj_fundname, shop_code, shop_name, setkey, yj_create_time, yj_pyid, staffname, department_name,yj_paymenttime)
 
-    VALUES('" + SqlText(_orderdr["customerid"].ToString()) + "', '" + SqlText(_orderid) + "', '" + Convert.ToInt32(this.cmb_payType.EditValue.ToString()) + "', '" + _payclass + "', '" + Convert.ToDateTime(DateTime.Now).ToString("yyyyMMdd") + "','" + Convert.ToDecimal(YeJi.Rows[i]["qian"].ToString()) + "', '" + SqlText(cmb_shouyin.Text) + "', '" + SqlText(cmb_collectmoney.Text) + "', '" + SqlText(_shopid) + "', '" + SqlText(_shopname) + "', '" + SqlText(_shopid) + "','" + Client.Instance.ServerTime + "','" + id + "', '" + SqlText(YeJi.Rows[i]["yejiren"].ToString()) + "', '" + SqlText(YeJi.Rows[i]["bumen"].ToString()) + "', '" + Client.Instance.ServerTime.ToString("HHmm") + "')");
+    VALUES('" + SqlText(_orderdr["customerid"].ToString()) + "', '" + SqlText(_orderid) + "', '" + Convert.ToInt32(this.cmb_payType.EditValue.ToString()) + "', '" + _payclass + "', '" + model.paymentdate + "','" + Convert.ToDecimal(YeJi.Rows[i]["qian"].ToString()) + "', '" + SqlText(cmb_shouyin.Text) + "', '" + SqlText(cmb_collectmoney.Text) + "', '" + SqlText(_shopid) + "', '" + SqlText(_shopname) + "', '" + SqlText(_shopid) + "','" + Client.Instance.ServerTime + "','" + id + "', '" + SqlText(YeJi.Rows[i]["yejiren"].ToString()) + "', '" + SqlText(YeJi.Rows[i]["bumen"].ToString()) + "', '" + Client.Instance.ServerTime.ToString("HHmm") + "')");
                         }
                     }
                     if (cmb_payType.Text == "VIP卡")
@@ -571,6 +571,7 @@ namespace FenlaRa.A_Receivables
                 else
                 {
                     MessageBox.Show("收款失败");
+                    return;
                 }
             }
             else
@@ -581,12 +582,9 @@ namespace FenlaRa.A_Receivables
                 {
                     //添加业绩划分
                     List<string> list1 = new List<string>();
+                    list1.Add("delete from c_jobscore where yj_pyid='" + model.id + "' and yj_payclass='" + model.payclass + "'");
                     if (YeJi.Rows.Count > 0)
                     {
-                        List<string> list = new List<string>();
-                        list.Add("delete from c_jobscore where yj_pyid='" + model.id + "' and yj_payclass='" + model.payclass + "'");
-
-                        Client.Instance.bill(list);
                         for (int i = 0; i < YeJi.Rows.Count; i++)
                         {
                             list1.Add(@"INSERT INTO c_jobscore
@@ -594,8 +592,8 @@ namespace FenlaRa.A_Receivables
 
     VALUES('" + SqlText(model.customerid) + "', '" + SqlText(model.orderId) + "', '" + model.paytype + "', '" + model.payclass + "', '" + model.paymentdate + "','" + Convert.ToDecimal(YeJi.Rows[i]["qian"].ToString()) + "', '" + SqlText(model.cashierman) + "', '" + SqlText(model.fundname) + "', '" + SqlText(_shopid) + "', '" + SqlText(_shopname) + "', '" + SqlText(_shopid) + "','" + Client.Instance.ServerTime + "','" + model.id + "', '" + SqlText(YeJi.Rows[i]["yejiren"].ToString()) + "', '" + SqlText(YeJi.Rows[i]["bumen"].ToString()) + "', '" + model.paymenttime + "')");
                         }
-                        Client.Instance.bill(list1);
                     }
+                    Client.Instance.bill(list1);
                     string _fcname = "";
                     switch (_payclass.ToString())
                     {
@@ -661,6 +659,7 @@ namespace FenlaRa.A_Receivables
                 else
                 {
                     MessageBox.Show("修改失败");
+                    return;
                 }
             }
             if (Client.Instance.MoneyRest(_orderid))
