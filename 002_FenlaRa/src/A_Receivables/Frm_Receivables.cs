@@ -244,8 +244,13 @@ where  b.shop_code in (" + getshopcode() + @")  ");
                 return;
             }
             DataTable dt = dgvLifuInfo.DataSource as DataTable;
-            DataRow newDr = dt.NewRow();
             DataRow dr1 = gv_order.GetFocusedDataRow();
+            if (dt == null || dr1 == null)
+            {
+                MessageBox.Show("请查询客户订单！");
+                return;
+            }
+            DataRow newDr = dt.NewRow();
             int payclass = this.xtraTabControl1.SelectedTabPageIndex;
             Frm_ReceivableOrder frm = new Frm_ReceivableOrder(true, dr1, newDr, payclass, _shopid);
             if (frm.ShowDialog() == DialogResult.OK)
@@ -264,8 +269,13 @@ where  b.shop_code in (" + getshopcode() + @")  ");
                 return;
             }
             DataTable dt = dgvMakeupInfo.DataSource as DataTable;
-            DataRow newDr = dt.NewRow();
             DataRow dr1 = gv_order.GetFocusedDataRow();
+            if (dt == null || dr1 == null)
+            {
+                MessageBox.Show("请查询客户订单！");
+                return;
+            }
+            DataRow newDr = dt.NewRow();
             int payclass = this.xtraTabControl1.SelectedTabPageIndex;
             Frm_ReceivableOrder frm = new Frm_ReceivableOrder(true, dr1, newDr, payclass, _shopid);
             if (frm.ShowDialog() == DialogResult.OK)
