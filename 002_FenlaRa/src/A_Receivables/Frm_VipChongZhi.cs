@@ -209,6 +209,11 @@ namespace FenlaRa.A_Receivables
                 XtraMessageBox.Show("请填写收款金额！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
+            if (string.IsNullOrEmpty(txt_chongru.Text))
+            {
+                XtraMessageBox.Show("请填写充值金额！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                return;
+            }
             if (string.IsNullOrEmpty(cmb_shouyin.Text))
             {
                 XtraMessageBox.Show("请选择收银人员！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -290,6 +295,7 @@ namespace FenlaRa.A_Receivables
 
             #region 组装业绩表数据
 
+            YeJi.Rows.Clear();
             for (int i = 0; i < panel3.Controls.Count; i++)
             {
                 Frm_BDControlYJ brick = (Frm_BDControlYJ)panel3.Controls[i];
@@ -326,7 +332,7 @@ namespace FenlaRa.A_Receivables
                         {
                             sb.Add(@"INSERT INTO c_jobscore
     (customerid, orderId, yj_paytype, yj_payclass, yj_paymentdate, yj_money, yj_cashierman, yj_fundname, shop_code, shop_name, setkey, yj_create_time, yj_pyid, staffname, department_name,yj_paymenttime)
-    VALUES('" + EscapeSql(_orderdr["customerid"].ToString()) + "', '" + EscapeSql(_orderid) + "', '" + System.Convert.ToInt32((cmb_payType.EditValue).ToString()) + "', '" + _payclass + "', '" + Convert.ToDateTime(DateTime.Now).ToString("yyyyMMdd") + "','" + System.Convert.ToDecimal(YeJi.Rows[i]["qian"].ToString()) + "', '"
+    VALUES('" + EscapeSql(_orderdr["customerid"].ToString()) + "', '" + EscapeSql(_orderid) + "', '" + System.Convert.ToInt32((cmb_payType.EditValue).ToString()) + "', '" + _payclass + "', '" + dateEdit1.DateTime.ToString("yyyyMMdd") + "','" + System.Convert.ToDecimal(YeJi.Rows[i]["qian"].ToString()) + "', '"
                        + EscapeSql(cmb_shouyin.Text) + "', '" + EscapeSql(cmb_collectmoney.Text) + "', '" + EscapeSql(_shopid) + "', '" + EscapeSql(_shopname) + "', '" + EscapeSql(_shopid) + "','" + ContractClient.Client.Instance.ServerTime + "','" + paymentid + "', '" + EscapeSql(YeJi.Rows[i]["yejiren"].ToString()) + "', '" + EscapeSql(YeJi.Rows[i]["bumen"].ToString()) + "', '" + ContractClient.Client.Instance.ServerTime.ToString("HHmm") + "')");
                         }
                     }
