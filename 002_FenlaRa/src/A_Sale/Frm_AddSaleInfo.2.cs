@@ -361,7 +361,7 @@ namespace FenlaRa.A_Sale
                     synParams.Add("wwechat", txt_maweixin.Text);
                     synParams.Add("mname", txt_faname.Text.Trim());
                     synParams.Add("mphone", txt_fatel.Text);
-                    synParams.Add("mwechat", txt_maweixin.Text);
+                    synParams.Add("mwechat", txt_faweixin.Text);
                     DataSet d=Client.Instance.addCrm(BaseCrmAddress.AddCrmCustomerInfo, synParams);
                     if (d!=null)
                     {
