@@ -32,6 +32,9 @@ namespace FenlaRa.A_Sale {
         private void Cm_shop_EditValueChanged1(object sender, EventArgs e) {
             if (this.cm_shop.EditValue != null) {
                 DataRowView row = (DataRowView)cm_shop.Properties.GetDataSourceRowByKeyValue(this.cm_shop.EditValue);
+                if (row == null) {
+                    return;
+                }
                 this._thisShopCode = row.Row["shop_code"].ToString(); //门店编码
                 this._thisShopName = row.Row["shop_name"].ToString(); //门店名称
                 this._thisSn = row.Row["sn"].ToString(); //门店SN号
