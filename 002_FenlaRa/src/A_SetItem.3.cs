@@ -81,6 +81,10 @@ namespace FenlaRa
                 {
                     txt_lvpai.Text = "0";
                 }
+                if (txt_per.Text == "")
+                {
+                    txt_per.Text = "0";
+                }
                 dicCondition = new Dictionary<string, object>();//查询条件
                 dicCondition.Add("package_name", textEdit20.Text.Trim());  //套系名称
                 dicCondition.Add("shop_code", _thisShopCode);  //分店编码
@@ -155,6 +159,10 @@ namespace FenlaRa
                     MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1) == DialogResult.OK)
                 {
 
+                    if (txt_per.Text == "")
+                    {
+                        txt_per.Text = "0";
+                    }
                     string strSql = "UPDATE s_packageset SET package_price=" + decimal.Parse(textEdit21.Text) + ",pack_remark='" + EscapeSqlText(memoEdit1.Text)
                                      + "',iscanuse=" + (checkBox3.Checked ? 0 : 1) + ",package_count=" + int.Parse(textEdit22.Text)
                                     + ",package_per=" + decimal.Parse(txt_per.Text) + ",paizhaoshu = " + int.Parse(txt_paizhao.Text) + ",jingxiushu = " + int.Parse(txt_jingxiu.Text)
@@ -278,7 +286,7 @@ namespace FenlaRa
             {
                 string sno = "";
                 sno = dt.Rows[i]["servicenumber"].ToString() == "" ? "1" : dt.Rows[i]["servicenumber"].ToString();
-                package_cost += int.Parse(dt.Rows[i]["amount"].ToString()) * decimal.Parse(dt.Rows[i]["item_costs"].ToString());
+                package_cost += int.Parse(dt.Rows[i]["amount"].ToString()) * (dt.Rows[i]["item_costs"].ToString().Trim() == "" ? 0 : decimal.Parse(dt.Rows[i]["item_costs"].ToString()));
                 Print.Add("INSERT INTO s_package_portfolio " +
                      "(package_name, sequence, category, ckssubtype, Item_name, item_price, amount, item_pagecount, item_sheetscount, isconversion, item_costs, outprice, outmeasure, shop_code, setkey,remarks,lockd,servicenumber) " +
                      "VALUES ('" + EscapeSqlText(Convert.ToString(dt.Rows[i]["package_name"])) + "', " + (i + 1) + ", '" + EscapeSqlText(Convert.ToString(dt.Rows[i]["category"])) + "', '" + EscapeSqlText(Convert.ToString(dt.Rows[i]["ckssubtype"])) + "', '" + EscapeSqlText(Convert.ToString(dt.Rows[i]["Item_name"])) + "', " + SqlNumber(dt.Rows[i]["item_price"]) + "," + SqlNumber(dt.Rows[i]["amount"]) + ", " + SqlNumber(dt.Rows[i]["item_pagecount"]) + ", " + SqlNumber(dt.Rows[i]["item_sheetscount"]) + ", " + SqlNumber(dt.Rows[i]["isconversion"]) + ", " + SqlNumber(dt.Rows[i]["item_costs"]) + ", " + SqlNumber(dt.Rows[i]["outprice"]) + ", '" + EscapeSqlText(Convert.ToString(dt.Rows[i]["outmeasure"])) + "', '" + EscapeSqlText(_thisShopCode) + "', '" + EscapeSqlText(_thisShopCode) + "','" + EscapeSqlText(dt.Rows[i]["remarks"].ToString()) + "'," + SqlNumber(dt.Rows[i]["lockd"]) + "," + SqlNumber(sno) + ")");
