@@ -107,7 +107,7 @@ namespace FenlaRa.A_SetSystem
 					{
 						// The focused row is skipped, so saving a row under its current name
 						// passes this check. Any other row with the new name blocks the rename.
-						if (dataTable.Rows[i] != focusedDataRow && dataTable.Rows[i]["style_name"].ToString() == this.textEdit3.Text.Trim())
+						if (this.gridView3.GetDataRow(i) != focusedDataRow && this.gridView3.GetDataRow(i)["style_name"].ToString() == this.textEdit3.Text.Trim())
 						{
 							DevExpress.XtraEditors.XtraMessageBox.Show("修改后的礼服样式已存在！修改失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 							return;
@@ -211,7 +211,7 @@ namespace FenlaRa.A_SetSystem
 					DataTable dataTable = this.gridControl4.DataSource as DataTable;
 					for (int i = 0; i < this.gridView4.DataRowCount; i++)
 					{
-						if (dataTable.Rows[i] != focusedDataRow && dataTable.Rows[i]["fgname"].ToString() == this.textEdit4.Text.Trim())
+						if (this.gridView4.GetDataRow(i) != focusedDataRow && this.gridView4.GetDataRow(i)["fgname"].ToString() == this.textEdit4.Text.Trim())
 						{
 							DevExpress.XtraEditors.XtraMessageBox.Show("修改后的礼服风格已存在！修改失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 							return;
@@ -310,7 +310,7 @@ namespace FenlaRa.A_SetSystem
 					DataTable dataTable = this.gridControl7.DataSource as DataTable;
 					for (int i = 0; i < this.gridView7.DataRowCount; i++)
 					{
-						if (dataTable.Rows[i] != focusedDataRow && dataTable.Rows[i]["danju_name"].ToString() == this.textEdit5.Text.Trim())
+						if (this.gridView7.GetDataRow(i) != focusedDataRow && this.gridView7.GetDataRow(i)["danju_name"].ToString() == this.textEdit5.Text.Trim())
 						{
 							DevExpress.XtraEditors.XtraMessageBox.Show("修改后的单据类型已存在！修改失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 							return;
