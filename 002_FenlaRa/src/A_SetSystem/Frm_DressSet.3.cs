@@ -136,8 +136,8 @@ namespace FenlaRa.A_SetSystem
                 }
                 dicValue.Add("tuijianstaff", DorvaTixCommon.Util.validateClass.getnulltext(this.cm_tuijian));
 
-                dicValue.Add("sale_price", decimal.Parse(this.txt_shoujia.Text));//售价
-                dicValue.Add("jinhuo_price", decimal.Parse(this.txt_jinhuo.Text));//进货价
+                dicValue.Add("sale_price", this.txt_shoujia.Text.Trim() == "" ? 0m : decimal.Parse(this.txt_shoujia.Text));//售价
+                dicValue.Add("jinhuo_price", this.txt_jinhuo.Text.Trim() == "" ? 0m : decimal.Parse(this.txt_jinhuo.Text));//进货价
                 dicValue.Add("category_name", DorvaTixCommon.Util.validateClass.getnulltext(this.cm_zhonglei));//种类
                 dicValue.Add("style_name", DorvaTixCommon.Util.validateClass.getnulltext(this.cm_yangshi));//样式
                 dicValue.Add("subarean_ame", DorvaTixCommon.Util.validateClass.getnulltext(this.cm_fenqu));//分区
@@ -194,8 +194,8 @@ namespace FenlaRa.A_SetSystem
                 }
                 nr["tuijianstaff"] = DorvaTixCommon.Util.validateClass.getnulltext(this.cm_tuijian);
 
-                nr["sale_price"] = decimal.Parse(this.txt_shoujia.Text);//售价
-                nr["jinhuo_price"] = decimal.Parse(this.txt_jinhuo.Text);//进货价
+                nr["sale_price"] = this.txt_shoujia.Text.Trim() == "" ? 0m : decimal.Parse(this.txt_shoujia.Text);//售价
+                nr["jinhuo_price"] = this.txt_jinhuo.Text.Trim() == "" ? 0m : decimal.Parse(this.txt_jinhuo.Text);//进货价
                 nr["category_name"] = DorvaTixCommon.Util.validateClass.getnulltext(this.cm_zhonglei);//种类
                 nr["style_name"] = DorvaTixCommon.Util.validateClass.getnulltext(this.cm_yangshi);//样式
                 nr["subarean_ame"] = DorvaTixCommon.Util.validateClass.getnulltext(this.cm_fenqu);//分区
