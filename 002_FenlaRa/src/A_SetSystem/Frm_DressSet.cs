@@ -345,7 +345,7 @@ namespace FenlaRa.A_SetSystem
                 // clash. Any other row whose name equals the trimmed text blocks the rename. The
                 // match is exact and case-sensitive, and the server is called only when no clash
                 // is found.
-                if (tb.Rows[i] != row && tb.Rows[i]["category_name"].ToString() == textEdit13.Text.Trim())
+                if (gridView5.GetDataRow(i) != row && gridView5.GetDataRow(i)["category_name"].ToString() == textEdit13.Text.Trim())
                 {
                     XtraMessageBox.Show("修改后的礼服种类已存在！修改失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
@@ -468,7 +468,7 @@ namespace FenlaRa.A_SetSystem
             {
                 // Excludes the focused row. Any other zone with the same trimmed name stops the
                 // rename before the server is called.
-                if (tb.Rows[i] != row && tb.Rows[i]["subarea_name"].ToString() == textEdit1.Text.Trim())
+                if (gridView1.GetDataRow(i) != row && gridView1.GetDataRow(i)["subarea_name"].ToString() == textEdit1.Text.Trim())
                 {
                     XtraMessageBox.Show("修改后的礼服分区已存在！修改失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
@@ -583,7 +583,7 @@ namespace FenlaRa.A_SetSystem
             {
                 // Excludes the focused row. Any other colour with the same trimmed name stops the
                 // rename before the server is called.
-                if (tb.Rows[i] != row && tb.Rows[i]["color_name"].ToString() == textEdit2.Text.Trim())
+                if (gridView2.GetDataRow(i) != row && gridView2.GetDataRow(i)["color_name"].ToString() == textEdit2.Text.Trim())
                 {
                     XtraMessageBox.Show("修改后的礼服颜色已存在！修改失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
