@@ -450,7 +450,7 @@ namespace FenlaRa.A_SetSystem
             // add or update.
             staffunmodel.gangwei_code = this.cm_gangwei.EditValue.ToString();
             staffunmodel.Gangwei_name = this.cm_gangwei.Text;
-            staffunmodel.Shop_code = this.cm_shopset.EditValue.ToString();
+            staffunmodel.Shop_code = Convert.ToString(this.cm_shopset.EditValue);
             // Tree NN goes into popedomNN. Loading relies on the same numbering, so the pairs must
             // stay aligned.
             staffunmodel.popedom1 = getAudit(this.trelist_01);
