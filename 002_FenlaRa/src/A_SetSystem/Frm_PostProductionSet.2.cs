@@ -345,7 +345,7 @@ namespace FenlaRa.A_SetSystem
         {
             // The product lookup is reloaded for the chosen vendor, with id as its value and
             // project_name as the displayed text.
-            if (!string.IsNullOrEmpty(lookUpEdit2.EditValue.ToString()))
+            if (lookUpEdit2.EditValue != null && !string.IsNullOrEmpty(lookUpEdit2.EditValue.ToString()))
             {
                 DataTable dt = Client.Instance.getDateSetting("s_foundry_projectset", null, " foundry_firmId='" + SqlText(lookUpEdit2.EditValue.ToString()) + "' ").Tables[0];
                 lookUpEdit3.Properties.DataSource = dt;
