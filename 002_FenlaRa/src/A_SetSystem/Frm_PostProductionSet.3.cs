@@ -63,9 +63,10 @@ namespace FenlaRa.A_SetSystem
                 {
                     // The server delete matched by type name, so every grid row with that name is
                     // removed, not only the focused one.
+                    string delSendType = this.txt_sendtype.Text.Trim();
                     for (int i = 0; i < gv_sendtype.DataRowCount; i++)
                     {
-                        if (gv_sendtype.GetDataRow(i)["sendtype"].ToString() == this.txt_sendtype.Text.Trim())
+                        if (gv_sendtype.GetDataRow(i)["sendtype"].ToString() == delSendType)
                         {
                             gv_sendtype.DeleteRow(i);
                             // DeleteRow shifts the later rows down by one, so the index is stepped
