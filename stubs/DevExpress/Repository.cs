@@ -182,6 +182,9 @@ namespace DevExpress.XtraEditors.Repository
             return null;
         }
 
+        /// <summary>显示文本等于 displayText 的行的值列，没有则 null。</summary>
+        public object GetKeyValueByDisplayText(string displayText) { return GetKeyValue(GetDataSourceRowByDisplayValue(displayText)); }
+
         internal override string GetDisplayText(object editValue)
         {
             object row = GetDataSourceRowByKeyValue(editValue);

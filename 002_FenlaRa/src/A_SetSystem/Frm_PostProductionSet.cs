@@ -377,9 +377,8 @@ namespace FenlaRa.A_SetSystem
             for (int i = 0; i < gridView5.DataRowCount; i++)
             {
                 // Skips the row being edited so that saving the same name again is allowed. It
-                // indexes the table rows by the grid's row count, which matches grid order only
-                // when the view is unsorted and unfiltered.
-                if (dtble.Rows[i] != rowtemp && dtble.Rows[i]["category_name"].ToString() == this.txt_mfcclass.Text.Trim())
+                // reads the rows the grid shows, by the grid's row count.
+                if (gridView5.GetDataRow(i) != rowtemp && gridView5.GetDataRow(i)["category_name"].ToString() == this.txt_mfcclass.Text.Trim())
                 {
                     XtraMessageBox.Show("修改后的厂商类别已存在！修改失败！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     return;
@@ -483,9 +482,9 @@ namespace FenlaRa.A_SetSystem
                 this.txt_name.Text = rowtemp["manufacturers_name"].ToString();
                 String t = rowtemp["category_name"].ToString();
                 this.look_categoryII.Text = rowtemp["category_name"].ToString();
-                // EditValue is set to the category name, while look_categoryII's value member is
-                // id, so a match depends on how the lookup resolves this value.
-                this.look_categoryII.EditValue = rowtemp["category_name"].ToString();
+                // EditValue is set to the id that look_categoryII finds for the category name,
+                // since its value member is id.
+                this.look_categoryII.EditValue = this.look_categoryII.Properties.GetKeyValueByDisplayText(rowtemp["category_name"].ToString());
                 this.txt_lianxiren.Text = rowtemp["principal"].ToString();
                 this.txt_tel1.Text = rowtemp["mobile"].ToString();
                 this.txt_tel2.Text = rowtemp["telephone"].ToString();
