@@ -153,6 +153,11 @@ namespace FenlaRa.A_SetSystem
                     // Stores the id returned by the add call, but only when it is positive.
                     lab_id.Text = r.ToString();
                 }
+                else
+                {
+                    MessageBox.Show("添加失败！");
+                    return;
+                }
             }
             else
             {
@@ -181,8 +186,7 @@ namespace FenlaRa.A_SetSystem
                     return;
                 }
             }
-            // Reached only after a successful add or update, or after an add call whose result was
-            // not positive.
+            // Reached only after a successful add or update.
             this.DialogResult = System.Windows.Forms.DialogResult.OK;
         }
 
