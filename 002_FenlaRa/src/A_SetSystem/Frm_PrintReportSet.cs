@@ -110,13 +110,12 @@ namespace FenlaRa.A_SetSystem
             // table is empty, so the designer shows field names but no sample data.
             GalleLioReport.ErpReport.RptSpecial.Rpt_ERPReservationSY rpt = new GalleLioReport.ErpReport.RptSpecial.Rpt_ERPReservationSY(resultSet);
 
-            // This path has no backslash before the file name, unlike the other handlers, so the
-            // configured ReportPath must end with a separator for this lookup to match.
-            if (System.IO.File.Exists(ContractClient.Client.Instance.Config.ReportPath + "预约单.repx"))
+            // The path adds a backslash before the file name, as the other handlers do.
+            if (System.IO.File.Exists(ContractClient.Client.Instance.Config.ReportPath + "\\预约单.repx"))
             {
                 // LoadLayout replaces the built-in layout with the saved one. The DataSet passed
                 // to the constructor still supplies the field list.
-                rpt.LoadLayout(ContractClient.Client.Instance.Config.ReportPath + "预约单.repx");
+                rpt.LoadLayout(ContractClient.Client.Instance.Config.ReportPath + "\\预约单.repx");
                 rpt.ShowRibbonDesignerDialog();
             }
             else
