@@ -43,13 +43,21 @@ namespace FenlaRa.A_ShuMa
 
             if (!string.IsNullOrEmpty(txt_drssscount.Text))
             {
-                // A blank box counts as 0, but any text that is not a whole number makes
-                // Convert.ToInt32 throw before anything is saved.
-                packagecount = Convert.ToInt32(txt_drssscount.Text);
+                // A blank box counts as 0, but any text that is not a whole number stops the
+                // save with a message before anything is saved.
+                if (!int.TryParse(txt_drssscount.Text, out packagecount))
+                {
+                    XtraMessageBox.Show("请输入整数", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
             }
             if (!string.IsNullOrEmpty(txt_photocount.Text))
             {
-                sleevecount = Convert.ToInt32(txt_photocount.Text);
+                if (!int.TryParse(txt_photocount.Text, out sleevecount))
+                {
+                    XtraMessageBox.Show("请输入整数", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    return;
+                }
             }
             int num = 1;
             if (_isadd)
