@@ -35,7 +35,10 @@ namespace FenlaRa.A_ShuMa
 
         private void Frm_AddVdianying_Load(object sender, EventArgs e)
         {
-            txt_order.Text = _dr["orderId"].ToString();
+            if (_dr != null)
+            {
+                txt_order.Text = _dr["orderId"].ToString();
+            }
             _shopcode = FenlaRa.ContractClient.Client.Instance.Operater.Shopcode;
             _shopname = FenlaRa.ContractClient.Client.Instance.Operater.Shopname;
           
@@ -64,8 +67,7 @@ namespace FenlaRa.A_ShuMa
             // Text further down.
             cm_jianjishi.EditValue = FenlaRa.ContractClient.Client.Instance.Operater.Staffid;
 
-            // A null row has already thrown at the orderId read above, so this check never
-            // protects that read.
+            // A null row skips the orderId read above as well, so the fields keep their defaults.
             if (_dr == null)
             {
             }
