@@ -615,7 +615,7 @@ namespace FenlaRa.A_ShuMa
 		{
 			_shopcode = Client.Instance.Operater.Shopcode;
 			_shopname = Client.Instance.Operater.Shopname;
-			if (!HaveOpened(frmDK))
+			if (Client.Instance.Operater.Function.Q2 && !HaveOpened(frmDK))
 			{
 				frmDK = new Frm_SmDKinfo(this);
 				frmDK.Dock = DockStyle.Fill;
