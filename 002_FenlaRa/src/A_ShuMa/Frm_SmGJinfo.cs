@@ -162,7 +162,7 @@ namespace FenlaRa.A_ShuMa
             // from one shop to every shop in the selected division, matched on a.brandid.
             if (this.cm_shop.Text != "全部")
             {
-                text = text + " and b.shop_code='" + SqlLiteral(this.cm_shop.EditValue.ToString()) + "'";
+                text = text + " and b.shop_code='" + SqlLiteral(Convert.ToString(this.cm_shop.EditValue)) + "'";
             }
             else
             {
