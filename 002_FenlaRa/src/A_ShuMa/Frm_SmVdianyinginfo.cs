@@ -182,7 +182,7 @@ namespace FenlaRa.A_ShuMa
                 switch (this.date_type.Text)
                 {
                     case "选片日期":
-                        where = where + " and  c.selectday between '" + Convert.ToDateTime(this.superTimeDay1.Text).ToString("yyyyMMdd") + "' and '" + Convert.ToDateTime(this.superTimeDay2.Text).ToString("yyyyMMdd") + "'  ";
+                        where = where + " and  c.selectday between '" + this.superTimeDay1.DateTime.ToString("yyyyMMdd") + "' and '" + this.superTimeDay2.DateTime.ToString("yyyyMMdd") + "'  ";
                         break;
                     case "登记日期":
                         where = where + " and  d.createtime between '" + this.superTimeDay1.DateTime.ToString("yyyy-MM-dd 00:00:00") + "' and '" + this.superTimeDay2.DateTime.ToString("yyyy-MM-dd 23:59:59") + "'  ";
