@@ -348,8 +348,7 @@ namespace FenlaRa.A_Statistics
         /// </summary>
         private void SumMoneys()
         {
-            // With no rows the summary labels are left unchanged and keep the previous query's
-            // values.
+            // With no rows the summary labels are reset to zero.
             if (gridView1.DataRowCount > 0)
             {
                 decimal bargain_money = 0;//一销总额
@@ -432,6 +431,18 @@ namespace FenlaRa.A_Statistics
                 // lab_all counts every grid row, duplicates included, while lb_all counts distinct
                 // orderIds. With 5 rows over 4 orders it shows 5笔 against 4笔.
                 lab_all.Text = gridView1.DataRowCount.ToString() + "笔";
+            }
+            else
+            {
+                lb_all.Text = "0笔";
+                lb_AM1.Text = "0";
+                lb_AM2.Text = "0";
+                lb_AM3.Text = "0";
+                lb_AM4.Text = "0";
+                lb_AM5.Text = "0";
+                lab_yixiaojunzhi.Text = "0";
+                lab_erxiaojunzhi.Text = "0";
+                lab_all.Text = "0笔";
             }
         }
 
