@@ -391,7 +391,7 @@ namespace FenlaRa.A_Statistics
 					}
 				}
 			}
-			if (this.cmb_ManuName.EditValue!=null && text.Length>0)
+			if (this.cmb_ManuName.EditValue!=null)
 			{
 				text=text+"  and manufacturersname='"+EscapeSql(this.cmb_ManuName.Text.Trim())+"' ";
 			}
@@ -399,11 +399,11 @@ namespace FenlaRa.A_Statistics
 			{
 				text=text+"  and projectsname='"+EscapeSql(this.cmb_goodsName.Text.Trim())+"' ";
 			}
-			if (this.cm_taktable.EditValue!=null && text.Length>0)
+			if (this.cm_taktable.EditValue!=null)
 			{
 				text=text+"  and b.take_takaddress='"+EscapeSql(this.cm_taktable.Text.Trim())+"' ";
 			}
-			if (this.txt_Search.EditValue!=null && this.txt_Search.Text.Trim().Length>0 && text.Length>0)
+			if (this.txt_Search.EditValue!=null && this.txt_Search.Text.Trim().Length>0)
 			{
 				text=text+" and (b.orderId like '%"+EscapeSql(this.txt_Search.Text.Trim())+"%' or a.mname like '%"+EscapeSql(this.txt_Search.Text.Trim())+"%' or a.mphone like '%"+EscapeSql(this.txt_Search.Text.Trim())+"%' or a.wname like '%"+EscapeSql(this.txt_Search.Text.Trim())+"%' or a.wphone like '%"+EscapeSql(this.txt_Search.Text.Trim())+"%')";
 			}
@@ -602,7 +602,13 @@ namespace FenlaRa.A_Statistics
 				catch
 				{
 				}
-				num4+=System.Convert.ToSingle(this.gridView3.GetDataRow(i)["Subtotal"].ToString());
+				try
+				{
+					num4+=System.Convert.ToSingle(this.gridView3.GetDataRow(i)["Subtotal"].ToString());
+				}
+				catch
+				{
+				}
 			}
 			this.txt_SumProSize.Text="总输出面积： "+num2.ToString();
 			this.txt_SumProPrice.Text="总输出价格： "+num3.ToString();
