@@ -83,9 +83,9 @@ namespace FenlaRa.A_Statistics
         {
 
             {
-                if (look_ShopName.EditValue.ToString() != "0000")
+                if (Convert.ToString(look_ShopName.EditValue) != "0000")
                 {
-                    BindingControls(look_ShopName.EditValue.ToString());
+                    BindingControls(Convert.ToString(look_ShopName.EditValue));
                 }
             };
         }
