@@ -14,6 +14,7 @@ namespace FenlaRa.A_TakePickup
     {
         string _thisShopCode;
         DataRow _dr;
+        DataRow _fcRow;
         public DataRow Dr
         {
             get { return _dr; }
@@ -137,10 +138,11 @@ namespace FenlaRa.A_TakePickup
             }
             DataTable dt = Client.Instance.exeSql("select take_takaddress,qj_getDate,qj_sjgetDate,qj_bzname,qj_renname,islastfc  from c_customerorder_servicefc where orderId='" + SqlText(_dr["orderId"].ToString()) + "' " + tjsql + "").Tables[0];
 
+            _fcRow = dt.Rows.Count > 0 ? dt.Rows[0] : null;
             if (dt.Rows.Count > 0)
             {
                 // The caller's row is only synced from the database for the latest round. The save
-                // handler compares the editors against these row values, so the row keeps
+                // handler compares the editors against the selected round's values, so the row keeps
                 // describing the latest round even while another round is selected.
                 if (dt.Rows[0]["islastfc"].ToString() == "1"&&_dr!=null)
                 {
@@ -205,18 +207,18 @@ namespace FenlaRa.A_TakePickup
             _op.Operater = Client.Instance.Operater;
             _op.Customer_id = _dr["orderId"].ToString();
             List<string> olist = new List<string>();
+            DataRow fcRow = _fcRow ?? _dr;
 
             string up = "";
             // Both date branches below may assign this statement, and the actual-date block runs
             // second. When both dates change, the order's photo items get the actual pickup date
             // as take_away_date, not the planned one.
             string sqlstr_bjcontent="";//修改之后确保取件点取件日跟预约取件信息相同
-            if (this._dr["qj_getDate"].ToString() != "")
+            if (fcRow["qj_getDate"].ToString() != "")
             {
-                // This compares the editor's display text with the stored date formatted as
-                // yyyyMMdd. Whether an unchanged date counts as equal depends on the editor
-                // showing that same format.
-                if (this.super_taktableDate.Text != Convert.ToDateTime(this._dr["qj_getDate"].ToString()).ToString("yyyyMMdd"))
+                // This compares the editor's date with the stored date, both formatted as
+                // yyyyMMdd. A cleared editor always counts as a change.
+                if (this.super_taktableDate.Text == "" || this.super_taktableDate.DateTime.ToString("yyyyMMdd") != Convert.ToDateTime(fcRow["qj_getDate"].ToString()).ToString("yyyyMMdd"))
                 {
                     if (this.super_taktableDate.Text == "")
                     {
@@ -226,13 +228,13 @@ namespace FenlaRa.A_TakePickup
                         // picked up. Items already taken keep their take_away_date.
                         sqlstr_bjcontent = "update c_consumptioncontent set take_away_date=null where orderId ='" + SqlText(this._dr["orderId"].ToString()) + "' and transfer_certificate = 1 and categories='摄影' and sorting<>0 and whether_already_take<>1 and servicenumber='" + SqlText(this.cmb_FC.Text.Trim()) + "' ";
                         // An empty value after 现为 marks a date that was cleared.
-                        olist.Add("[修改预约取件信息预约取件日原为：" + Convert.ToDateTime(this._dr["qj_getDate"].ToString()).ToString("yyyyMMdd") + "；现为：。]");
+                        olist.Add("[修改预约取件信息预约取件日原为：" + Convert.ToDateTime(fcRow["qj_getDate"].ToString()).ToString("yyyyMMdd") + "；现为：。]");
                     }
                     else
                     {
                         up += ",qj_getDate='" + this.super_taktableDate.DateTime.ToString("yyyyMMdd") + "'";
                         sqlstr_bjcontent = "update c_consumptioncontent set take_away_date='" + this.super_taktableDate.DateTime.ToString("yyyyMMdd") + "' where orderId ='" + SqlText(this._dr["orderId"].ToString()) + "' and transfer_certificate = 1 and categories='摄影' and sorting<>0 and whether_already_take<>1  and servicenumber='" + SqlText(this.cmb_FC.Text.Trim()) + "' ";
-                        olist.Add("[修改预约取件信息预约取件日原为：" + Convert.ToDateTime(this._dr["qj_getDate"].ToString()).ToString("yyyyMMdd") + "；现为：" + this.super_taktableDate.DateTime.ToString("yyyyMMdd") + "]");
+                        olist.Add("[修改预约取件信息预约取件日原为：" + Convert.ToDateTime(fcRow["qj_getDate"].ToString()).ToString("yyyyMMdd") + "；现为：" + this.super_taktableDate.DateTime.ToString("yyyyMMdd") + "]");
                     }
                 }
             }
@@ -253,33 +255,33 @@ namespace FenlaRa.A_TakePickup
             }
             // A changed pickup point is only logged here. The value itself is written by the
             // unconditional take_takaddress assignment in the round update.
-            if (this.cm_taktable.Text != this._dr["take_takaddress"].ToString())
+            if (this.cm_taktable.Text != fcRow["take_takaddress"].ToString())
             {
-                olist.Add("[修改预约取件信息取件点原为：" + this._dr["take_takaddress"].ToString() + "；现为：" + this.cm_taktable.Text + "。]");
+                olist.Add("[修改预约取件信息取件点原为：" + fcRow["take_takaddress"].ToString() + "；现为：" + this.cm_taktable.Text + "。]");
             }
-            if (this.cmb_qjrenname.Text != this._dr["qj_renname"].ToString())
+            if (this.cmb_qjrenname.Text != fcRow["qj_renname"].ToString())
             {
                 up += ",qj_renname='" + SqlText(this.cmb_qjrenname.Text) + "' ";
-                olist.Add("[修改预约取件信息取件人原为：" + this._dr["qj_renname"].ToString() + "；现为：" + this.cmb_qjrenname.Text + "。]");
+                olist.Add("[修改预约取件信息取件人原为：" + fcRow["qj_renname"].ToString() + "；现为：" + this.cmb_qjrenname.Text + "。]");
             }
-            if (this._dr["qj_sjgetDate"].ToString() != "")
+            if (fcRow["qj_sjgetDate"].ToString() != "")
             {
-                // Unlike the planned date, this compares formatted DateTime values. A cleared
+                // Like the planned date, this compares formatted DateTime values. A cleared
                 // editor's DateTime still formats to some date, so clearing shows as a change
                 // whenever that date differs from the stored one.
-                if (this.super_qj_sjgetDate.DateTime.ToString("yyyyMMdd") != Convert.ToDateTime(this._dr["qj_sjgetDate"].ToString()).ToString("yyyyMMdd"))
+                if (this.super_qj_sjgetDate.DateTime.ToString("yyyyMMdd") != Convert.ToDateTime(fcRow["qj_sjgetDate"].ToString()).ToString("yyyyMMdd"))
                 {
                     if (this.super_qj_sjgetDate.Text == "")
                     {
                         up += ",qj_sjgetDate=null ";
                         sqlstr_bjcontent = "update c_consumptioncontent set take_away_date=null where orderId ='" + SqlText(this._dr["orderId"].ToString()) + "' and transfer_certificate = 1 and categories='摄影' and sorting<>0 and whether_already_take<>1  and servicenumber='" + SqlText(this.cmb_FC.Text.Trim()) + "' ";
-                        olist.Add("[修改预约取件信息实际取件日原为：" + Convert.ToDateTime(this._dr["qj_sjgetDate"].ToString()).ToString("yyyyMMdd") + "；现为：。]");
+                        olist.Add("[修改预约取件信息实际取件日原为：" + Convert.ToDateTime(fcRow["qj_sjgetDate"].ToString()).ToString("yyyyMMdd") + "；现为：。]");
                     }
                     else
                     {
                         up += ",qj_sjgetDate='" + this.super_qj_sjgetDate.DateTime.ToString("yyyyMMdd") + "'";
                         sqlstr_bjcontent = "update c_consumptioncontent set take_away_date='" + this.super_qj_sjgetDate.DateTime.ToString("yyyyMMdd") + "' where orderId ='" + SqlText(this._dr["orderId"].ToString()) + "' and transfer_certificate = 1 and categories='摄影' and sorting<>0 and whether_already_take<>1  and servicenumber='" + SqlText(this.cmb_FC.Text.Trim()) + "'  ";
-                        olist.Add("[修改预约取件信息实际取件日原为：" + Convert.ToDateTime(this._dr["qj_sjgetDate"].ToString()).ToString("yyyyMMdd") + "；现为：" + this.super_qj_sjgetDate.DateTime.ToString("yyyyMMdd") + "。]");
+                        olist.Add("[修改预约取件信息实际取件日原为：" + Convert.ToDateTime(fcRow["qj_sjgetDate"].ToString()).ToString("yyyyMMdd") + "；现为：" + this.super_qj_sjgetDate.DateTime.ToString("yyyyMMdd") + "。]");
                     }
                 }
             }
