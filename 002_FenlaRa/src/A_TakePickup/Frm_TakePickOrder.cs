@@ -392,7 +392,7 @@ namespace FenlaRa.A_TakePickup
             DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo gridhit = gridView1.CalcHitInfo(new System.Drawing.Point(e.X, e.Y));
             if (e.Button == System.Windows.Forms.MouseButtons.Left && e.Clicks == 2)
             {
-                if (gridhit.InRow)
+                if (gridhit.InRow && gridhit.Column != null)
                 {
                     if (gridView1.FocusedRowHandle > -1)
                     {
