@@ -168,6 +168,12 @@ namespace FenlaRa.A_VIP
                         else
                         {
                             sql.Add("update c_vipcardinfo set orderId='" + Esc(_orderid) + "',cardstate=2,givetime='" + DateTime.Now.ToString("yyyyMMdd") + "' where cardid='" + Esc(cardid) + "'");
+                            DataTable dtCard = Client.Instance.exeSql("select cardtype,percents from c_vipcardinfo where cardid='" + Esc(cardid) + "'").Tables[0];
+                            if (dtCard.Rows.Count > 0)
+                            {
+                                cardtype = dtCard.Rows[0]["cardtype"].ToString();
+                                percents = dtCard.Rows[0]["percents"].ToString();
+                            }
                         }
                         
                     }
@@ -183,9 +189,11 @@ namespace FenlaRa.A_VIP
                     sql.Add("update c_customerinfo set vipnum='" + Esc(cardid) + "',viptype='" + Esc(cardtype) + "',vipdiscount='" + Esc(percents) + "' where customerid='" + Esc(_customerid) + "'");
                     if (Client.Instance.bill(sql))
                     {
-                        // Only the card label is set here; the type and discount labels were
-                        // filled when the tier was chosen.
+                        // The type and discount labels follow the values written to the customer
+                        // record.
                         lab_vipcard.Text = txt_cardid.Text;
+                        lab_viptype.Text = cardtype;
+                        lab_vipzk.Text = percents;
                         MessageBox.Show("绑定成功");
                         DialogResult = DialogResult.OK;
                     }else
