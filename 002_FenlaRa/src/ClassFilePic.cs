@@ -38,8 +38,7 @@ namespace FenlaRa
         //从图像文件中读到图像数据缓存到文件中
         public  int RotatePic(string strOrigImgPath, string strNewImgPath, int nAngle, long lJpegEncodeQuality)
         {
-            RotatePicA(strOrigImgPath, strNewImgPath, nAngle, 95);
-            return 0;
+            return RotatePicA(strOrigImgPath, strNewImgPath, nAngle, lJpegEncodeQuality);
         }
 
         //将文件转化成Image格式
@@ -175,7 +174,6 @@ namespace FenlaRa
 
             Series s = new Series();
             s.ChartType = SeriesChartType.Pie;
-            s.Color = GetRandomColor();
             s.BorderWidth = 2;
             s.ShadowOffset = 1;
             s.IsVisibleInLegend = true;
