@@ -103,7 +103,6 @@ namespace FenlaRa.ContractClient
 
         public void Test()
         {
-            instance.Test();
         }
 
         #region  配置文件
@@ -285,7 +284,7 @@ namespace FenlaRa.ContractClient
                     Control c = d.Target as Control;
                     if (c != null && c.IsHandleCreated)
                     {
-                        c.BeginInvoke(ReciveNewMessage, new object[] {this, new EventArgs()});
+                        c.BeginInvoke(d, new object[] {this, new EventArgs()});
                     }
                 }
             }            
@@ -309,7 +308,7 @@ namespace FenlaRa.ContractClient
                     Control c = d.Target as Control;
                     if (c != null && c.IsHandleCreated)
                     {
-                        c.BeginInvoke(RemoteLoginMessage, new object[] { this, new EventArgs() });
+                        c.BeginInvoke(d, new object[] { this, new EventArgs() });
                     }
                 }
             }
@@ -424,7 +423,7 @@ namespace FenlaRa.ContractClient
                 }
             }
             ShopStaff = Instance.getBaseSet(BaseAddress.GetStaffDN, hashparams);
-            ShopStaff.Tables[0].TableName = shopid;
+            ShopStaff.Tables[0].TableName = "DN|" + shopid + "|" + brandclassid;
         }
 
         public DataSet getPersonDutyTJ(PersonDuty person, string shopid, string brandclassid)
@@ -432,7 +431,7 @@ namespace FenlaRa.ContractClient
             try
             {
 
-                if (ShopStaff.Tables.Count == 0 || ShopStaff.Tables[0].TableName != shopid)
+                if (ShopStaff.Tables.Count == 0 || ShopStaff.Tables[0].TableName != "DN|" + shopid + "|" + brandclassid)
                     GetAllStaffDN(shopid,brandclassid);
 
 
