@@ -217,9 +217,11 @@ namespace FenlaRa
             string fatherPath_bg = Application.StartupPath + "\\image\\login.jpg";
             if (File.Exists(fatherPath_bg))
             {
-                Bitmap bitmap_bg = new Bitmap(fatherPath_bg);
-                Rectangle rectangle_bg = new Rectangle(0, 0, this.Width, this.Height);
-                e.Graphics.DrawImage(bitmap_bg, rectangle_bg);
+                using (Bitmap bitmap_bg = new Bitmap(fatherPath_bg))
+                {
+                    Rectangle rectangle_bg = new Rectangle(0, 0, this.Width, this.Height);
+                    e.Graphics.DrawImage(bitmap_bg, rectangle_bg);
+                }
             }
         }
 
