@@ -1175,7 +1175,7 @@ where transfer_certificate = 1 and categories='摄影' and sorting<>0  ");
             decimal jsjfvalue;
             jsjfvalue = 0;
 
-            string sql = "select a.introducerid,a.vipnum,a.viptype from c_customerinfo a join c_customerorder b on a.customerid=b.customerid where b.orderId='" + introducerid + "'";
+            string sql = "select a.introducerid,a.vipnum,a.viptype from c_customerinfo a join c_customerorder b on a.customerid=b.customerid where b.orderId='" + Esc(introducerid) + "'";
             DataTable dt = ExeSqlDal.Instance.GetList(sql).Tables[0];
             if (dt.Rows.Count > 0)
             {
@@ -1183,7 +1183,7 @@ where transfer_certificate = 1 and categories='摄影' and sorting<>0  ");
                 {
                     string viptype = dt.Rows[0]["viptype"].ToString();
                     //转介绍积分
-                    string sql1 = " select discount_name,isjifen,jfmoney,jfvalue,isjsjifen,jsmoney,jsvalue from s_vipdiscount where shop_code='" + shop_code + "' and discount_name='" + viptype + "'";
+                    string sql1 = " select discount_name,isjifen,jfmoney,jfvalue,isjsjifen,jsmoney,jsvalue from s_vipdiscount where shop_code='" + Esc(shop_code) + "' and discount_name='" + Esc(viptype) + "'";
                     dt = ExeSqlDal.Instance.GetList(sql1).Tables[0];
                     if (dt.Rows.Count > 0)
                     {
