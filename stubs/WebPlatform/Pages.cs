@@ -28,8 +28,6 @@ namespace WebPlatform
         static Dictionary<string, string> Form(HttpListenerRequest req, string body)
         {
             Dictionary<string, string> f = Program.ParseForm(body);
-            foreach (string k in new List<string>(f.Keys))
-                f[k] = Uri.UnescapeDataString(f[k].Replace('+', ' '));
             foreach (string k in req.QueryString.AllKeys)
                 if (k != null && !f.ContainsKey(k)) f[k] = req.QueryString[k];
             return f;

@@ -95,7 +95,7 @@ namespace WebPlatform
         }
 
         /// <summary>
-        /// 服务端发来的正文未做 URL 编码，按 & 与第一个 = 拆开，原样取值
+        /// URL 编码的表单正文，按 & 与第一个 = 拆开，键和值各自解码（+ 为空格）
         /// </summary>
         public static Dictionary<string, string> ParseForm(string body)
         {
@@ -103,8 +103,8 @@ namespace WebPlatform
             foreach (string pair in body.Split(new[] { '&' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 int i = pair.IndexOf('=');
-                if (i < 0) p[pair] = "";
-                else p[pair.Substring(0, i)] = pair.Substring(i + 1);
+                if (i < 0) p[WebUtility.UrlDecode(pair)] = "";
+                else p[WebUtility.UrlDecode(pair.Substring(0, i))] = WebUtility.UrlDecode(pair.Substring(i + 1));
             }
             return p;
         }
