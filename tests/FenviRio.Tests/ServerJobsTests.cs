@@ -104,6 +104,26 @@ namespace FenviRio.Tests
         }
 
         [Fact]
+        public void DressDay_WithEverySlotBooked_IsFull()
+        {
+            string day = DateTime.Now.AddDays(31).ToString("yyyyMMdd");
+            Sql("insert into s_pcdefault_timeset (pctime, pctype, area, shop_code) values ('09:00', 2, 'A', '" + tag + "'), ('14:00', 2, 'A', '" + tag + "')");
+            Assert.True(ext.CheckDressDay(day, tag));
+            Sql("update c_customer_dresstable set isinll = 1 where shop_code='" + tag + "' and pcday='" + day + "' and pctime='09:00'");
+            Assert.True(ext.CheckDressDay(day, tag));
+            Sql("update c_customer_dresstable set isinll = 1 where shop_code='" + tag + "' and pcday='" + day + "'");
+            Assert.False(ext.CheckDressDay(day, tag));
+        }
+
+        [Fact]
+        public void VipPoints_RemarkAndNameWithAnApostrophe_AreStored()
+        {
+            var vip = FenviRio.ContractImpl.ErpExtendmpl.Instance;
+            Assert.True(vip.VipOPinfo("V" + tag, "O" + tag, "手动加减积分", "手动加减积分", 10, 100, "for O'Brien", "20250102", "D'Arcy", tag, "Kate's Studio"));
+            Assert.Equal("for O'Brien|D'Arcy|Kate's Studio", One("select concat_ws('|', remark, opname, shop_name) from c_vipsourcetable where cardid='V" + tag + "'"));
+        }
+
+        [Fact]
         public void Rights_Foundry_Introducer_AndCustomerQueries()
         {
             var f = new c_functiontable { gangwei_code = "G" + tag, Gangwei_name = "摄影师", Shop_code = tag, popedom1 = "A1" };

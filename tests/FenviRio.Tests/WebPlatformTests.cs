@@ -111,6 +111,16 @@ namespace FenviRio.Tests
         }
 
         [Fact]
+        public void UserLogin_PasswordWithAmpersandPlusAndSpace_GetsIn()
+        {
+            string name = "wpx" + Tag, pwd = "Tom & Jerry+1";
+            Exec("insert into staff(staffnumber, staffname, password, shop_code, main_position_code, main_work_type, work_type) values(@p0, @p1, md5(@p2), @p3, 'DZ', 'MS', ',MS,')", "X" + Tag, name, pwd, ShopCode);
+            DataSet ds = ErpImpl.Instance.getBaseSet(BaseAddress.UserLogin, P("staffname", name, "password", pwd));
+            Assert.Empty(ds.Tables[1].Rows);
+            Assert.Equal("X" + Tag, ds.Tables[0].Rows[0]["staffnumber"]);
+        }
+
+        [Fact]
         public void AWrongSecret_IsRefused()
         {
             var web = Server.Instance.ServerConfig.Web;
