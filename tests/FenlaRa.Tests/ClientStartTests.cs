@@ -248,6 +248,34 @@ namespace FenlaRa.Tests
             }
         }
 
+        class Counter : Label
+        {
+            public int N;
+            public void On(object sender, EventArgs e) { N++; }
+        }
+
+        [Fact]
+        public void NewMessage_RunsEachHandlerOnce()
+        {
+            Frm_MainItem main = LoginMain();
+            Counter counter = fx.Ui(() => { var c = new Counter(); c.Handle.ToString(); return c; });
+            Client.Instance.ReciveNewMessage += counter.On;
+            try
+            {
+                Client.Instance.NotifyRemindInfo(0, "提醒", "消息" + fx.Tag);
+                ClientStartFixture.WaitFor(() => Open<Frm_Rminding>() != null);
+                fx.Ui(() => { });
+                Assert.Equal(1, counter.N);
+            }
+            finally
+            {
+                Client.Instance.ReciveNewMessage -= counter.On;
+                Frm_Rminding popup = Open<Frm_Rminding>();
+                if (popup != null) popup.Invoke((Action)popup.Close);
+                Logout(main);
+            }
+        }
+
         [CallbackBehavior(UseSynchronizationContext = false)]
         class OtherClient : IErpCallback
         {
