@@ -185,7 +185,7 @@ namespace FenviRio.Tests
                 platform.Reply = p => "{\"code\":200,\"msg\":\"\",\"data\":[{\"id\":\"1\",\"area_name\":\"东区\"},{\"id\":\"2\",\"area_name\":\"西区\"}]}";
                 DataSet ds = erp.getBaseSet(BaseAddress.客户分区, new Dictionary<string, string> { { "shop_code", "S1" }, { "brandclass", "婚纱" } });
                 Assert.Equal("/erp/" + new EnumHelper().GetDescription(BaseAddress.GetCustomerArea), platform.Requests[0].Key);
-                Assert.Equal("brandclass=婚纱&shop_code=S1", platform.Requests[0].Value);
+                Assert.Equal("brandclass=%E5%A9%9A%E7%BA%B1&shop_code=S1", platform.Requests[0].Value);
                 var md5 = System.Security.Cryptography.MD5.Create().ComputeHash(Encoding.UTF8.GetBytes("brandclass=婚纱&shop_code=S1&key=k" + tag));
                 Assert.Equal(string.Concat(md5.Select(b => b.ToString("x2"))), platform.Tokens[0]);
                 Assert.Equal(new[] { "东区", "西区" }, ds.Tables["tb"].Rows.Cast<DataRow>().Select(r => r["area_name"].ToString()));
