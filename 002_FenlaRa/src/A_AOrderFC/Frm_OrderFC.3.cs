@@ -253,7 +253,7 @@ namespace FenlaRa.A_AOrderFC
                         _dr["photodate"] = std_photoday.Text;
                         _dr["phototype"] = cm_phototype.Text;
                         _dr["phototime"] = txt_phototime.Text;
-                        _dr["photostate"] = cmd_photostate.EditValue.ToString();
+                        _dr["photostate"] = Convert.ToString(cmd_photostate.EditValue);
                         _dr["cameraman"] = cm_sheying.Text;
                         _dr["lighting_engineer"] = cm_dengguang.Text;
                         _dr["dresser"] = cm_huangzhuang.Text;
