@@ -377,7 +377,7 @@ namespace FenlaRa.A_LMS
 			if (e.Button == MouseButtons.Left && e.Clicks == 2 && gridHitInfo.InRow && ((GridView)sender).FocusedRowHandle > -1)
 			{
 				DataRow dataRow = ((GridView)sender).GetFocusedDataRow();
-				if (gridHitInfo.Column.ToString() == "整件")
+				if (gridHitInfo.Column != null && gridHitInfo.Column.ToString() == "整件")
 				{
 					if (!Client.Instance.Operater.Function.F3)
 					{
