@@ -244,7 +244,7 @@ namespace FenlaRa.A_Makeup
                     rows["makeupstate"] = "";
                     rows["over_makeup_Time"] = "";
                 }
-                rows["makeupdate"] = super_update.DateTime.ToString("yyyyMMdd");
+                if (super_update.Text.Trim() != "") rows["makeupdate"] = super_update.DateTime.ToString("yyyyMMdd");
                 rows["makeuptime"] = txt_makeuptime.Text;
                 rows["voucher_name"] = look_vouchername.Text;
                 rows["makeup_money"] = "0.00";
@@ -350,7 +350,7 @@ namespace FenlaRa.A_Makeup
                         }
                         pr.OldData = "原化妆单据：" + _dr["voucher_name"].ToString() + "变更，" + content;
                         Client.Instance.AddOpRecord(pr);
-                        _dr["makeupdate"] = super_update.DateTime.ToString("yyyyMMdd");
+                        if (super_update.Text.Trim() != "") _dr["makeupdate"] = super_update.DateTime.ToString("yyyyMMdd");
                         _dr["makeuptime"] = txt_makeuptime.Text;
                         _dr["voucher_name"] = look_vouchername.Text;
                         _dr["sellman"] = look_sellman.Text;
