@@ -408,6 +408,24 @@ namespace FenlaRa.Tests
             Assert.Equal(1, Query("select id from z_message_remind where staffnumber = @p0 and info like @p1", fx.Number, "%" + order + "%").Rows.Count);
         }
 
+        /// <summary>没有化妆日的单据修改时日期仍空着：化妆日不写入</summary>
+        [Fact]
+        public void MakeupVoucher_EditWithoutDate_LeavesTheDateEmpty()
+        {
+            string order; int doc;
+            Seed(out order, out doc);
+            Exec("insert into c_customermakeup(orderId, customerid, voucher_name, makeuptime, sellman, makeupstate, shop_code, shop_name) values(@p0, @p1, @p2, '09:00', @p3, '', @p4, @p5)",
+                order, "C" + order, "新娘妆" + fx.Tag, fx.Staff, Shop, "门店" + fx.Tag);
+            InMakeup(order, screen =>
+            {
+                fx.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gv_voucher").FocusedRowHandle = 0);
+                Click(screen, "btn_editvoucher_Click", f => { fx.Ui(() => F<Control>(f, "txt_makeuptime").Text = "11:00"); Save(f, "btn_add_Click"); return true; });
+            });
+            DataRow row = Query("select makeupdate, makeuptime from c_customermakeup where orderId = @p0", order).Rows[0];
+            Assert.Equal("11:00", row["makeuptime"]);
+            Assert.Equal("", row["makeupdate"].ToString());
+        }
+
         [Fact]
         public void MakeupItems_AddAndEdit_RecomputeTheVoucherTotal()
         {

@@ -413,6 +413,31 @@ namespace FenlaRa.Tests
             });
         }
 
+        /// <summary>没选拍照状态新增：存为 0（全未拍）；修改时清空服装套数：存为 0，不抛异常</summary>
+        [Fact]
+        public void OrderFC_PhotoSession_AddWithoutState_SavesNotShot_EditWithEmptyCount_SavesZero()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            Exec("insert into s_phototype(shop_code, phototype) select @p0, @p1 from dual where not exists (select 1 from s_phototype where shop_code = @p0 and phototype = @p1)", Shop, "婚纱" + fx.Tag);
+            InOrderFC(id, fc =>
+            {
+                FcRow(fc, 0);
+                fx.Ui(() =>
+                {
+                    var type = F<DevExpress.XtraEditors.LookUpEdit>(fc, "cm_phototype");
+                    type.EditValue = ((DataTable)type.Properties.DataSource).Rows.Cast<DataRow>().First(r => r["phototype"].ToString() == "婚纱" + fx.Tag)["id"];
+                    F<DevExpress.XtraEditors.LookUpEdit>(fc, "cm_shop").EditValue = Shop;
+                });
+                Assert.Contains("新增成功", Press(fc, "btn_add_c_Click"));
+                Assert.Equal("0", Scalar("select photostate from c_customerphoto where orderId = @p0", id));
+                fx.Ui(() => { F<DevExpress.XtraGrid.Views.Grid.GridView>(fc, "gv_photo").FocusedRowHandle = 0; F<Control>(fc, "txt_fuzhuangshu").Text = "3"; });
+                Assert.Contains("修改成功", Press(fc, "btn_update_photo_Click"));
+                fx.Ui(() => F<Control>(fc, "txt_fuzhuangshu").Text = "");
+                Assert.Contains("修改成功", Press(fc, "btn_update_photo_Click"));
+                Assert.Equal("0", Scalar("select dress_count from c_customerphoto where orderId = @p0", id));
+            });
+        }
+
         [Fact]
         public void OrderFC_Selection_Add_Edit_Delete()
         {

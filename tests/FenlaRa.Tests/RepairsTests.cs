@@ -385,6 +385,32 @@ namespace FenlaRa.Tests
                 Assert.IsType<System.Drawing.Printing.InvalidPrinterException>(print.GetBaseException());
             });
         }
+        /// <summary>双击上表的行头（没有列）：打开送件窗，取消后不送件，也不出错</summary>
+        [Fact]
+        public void RepairDelivery_DoubleClickOnTheRowIndicator_OpensTheSendDialog()
+        {
+            string id = NewOrder();
+            string album = NewItem(id, "相册", 5);
+            InScreen("维修送件", rd =>
+            {
+                fx.Ui(() => F<Control>(rd, "txt_Search").Text = id);
+                Press(rd, "btn_sel_Click");
+                int row = Handle(rd, album);
+                object[] args = fx.Ui(() =>
+                {
+                    GridView gv = View(rd);
+                    gv.FocusedRowHandle = row;
+                    DataGridView g = (DataGridView)typeof(GridControl).GetField("Grid", All).GetValue(gv.GridControl);
+                    Rectangle r = g.GetCellDisplayRectangle(-1, row, false);
+                    Point p = gv.GridControl.PointToClient(g.PointToScreen(new Point(r.X + r.Width / 2, r.Y + r.Height / 2)));
+                    return new object[] { gv, new MouseEventArgs(MouseButtons.Left, 2, p.X, p.Y, 0) };
+                });
+                bool opened = false;
+                Press(rd, "gridView1_MouseDown", args, op => { opened = op is Frm_OpRepair; return false; });
+                Assert.True(opened);
+                Assert.Equal(0, Count("select count(*) from c_foundryitemstable where mid = @p0", album));
+            });
+        }
         /// <summary>取件单：全部完成、全部取件、全部未取，服次的完成/取件状态与门市工作的行随之变化</summary>
         [Fact]
         public void Pickup_CompleteAll_PickUpAll_UndoAll()

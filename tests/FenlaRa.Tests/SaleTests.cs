@@ -486,5 +486,34 @@ namespace FenlaRa.Tests
                 });
             });
         }
+
+        /// <summary>签名后重新签名：旧签名删除，生成新的签名链接（二维码再显示）</summary>
+        [Fact]
+        public void Signature_ResetAfterSigning_ShowsANewSignLink()
+        {
+            string orderId;
+            DataRow order = Order(out orderId);
+            AsStaff(main =>
+            {
+                Frm_SalePrice sp = SalePrice(order);
+                Press(sp, "btn_signature_Click", form =>
+                {
+                    Form sign = Assert.IsType<A_DZSignature.Frm_Signature>(form);
+                    ClientStartFixture.WaitFor(() => fx.Ui(() => F<Control>(sign, "barCodeControl1").Text) != "");
+                    using (WebClient web = new WebClient())
+                    {
+                        web.Headers[HttpRequestHeader.ContentType] = "application/x-www-form-urlencoded";
+                        web.UploadString(fx.WebUrl + "sign/confirm", "code=" + orderId + "&signer=" + Uri.EscapeDataString("新娘"));
+                    }
+                    PictureBox pic = F<PictureBox>(sign, "pic_qianmingpic");
+                    ClientStartFixture.WaitFor(() => fx.Ui(() => pic.Image != null), 30000);
+                    string texts = Press(sign, "btn_cadd_Click", null, DialogResult.Yes);
+                    Assert.Contains("重新签名", texts);
+                    Assert.DoesNotContain("vipnum", texts);
+                    Assert.Equal(fx.WebUrl + "sign/page?code=" + orderId, fx.Ui(() => F<Control>(sign, "barCodeControl1").Text));
+                    Assert.True(fx.Ui(() => F<Control>(sign, "pal_ewm").Visible));
+                });
+            });
+        }
     }
 }
