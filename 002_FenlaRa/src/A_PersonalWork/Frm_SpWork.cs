@@ -501,9 +501,10 @@ where  (b.shop_code in (" + getshopcode() + ") or c.sp_shop_code='" + EscapeSql(
         {
             string id = gridView5.GetRowCellDisplayText(e.RowHandle, gridView5.Columns["order_type"]);
 
-            decimal nopaymoney = decimal.Parse(gridView5.GetRowCellDisplayText(e.RowHandle, gridView5.Columns["nopayment_money"]));
             if (e.Column.FieldName == "rownum")
             {
+                string nopaytext = gridView5.GetRowCellDisplayText(e.RowHandle, gridView5.Columns["nopayment_money"]);
+                decimal nopaymoney = nopaytext == "" ? 0 : decimal.Parse(nopaytext);
                 if (nopaymoney > 0)
                 {
                     e.Appearance.BackColor = label14.BackColor;
