@@ -15,6 +15,7 @@ namespace FenlaRa.A_PaiCheng
        
         string _thisShopCode = "";
         string _thisShopName = "";
+        int _calendarVersion = 0;
 
         private DevComponents.DotNetBar.PanelEx panelEx3;
         private DevExpress.XtraEditors.LookUpEdit mc_shopname1;
@@ -329,6 +330,8 @@ left join c_customerphoto c on b.orderId=c.orderId  and fc.currentfc=c.currentfc
         /// <param name="shopid"></param>
         private void BandPhotoCalendar(string shopid)
         {              
+            int version = ++_calendarVersion;
+            if (dateEdit1.EditValue == null) return;
             DateTime thismonth =Convert.ToDateTime(dateEdit1.EditValue);
             //获取本月开始
             string mm = thismonth.ToString("yyyy-MM-01");
@@ -425,6 +428,7 @@ left join c_customerphoto c on b.orderId=c.orderId  and fc.currentfc=c.currentfc
                
 
                 Application.DoEvents();
+                if (version != _calendarVersion) return;
 
                 drpc = dttime.Select("pcday = '" + dd + "'");
                 if (drpc != null)
