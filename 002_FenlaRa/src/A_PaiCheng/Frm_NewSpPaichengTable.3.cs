@@ -366,8 +366,8 @@ namespace FenlaRa.A_PaiCheng
                             // After the selection record is deleted, the service round record is
                             // re-synced. It takes the round's remaining latest selection, or is
                             // cleared if none is left.
+                            Client.Instance.Last_sp(orderId, currentfc);
                             ServiceFcSP(currentfc, orderId);
-                            Client.Instance.Last_photo(orderId, 1);
                             string theday = lab_day.Text;
                             theday = theday.Substring(0, 4) + "-" + theday.Substring(4, 2) + "-" + theday.Substring(6, 2);
                             dateEdit1.EditValue = Convert.ToDateTime(theday);
