@@ -477,6 +477,58 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void Commission_TakesThePaymentDate_AndAnEditWithoutCommissionRemovesIt()
+        {
+            string order = NewOrder(3000);
+            DateTime day = DateTime.Now.Date.AddDays(-3);
+            AtCashier(order, frm =>
+            {
+                IAsyncResult add = Begin(frm, "btn_add_Click");
+                Frm_ReceivableOrder dlg = Dialog<Frm_ReceivableOrder>();
+                Fill(dlg, "现金", "500");
+                fx.Ui(() => F<DevExpress.XtraEditors.DateEdit>(dlg, "dateEdit1").EditValue = day);
+                Press(dlg, "btn_add_Click");
+                Answer(add);
+                Assert.Equal(day.ToString("yyyyMMdd"), Row("select yj_paymentdate from c_jobscore where orderId = @p0", order)[0]);
+
+                // 修改收款，去掉全部业绩划分
+                IAsyncResult edit = Begin(frm, "btn_menshi_update_Click");
+                dlg = Dialog<Frm_ReceivableOrder>();
+                ClientStartFixture.WaitFor(() => fx.Ui(() => YeJi(dlg, 0).cmd_P.Text) == fx.Staff);
+                fx.Ui(() => { YeJi(dlg, 0).cmd_P.Text = ""; YeJi(dlg, 0).txt_money.Text = ""; });
+                Assert.Contains("修改成功", Press(dlg, "btn_add_Click", DialogResult.Yes));
+                Answer(edit);
+                Assert.Equal(0, Count("select count(*) from c_jobscore where orderId = @p0", order));
+            });
+        }
+
+        [Fact]
+        public void VipRecharge_CommissionTakesThePaymentDate()
+        {
+            string order = NewOrder(3000, Card);
+            DateTime day = DateTime.Now.Date.AddDays(-3);
+            AtCashier(order, frm =>
+            {
+                fx.Ui(() => F<DevExpress.XtraTab.XtraTabControl>(frm, "xtraTabControl1").SelectedTabPageIndex = 3);
+                IAsyncResult add = Begin(frm, "button109_Click");
+                Frm_VipChongZhi dlg = Dialog<Frm_VipChongZhi>();
+                ClientStartFixture.WaitFor(() => fx.Ui(() => F<Control>(dlg, "txt_cardid").Text) == Card);
+                fx.Ui(() =>
+                {
+                    F<Control>(dlg, "cmb_collectmoney").Text = "前期款";
+                    F<Control>(dlg, "cmb_payType").Text = "现金";
+                    F<Control>(dlg, "txt_money").Text = "300";
+                    F<Control>(dlg, "txt_chongru").Text = "300";
+                    F<DevExpress.XtraEditors.DateEdit>(dlg, "dateEdit1").EditValue = day;
+                });
+                Press(dlg, "txt_money_Leave");
+                Press(dlg, "btn_add_Click", DialogResult.Yes);
+                Answer(add);
+                Assert.Equal(day.ToString("yyyyMMdd"), Row("select yj_paymentdate from c_jobscore where orderId = @p0 and yj_payclass = 3", order)[0]);
+            });
+        }
+
+        [Fact]
         public void PrintReceipt_OrderWithPhotoSession_FillsThePhotoFields()
         {
             string order = NewOrder(3000);

@@ -341,6 +341,26 @@ namespace FenlaRa.Tests
             });
         }
 
+        [Fact]
+        public void DeleteTheLatestOfTwoBookings_TheServiceRoundTakesTheOther()
+        {
+            string order = NewOrder();
+            DaySetting("20310519", "1000", 1);
+            Exec("insert into c_customerphoto(orderId, customerid, currentfc, photodate, phototime, shop_code, cameraman, islast) values(@p0, @p1, 1, '20310518', '0900', @p2, 'O''Brien', 0)", order, "C" + order, Shop);
+            Exec("insert into c_customerphoto(orderId, customerid, currentfc, photodate, phototime, shop_code, islast) values(@p0, @p1, 1, '20310519', '1000', @p2, 1)", order, "C" + order, Shop);
+            string photoid = Convert.ToString(DbHelperMySQL.Query("select max(id) from c_customerphoto where orderId = @p0", new MySqlParameter("@p0", order)).Tables[0].Rows[0][0]);
+            Exec("insert into c_customer_phototable(pcday, pctime, islock, area, shop_code, isinll, orderId, customerid, photoid, settime) values('20310519', '1000', 0, '全部', @p0, 1, @p1, @p2, @p3, '')", Shop, order, "C" + order, photoid);
+            Exec("update c_customerorder_servicefc set photodate = '20310519', phototime = '1000' where orderId = @p0", order);
+            InPhotoTable(pc =>
+            {
+                PickDay(pc, "20310519");
+                FocusSlot(pc, r => r["orderId"].ToString() == order);
+                Assert.Contains("确定要删除排程订单：" + order, Press(pc, "btn_cancels_Click", null, null, DialogResult.OK));
+                Assert.Equal(1, Count("select count(*) from c_customerphoto where orderId = @p0 and islast = 1 and photodate = '20310518'", order));
+                Assert.Equal(1, Count("select count(*) from c_customerorder_servicefc where orderId = @p0 and photodate = '20310518' and phototime = '0900' and cameraman = 'O''Brien'", order));
+            });
+        }
+
         /// <summary>通过排程窗（Frm_NewPcPhoto）排程：选拍照类型后保存；被拒（或出错）时窗口还开着，随后关掉</summary>
         string BookThroughDialog(Frm_NewPaiChengTable pc, string typeId)
         {
