@@ -415,6 +415,29 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void PrintReceipt_OnePayment_LeavesTheTenthSlotEmpty()
+        {
+            string order = NewOrder(3000);
+            AtCashier(order, frm =>
+            {
+                IAsyncResult add = Begin(frm, "btn_add_Click");
+                Fill(Dialog<Frm_ReceivableOrder>(), "现金", "500");
+                Press(Dialog<Frm_ReceivableOrder>(), "btn_add_Click");
+                Answer(add);
+
+                IAsyncResult print = Begin(frm, "btn_print_Click");
+                FenlaRa.A_Print.Frm_InputOption io = Dialog<FenlaRa.A_Print.Frm_InputOption>();
+                fx.Ui(() => F<Control>(io, "txt_Value").Text = "3");
+                Assert.Contains("未能找到报表文件", Press(io, "btn_add_Click", DialogResult.No));
+                DataRow slots = F<DataTable>(io, "dt_payment").Rows[0];
+                Assert.Equal(500f, slots["Pay1"]);
+                Assert.Equal(DBNull.Value, slots["Pay10"]);
+                fx.Ui(() => io.Close());
+                Answer(print);
+            });
+        }
+
+        [Fact]
         public void CommissionSplit_SavedToJobscore_OverAmountRefused()
         {
             string order = NewOrder(3000);
