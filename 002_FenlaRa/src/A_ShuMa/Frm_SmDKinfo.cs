@@ -111,7 +111,7 @@ namespace FenlaRa.A_ShuMa
 
             if (cm_shop.Text != "全部")
             {
-                selWhere += " and b.shop_code='" + cm_shop.EditValue.ToString() + "'";
+                selWhere += " and b.shop_code='" + Convert.ToString(cm_shop.EditValue) + "'";
             }
             else
             {

@@ -148,7 +148,7 @@ namespace FenlaRa.A_ShuMa
             string sqlwhere = "";
             if (this.cm_shop.Text != "全部")
             {
-                sqlwhere += " and b.shop_code='" + SqlText(this.cm_shop.EditValue.ToString()) + "'";
+                sqlwhere += " and b.shop_code='" + SqlText(Convert.ToString(this.cm_shop.EditValue)) + "'";
             }
             else
             {

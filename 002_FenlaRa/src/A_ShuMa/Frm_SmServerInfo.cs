@@ -135,7 +135,7 @@ namespace FenlaRa.A_ShuMa
             // lookUpEdit1.
             if (this.cm_shop.Text != "全部")
             {
-                cnd += " and b.shop_code='" + SqlText(cm_shop.EditValue.ToString()) + "'";
+                cnd += " and b.shop_code='" + SqlText(Convert.ToString(cm_shop.EditValue)) + "'";
             }
             else
             {

@@ -140,7 +140,7 @@ namespace FenlaRa.A_ShuMa
             // widens the filter from one shop to the whole selected division.
             if (cm_shop.Text != "全部")
             {
-                if_where += " and b.shop_code='" + SqlText(cm_shop.EditValue.ToString()) + "'";
+                if_where += " and b.shop_code='" + SqlText(Convert.ToString(cm_shop.EditValue)) + "'";
             }
             else
             {

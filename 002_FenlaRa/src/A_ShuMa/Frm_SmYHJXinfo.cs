@@ -114,7 +114,7 @@ namespace FenlaRa.A_ShuMa
             string sqlorder = "";
             if (cm_shop.Text != "全部")
             {
-                sqlorder += " and b.shop_code='" + EscapeSql(cm_shop.EditValue.ToString()) + "'";
+                sqlorder += " and b.shop_code='" + EscapeSql(Convert.ToString(cm_shop.EditValue)) + "'";
             }
             else
             {

@@ -144,7 +144,7 @@ namespace FenlaRa.A_ShuMa
             {
                 // Any shop other than the "全部" row filters by shop code; "全部" falls back to
                 // filtering by division through lookUpEdit1's id.
-                sqlwhere += " and b.shop_code='"+ SqlText(this.cm_shop.EditValue.ToString())+ "'";
+                sqlwhere += " and b.shop_code='"+ SqlText(Convert.ToString(this.cm_shop.EditValue))+ "'";
             }
             else
             {

@@ -129,7 +129,7 @@ namespace FenlaRa.A_ShuMa
             string Sqlstr = "";
             if (cm_shop.Text!="全部")
             {
-                Sqlstr += " and b.shop_code='" + cm_shop.EditValue.ToString() + "'";
+                Sqlstr += " and b.shop_code='" + Convert.ToString(cm_shop.EditValue) + "'";
             }
             else
             {

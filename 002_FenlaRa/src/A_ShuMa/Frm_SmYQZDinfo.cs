@@ -114,7 +114,7 @@ namespace FenlaRa.A_ShuMa
             string strsql = "";
             if (this.cm_shop.Text != "全部")
             {
-                strsql += " and b.shop_code='" + SqlText(this.cm_shop.EditValue.ToString()) + "'";
+                strsql += " and b.shop_code='" + SqlText(Convert.ToString(this.cm_shop.EditValue)) + "'";
             }
             else
             {
