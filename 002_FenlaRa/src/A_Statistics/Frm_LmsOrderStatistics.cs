@@ -295,7 +295,7 @@ namespace FenlaRa.A_Statistics
 
 		private void Look_ShopName_EditValueChanged(object sender, EventArgs e)
 		{
-			this.BindingControls(this.look_ShopName.EditValue.ToString());
+			this.BindingControls(System.Convert.ToString(this.look_ShopName.EditValue));
 		}
 
 		private void BindingControls(string shopid)

@@ -129,7 +129,7 @@ namespace FenlaRa.A_Statistics
 
         private void Look_ShopName_EditValueChanged(object sender, EventArgs e)
         {
-            BindingControls(look_ShopName.EditValue.ToString());
+            BindingControls(Convert.ToString(look_ShopName.EditValue));
         }
 
 

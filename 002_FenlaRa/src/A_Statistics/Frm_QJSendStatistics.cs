@@ -191,7 +191,7 @@ namespace FenlaRa.A_Statistics
         /// <param name="e"></param>
         private void Look_ShopName_EditValueChanged(object sender, System.EventArgs e)
         {
-            this.BindingControls(this.look_ShopName.EditValue.ToString(), this.lookUpEdit1.EditValue.ToString());
+            this.BindingControls(Convert.ToString(this.look_ShopName.EditValue), this.lookUpEdit1.EditValue.ToString());
         }
 
         /// <summary>
