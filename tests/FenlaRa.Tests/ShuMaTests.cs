@@ -236,6 +236,21 @@ namespace FenlaRa.Tests
             }
         }
         [Fact]
+        public void CardReading_CountNotAWholeNumber_AsksAgainAndSavesNothing()
+        {
+            fsm = OpenShuMa();
+            UserControl dk = View("lab_a01_Click", "frmDK");
+            Focus(dk, 0);
+            Click(dk, "btn_addl_Click");
+            Form dlg = Wait(f => f is Frm_AddDuKa);
+            dlg.BeginInvoke((Action)(() => { Get<Control>(dlg, "txt_drssscount").Text = "1.5"; Call(dlg, "btn_add_Click", null, EventArgs.Empty); }));
+            Assert.Contains("请输入整数", Answer());
+            Assert.True(UI(() => dlg.Visible));
+            dlg.Invoke((Action)dlg.Close);
+            Assert.Equal(0L, Count("sm_dukainfo"));
+        }
+
+        [Fact]
         public void HandOver_MarksAndUnmarksSeveralRows_ProgressShowsEachStage()
         {
             fsm = OpenShuMa();

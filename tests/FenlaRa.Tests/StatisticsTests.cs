@@ -199,6 +199,16 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void StoreOrders_SearchFindingNothing_ZeroesTheTotals()
+        {
+            UserControl v = View("lab_a02_Click", "frmCusOd");
+            Assert.Equal(2, Query(v, order).Length);
+            Assert.Empty(Query(v, "无此" + order));
+            Assert.Equal("0笔", Text(v, "lb_all"));
+            Assert.Equal("0", Text(v, "lb_AM3"));
+        }
+
+        [Fact]
         public void SelectionStatistics_CountsPhotosOfTheSelection()
         {
             Exec("insert into c_customerorder_servicefc(orderId, currentfc, islastfc) values(@p0, 1, 1)", order);
@@ -245,6 +255,18 @@ namespace FenlaRa.Tests
             Assert.Equal("1", Text(v, "txt_RejectCount"));
             Assert.Equal("共 4 件", Text(v, "txt_AllCount"));
             Assert.Equal("产品价格： 470", Text(v, "txt_sumSubtotal"));
+        }
+
+        [Fact]
+        public void OutsourcedLabItems_SearchWithoutDateType_OnlyThatOrder_EmptySubtotalCountsNothing()
+        {
+            Exec("insert into c_foundryprojecttable(orderId, fdid, projectsname, subtotal, shouldreturndate, Reject, shop_code) values" +
+                "(@p0, '1', '放大', 100, @p2, 0, @p3), (@p1, '2', '相册', 300, @p2, 0, @p3), (@p1, '3', '挂历', null, @p2, 0, @p3)", order, order2, day, shop);
+            UserControl v = View("lab_a09_Click", "frmlost");
+            DataRow[] rows = Query(v, order2);
+            Assert.Equal(2, rows.Length);
+            Assert.All(rows, r => Assert.Equal(order2, r["orderId"]));
+            Assert.Equal("产品价格： 300", Text(v, "txt_sumSubtotal"));
         }
 
         [Fact]
