@@ -522,6 +522,25 @@ namespace FenlaRa.Tests
             ClientStartFixture.WaitFor(() => Count("select count(*) from z_sms_waitsend where telcontent = @p0", "您的相册已到店" + fx.Tag) == 2);
         }
 
+        /// <summary>改预约取件只换取件点：预约取件日没动，产品的取件日不被改写</summary>
+        [Fact]
+        public void ChangeReservation_PlannedDateLeftAsIs_ItemsKeepTheirPickupDate()
+        {
+            string id = NewPickupOrder();
+            InScreen("门市工作", ms =>
+            {
+                PickupRow(ms, id);
+                Press(ms, "tsm_upgetdate_Click", null, up =>
+                {
+                    up.Invoke((Action)(() => F<DevExpress.XtraEditors.LookUpEdit>(up, "cm_taktable").ItemIndex = 0));
+                    Press(up, "btn_add_Click", DialogResult.No);
+                    return true;
+                });
+            });
+            Assert.Equal("取件点" + fx.Tag + "|" + Day(0), Round(id, "concat_ws('|', take_takaddress, date_format(qj_getDate, '%Y%m%d'))"));
+            Assert.Equal(0, Count("select count(*) from c_consumptioncontent where orderId = @p0 and take_away_date is not null", id));
+        }
+
         /// <summary>取件类型与送件信息：改选中产品的取件类型；送件信息写入产品并记一次送件记录</summary>
         [Fact]
         public void Pickup_SendType_And_DeliveryInfoWithRecord()
