@@ -439,6 +439,24 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void BandVipCard_ExistingCardTypedOnTheNewCardPage_CustomerGetsTheCardsTier()
+        {
+            string orderId;
+            DataRow order = Order(out orderId);
+            Exec("insert into c_vipcardinfo(cardid, cardtype, percents, cardstate, shop_code, orderId) values(@p0, '银卡', 9.5, 0, @p1, '')", "VT" + Tag, Shop);
+            AsStaff(main =>
+            {
+                Frm_BandVipCard issue = fx.Ui(() => { var f = new Frm_BandVipCard(orderId, order["customerid"].ToString(), order); f.Show(); return f; });
+                Value(issue, "cmd_viptype", Count("select id from s_vipdiscount where discount_name = @p0", "金卡" + Tag));
+                Text(issue, "txt_cardid", "VT" + Tag);
+                Assert.Contains("绑定成功", Press(issue, "btn_faka_Click"));
+            });
+            Assert.Equal(orderId, Scalar("select orderId from c_vipcardinfo where cardid = @p0", "VT" + Tag));
+            Assert.Equal("VT" + Tag + "|银卡", Scalar("select concat_ws('|', vipnum, viptype) from c_customerinfo where customerid = @p0", order["customerid"]));
+            Assert.Equal("9.5", Scalar("select vipdiscount from c_customerinfo where customerid = @p0", order["customerid"]).ToString().TrimEnd('0'));
+        }
+
+        [Fact]
         public void BandVipCard_RefusesACardBoundToAnotherOrder_AndAnExpiredCard()
         {
             string orderId;
