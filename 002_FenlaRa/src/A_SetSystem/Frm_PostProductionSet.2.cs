@@ -594,9 +594,10 @@ namespace FenlaRa.A_SetSystem
                 {
                     // The grid is scanned for all rows with the same name. After a removal the
                     // index steps back so the row that moved into this position is also checked.
+                    string delName = txt_zeren.Text.Trim();
                     for (int i = 0; i < gv_zeren.DataRowCount; i++)
                     {
-                        if (gv_zeren.GetDataRow(i)["person_liable"].ToString() == txt_zeren.Text.Trim())
+                        if (gv_zeren.GetDataRow(i)["person_liable"].ToString() == delName)
                         {
                             gv_zeren.DeleteRow(i);
                             i--;

@@ -421,9 +421,10 @@ namespace FenlaRa.A_SetSystem
                     // Deletes every grid row whose name matches, mirroring the server delete by
                     // name. The index steps back after each DeleteRow because the following rows
                     // shift up one place.
+                    string delName = this.txt_mfcclass.Text.Trim();
                     for (int i = 0; i < gridView5.DataRowCount; i++)
                     {
-                        if (gridView5.GetDataRow(i)["category_name"].ToString() == this.txt_mfcclass.Text.Trim())
+                        if (gridView5.GetDataRow(i)["category_name"].ToString() == delName)
                         {
                             gridView5.DeleteRow(i);
                             i--;
