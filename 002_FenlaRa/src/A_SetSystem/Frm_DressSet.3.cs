@@ -262,7 +262,7 @@ namespace FenlaRa.A_SetSystem
 
 
                     string str="UPDATE s_dress_infoset "+
-                        "SET mfsid = '"+EscapeSql(strkh)+ "',manufacturers_name = '" + EscapeSql(DorvaTixCommon.Util.validateClass.getnulltext(this.cm_changshang)) + "',manuformaldress_num = '" + EscapeSql(this.txt_manuformaldress_num.Text)+ "',tuijianstaff = '" + EscapeSql(DorvaTixCommon.Util.validateClass.getnulltext(this.cm_tuijian)) + "',sale_price = " + decimal.Parse(this.txt_shoujia.Text).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",jinhuo_price = " + decimal.Parse(this.txt_jinhuo.Text).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",category_name = '" + EscapeSql(DorvaTixCommon.Util.validateClass.getnulltext(this.cm_zhonglei)) + "',style_name = '" + EscapeSql(DorvaTixCommon.Util.validateClass.getnulltext(this.cm_yangshi)) + "',subarean_ame = '" + EscapeSql(DorvaTixCommon.Util.validateClass.getnulltext(this.cm_fenqu)) + "',color_name = '" + EscapeSql(DorvaTixCommon.Util.validateClass.getnulltext(this.cm_yanse)) + "',fgname = '" + EscapeSql(DorvaTixCommon.Util.validateClass.getnulltext(this.cm_fengge)) + "',shop_code = '" +_thisShopCode + "',remark = '" + EscapeSql(this.textEdit6.Text) + "'"
+                        "SET mfsid = '"+EscapeSql(strkh)+ "',manufacturers_name = '" + EscapeSql(DorvaTixCommon.Util.validateClass.getnulltext(this.cm_changshang)) + "',manuformaldress_num = '" + EscapeSql(this.txt_manuformaldress_num.Text)+ "',tuijianstaff = '" + EscapeSql(DorvaTixCommon.Util.validateClass.getnulltext(this.cm_tuijian)) + "',sale_price = " + (this.txt_shoujia.Text.Trim() == "" ? 0m : decimal.Parse(this.txt_shoujia.Text)).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",jinhuo_price = " + (this.txt_jinhuo.Text.Trim() == "" ? 0m : decimal.Parse(this.txt_jinhuo.Text)).ToString(System.Globalization.CultureInfo.InvariantCulture) + ",category_name = '" + EscapeSql(DorvaTixCommon.Util.validateClass.getnulltext(this.cm_zhonglei)) + "',style_name = '" + EscapeSql(DorvaTixCommon.Util.validateClass.getnulltext(this.cm_yangshi)) + "',subarean_ame = '" + EscapeSql(DorvaTixCommon.Util.validateClass.getnulltext(this.cm_fenqu)) + "',color_name = '" + EscapeSql(DorvaTixCommon.Util.validateClass.getnulltext(this.cm_yanse)) + "',fgname = '" + EscapeSql(DorvaTixCommon.Util.validateClass.getnulltext(this.cm_fengge)) + "',shop_code = '" +_thisShopCode + "',remark = '" + EscapeSql(this.textEdit6.Text) + "'"
                         + dateStr + " WHERE id = " + dr["id"].ToString();
                   
                     if (ContractClient.Client.Instance.bill(new List<string>() { str }))
@@ -297,8 +297,8 @@ namespace FenlaRa.A_SetSystem
                         }
                         dr["tuijianstaff"] = DorvaTixCommon.Util.validateClass.getnulltext(this.cm_tuijian);
 
-                        dr["sale_price"] = decimal.Parse(this.txt_shoujia.Text);//售价
-                        dr["jinhuo_price"] = decimal.Parse(this.txt_jinhuo.Text);//进货价
+                        dr["sale_price"] = this.txt_shoujia.Text.Trim() == "" ? 0m : decimal.Parse(this.txt_shoujia.Text);//售价
+                        dr["jinhuo_price"] = this.txt_jinhuo.Text.Trim() == "" ? 0m : decimal.Parse(this.txt_jinhuo.Text);//进货价
                         dr["category_name"] = DorvaTixCommon.Util.validateClass.getnulltext(this.cm_zhonglei);//种类
                         dr["style_name"] = DorvaTixCommon.Util.validateClass.getnulltext(this.cm_yangshi);//样式
                         dr["subarean_ame"] = DorvaTixCommon.Util.validateClass.getnulltext(this.cm_fenqu);//分区
