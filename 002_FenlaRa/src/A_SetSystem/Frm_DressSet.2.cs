@@ -29,9 +29,10 @@ namespace FenlaRa.A_SetSystem
 				// example, O'Hara is sent as color_name = 'O''Hara'.
 				if (Client.Instance.delDateSetting("s_dress_colorset", this._thisShopCode, "color_name = '" + this.textEdit2.Text.Trim().Replace("'", "''") + "'"))
 				{
+					string delName = this.textEdit2.Text.Trim();
 					for (int i = 0; i < this.gridView2.DataRowCount; i++)
 					{
-						if (this.gridView2.GetDataRow(i)["color_name"].ToString() == this.textEdit2.Text.Trim())
+						if (this.gridView2.GetDataRow(i)["color_name"].ToString() == delName)
 						{
 							this.gridView2.DeleteRow(i);
 							// DeleteRow moves the following rows down one handle. Stepping back
@@ -141,9 +142,10 @@ namespace FenlaRa.A_SetSystem
 			{
 				if (Client.Instance.delDateSetting("s_dress_stylesst", this._thisShopCode, "style_name = '" + this.textEdit3.Text.Trim().Replace("'", "''") + "'"))
 				{
+					string delName = this.textEdit3.Text.Trim();
 					for (int i = 0; i < this.gridView3.DataRowCount; i++)
 					{
-						if (this.gridView3.GetDataRow(i)["style_name"].ToString() == this.textEdit3.Text.Trim())
+						if (this.gridView3.GetDataRow(i)["style_name"].ToString() == delName)
 						{
 							this.gridView3.DeleteRow(i);
 							// Re-checks the same handle after removal so no following match is
@@ -241,9 +243,10 @@ namespace FenlaRa.A_SetSystem
 				// condition.
 				if (Client.Instance.delDateSetting("s_dress_fgset", this._thisShopCode, "fgname = '" + this.textEdit4.Text.Trim().Replace("'", "''") + "'"))
 				{
+					string delName = this.textEdit4.Text.Trim();
 					for (int i = 0; i < this.gridView4.DataRowCount; i++)
 					{
-						if (this.gridView4.GetDataRow(i)["fgname"].ToString() == this.textEdit4.Text.Trim())
+						if (this.gridView4.GetDataRow(i)["fgname"].ToString() == delName)
 						{
 							this.gridView4.DeleteRow(i);
 							// Steps back because DeleteRow shifts later rows into this handle.
@@ -338,9 +341,10 @@ namespace FenlaRa.A_SetSystem
 			{
 				if (Client.Instance.delDateSetting("s_dress_danju", this._thisShopCode, "danju_name = '" + this.textEdit5.Text.Trim().Replace("'", "''") + "'"))
 				{
+					string delName = this.textEdit5.Text.Trim();
 					for (int i = 0; i < this.gridView7.DataRowCount; i++)
 					{
-						if (this.gridView7.GetDataRow(i)["danju_name"].ToString() == this.textEdit5.Text.Trim())
+						if (this.gridView7.GetDataRow(i)["danju_name"].ToString() == delName)
 						{
 							this.gridView7.DeleteRow(i);
 							// Steps back so consecutive matching rows are all removed.

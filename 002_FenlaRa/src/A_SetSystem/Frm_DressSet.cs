@@ -381,9 +381,10 @@ namespace FenlaRa.A_SetSystem
                 // only after the server confirms.
                 if (ContractClient.Client.Instance.delDateSetting("s_dress_kindset", _thisShopCode, "category_name = '" + SqlEscape(textEdit13.Text.Trim()) + "'"))
                 {
+                    string delName = textEdit13.Text.Trim();
                     for (int i = 0; i < gridView5.DataRowCount; i++)
                     {
-                        if (gridView5.GetDataRow(i)["category_name"].ToString() == textEdit13.Text.Trim())
+                        if (gridView5.GetDataRow(i)["category_name"].ToString() == delName)
                         {
                             gridView5.DeleteRow(i);
                             // DeleteRow moves the following rows up by one, so the index steps
@@ -500,9 +501,10 @@ namespace FenlaRa.A_SetSystem
                 // escaped for the quoted filter.
                 if (ContractClient.Client.Instance.delDateSetting("s_dress_subareaset", _thisShopCode, "subarea_name = '" + SqlEscape(textEdit1.Text.Trim()) + "'"))
                 {
+                    string delName = textEdit1.Text.Trim();
                     for (int i = 0; i < gridView1.DataRowCount; i++)
                     {
-                        if (gridView1.GetDataRow(i)["subarea_name"].ToString() == textEdit1.Text.Trim())
+                        if (gridView1.GetDataRow(i)["subarea_name"].ToString() == delName)
                         {
                             gridView1.DeleteRow(i);
                             // Steps back for the same reason as in the category delete, so
