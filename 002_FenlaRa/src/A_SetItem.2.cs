@@ -95,9 +95,10 @@ namespace FenlaRa
                 // row with that name is then removed below.
                 if (ContractClient.Client.Instance.delDateSetting("s_introducertype", this._thisShopCode, "Introdtype = '" + sqlText(this.textEdit18.Text.Trim()) + "'"))
                 {
+                    string delName = this.textEdit18.Text.Trim();
                     for (int i = 0; i < this.gridView8.DataRowCount; i++)
                     {
-                        if (this.gridView8.GetDataRow(i)["Introdtype"].ToString() == this.textEdit18.Text.Trim())
+                        if (this.gridView8.GetDataRow(i)["Introdtype"].ToString() == delName)
                         {
                             this.gridView8.DeleteRow(i);
                             // DeleteRow shifts the remaining rows up by one, so the index steps
@@ -225,9 +226,10 @@ namespace FenlaRa
                 // that name go.
                 if (ContractClient.Client.Instance.delDateSetting("s_consumptionitem_subtype", this._thisShopCode, "ckssubtype = '" + sqlText(this.textEdit2.Text.Trim()) + "'"))
                 {
+                    string delName = this.textEdit2.Text.Trim();
                     for (int i = 0; i < this.gridView2.DataRowCount; i++)
                     {
-                        if (this.gridView2.GetDataRow(i)["ckssubtype"].ToString() == this.textEdit2.Text.Trim())
+                        if (this.gridView2.GetDataRow(i)["ckssubtype"].ToString() == delName)
                         {
                             this.gridView2.DeleteRow(i);
                             i--;
@@ -473,9 +475,10 @@ namespace FenlaRa
                 // loop below mirrors that in the grid.
                 if (ContractClient.Client.Instance.delDateSetting("s_consumptionitem", this._thisShopCode, "item_name = '" + sqlText(this.textEdit1.Text.Trim()) + "'"))
                 {
+                    string delName = this.textEdit1.Text.Trim();
                     for (int i = 0; i < this.gridView1.DataRowCount; i++)
                     {
-                        if (this.gridView1.GetDataRow(i)["item_name"].ToString() == this.textEdit1.Text.Trim())
+                        if (this.gridView1.GetDataRow(i)["item_name"].ToString() == delName)
                         {
                             this.gridView1.DeleteRow(i);
                             i--;

@@ -458,9 +458,10 @@ namespace FenlaRa
                     // Every grid row whose address matches is removed, not just the first one.
                     // DataRowCount is read again on each pass because it shrinks as rows are
                     // deleted.
+                    string delName = textEdit13.Text.Trim();
                     for (int i = 0; i < gridView3.DataRowCount; i++)
                     {
-                        if (gridView3.GetDataRow(i)["takaddress"].ToString() == textEdit13.Text.Trim())
+                        if (gridView3.GetDataRow(i)["takaddress"].ToString() == delName)
                         {
                             gridView3.DeleteRow(i);
                             // DeleteRow shifts later rows down by one. Stepping back rechecks the
