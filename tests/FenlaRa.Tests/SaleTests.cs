@@ -260,6 +260,30 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void NewOrder_SendsEachParentsWechatToTheCrm()
+        {
+            string tel = "137" + (Tag.GetHashCode() & 0xffff).ToString("00000") + "002";
+            AsStaff(main =>
+            {
+                Frm_AddSaleInfo sale = fx.Ui(() => { Frm_AddSaleInfo f = new Frm_AddSaleInfo(); f.Show(); return f; });
+                ClientStartFixture.WaitFor(() => fx.Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(sale, "cm_packageset").Properties.DataSource != null));
+                Value(sale, "cm_packageset", Count("select id from s_packageset where package_name = @p0", "套系" + Tag));
+                Value(sale, "cm_consumptiontype", Listed(DorvaTixCommon.Util.BaseAddress.CUMTYPE)["id"]);
+                Value(sale, "cm_menshi", fx.Number);
+                Value(sale, "cm_area", Listed(DorvaTixCommon.Util.BaseAddress.AREA)["id"]);
+                Text(sale, "txt_maname", "妈妈" + Tag);
+                Text(sale, "txt_matel", tel);
+                Text(sale, "txt_maweixin", "mawx" + Tag);
+                Text(sale, "txt_faname", "爸爸" + Tag);
+                Text(sale, "txt_faweixin", "fawx" + Tag);
+                Assert.Equal("", Press(sale, "btn_add_Click"));
+            });
+            string detail = PlatformQuery("select detail from crm_customer where customer_tel = @p0", tel).ToString();
+            Assert.Contains("\"wwechat\":\"mawx" + Tag + "\"", detail);
+            Assert.Contains("\"mwechat\":\"fawx" + Tag + "\"", detail);
+        }
+
+        [Fact]
         public void CustomerInfo_Edit_SavesTheNewName_AndLogsTheChange()
         {
             string orderId;
