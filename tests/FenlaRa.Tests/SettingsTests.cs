@@ -238,6 +238,48 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
+        public void DressSettings_KindRenamedAfterAnotherWasDeleted_DressAddedWithoutPrices()
+        {
+            string fdid = ("E" + fx.Tag).ToUpper();
+            Exec("insert into s_dress_kindset(shop_code, category_name) values(@p0, @p1), (@p0, @p2)", Shop, "旧种类" + fx.Tag, "留种类" + fx.Tag);
+            InSystemSet(set =>
+            {
+                Frm_DressSet dress = Page<Frm_DressSet>(set, "lab_a02_Click", "frmDress");
+                Focus(dress, "gridView5", "category_name", "旧种类" + fx.Tag);
+                Assert.Contains("删除成功", Press(dress, "button1019_Click"));
+                Focus(dress, "gridView5", "category_name", "留种类" + fx.Tag);
+                Text(dress, "textEdit13", "新种类" + fx.Tag);
+                Assert.Contains("修改成功", Press(dress, "button1020_Click"));
+
+                fx.Ui(() =>
+                {
+                    F<Control>(dress, "txt_fdid").Text = fdid;
+                    F<Control>(dress, "txt_shoujia").Text = "";
+                    F<Control>(dress, "txt_jinhuo").Text = "";
+                });
+                Assert.Contains("礼服添加成功", Press(dress, "button1015_Click"));
+            });
+            Assert.Equal("新种类" + fx.Tag, Scalar("select group_concat(category_name) from s_dress_kindset where shop_code = @p0 and category_name like '%种类%'", Shop));
+            Assert.Equal(1, Count("select count(*) from s_dress_infoset where shop_code = @p0 and fdid = @p1 and sale_price = 0 and jinhuo_price = 0", Shop, fdid));
+        }
+
+        [Fact]
+        public void PostProductionSettings_SupplierEdited_KeepsItsCategory()
+        {
+            Exec("insert into s_manufacturers_categoryset(category_name, shop_code) values(@p0, @p1)", "冲印" + fx.Tag, Shop);
+            Exec("insert into s_manufacturers(manufacturers_number, manufacturers_name, category_name, shop_code, DealType) values(@p0, '前一家', @p2, @p3, 1), (@p1, '厂商', @p2, @p3, 1)", "MA" + fx.Tag, "MB" + fx.Tag, "冲印" + fx.Tag, Shop);
+            InSystemSet(set =>
+            {
+                Frm_PostProductionSet pps = Page<Frm_PostProductionSet>(set, "lab_a05_Click", "frmPPS");
+                Focus(pps, "gridView6", "manufacturers_number", "MA" + fx.Tag);
+                Focus(pps, "gridView6", "manufacturers_number", "MB" + fx.Tag);
+                Text(pps, "txt_tel1", "13900001111");
+                Press(pps, "btn_update2_Click");
+            });
+            Assert.Equal(1, Count("select count(*) from s_manufacturers where manufacturers_number = @p0 and category_name = @p1 and mobile = '13900001111'", "MB" + fx.Tag, "冲印" + fx.Tag));
+        }
+
+        [Fact]
         public void PostProductionSettings_PickupType_AddRefusesEmpty_OutsourcingFirmAndProduct()
         {
             InSystemSet(set =>
@@ -394,6 +436,19 @@ namespace FenlaRa.Tests
                 Assert.Contains("修改成功", Press(item, "btn_update_Click"));
             });
             Assert.Equal(1, Count("select count(*) from s_consumptionitem where shop_code = @p0 and item_name = @p1 and item_price = 150", Shop, "改名" + fx.Tag));
+        }
+
+        [Fact]
+        public void StoreSettings_PackageAddedWithTheLabourRatioLeftEmpty()
+        {
+            InSystemSet(set =>
+            {
+                A_SetItem item = F<A_SetItem>(set, "frmMenshi");
+                Text(item, "textEdit20", "空比例" + fx.Tag);
+                Text(item, "txt_per", "");
+                Assert.Contains("新增成功", Press(item, "button1024_Click"));
+            });
+            Assert.Equal(1, Count("select count(*) from s_packageset where shop_code = @p0 and package_name = @p1 and package_per = 0", Shop, "空比例" + fx.Tag));
         }
 
         [Fact]
