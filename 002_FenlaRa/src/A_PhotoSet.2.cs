@@ -100,9 +100,10 @@ namespace FenlaRa
                 if (b)
                 {
                     #region 重新绑定一下grid
+                    string delName = textEdit15.Text.Trim();
                     for (int i = 0; i < gridView5.DataRowCount; i++)
                     {
-                        if (gridView5.GetDataRow(i)["topic"].ToString() == textEdit15.Text.Trim())
+                        if (gridView5.GetDataRow(i)["topic"].ToString() == delName)
                         {
                             gridView5.DeleteRow(i);
                             i--;
@@ -220,9 +221,10 @@ namespace FenlaRa
                 if (b)
                 {
                     #region 重新绑定一下grid
+                    string delName = textEdit16.Text.Trim();
                     for (int i = 0; i < gridView6.DataRowCount; i++)
                     {
-                        if (gridView6.GetDataRow(i)["addressname"].ToString() == textEdit16.Text.Trim())
+                        if (gridView6.GetDataRow(i)["addressname"].ToString() == delName)
                         {
                             gridView6.DeleteRow(i);
                             i--;
@@ -340,9 +342,10 @@ namespace FenlaRa
                 if (b)
                 {
                     #region 重新绑定一下grid
+                    string delName = textEdit17.Text.Trim();
                     for (int i = 0; i < gridView7.DataRowCount; i++)
                     {
-                        if (gridView7.GetDataRow(i)["selecthouse"].ToString() == textEdit17.Text.Trim())
+                        if (gridView7.GetDataRow(i)["selecthouse"].ToString() == delName)
                         {
                             gridView7.DeleteRow(i);
                             i--;
@@ -478,9 +481,10 @@ namespace FenlaRa
                 if (b)
                 {
                     #region 重新绑定一下grid
+                    string delName = txt_selectordername.Text.Trim();
                     for (int i = 0; i < gridView1.DataRowCount; i++)
                     {
-                        if (gridView1.GetDataRow(i)["selectordername"].ToString() == txt_selectordername.Text.Trim())
+                        if (gridView1.GetDataRow(i)["selectordername"].ToString() == delName)
                         {
                             gridView1.DeleteRow(i);
                             i--;
@@ -589,9 +593,10 @@ namespace FenlaRa
                 if (b)
                 {
                     #region 重新绑定一下grid
+                    string delName = txt_jibie.Text.Trim();
                     for (int i = 0; i < gridView2.DataRowCount; i++)
                     {
-                        if (gridView2.GetDataRow(i)["pclevel_name"].ToString() == txt_jibie.Text.Trim())
+                        if (gridView2.GetDataRow(i)["pclevel_name"].ToString() == delName)
                         {
                             gridView2.DeleteRow(i);
                             i--;

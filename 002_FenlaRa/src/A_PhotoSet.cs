@@ -469,9 +469,10 @@ namespace FenlaRa
             {
                 if (Client.Instance.delDateSetting("s_phototype", this._thisShopCode, "phototype = '" + EscapeSql(textEdit14.Text.Trim()) + "'"))
                 {
+                    string delName = textEdit14.Text.Trim();
                     for (int i = 0; i < gridView4.DataRowCount; i++)
                     {
-                        if (gridView4.GetDataRow(i)["phototype"].ToString() == textEdit14.Text.Trim())
+                        if (gridView4.GetDataRow(i)["phototype"].ToString() == delName)
                         {
                             gridView4.DeleteRow(i);
                             i--;
