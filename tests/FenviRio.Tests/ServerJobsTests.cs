@@ -118,7 +118,7 @@ namespace FenviRio.Tests
         [Fact]
         public void VipPoints_RemarkAndNameWithAnApostrophe_AreStored()
         {
-            var vip = FenviRio.ContractImpl.ErpExtendmpl.Instance;
+            var vip = FenviRio.ContractImpl.ErpExtendImpl.Instance;
             Assert.True(vip.VipOPinfo("V" + tag, "O" + tag, "手动加减积分", "手动加减积分", 10, 100, "for O'Brien", "20250102", "D'Arcy", tag, "Kate's Studio"));
             Assert.Equal("for O'Brien|D'Arcy|Kate's Studio", One("select concat_ws('|', remark, opname, shop_name) from c_vipsourcetable where cardid='V" + tag + "'"));
         }

@@ -10,7 +10,7 @@ namespace FenviRio.ContractImpl {
     public class ClientServiceImpl : IErpContract,IErpExtendContract,ISpContract {
         private static readonly ErpImpl erpimpl = ErpImpl.Instance;
         private static readonly SpImpl spimpl = SpImpl.Instance;
-        private static readonly ErpExtendmpl erpExtendimpl = ErpExtendmpl.Instance;
+        private static readonly ErpExtendImpl erpExtendimpl = ErpExtendImpl.Instance;
 
         #region 影楼
         public DataSet exeXpSql(string sql)

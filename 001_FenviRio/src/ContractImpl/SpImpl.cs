@@ -80,7 +80,7 @@ namespace FenviRio.ContractImpl
 
         public bool  MoneyRest2(string orderid)
         {
-            return ErpExtendmpl.Instance.MoneyRest(orderid);
+            return ErpExtendImpl.Instance.MoneyRest(orderid);
         }
 
         #region 登录监控
@@ -309,7 +309,7 @@ namespace FenviRio.ContractImpl
         #region   功能     
         public DataTable GetGangweiFunctionSP(string where)
         {          
-            return ErpExtendmpl.Instance.GetGangweiFunction( where);
+            return ErpExtendImpl.Instance.GetGangweiFunction( where);
 
         }
         #endregion
@@ -317,14 +317,14 @@ namespace FenviRio.ContractImpl
         #region   功能 查询集团总结 
         public bool CheckSPDaySP_ET(string pcday, string shopid)
         {
-            return ErpExtendmpl.Instance.CheckSPDay_ET( pcday,  shopid);
+            return ErpExtendImpl.Instance.CheckSPDay_ET( pcday,  shopid);
 
         }
         #endregion
         #region   功能 查询集团总结 
         public bool CheckKanBanDaySP(string pcday, string pctime, string shopid)
         {
-            return ErpExtendmpl.Instance.CheckKanBanDay(pcday, pctime, shopid);
+            return ErpExtendImpl.Instance.CheckKanBanDay(pcday, pctime, shopid);
         }
         #endregion
     }

@@ -13,11 +13,11 @@ using FenviRio.MySqlDal;
 using MySql.Data.MySqlClient;
 namespace FenviRio.ContractImpl
 {
-    public class ErpExtendmpl : IErpExtendContract
+    public class ErpExtendImpl : IErpExtendContract
     {
         #region 单实例
-        private static readonly ErpExtendmpl instance = new ErpExtendmpl();
-        static ILog logger = LogManager.GetLogger(typeof(ErpExtendmpl));
+        private static readonly ErpExtendImpl instance = new ErpExtendImpl();
+        static ILog logger = LogManager.GetLogger(typeof(ErpExtendImpl));
         private s_foundryfirmsetDal foundryfirmsetDal = new s_foundryfirmsetDal();
         private s_foundry_projectsetDal foundry_projectsetDal = new s_foundry_projectsetDal();
         private c_introducetableDal introducetableDal = new c_introducetableDal();
@@ -32,7 +32,7 @@ namespace FenviRio.ContractImpl
         /// <summary>
         /// 获取单例实例
         /// </summary>
-        public static ErpExtendmpl Instance
+        public static ErpExtendImpl Instance
         {
             get
             {
