@@ -8,16 +8,16 @@ namespace FenlaRa
         /// </summary>
         private void InitializeComponentPart5()
         {
-            this.panel18.Controls.Add((System.Windows.Forms.Control)this.lab_car_id);
-            this.panel18.Controls.Add((System.Windows.Forms.Control)this.txt_car_tel);
-            this.panel18.Controls.Add((System.Windows.Forms.Control)this.labelX41);
-            this.panel18.Controls.Add((System.Windows.Forms.Control)this.txt_car_staff);
-            this.panel18.Controls.Add((System.Windows.Forms.Control)this.labelX42);
-            this.panel18.Controls.Add((System.Windows.Forms.Control)this.button1017);
-            this.panel18.Controls.Add((System.Windows.Forms.Control)this.button1018);
-            this.panel18.Controls.Add((System.Windows.Forms.Control)this.button1025);
-            this.panel18.Controls.Add((System.Windows.Forms.Control)this.txt_car_name);
-            this.panel18.Controls.Add((System.Windows.Forms.Control)this.labelX43);
+            this.panel18.Controls.Add(this.lab_car_id);
+            this.panel18.Controls.Add(this.txt_car_tel);
+            this.panel18.Controls.Add(this.labelX41);
+            this.panel18.Controls.Add(this.txt_car_staff);
+            this.panel18.Controls.Add(this.labelX42);
+            this.panel18.Controls.Add(this.button1017);
+            this.panel18.Controls.Add(this.button1018);
+            this.panel18.Controls.Add(this.button1025);
+            this.panel18.Controls.Add(this.txt_car_name);
+            this.panel18.Controls.Add(this.labelX43);
             this.panel18.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.panel18.Font = new System.Drawing.Font("宋体", 8.920354f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, (byte) 134);
             this.panel18.Location = new System.Drawing.Point(6, 664);
@@ -113,7 +113,7 @@ namespace FenlaRa
             this.labelX43.Text = "车辆名称：";
             this.pan_item_set.CanvasColor = System.Drawing.SystemColors.Control;
             this.pan_item_set.ColorSchemeStyle = DevComponents.DotNetBar.eDotNetBarStyle.StyleManagerControlled;
-            this.pan_item_set.Controls.Add((System.Windows.Forms.Control)this.xtraTabControl1);
+            this.pan_item_set.Controls.Add(this.xtraTabControl1);
             this.pan_item_set.Dock = System.Windows.Forms.DockStyle.Fill;
             this.pan_item_set.Location = new System.Drawing.Point(0, 0);
             this.pan_item_set.Name = "pan_item_set";
@@ -127,8 +127,8 @@ namespace FenlaRa
             this.pan_item_set.Style.GradientAngle = 90;
             this.pan_item_set.TabIndex = 349;
             this.panel12.BackColor = System.Drawing.SystemColors.Control;
-            this.panel12.Controls.Add((System.Windows.Forms.Control)this.txt_chanpin);
-            this.panel12.Controls.Add((System.Windows.Forms.Control)this.labelX44);
+            this.panel12.Controls.Add(this.txt_chanpin);
+            this.panel12.Controls.Add(this.labelX44);
             this.panel12.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel12.Location = new System.Drawing.Point(5, 28);
             this.panel12.Name = "panel12";
@@ -154,7 +154,7 @@ namespace FenlaRa
             this.labelX44.TabIndex = 346;
             this.labelX44.Text = "产品搜索：";
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
-            this.Controls.Add((System.Windows.Forms.Control) this.pan_item_set);
+            this.Controls.Add(this.pan_item_set);
             this.Name = "A_SetItem";
             this.Size = new System.Drawing.Size(1291, 768);
             this.Load += new System.EventHandler(this.A_SetItem_Load);
