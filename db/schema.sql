@@ -1,5 +1,5 @@
 -- DorvaTix ERP database (server_config.ini WeddingDB/DataBase), MariaDB 10.11.
--- Every table and column the SQL in 001_FenviRio/src and 002_FenlaRa/src reads or writes.
+-- Every table and column the SQL in FenviRio/src and FenlaRa/src reads or writes.
 -- The code's own SQL puts '' into number columns and groups without every column, so the
 -- server runs without STRICT_TRANS_TABLES and ONLY_FULL_GROUP_BY (needs the SUPER privilege).
 SET GLOBAL sql_mode = 'NO_ENGINE_SUBSTITUTION';
