@@ -280,64 +280,64 @@ namespace FenviRio
             ds.Tables.Add(error);
             if (result == "")//返回空值，无法和 api 连接
             {
-                DataRow dr3 = error.NewRow();
-                dr3[0] = "网络错误，无法连接服务器MC系统！";
-                error.Rows.Add(dr3);
+                DataRow errorRow = error.NewRow();
+                errorRow[0] = "网络错误，无法连接服务器MC系统！";
+                error.Rows.Add(errorRow);
                 return ds;
             }
             try
             {
                 if (!string.IsNullOrEmpty(result))
                 {
-                    JObject re4 = (JObject)JsonConvert.DeserializeObject(result);
-                    if (re4["code"].ToString() == "200")
+                    JObject reply = (JObject)JsonConvert.DeserializeObject(result);
+                    if (reply["code"].ToString() == "200")
                     {
-                        string data = re4["data"].ToString();
+                        string data = reply["data"].ToString();
                         if (!data.StartsWith("["))
                         {
                             data = "[ " + data + " ]";
                         }
 
-                        JArray re5 = JArray.Parse(data);
+                        JArray rows = JArray.Parse(data);
 
-                        if (re5.Count > 0)
+                        if (rows.Count > 0)
                         {
                             StringBuilder builder = new StringBuilder();
-                            JObject json = re5[0] as JObject;
+                            JObject json = rows[0] as JObject;
                             foreach (JToken jt in json.Children())
                             {
                                 string name = ((JProperty)jt).Name;
                                 builder.Append(name + ",");
                                 tb.Columns.Add(name);
                             }
-                            for (int i = 0; i < re5.Count; i++)
+                            for (int i = 0; i < rows.Count; i++)
                             {
-                                DataRow dr2 = tb.NewRow();
-                                JObject av = re5[i] as JObject;
-                                foreach (JToken jt in av.Children())
+                                DataRow row = tb.NewRow();
+                                JObject item = rows[i] as JObject;
+                                foreach (JToken jt in item.Children())
                                 {
                                     string jname = ((JProperty)jt).Name;
                                     string value = ((JProperty)jt).Value.ToString();
-                                    dr2[jname] = value;
+                                    row[jname] = value;
                                 }
-                                tb.Rows.Add(dr2);
+                                tb.Rows.Add(row);
                             }
                         }
                     }
                     else
                     {
-                        DataRow dr3 = error.NewRow();
-                        dr3[0] = re4["msg"].ToString();
-                        error.Rows.Add(dr3);
+                        DataRow errorRow = error.NewRow();
+                        errorRow[0] = reply["msg"].ToString();
+                        error.Rows.Add(errorRow);
                     }
                 }
                 return ds;
             }
             catch (Exception ex)
             {
-                DataRow dr4 = error.NewRow();
-                dr4[0] = ex.Message;
-                error.Rows.Add(dr4);
+                DataRow errorRow = error.NewRow();
+                errorRow[0] = ex.Message;
+                error.Rows.Add(errorRow);
             }
             return ds;
         }
@@ -348,14 +348,14 @@ namespace FenviRio
             {
                 if (!string.IsNullOrEmpty(result))
                 {
-                    JObject re4 = (JObject)JsonConvert.DeserializeObject(result);
-                    if (re4["code"].ToString() == "200")//执行成功
+                    JObject reply = (JObject)JsonConvert.DeserializeObject(result);
+                    if (reply["code"].ToString() == "200")//执行成功
                     {
                         return "";
                     }
                     else
                     {
-                        return re4["msg"].ToString();
+                        return reply["msg"].ToString();
                     }
                 }
                 else
@@ -375,14 +375,14 @@ namespace FenviRio
             {
                 if (!string.IsNullOrEmpty(result))
                 {
-                    JObject re4 = (JObject)JsonConvert.DeserializeObject(result);
-                    if (re4["code"].ToString() == "200")//执行成功
+                    JObject reply = (JObject)JsonConvert.DeserializeObject(result);
+                    if (reply["code"].ToString() == "200")//执行成功
                     {
                         return "";
                     }
                     else
                     {
-                        return re4["msg"].ToString();
+                        return reply["msg"].ToString();
                     }
                 }
                 else
