@@ -105,15 +105,15 @@ namespace FenlaRa.A_LMS
                 XtraMessageBox.Show("抱歉您没有相关操作权限！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 				return;
 			}
-			string text = "";
+			string whereStr = "";
 			if (this.cm_datatype.EditValue != null)
 			{
 				switch (this.cm_datatype.Text)
 				{
 					case "未回件":
-						text = string.Concat(new string[]
+						whereStr = string.Concat(new string[]
 						{
-							text,
+							whereStr,
 							" c.ShouldReturnDate between '",
 							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
 							"' and '",
@@ -122,9 +122,9 @@ namespace FenlaRa.A_LMS
 						});
 						break;
 					case "未回逾期件":
-						text = string.Concat(new string[]
+						whereStr = string.Concat(new string[]
 						{
-							text,
+							whereStr,
 							" c.ShouldReturnDate between '",
 							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
 							"' and '",
@@ -135,9 +135,9 @@ namespace FenlaRa.A_LMS
 						});
 						break;
 					case "已回逾期件":
-						text = string.Concat(new string[]
+						whereStr = string.Concat(new string[]
 						{
-							text,
+							whereStr,
 							" c.ShouldReturnDate between '",
 							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
 							"' and '",
@@ -146,9 +146,9 @@ namespace FenlaRa.A_LMS
 						});
 						break;
 					case "准时回件":
-						text = string.Concat(new string[]
+						whereStr = string.Concat(new string[]
 						{
-							text,
+							whereStr,
 							" c.ShouldReturnDate between '",
 							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
 							"' and '",
@@ -157,9 +157,9 @@ namespace FenlaRa.A_LMS
 						});
 						break;
 					case "应回件日":
-						text = string.Concat(new string[]
+						whereStr = string.Concat(new string[]
 						{
-							text,
+							whereStr,
 							" c.ShouldReturnDate between '",
 							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
 							"' and '",
@@ -168,9 +168,9 @@ namespace FenlaRa.A_LMS
 						});
 						break;
 					case "退件数":
-						text = string.Concat(new string[]
+						whereStr = string.Concat(new string[]
 						{
-							text,
+							whereStr,
 							" c.ShouldReturnDate between '",
 							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
 							"' and '",
@@ -179,9 +179,9 @@ namespace FenlaRa.A_LMS
 						});
 						break;
 					case "应回整件完成":
-						text = string.Concat(new string[]
+						whereStr = string.Concat(new string[]
 						{
-							text,
+							whereStr,
 							" c.ShouldReturnDate between '",
 							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
 							"' and '",
@@ -190,9 +190,9 @@ namespace FenlaRa.A_LMS
 						});
 						break;
 					case "送件日期":
-						text = string.Concat(new string[]
+						whereStr = string.Concat(new string[]
 						{
-							text,
+							whereStr,
 							" c.ReferredDate between '",
 							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
 							"' and '",
@@ -201,9 +201,9 @@ namespace FenlaRa.A_LMS
 						});
 						break;
 					case "订单日期":
-						text = string.Concat(new string[]
+						whereStr = string.Concat(new string[]
 						{
-							text,
+							whereStr,
 							" b.targetdate between '",
 							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
 							"' and '",
@@ -212,9 +212,9 @@ namespace FenlaRa.A_LMS
 						});
 						break;
 					case "回件日期":
-						text = string.Concat(new string[]
+						whereStr = string.Concat(new string[]
 						{
-							text,
+							whereStr,
 							" c.ReturnDate between '",
 							this.super_StartDate.DateTime.ToString("yyyyMMdd"),
 							"' and '",
@@ -227,48 +227,48 @@ namespace FenlaRa.A_LMS
 			if (this.cmb_ManuName.EditValue != null)
 			{
 				string manuName = this.cmb_ManuName.Text.Trim().Replace("'", "''");
-				if (text.Length > 0)
+				if (whereStr.Length > 0)
 				{
-					text = text + "  and manufacturersname='" + manuName + "' ";
+					whereStr = whereStr + "  and manufacturersname='" + manuName + "' ";
 				}
 				else
 				{
-					text = text + "  manufacturersname='" + manuName + "' ";
+					whereStr = whereStr + "  manufacturersname='" + manuName + "' ";
 				}
 			}
 			if (this.cmb_goodsName.EditValue != null)
 			{
 				string goodsName = this.cmb_goodsName.Text.Trim().Replace("'", "''");
-				if (text.Length > 0)
+				if (whereStr.Length > 0)
 				{
-					text = text + "  and projectsname='" + goodsName + "' ";
+					whereStr = whereStr + "  and projectsname='" + goodsName + "' ";
 				}
 				else
 				{
-					text = text + "  projectsname='" + goodsName + "' ";
+					whereStr = whereStr + "  projectsname='" + goodsName + "' ";
 				}
-				text = text + "  and projectsname='" + goodsName + "' ";
+				whereStr = whereStr + "  and projectsname='" + goodsName + "' ";
 			}
 			if (this.cm_taktable.EditValue != null)
 			{
 				string takAddress = this.cm_taktable.Text.Trim().Replace("'", "''");
-				if (text.Length > 0)
+				if (whereStr.Length > 0)
 				{
-					text = text + "  and b.take_takaddress='" + takAddress + "' ";
+					whereStr = whereStr + "  and b.take_takaddress='" + takAddress + "' ";
 				}
 				else
 				{
-					text = text + "  b.take_takaddress='" + takAddress + "' ";
+					whereStr = whereStr + "  b.take_takaddress='" + takAddress + "' ";
 				}
 			}
 			if (this.txt_Search.EditValue != null && this.txt_Search.Text.Trim().Length > 0)
 			{
 				string searchKey = this.txt_Search.Text.Trim().Replace("'", "''");
-				if (text.Length > 0)
+				if (whereStr.Length > 0)
 				{
-					text = string.Concat(new string[]
+					whereStr = string.Concat(new string[]
 					{
-						text,
+						whereStr,
 						" and (b.orderId like '%",
 						searchKey,
 						"%' or a.mname like '%",
@@ -284,9 +284,9 @@ namespace FenlaRa.A_LMS
 				}
 				else
 				{
-					text = string.Concat(new string[]
+					whereStr = string.Concat(new string[]
 					{
-						text,
+						whereStr,
 						" (b.orderId like '%",
 						searchKey,
 						"%' or a.mname like '%",
@@ -303,11 +303,11 @@ namespace FenlaRa.A_LMS
 			}
 			if (this.cm_shop.EditValue != null)
 			{
-				if (text.Length > 0)
+				if (whereStr.Length > 0)
 				{
-					text = string.Concat(new object[]
+					whereStr = string.Concat(new object[]
 					{
-						text,
+						whereStr,
 						" and b.shop_code='",
 						this.cm_shop.EditValue,
 						"' "
@@ -315,24 +315,24 @@ namespace FenlaRa.A_LMS
 				}
 				else
 				{
-					text = string.Concat(new object[]
+					whereStr = string.Concat(new object[]
 					{
-						text,
+						whereStr,
 						"  b.shop_code='",
 						this.cm_shop.EditValue,
 						"' "
 					});
 				}
 			}
-			if (text.Length > 0)
+			if (whereStr.Length > 0)
 			{
-				text = text + " and  (b.shop_code='" + Client.Instance.Operater.Shopcode + "' or b.shareshoplist like'%" + Client.Instance.Operater.Shopcode + ",%')  ";
+				whereStr = whereStr + " and  (b.shop_code='" + Client.Instance.Operater.Shopcode + "' or b.shareshoplist like'%" + Client.Instance.Operater.Shopcode + ",%')  ";
 			}
 			else
 			{
-				text = text + "   (b.shop_code='" + Client.Instance.Operater.Shopcode + "' or b.shareshoplist like'%" + Client.Instance.Operater.Shopcode + ",%')  ";
+				whereStr = whereStr + "   (b.shop_code='" + Client.Instance.Operater.Shopcode + "' or b.shareshoplist like'%" + Client.Instance.Operater.Shopcode + ",%')  ";
 			}
-			if (text.Length <= 0)
+			if (whereStr.Length <= 0)
 			{
                 XtraMessageBox.Show("请选择要查询的条件！", "系统提示");
 				this.DtF = null;
@@ -340,7 +340,7 @@ namespace FenlaRa.A_LMS
 				this.SetDgv3BtnNum();
 				return;
 			}
-			this.BindGridview(text);
+			this.BindGridview(whereStr);
 			this.SetDgv3BtnNum();
 			// 订单尚无送件（列表为空）时，按订单编号找到订单，像双击送件行一样打开送件
 			if (this.DtF.Rows.Count == 0 && this.txt_Search.Text.Trim().Length > 0 && Client.Instance.Operater.Function.G2)
@@ -359,14 +359,14 @@ namespace FenlaRa.A_LMS
 
 		private void BindGridview(string wherestr)
 		{
-			string text = "";
+			string sql = "";
 			StringBuilder stringBuilder = new StringBuilder();
-			text = "select b.orderId,b.targetdate,b.package_name,a.customerid,a.mphone, a.wphone,b.shop_name,\r\nb.shop_code,\r\nCONCAT_WS('/',a.mname, a.wname) as xingming,CONCAT_WS('/',a.mphone, a.wphone) as shouji,b.take_takaddress,a.mname, a.wname, c.fdid,   c.itemnum, c.itemname, c.itemsize, c.mfsid, c.manufacturersname, c.projectnum, c.projectsname, c.projectcount, c.projectprice, c.subtotal, c.referreddate, c.shouldreturndate, c.returndate, c.Remark, CASE c.Reject WHEN 1 THEN '退件' else  '' END AS Reject,c.urgencyflag, c.shopcode, c.sorting, c.pcout, c.addp, c.sendman, c.sendtime,c.backman, c.backtime, c.dutier, c.location, c.tranphoto,c.prosize, c.proprice, c.flowwater, case whethercantake  when 1 then '完成' else '' end as whethercantake, case whether_already_take  when 1 then '已取' else '' end as whether_already_take,d.id,c.shop_code as Sshop_code,c.shop_name  as Sshop_name \r\nFROM c_foundryprojecttable c  inner join c_customerorder b on c.orderId = b.orderId  inner join  c_customerinfo a on b.customerid = a.customerid  left join c_consumptioncontent d on  c.orderId=d.orderId and c.itemnum=d.id  \r\nwhere 1=1   ";
+			sql = "select b.orderId,b.targetdate,b.package_name,a.customerid,a.mphone, a.wphone,b.shop_name,\r\nb.shop_code,\r\nCONCAT_WS('/',a.mname, a.wname) as xingming,CONCAT_WS('/',a.mphone, a.wphone) as shouji,b.take_takaddress,a.mname, a.wname, c.fdid,   c.itemnum, c.itemname, c.itemsize, c.mfsid, c.manufacturersname, c.projectnum, c.projectsname, c.projectcount, c.projectprice, c.subtotal, c.referreddate, c.shouldreturndate, c.returndate, c.Remark, CASE c.Reject WHEN 1 THEN '退件' else  '' END AS Reject,c.urgencyflag, c.shopcode, c.sorting, c.pcout, c.addp, c.sendman, c.sendtime,c.backman, c.backtime, c.dutier, c.location, c.tranphoto,c.prosize, c.proprice, c.flowwater, case whethercantake  when 1 then '完成' else '' end as whethercantake, case whether_already_take  when 1 then '已取' else '' end as whether_already_take,d.id,c.shop_code as Sshop_code,c.shop_name  as Sshop_name \r\nFROM c_foundryprojecttable c  inner join c_customerorder b on c.orderId = b.orderId  inner join  c_customerinfo a on b.customerid = a.customerid  left join c_consumptioncontent d on  c.orderId=d.orderId and c.itemnum=d.id  \r\nwhere 1=1   ";
 			if (!string.IsNullOrEmpty(wherestr))
 			{
-				text = text + " and " + wherestr;
+				sql = sql + " and " + wherestr;
 			}
-			this.DtF = Client.Instance.exeSql(text).Tables[0];
+			this.DtF = Client.Instance.exeSql(sql).Tables[0];
 			this.gridControl3.DataSource = this.DtF;
 			this.SetShuChu();
 		}
@@ -376,7 +376,7 @@ namespace FenlaRa.A_LMS
 			GridHitInfo gridHitInfo = this.gridView3.CalcHitInfo(new Point(e.X, e.Y));
 			if (e.Button == MouseButtons.Left && e.Clicks == 2 && gridHitInfo.InRow && ((GridView)sender).FocusedRowHandle > -1)
 			{
-				DataRow dataRow = ((GridView)sender).GetFocusedDataRow();
+				DataRow focusedRow = ((GridView)sender).GetFocusedDataRow();
 				if (gridHitInfo.Column != null && gridHitInfo.Column.ToString() == "整件")
 				{
 					if (!Client.Instance.Operater.Function.F3)
@@ -386,9 +386,9 @@ namespace FenlaRa.A_LMS
 					}
 					if (((GridView)sender).GetFocusedRowCellDisplayText("whethercantake") == "")
 					{
-						Client instance = Client.Instance;
-						List<string> list = new List<string>();
-						list.Add(string.Concat(new string[]
+						Client client = Client.Instance;
+						List<string> sqls = new List<string>();
+						sqls.Add(string.Concat(new string[]
 						{
 							"update c_consumptioncontent set whethercantake=1,take_can_date='",
 							DateTime.Now.ToString("yyyyMMdd"),
@@ -396,9 +396,9 @@ namespace FenlaRa.A_LMS
 							((GridView)sender).GetFocusedRowCellDisplayText("id"),
 							"' "
 						}));
-						if (instance.bill(list))
+						if (client.bill(sqls))
 						{
-							dataRow["whethercantake"] = "完成";
+							focusedRow["whethercantake"] = "完成";
 						}
 					}
 					else
@@ -413,7 +413,7 @@ namespace FenlaRa.A_LMS
 							"update c_consumptioncontent set whethercantake=0,take_can_date=null where id='" + ((GridView)sender).GetFocusedRowCellDisplayText("id") + "' "
 						}))
 						{
-							dataRow["whethercantake"] = "";
+							focusedRow["whethercantake"] = "";
 						}
 					}
 					this.AlterComplete(((GridView)sender).GetFocusedRowCellDisplayText("orderId"));
@@ -426,19 +426,19 @@ namespace FenlaRa.A_LMS
                         XtraMessageBox.Show("抱歉您没有相关操作权限！", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 						return;
 					}
-					string focusedRowCellDisplayText = ((GridView)sender).GetFocusedRowCellDisplayText("xingming");
-					string focusedRowCellDisplayText2 = ((GridView)sender).GetFocusedRowCellDisplayText("orderId");
-					string focusedRowCellDisplayText3 = ((GridView)sender).GetFocusedRowCellDisplayText("customerid");
-					string focusedRowCellDisplayText4 = ((GridView)sender).GetFocusedRowCellDisplayText("mname");
-					string focusedRowCellDisplayText5 = ((GridView)sender).GetFocusedRowCellDisplayText("wname");
-					string focusedRowCellDisplayText6 = ((GridView)sender).GetFocusedRowCellDisplayText("take_takaddress");
-					string focusedRowCellDisplayText7 = ((GridView)sender).GetFocusedRowCellDisplayText("targetdate");
-					if (dataRow == null)
+					string xingming = ((GridView)sender).GetFocusedRowCellDisplayText("xingming");
+					string orderId = ((GridView)sender).GetFocusedRowCellDisplayText("orderId");
+					string customerId = ((GridView)sender).GetFocusedRowCellDisplayText("customerid");
+					string mname = ((GridView)sender).GetFocusedRowCellDisplayText("mname");
+					string wname = ((GridView)sender).GetFocusedRowCellDisplayText("wname");
+					string takAddress = ((GridView)sender).GetFocusedRowCellDisplayText("take_takaddress");
+					string targetDate = ((GridView)sender).GetFocusedRowCellDisplayText("targetdate");
+					if (focusedRow == null)
 					{
 						return;
 					}
-					Frm_OpLms frm_OpLms = new Frm_OpLms(focusedRowCellDisplayText2, focusedRowCellDisplayText, 5, focusedRowCellDisplayText3, null, this, focusedRowCellDisplayText4, focusedRowCellDisplayText5, focusedRowCellDisplayText6, focusedRowCellDisplayText7);
-					frm_OpLms.Dr = dataRow;
+					Frm_OpLms frm_OpLms = new Frm_OpLms(orderId, xingming, 5, customerId, null, this, mname, wname, takAddress, targetDate);
+					frm_OpLms.Dr = focusedRow;
 					frm_OpLms.ShowDialog();
 					this.DtF.Merge(frm_OpLms.Dt);
 					this.gridControl3.DataSource = this.DtF;
@@ -462,18 +462,18 @@ namespace FenlaRa.A_LMS
 			}
 			DataRow focusedDataRow = this.gridView3.GetFocusedDataRow();
 			int[] selectedRows = this.gridView3.GetSelectedRows();
-			string focusedRowCellDisplayText = this.gridView3.GetFocusedRowCellDisplayText("xingming");
-			string focusedRowCellDisplayText2 = this.gridView3.GetFocusedRowCellDisplayText("orderId");
-			string focusedRowCellDisplayText3 = this.gridView3.GetFocusedRowCellDisplayText("customerid");
-			string focusedRowCellDisplayText4 = this.gridView3.GetFocusedRowCellDisplayText("mname");
-			string focusedRowCellDisplayText5 = this.gridView3.GetFocusedRowCellDisplayText("wname");
-			string focusedRowCellDisplayText6 = this.gridView3.GetFocusedRowCellDisplayText("take_takaddress");
-			string focusedRowCellDisplayText7 = this.gridView3.GetFocusedRowCellDisplayText("targetdate");
+			string xingming = this.gridView3.GetFocusedRowCellDisplayText("xingming");
+			string orderId = this.gridView3.GetFocusedRowCellDisplayText("orderId");
+			string customerId = this.gridView3.GetFocusedRowCellDisplayText("customerid");
+			string mname = this.gridView3.GetFocusedRowCellDisplayText("mname");
+			string wname = this.gridView3.GetFocusedRowCellDisplayText("wname");
+			string takAddress = this.gridView3.GetFocusedRowCellDisplayText("take_takaddress");
+			string targetDate = this.gridView3.GetFocusedRowCellDisplayText("targetdate");
 			if (focusedDataRow == null)
 			{
 				return;
 			}
-			Frm_OpLms frm_OpLms = new Frm_OpLms(focusedRowCellDisplayText2, focusedRowCellDisplayText, 6, focusedRowCellDisplayText3, selectedRows, this, focusedRowCellDisplayText4, focusedRowCellDisplayText5, focusedRowCellDisplayText6, focusedRowCellDisplayText7);
+			Frm_OpLms frm_OpLms = new Frm_OpLms(orderId, xingming, 6, customerId, selectedRows, this, mname, wname, takAddress, targetDate);
 			frm_OpLms.Dr = focusedDataRow;
 			frm_OpLms.ShowDialog();
 			this.SetDgv3BtnNum();
@@ -495,38 +495,38 @@ namespace FenlaRa.A_LMS
 			{
 				return;
 			}
-			int num = 0;
+			int deletedCount = 0;
 			int[] selectedRows = this.gridView3.GetSelectedRows();
-			string str = this.gridView3.GetDataRow(selectedRows[0])["orderId"].ToString();
+			string firstOrderId = this.gridView3.GetDataRow(selectedRows[0])["orderId"].ToString();
 			for (int i = 0; i < selectedRows.Length; i++)
 			{
-				if (this.gridView3.GetDataRow(selectedRows[i] - num)["UrgencyFlag"].ToString() != "0" && this.gridView3.GetDataRow(selectedRows[i] - num)["UrgencyFlag"].ToString() != "")
+				if (this.gridView3.GetDataRow(selectedRows[i] - deletedCount)["UrgencyFlag"].ToString() != "0" && this.gridView3.GetDataRow(selectedRows[i] - deletedCount)["UrgencyFlag"].ToString() != "")
 				{
-					DataTable dataTable = new DataTable();
-					dataTable = Client.Instance.getDateSetting("s_foundryfirmset", this._thisShopCode, " mfsid='" + this.gridView3.GetDataRow(selectedRows[i] - num)["MFSID"].ToString() + "'").Tables[0];
-					if (dataTable.Rows.Count > 0)
+					DataTable firmSet = new DataTable();
+					firmSet = Client.Instance.getDateSetting("s_foundryfirmset", this._thisShopCode, " mfsid='" + this.gridView3.GetDataRow(selectedRows[i] - deletedCount)["MFSID"].ToString() + "'").Tables[0];
+					if (firmSet.Rows.Count > 0)
 					{
-						string text = dataTable.Rows[0]["ShopIP"].ToString();
-						string text2 = dataTable.Rows[0]["IpPwd"].ToString();
-						string text3 = dataTable.Rows[0]["ShopCode"].ToString();
-						string text4 = dataTable.Rows[0]["Joinflag"].ToString();
-						if (text4 == "1")
+						string shopIp = firmSet.Rows[0]["ShopIP"].ToString();
+						string ipPwd = firmSet.Rows[0]["IpPwd"].ToString();
+						string shopCode = firmSet.Rows[0]["ShopCode"].ToString();
+						string joinFlag = firmSet.Rows[0]["Joinflag"].ToString();
+						if (joinFlag == "1")
 						{
-							string text5 = this.gridView3.GetDataRow(selectedRows[i] - num)["orderId"].ToString();
-							string text6 = this.gridView3.GetDataRow(selectedRows[i] - num)["sorting"].ToString();
-							if (this.IsinWorkShop(text3, text5, text6, text, text2) == 0)
+							string orderId = this.gridView3.GetDataRow(selectedRows[i] - deletedCount)["orderId"].ToString();
+							string sorting = this.gridView3.GetDataRow(selectedRows[i] - deletedCount)["sorting"].ToString();
+							if (this.IsinWorkShop(shopCode, orderId, sorting, shopIp, ipPwd) == 0)
 							{
                                 XtraMessageBox.Show("连接车间数据库失败", "系统提示");
 								return;
 							}
-							if (this.IsinWorkShop(text3, text5, text6, text, text2) == 1)
+							if (this.IsinWorkShop(shopCode, orderId, sorting, shopIp, ipPwd) == 1)
 							{
                                 XtraMessageBox.Show("该产品在车间已经入件，不能删除，请联系车间人员", "系统提示");
 								return;
 							}
 							try
 							{
-								this.DelPlaceOrderInfo(text3, text5, text6, text, text2);
+								this.DelPlaceOrderInfo(shopCode, orderId, sorting, shopIp, ipPwd);
 							}
 							catch (Exception ex)
 							{
@@ -541,25 +541,25 @@ namespace FenlaRa.A_LMS
 						}
 					}
 				}
-				int num2 = selectedRows[i];
-				List<string> list = new List<string>();
-				list.Add("delete from c_foundryprojecttable  where fdid='" + this.gridView3.GetDataRow(selectedRows[i] - num)["fdid"].ToString() + "'");
-				if (this.gridView3.GetDataRow(selectedRows[i] - num)["itemname"].ToString() != "")
+				int rowHandle = selectedRows[i];
+				List<string> sqls = new List<string>();
+				sqls.Add("delete from c_foundryprojecttable  where fdid='" + this.gridView3.GetDataRow(selectedRows[i] - deletedCount)["fdid"].ToString() + "'");
+				if (this.gridView3.GetDataRow(selectedRows[i] - deletedCount)["itemname"].ToString() != "")
 				{
-					DataTable dataTable2 = Client.Instance.exeSql("select send_count from c_consumptioncontent where send_count<=0 and  id='" + this.gridView3.GetDataRow(selectedRows[i] - num)["ItemNum"].ToString() + "'").Tables[0];
-					if (dataTable2.Rows.Count > 0)
+					DataTable zeroSendCount = Client.Instance.exeSql("select send_count from c_consumptioncontent where send_count<=0 and  id='" + this.gridView3.GetDataRow(selectedRows[i] - deletedCount)["ItemNum"].ToString() + "'").Tables[0];
+					if (zeroSendCount.Rows.Count > 0)
 					{
-						list.Add("Update c_consumptioncontent set send_count=0 where  id='" + this.gridView3.GetDataRow(selectedRows[i] - num)["ItemNum"].ToString() + "'");
+						sqls.Add("Update c_consumptioncontent set send_count=0 where  id='" + this.gridView3.GetDataRow(selectedRows[i] - deletedCount)["ItemNum"].ToString() + "'");
 					}
 					else
 					{
-						list.Add("Update c_consumptioncontent set send_count=send_count-1 where  id='" + this.gridView3.GetDataRow(selectedRows[i] - num)["ItemNum"].ToString() + "'");
+						sqls.Add("Update c_consumptioncontent set send_count=send_count-1 where  id='" + this.gridView3.GetDataRow(selectedRows[i] - deletedCount)["ItemNum"].ToString() + "'");
 					}
 				}
-				if (Client.Instance.bill(list))
+				if (Client.Instance.bill(sqls))
 				{
-					this.gridView3.DeleteRow(num2 - num);
-					num++;
+					this.gridView3.DeleteRow(rowHandle - deletedCount);
+					deletedCount++;
 				}
 			}
 			this.SetDgv3BtnNum();
@@ -587,8 +587,8 @@ namespace FenlaRa.A_LMS
 			{
 				if (!(this.gridView3.GetDataRow(selectedRows[i])["returndate"].ToString() != ""))
 				{
-					List<string> list = new List<string>();
-					list.Add(string.Concat(new object[]
+					List<string> sqls = new List<string>();
+					sqls.Add(string.Concat(new object[]
 					{
 						"update c_foundryprojecttable set backman='",
 						Client.Instance.Operater.UserName,
@@ -600,7 +600,7 @@ namespace FenlaRa.A_LMS
 						this.gridView3.GetDataRow(selectedRows[i])["fdid"].ToString(),
 						"'"
 					}));
-					if (Client.Instance.bill(list))
+					if (Client.Instance.bill(sqls))
 					{
 						this.gridView3.GetDataRow(selectedRows[i])["backman"] = Client.Instance.Operater.UserName;
 						this.gridView3.GetDataRow(selectedRows[i])["returndate"] = DateTime.Now;
@@ -626,14 +626,14 @@ namespace FenlaRa.A_LMS
 					return;
 				}
 				DataRow focusedDataRow = this.gridView3.GetFocusedDataRow();
-				string focusedRowCellDisplayText = this.gridView3.GetFocusedRowCellDisplayText("xingming");
-				string focusedRowCellDisplayText2 = this.gridView3.GetFocusedRowCellDisplayText("orderId");
-				string focusedRowCellDisplayText3 = this.gridView3.GetFocusedRowCellDisplayText("customerid");
+				string xingming = this.gridView3.GetFocusedRowCellDisplayText("xingming");
+				string orderId = this.gridView3.GetFocusedRowCellDisplayText("orderId");
+				string customerId = this.gridView3.GetFocusedRowCellDisplayText("customerid");
 				if (focusedDataRow == null)
 				{
 					return;
 				}
-				Frm_OpLms frm_OpLms = new Frm_OpLms(focusedRowCellDisplayText2, focusedRowCellDisplayText, 3, focusedRowCellDisplayText3);
+				Frm_OpLms frm_OpLms = new Frm_OpLms(orderId, xingming, 3, customerId);
 				frm_OpLms.Dr = focusedDataRow;
 				frm_OpLms.ShowDialog();
 				this.SetDgv3BtnNum();
