@@ -642,66 +642,66 @@ namespace FenlaRa.A_LMS
 
 		public void SetDgv3BtnNum()
 		{
-			int num = 0;
-			int num2 = 0;
-			int num3 = 0;
-			int num4 = 0;
-			int num5 = 0;
-			string text = DateTime.Now.ToString("yyyyMMdd");
+			int rejectCount = 0;
+			int makingCount = 0;
+			int timeoutCount = 0;
+			int ontimeCount = 0;
+			int passBackCount = 0;
+			string today = DateTime.Now.ToString("yyyyMMdd");
 			try
 			{
 				for (int i = 0; i < this.gridView3.DataRowCount; i++)
 				{
-					string text2 = this.gridView3.GetDataRow(i)["Reject"].ToString();
-					string text3 = "";
+					string reject = this.gridView3.GetDataRow(i)["Reject"].ToString();
+					string returnDate = "";
 					if (this.gridView3.GetDataRow(i)["returndate"].ToString() != "")
 					{
-						text3 = Convert.ToDateTime(this.gridView3.GetDataRow(i)["returndate"].ToString()).ToString("yyyyMMdd");
+						returnDate = Convert.ToDateTime(this.gridView3.GetDataRow(i)["returndate"].ToString()).ToString("yyyyMMdd");
 					}
-					string text4 = "";
+					string shouldReturnDate = "";
 					if (this.gridView3.GetDataRow(i)["shouldreturndate"].ToString() != "")
 					{
-						text4 = Convert.ToDateTime(this.gridView3.GetDataRow(i)["shouldreturndate"].ToString()).ToString("yyyyMMdd");
+						shouldReturnDate = Convert.ToDateTime(this.gridView3.GetDataRow(i)["shouldreturndate"].ToString()).ToString("yyyyMMdd");
 					}
-					if (text2 == "退件")
+					if (reject == "退件")
 					{
-						num++;
+						rejectCount++;
 					}
 					else
 					{
-						if (text3 == "")
+						if (returnDate == "")
 						{
-							if (text4 == "")
+							if (shouldReturnDate == "")
 							{
-								num2++;
+								makingCount++;
 							}
 							else
 							{
-								if (long.Parse(text4) <= long.Parse(text))
+								if (long.Parse(shouldReturnDate) <= long.Parse(today))
 								{
-									num3++;
+									timeoutCount++;
 								}
 								else
 								{
-									num2++;
+									makingCount++;
 								}
 							}
 						}
 						else
 						{
-							if (text4 == "")
+							if (shouldReturnDate == "")
 							{
-								num4++;
+								ontimeCount++;
 							}
 							else
 							{
-								if (long.Parse(text3) > long.Parse(text4))
+								if (long.Parse(returnDate) > long.Parse(shouldReturnDate))
 								{
-									num5++;
+									passBackCount++;
 								}
 								else
 								{
-									num4++;
+									ontimeCount++;
 								}
 							}
 						}
@@ -712,30 +712,30 @@ namespace FenlaRa.A_LMS
 			{
 				MessageBox.Show("添加客户状态失败" + ex.ToString(), "提示");
 			}
-			this.txt_TimeoutCount.Text = num3.ToString();
-			this.txt_OntimeCount.Text = num4.ToString();
-			this.txt_PassBackCount.Text = num5.ToString();
-			this.txt_RejectCount.Text = num.ToString();
-			this.label2.Text = "制作中 " + num2.ToString() + " 件";
+			this.txt_TimeoutCount.Text = timeoutCount.ToString();
+			this.txt_OntimeCount.Text = ontimeCount.ToString();
+			this.txt_PassBackCount.Text = passBackCount.ToString();
+			this.txt_RejectCount.Text = rejectCount.ToString();
+			this.label2.Text = "制作中 " + makingCount.ToString() + " 件";
 			this.txt_AllCount.Text = "共 " + this.gridView3.DataRowCount + " 件";
 		}
 
 		private void gridView3_RowCellStyle(object sender, RowCellStyleEventArgs e)
 		{
-			string dateTime = DateTime.Now.ToString("yyyyMMdd");
-			string rowCellDisplayText = this.gridView3.GetRowCellDisplayText(e.RowHandle, this.gridView3.Columns["Reject"]);
-			string rowCellDisplayText2 = this.gridView3.GetRowCellDisplayText(e.RowHandle, this.gridView3.Columns["returndate"]);
-			string rowCellDisplayText3 = this.gridView3.GetRowCellDisplayText(e.RowHandle, this.gridView3.Columns["shouldreturndate"]);
+			string today = DateTime.Now.ToString("yyyyMMdd");
+			string reject = this.gridView3.GetRowCellDisplayText(e.RowHandle, this.gridView3.Columns["Reject"]);
+			string returnDate = this.gridView3.GetRowCellDisplayText(e.RowHandle, this.gridView3.Columns["returndate"]);
+			string shouldReturnDate = this.gridView3.GetRowCellDisplayText(e.RowHandle, this.gridView3.Columns["shouldreturndate"]);
 			if (e.Column.FieldName == "rownum")
 			{
-				if (rowCellDisplayText == "退件")
+				if (reject == "退件")
 				{
 					e.Appearance.BackColor = this.txt_RejectCount.BackColor;
 					return;
 				}
-				if (rowCellDisplayText2 == "")
+				if (returnDate == "")
 				{
-					if (rowCellDisplayText3 != "" && long.Parse(rowCellDisplayText3) <= long.Parse(dateTime))
+					if (shouldReturnDate != "" && long.Parse(shouldReturnDate) <= long.Parse(today))
 					{
 						e.Appearance.BackColor = this.txt_TimeoutCount.BackColor;
 						return;
@@ -743,12 +743,12 @@ namespace FenlaRa.A_LMS
 				}
 				else
 				{
-					if (rowCellDisplayText3 == "")
+					if (shouldReturnDate == "")
 					{
 						e.Appearance.BackColor = this.txt_OntimeCount.BackColor;
 						return;
 					}
-					if (long.Parse(rowCellDisplayText2) > long.Parse(rowCellDisplayText3))
+					if (long.Parse(returnDate) > long.Parse(shouldReturnDate))
 					{
 						e.Appearance.BackColor = this.txt_PassBackCount.BackColor;
 						return;
@@ -760,16 +760,16 @@ namespace FenlaRa.A_LMS
 
 		private void AlterComplete(string orderId)
 		{
-			DataTable dataTable = Client.Instance.exeSql(string.Concat(new string[]
+			DataTable unfinished = Client.Instance.exeSql(string.Concat(new string[]
 			{
 				"select count(orderId) from c_consumptioncontent where  transfer_certificate = 1 and categories = '摄影' and sorting <> 0 and (whethercantake<>1 or whethercantake is null)  and orderId = '",
 				orderId,
 				"'"
 			})).Tables[0];
-			if (dataTable.Rows[0][0].ToString() == "0")
+			if (unfinished.Rows[0][0].ToString() == "0")
 			{
-				DataTable dataTable2 = Client.Instance.exeSql("select iswhethercantake from c_customerorder where orderId='" + orderId + "'").Tables[0];
-				if ((dataTable2.Rows[0]["iswhethercantake"] == null || dataTable2.Rows[0]["iswhethercantake"].ToString() == "") || dataTable2.Rows[0]["iswhethercantake"].ToString() == "0")
+				DataTable order = Client.Instance.exeSql("select iswhethercantake from c_customerorder where orderId='" + orderId + "'").Tables[0];
+				if ((order.Rows[0]["iswhethercantake"] == null || order.Rows[0]["iswhethercantake"].ToString() == "") || order.Rows[0]["iswhethercantake"].ToString() == "0")
 				{
 					Client.Instance.bill(new List<string>
 					{
@@ -808,8 +808,8 @@ namespace FenlaRa.A_LMS
 			{
 				if (!(this.gridView3.GetDataRow(selectedRows[i])["whethercantake"].ToString() != ""))
 				{
-					List<string> list = new List<string>();
-					list.Add(string.Concat(new string[]
+					List<string> sqls = new List<string>();
+					sqls.Add(string.Concat(new string[]
 					{
 						"update c_consumptioncontent set whethercantake = 1, take_can_date = '",
 						DateTime.Now.ToString("yyyyMMdd"),
@@ -817,7 +817,7 @@ namespace FenlaRa.A_LMS
 						this.gridView3.GetDataRow(selectedRows[i])["id"].ToString(),
 						"' "
 					}));
-					if (Client.Instance.bill(list))
+					if (Client.Instance.bill(sqls))
 					{
 						this.gridView3.GetDataRow(selectedRows[i])["whethercantake"] = "完成";
 						this.AlterComplete(this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString());
@@ -853,79 +853,79 @@ namespace FenlaRa.A_LMS
 		{
 			if (e.KeyChar == '\r')
 			{
-				string text = "";
+				string orderId = "";
 				Application.DoEvents();
 				if (this.txt_Num.Text.Contains(" "))
 				{
-					string text2 = this.txt_Num.Text.Substring(0, this.txt_Num.Text.IndexOf(' '));
-					string text3 = this.txt_Num.Text.Substring(this.txt_Num.Text.IndexOf(' ') + 1);
-					if (text3.Contains(" "))
+					string fdid = this.txt_Num.Text.Substring(0, this.txt_Num.Text.IndexOf(' '));
+					string sorting = this.txt_Num.Text.Substring(this.txt_Num.Text.IndexOf(' ') + 1);
+					if (sorting.Contains(" "))
 					{
-						text3 = text3.Substring(0, text3.LastIndexOf(' '));
-						if (text3.Length > 2)
+						sorting = sorting.Substring(0, sorting.LastIndexOf(' '));
+						if (sorting.Length > 2)
 						{
-							text = text3.Substring(0, text3.Length - 2).Replace("'", "''");
-							text3 = text3.Substring(text3.Length - 2);
-							this.txt_Search.Text = text;
-							this.BindGridview("(b.orderId='" + text + "') ");
+							orderId = sorting.Substring(0, sorting.Length - 2).Replace("'", "''");
+							sorting = sorting.Substring(sorting.Length - 2);
+							this.txt_Search.Text = orderId;
+							this.BindGridview("(b.orderId='" + orderId + "') ");
 							this.SetDgv3BtnNum();
-							DataTable dataTable = Client.Instance.exeSql("select targetdate from c_customerorder where orderId='" + text + "'").Tables[0];
-							if (dataTable.Rows.Count > 0)
+							DataTable order = Client.Instance.exeSql("select targetdate from c_customerorder where orderId='" + orderId + "'").Tables[0];
+							if (order.Rows.Count > 0)
 							{
-								if (text3 != "" && Regex.IsMatch(text3, "^[0-9]+$"))
+								if (sorting != "" && Regex.IsMatch(sorting, "^[0-9]+$"))
 								{
-									if (text3.Substring(0, 1).ToString() == "0")
+									if (sorting.Substring(0, 1).ToString() == "0")
 									{
-										text3 = text3.Substring(1);
+										sorting = sorting.Substring(1);
 									}
-									if (text2 != "")
+									if (fdid != "")
 									{
 										Regex regex = new Regex("^[0-9]+$");
-										if (!regex.IsMatch(text2))
+										if (!regex.IsMatch(fdid))
 										{
-											text2 = "";
+											fdid = "";
 										}
 									}
-									if (text2 != "")
+									if (fdid != "")
 									{
-										DataTable dataTable2 = Client.Instance.exeSql(string.Concat(new string[]
+										DataTable unreturned = Client.Instance.exeSql(string.Concat(new string[]
 										{
 											"select orderId,itemname,fdid,Sorting from c_foundryprojecttable where orderId='",
-											text,
+											orderId,
 											"' and sorting=",
-											text3,
+											sorting,
 											" and ReturnDate is null"
 										})).Tables[0];
-										if (dataTable2.Rows.Count > 1)
+										if (unreturned.Rows.Count > 1)
 										{
-											List<string> list = new List<string>();
-											list.Add(string.Concat(new object[]
+											List<string> returnSqls = new List<string>();
+											returnSqls.Add(string.Concat(new object[]
 											{
 												"update c_foundryprojecttable set returndate='",
 												DateTime.Now.ToString("yyyyMMdd"),
 												"',backman='",
 												Client.Instance.Operater.UserName,
 												"' where orderId='",
-												text,
+												orderId,
 												"' and sorting=",
-												text3,
+												sorting,
 												" and returndate is null and fdid=",
-												text2
+												fdid
 											}));
-											if (!Client.Instance.bill(list))
+											if (!Client.Instance.bill(returnSqls))
 											{
-												list.Clear();
-												list.Add(string.Concat(new string[]
+												returnSqls.Clear();
+												returnSqls.Add(string.Concat(new string[]
 												{
 													"update c_consumptioncontent set whethercantake=0,take_can_date=null where orderId='",
-													text,
+													orderId,
 													"' and sorting=",
-													text3
+													sorting
 												}));
-												Client.Instance.bill(list);
+												Client.Instance.bill(returnSqls);
                                                 XtraMessageBox.Show("回件失败！", "系统提示");
 											}
-											this.BindGridview("(b.orderId='" + text + "') ");
+											this.BindGridview("(b.orderId='" + orderId + "') ");
 											this.SetDgv3BtnNum();
 											SystemSounds.Beep.Play();
 											this.txt_Num.Text = "";
@@ -933,72 +933,72 @@ namespace FenlaRa.A_LMS
 											Application.DoEvents();
 											return;
 										}
-										List<string> list2 = new List<string>();
-										list2.Add(string.Concat(new string[]
+										List<string> sqls = new List<string>();
+										sqls.Add(string.Concat(new string[]
 										{
 											"update c_consumptioncontent set whethercantake=1,take_can_date='",
 											DateTime.Now.ToString("yyyyMMdd"),
 											"' where orderId='",
-											text,
+											orderId,
 											"' and sorting=",
-											text3
+											sorting
 										}));
-										if (Client.Instance.bill(list2))
+										if (Client.Instance.bill(sqls))
 										{
-											this.AlterComplete(text);
-											list2.Clear();
-											DataTable dataTable3 = Client.Instance.exeSql(string.Concat(new string[]
+											this.AlterComplete(orderId);
+											sqls.Clear();
+											DataTable unreturnedItem = Client.Instance.exeSql(string.Concat(new string[]
 											{
 												"select fdid from c_foundryprojecttable where orderId='",
-												text,
+												orderId,
 												"' and sorting=",
-												text3,
+												sorting,
 												" and returndate is null  and fdid=",
-												text2
+												fdid
 											})).Tables[0];
-											if (dataTable3.Rows.Count > 0)
+											if (unreturnedItem.Rows.Count > 0)
 											{
-												list2.Add(string.Concat(new object[]
+												sqls.Add(string.Concat(new object[]
 												{
 													"update c_foundryprojecttable set returndate='",
 													DateTime.Now.ToString("yyyyMMdd"),
 													"',backman='",
 													Client.Instance.Operater.UserName,
 													"' where orderId='",
-													text,
+													orderId,
 													"' and sorting=",
-													text3,
+													sorting,
 													" and returndate is null and fdid=",
-													text2
+													fdid
 												}));
-												if (!Client.Instance.bill(list2))
+												if (!Client.Instance.bill(sqls))
 												{
-													list2.Clear();
-													list2.Add(string.Concat(new string[]
+													sqls.Clear();
+													sqls.Add(string.Concat(new string[]
 													{
 														"update c_consumptioncontent set whethercantake=0,take_can_date=null where orderId='",
-														text,
+														orderId,
 														"' and sorting=",
-														text3
+														sorting
 													}));
-													Client.Instance.bill(list2);
+													Client.Instance.bill(sqls);
                                                     XtraMessageBox.Show("回件失败！", "系统提示");
 												}
 											}
 											else
 											{
-												list2.Clear();
-												list2.Add(string.Concat(new string[]
+												sqls.Clear();
+												sqls.Add(string.Concat(new string[]
 												{
 													"update c_consumptioncontent set whethercantake=0,take_can_date=null where orderId='",
-													text,
+													orderId,
 													"' and sorting=",
-													text3
+													sorting
 												}));
-												Client.Instance.bill(list2);
+												Client.Instance.bill(sqls);
                                                 XtraMessageBox.Show("该产品已回件或者未送件，请检查送件产品！", "系统提示");
 											}
-											this.BindGridview("(b.orderId='" + text + "') ");
+											this.BindGridview("(b.orderId='" + orderId + "') ");
 											this.SetDgv3BtnNum();
 											SystemSounds.Beep.Play();
 											this.txt_Num.Text = "";
@@ -1016,70 +1016,70 @@ namespace FenlaRa.A_LMS
 									}
 									else
 									{
-										List<string> list3 = new List<string>();
-										list3.Add(string.Concat(new string[]
+										List<string> sqls = new List<string>();
+										sqls.Add(string.Concat(new string[]
 										{
 											"update c_consumptioncontent set whethercantake=1,take_can_date='",
 											DateTime.Now.ToString("yyyyMMdd"),
 											"' where orderId='",
-											text,
+											orderId,
 											"' and sorting=",
-											text3
+											sorting
 										}));
-										if (Client.Instance.bill(list3))
+										if (Client.Instance.bill(sqls))
 										{
-											this.AlterComplete(text);
-											list3.Clear();
-											DataTable dataTable4 = Client.Instance.exeSql(string.Concat(new string[]
+											this.AlterComplete(orderId);
+											sqls.Clear();
+											DataTable unreturned = Client.Instance.exeSql(string.Concat(new string[]
 											{
 												"select fdid from c_foundryprojecttable where orderId='",
-												text,
+												orderId,
 												"' and sorting=",
-												text3,
+												sorting,
 												" and returndate is null "
 											})).Tables[0];
-											if (dataTable4.Rows.Count > 0)
+											if (unreturned.Rows.Count > 0)
 											{
-												list3.Add(string.Concat(new string[]
+												sqls.Add(string.Concat(new string[]
 												{
 													"update c_foundryprojecttable set returndate='",
 													DateTime.Now.ToString("yyyyMMdd"),
 													"',backman='",
 													Client.Instance.Operater.UserName,
 													"' where orderId='",
-													text,
+													orderId,
 													"' and sorting=",
-													text3,
+													sorting,
 													" and returndate is null "
 												}));
-												if (!Client.Instance.bill(list3))
+												if (!Client.Instance.bill(sqls))
 												{
-													list3.Clear();
-													list3.Add(string.Concat(new string[]
+													sqls.Clear();
+													sqls.Add(string.Concat(new string[]
 													{
 														"update c_consumptioncontent set whethercantake=0,take_can_date=null where orderId='",
-														text,
+														orderId,
 														"' and sorting=",
-														text3
+														sorting
 													}));
-													Client.Instance.bill(list3);
+													Client.Instance.bill(sqls);
                                                     XtraMessageBox.Show("回件失败！", "系统提示");
 												}
 											}
 											else
 											{
-												list3.Clear();
-												list3.Add(string.Concat(new string[]
+												sqls.Clear();
+												sqls.Add(string.Concat(new string[]
 												{
 													"update c_consumptioncontent set whethercantake=0,take_can_date=null where orderId='",
-													text,
+													orderId,
 													"' and sorting=",
-													text3
+													sorting
 												}));
-												Client.Instance.bill(list3);
+												Client.Instance.bill(sqls);
                                                 XtraMessageBox.Show("该产品已回件或者未送件，请检查送件产品！", "系统提示");
 											}
-											this.BindGridview("(b.orderId='" + text + "') ");
+											this.BindGridview("(b.orderId='" + orderId + "') ");
 											this.SetDgv3BtnNum();
 											SystemSounds.Beep.Play();
 											this.txt_Num.Text = "";
