@@ -67,18 +67,18 @@ namespace FenlaRa.A_LMS
 			this.cm_shop.EditValue = Client.Instance.Operater.Shopcode;
 			this.super_StartDate.DateTime = DateTime.Now;
 			this.super_EndDate.DateTime = DateTime.Now;
-			MyDataTable myDataTable = new MyDataTable();
-			myDataTable.Add("应回件日", "应回件日");
-			myDataTable.Add("订单日期", "订单日期");
-			myDataTable.Add("送件日期", "送件日期");
-			myDataTable.Add("回件日期", "回件日期");
-			myDataTable.Add("未回件", "未回件");
-			myDataTable.Add("未回逾期件", "未回逾期件");
-			myDataTable.Add("已回逾期件", "已回逾期件");
-			myDataTable.Add("准时回件", "准时回件");
-			myDataTable.Add("应回整件完成", "应回整件完成");
-			myDataTable.Add("退件数", "退件数");
-			this.cm_datatype.Properties.DataSource = myDataTable.Dt;
+			MyDataTable dateTypes = new MyDataTable();
+			dateTypes.Add("应回件日", "应回件日");
+			dateTypes.Add("订单日期", "订单日期");
+			dateTypes.Add("送件日期", "送件日期");
+			dateTypes.Add("回件日期", "回件日期");
+			dateTypes.Add("未回件", "未回件");
+			dateTypes.Add("未回逾期件", "未回逾期件");
+			dateTypes.Add("已回逾期件", "已回逾期件");
+			dateTypes.Add("准时回件", "准时回件");
+			dateTypes.Add("应回整件完成", "应回整件完成");
+			dateTypes.Add("退件数", "退件数");
+			this.cm_datatype.Properties.DataSource = dateTypes.Dt;
 			this.cm_datatype.Properties.DisplayMember = "value";
 			this.cm_datatype.Properties.ValueMember = "key";
 			this.cm_datatype.Properties.NullText = "--日期类型--";
@@ -1135,31 +1135,31 @@ namespace FenlaRa.A_LMS
 
 		private void SetShuChu()
 		{
-			int num = 0;
-			float num2 = 0f;
-			float num3 = 0f;
-			float num4 = 0f;
+			int pCount = 0;
+			float sumProSize = 0f;
+			float sumProPrice = 0f;
+			float sumSubtotal = 0f;
 			for (int i = 0; i < this.gridView3.DataRowCount; i++)
 			{
 				int pcoutCount = (this.gridView3.GetDataRow(i)["Pcout"].ToString() == "") ? 0 : int.Parse(this.gridView3.GetDataRow(i)["Pcout"].ToString());
-				int num5 = (this.gridView3.GetDataRow(i)["AddP"].ToString() == "") ? 0 : int.Parse(this.gridView3.GetDataRow(i)["AddP"].ToString());
-				num = pcoutCount + num5;
-				num2 += float.Parse(this.gridView3.GetDataRow(i)["ProSize"].ToString()) * float.Parse(num.ToString());
-				num3 += float.Parse(this.gridView3.GetDataRow(i)["ProPrice"].ToString()) * float.Parse(num.ToString());
-				num4 += float.Parse(this.gridView3.GetDataRow(i)["Subtotal"].ToString());
+				int addPCount = (this.gridView3.GetDataRow(i)["AddP"].ToString() == "") ? 0 : int.Parse(this.gridView3.GetDataRow(i)["AddP"].ToString());
+				pCount = pcoutCount + addPCount;
+				sumProSize += float.Parse(this.gridView3.GetDataRow(i)["ProSize"].ToString()) * float.Parse(pCount.ToString());
+				sumProPrice += float.Parse(this.gridView3.GetDataRow(i)["ProPrice"].ToString()) * float.Parse(pCount.ToString());
+				sumSubtotal += float.Parse(this.gridView3.GetDataRow(i)["Subtotal"].ToString());
 			}
-			this.txt_SumProSize.Text = "总输出面积： " + num2;
-			this.txt_SumProPrice.Text = "总输出价格： " + num3;
-			this.txt_sumSubtotal.Text = "产品价格： " + num4;
+			this.txt_SumProSize.Text = "总输出面积： " + sumProSize;
+			this.txt_SumProPrice.Text = "总输出价格： " + sumProPrice;
+			this.txt_sumSubtotal.Text = "产品价格： " + sumSubtotal;
 		}
 
 		public int IsinWorkShop(string ShopCode, string Cid, string Sorting, string ShopIP, string IpPwd)
 		{
 			DataTable dataTable = new DataTable();
-			string sQLString = " select poID from PlaceOrderInfo  where ShopNumber=@ShopNumber and CustomerID =@CustomerID and Sorting=@Sorting and Isqtpd=1 and ConditionFlag<>''";
+			string sql = " select poID from PlaceOrderInfo  where ShopNumber=@ShopNumber and CustomerID =@CustomerID and Sorting=@Sorting and Isqtpd=1 and ConditionFlag<>''";
 			try
 			{
-				dataTable = this.ShopQuery(sQLString, ShopIP, IpPwd, new SqlParameter("@ShopNumber", ShopCode), new SqlParameter("@CustomerID", Cid), new SqlParameter("@Sorting", (Sorting == "") ? "0" : Sorting));
+				dataTable = this.ShopQuery(sql, ShopIP, IpPwd, new SqlParameter("@ShopNumber", ShopCode), new SqlParameter("@CustomerID", Cid), new SqlParameter("@Sorting", (Sorting == "") ? "0" : Sorting));
 			}
 			catch (Exception)
 			{
@@ -1190,8 +1190,8 @@ namespace FenlaRa.A_LMS
 
 		public void DelPlaceOrderInfo(string ShopCode, string Cid, string Sorting, string ShopIP, string IpPwd)
 		{
-			string sQLString = "Delete from PlaceOrderInfo where ShopNumber=@ShopNumber and CustomerID =@CustomerID and Sorting=@Sorting and Isqtpd=1 and ConditionFlag=''";
-			this.ShopExecuteSql(sQLString, ShopIP, IpPwd, new SqlParameter("@ShopNumber", ShopCode), new SqlParameter("@CustomerID", Cid), new SqlParameter("@Sorting", (Sorting == "") ? "0" : Sorting));
+			string sql = "Delete from PlaceOrderInfo where ShopNumber=@ShopNumber and CustomerID =@CustomerID and Sorting=@Sorting and Isqtpd=1 and ConditionFlag=''";
+			this.ShopExecuteSql(sql, ShopIP, IpPwd, new SqlParameter("@ShopNumber", ShopCode), new SqlParameter("@CustomerID", Cid), new SqlParameter("@Sorting", (Sorting == "") ? "0" : Sorting));
 		}
 
 		private int ShopExecuteSql(string SQLString, string ShopIP, string IpPwd, params SqlParameter[] parameters)
@@ -1200,21 +1200,21 @@ namespace FenlaRa.A_LMS
 			int result;
 			using (SqlConnection sqlConnection = new SqlConnection(connectionString))
 			{
-				int num = -1;
+				int affectedRows = -1;
 				using (SqlCommand sqlCommand = new SqlCommand(SQLString, sqlConnection))
 				{
 					sqlCommand.Parameters.AddRange(parameters);
 					try
 					{
 						sqlConnection.Open();
-						num = sqlCommand.ExecuteNonQuery();
+						affectedRows = sqlCommand.ExecuteNonQuery();
 					}
 					catch (SqlException)
 					{
 						sqlConnection.Close();
 						throw;
 					}
-					result = num;
+					result = affectedRows;
 				}
 			}
 			return result;
@@ -1235,89 +1235,89 @@ namespace FenlaRa.A_LMS
                 XtraMessageBox.Show("请选择要打印的产品！", "系统提示");
 				return;
 			}
-			DataTable dataTable = new DataTable();
-			DataTable dataTable2 = new DataTable();
-			dataTable.Columns.Add("订单编号1");
-			dataTable.Columns.Add("送件日");
-			dataTable.Columns.Add("应回件日");
-			dataTable.Columns.Add("代工厂商");
-			dataTable.Columns.Add("代工项目");
-			dataTable.Columns.Add("数量");
-			dataTable.Columns.Add("备注");
-			dataTable2.Columns.Add("订单编号");
-			dataTable2.Columns.Add("男士姓名");
-			dataTable2.Columns.Add("女士姓名");
-			dataTable2.Columns.Add("男士手机");
-			dataTable2.Columns.Add("女士手机");
-			dataTable2.Columns.Add("取件点");
-			dataTable.Columns.Add("P数");
-			dataTable.Columns.Add("单价");
-			dataTable.Columns.Add("小计");
-			dataTable.Columns.Add("输出价格");
-			dataTable.Columns.Add("产品价格");
-			dataTable.Columns.Add("消费项目");
-			dataTable.Columns.Add("预约日期");
-			dataTable.Columns.Add("输出面积");
+			DataTable foundryInfo = new DataTable();
+			DataTable customerInfo = new DataTable();
+			foundryInfo.Columns.Add("订单编号1");
+			foundryInfo.Columns.Add("送件日");
+			foundryInfo.Columns.Add("应回件日");
+			foundryInfo.Columns.Add("代工厂商");
+			foundryInfo.Columns.Add("代工项目");
+			foundryInfo.Columns.Add("数量");
+			foundryInfo.Columns.Add("备注");
+			customerInfo.Columns.Add("订单编号");
+			customerInfo.Columns.Add("男士姓名");
+			customerInfo.Columns.Add("女士姓名");
+			customerInfo.Columns.Add("男士手机");
+			customerInfo.Columns.Add("女士手机");
+			customerInfo.Columns.Add("取件点");
+			foundryInfo.Columns.Add("P数");
+			foundryInfo.Columns.Add("单价");
+			foundryInfo.Columns.Add("小计");
+			foundryInfo.Columns.Add("输出价格");
+			foundryInfo.Columns.Add("产品价格");
+			foundryInfo.Columns.Add("消费项目");
+			foundryInfo.Columns.Add("预约日期");
+			foundryInfo.Columns.Add("输出面积");
 			int[] selectedRows = this.gridView3.GetSelectedRows();
-			ArrayList arrayList = new ArrayList();
-			string text = "";
-			string text2 = "";
+			ArrayList seenOrderIds = new ArrayList();
+			string repeatOrderIds = "";
+			string orderIdList = "";
 			for (int i = 0; i < selectedRows.Length; i++)
 			{
-				DataRow dataRow = dataTable2.NewRow();
-				if (arrayList.Contains(this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString()))
+				DataRow customerRow = customerInfo.NewRow();
+				if (seenOrderIds.Contains(this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString()))
 				{
-					text = text + this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString() + ",";
+					repeatOrderIds = repeatOrderIds + this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString() + ",";
 				}
 				else
 				{
-					arrayList.Add(this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString());
-					text2 = text2 + this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString() + ",";
-					dataRow["订单编号"] = this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString();
-					dataRow["男士姓名"] = this.gridView3.GetDataRow(selectedRows[i])["mname"].ToString();
-					dataRow["女士姓名"] = this.gridView3.GetDataRow(selectedRows[i])["wname"].ToString();
-					dataRow["男士手机"] = this.gridView3.GetDataRow(selectedRows[i])["mphone"].ToString();
-					dataRow["女士手机"] = this.gridView3.GetDataRow(selectedRows[i])["wphone"].ToString();
-					dataRow["取件点"] = this.gridView3.GetDataRow(selectedRows[i])["take_takaddress"].ToString();
-					dataTable2.Rows.Add(dataRow);
+					seenOrderIds.Add(this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString());
+					orderIdList = orderIdList + this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString() + ",";
+					customerRow["订单编号"] = this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString();
+					customerRow["男士姓名"] = this.gridView3.GetDataRow(selectedRows[i])["mname"].ToString();
+					customerRow["女士姓名"] = this.gridView3.GetDataRow(selectedRows[i])["wname"].ToString();
+					customerRow["男士手机"] = this.gridView3.GetDataRow(selectedRows[i])["mphone"].ToString();
+					customerRow["女士手机"] = this.gridView3.GetDataRow(selectedRows[i])["wphone"].ToString();
+					customerRow["取件点"] = this.gridView3.GetDataRow(selectedRows[i])["take_takaddress"].ToString();
+					customerInfo.Rows.Add(customerRow);
 				}
-				DataRow dataRow2 = dataTable.NewRow();
+				DataRow foundryRow = foundryInfo.NewRow();
 				if (this.gridView3.GetDataRow(selectedRows[i])["referreddate"].ToString() != "")
 				{
-					dataRow2["送件日"] = Convert.ToDateTime(this.gridView3.GetDataRow(selectedRows[i])["referreddate"].ToString()).ToString("yyyyMMdd");
+					foundryRow["送件日"] = Convert.ToDateTime(this.gridView3.GetDataRow(selectedRows[i])["referreddate"].ToString()).ToString("yyyyMMdd");
 				}
 				else
 				{
-					dataRow2["送件日"] = "";
+					foundryRow["送件日"] = "";
 				}
 				if (this.gridView3.GetDataRow(selectedRows[i])["shouldreturndate"].ToString() != "")
 				{
-					dataRow2["应回件日"] = Convert.ToDateTime(this.gridView3.GetDataRow(selectedRows[i])["shouldreturndate"].ToString()).ToString("yyyyMMdd");
+					foundryRow["应回件日"] = Convert.ToDateTime(this.gridView3.GetDataRow(selectedRows[i])["shouldreturndate"].ToString()).ToString("yyyyMMdd");
 				}
 				else
 				{
-					dataRow2["应回件日"] = "";
+					foundryRow["应回件日"] = "";
 				}
-				dataRow2["代工厂商"] = this.gridView3.GetDataRow(selectedRows[i])["manufacturersname"].ToString();
-				dataRow2["订单编号1"] = this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString();
-				dataRow2["代工项目"] = this.gridView3.GetDataRow(selectedRows[i])["projectsname"].ToString();
-				dataRow2["数量"] = this.gridView3.GetDataRow(selectedRows[i])["projectcount"].ToString();
-				dataRow2["备注"] = this.gridView3.GetDataRow(selectedRows[i])["Remark"].ToString();
-				dataRow2["消费项目"] = this.gridView3.GetDataRow(selectedRows[i])["itemname"].ToString();
-				dataRow2["P数"] = this.gridView3.GetDataRow(selectedRows[i])["pcout"].ToString();
-				dataRow2["单价"] = this.gridView3.GetDataRow(selectedRows[i])["projectprice"].ToString();
-				dataRow2["小计"] = this.gridView3.GetDataRow(selectedRows[i])["subtotal"].ToString();
-				dataRow2["产品价格"] = dataRow2["产品价格"] + this.txt_sumSubtotal.Text.ToString();
-				dataRow2["预约日期"] = this.gridView3.GetDataRow(selectedRows[i])["targetdate"].ToString();
-				dataRow2["输出面积"] = this.gridView3.GetDataRow(selectedRows[i])["prosize"].ToString();
-				dataRow2["输出价格"] = this.gridView3.GetDataRow(selectedRows[i])["proprice"].ToString();
-				dataTable.Rows.Add(dataRow2);
+				foundryRow["代工厂商"] = this.gridView3.GetDataRow(selectedRows[i])["manufacturersname"].ToString();
+				foundryRow["订单编号1"] = this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString();
+				foundryRow["代工项目"] = this.gridView3.GetDataRow(selectedRows[i])["projectsname"].ToString();
+				foundryRow["数量"] = this.gridView3.GetDataRow(selectedRows[i])["projectcount"].ToString();
+				foundryRow["备注"] = this.gridView3.GetDataRow(selectedRows[i])["Remark"].ToString();
+				foundryRow["消费项目"] = this.gridView3.GetDataRow(selectedRows[i])["itemname"].ToString();
+				foundryRow["P数"] = this.gridView3.GetDataRow(selectedRows[i])["pcout"].ToString();
+				foundryRow["单价"] = this.gridView3.GetDataRow(selectedRows[i])["projectprice"].ToString();
+				foundryRow["小计"] = this.gridView3.GetDataRow(selectedRows[i])["subtotal"].ToString();
+				foundryRow["产品价格"] = foundryRow["产品价格"] + this.txt_sumSubtotal.Text.ToString();
+				foundryRow["预约日期"] = this.gridView3.GetDataRow(selectedRows[i])["targetdate"].ToString();
+				foundryRow["输出面积"] = this.gridView3.GetDataRow(selectedRows[i])["prosize"].ToString();
+				foundryRow["输出价格"] = this.gridView3.GetDataRow(selectedRows[i])["proprice"].ToString();
+				foundryInfo.Rows.Add(foundryRow);
 			}
 			DataSet dataSet = new DataSet();
-			dataTable2.TableName = "客户信息";
-			dataSet.Tables.Add(dataTable2.Copy());
-			dataTable.TableName = "代工信息";
-			dataSet.Tables.Add(dataTable.Copy());
+			customerInfo.TableName = "客户信息";
+			dataSet.Tables.Add(customerInfo.Copy());
+			foundryInfo.TableName = "代工信息";
+			dataSet.Tables.Add(foundryInfo.Copy());
 			Rpt_ERPFoundry rpt_ERPFoundry = new Rpt_ERPFoundry(dataSet);
 			rpt_ERPFoundry.ShowRibbonDesignerDialog();
 		}
@@ -1337,37 +1337,37 @@ namespace FenlaRa.A_LMS
 			int[] selectedRows = this.gridView3.GetSelectedRows();
 			for (int i = 0; i < selectedRows.Length; i++)
 			{
-				DataTable dataTable = new DataTable();
-				dataTable.Columns.Add("订单编号");
-				dataTable.Columns.Add("客户姓名");
-				dataTable.Columns.Add("取件点");
-				dataTable.Columns.Add("条码编号");
-				dataTable.Columns.Add("店名");
-				dataTable.Columns.Add("应回件日");
-				DataRow dataRow = dataTable.NewRow();
-				string text = this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString();
-				dataRow["订单编号"] = text;
-				dataRow["客户姓名"] = this.gridView3.GetDataRow(selectedRows[i])["xingming"].ToString();
-				dataRow["取件点"] = this.gridView3.GetDataRow(selectedRows[i])["take_takaddress"].ToString();
+				DataTable barcodeInfo = new DataTable();
+				barcodeInfo.Columns.Add("订单编号");
+				barcodeInfo.Columns.Add("客户姓名");
+				barcodeInfo.Columns.Add("取件点");
+				barcodeInfo.Columns.Add("条码编号");
+				barcodeInfo.Columns.Add("店名");
+				barcodeInfo.Columns.Add("应回件日");
+				DataRow barcodeRow = barcodeInfo.NewRow();
+				string orderId = this.gridView3.GetDataRow(selectedRows[i])["orderId"].ToString();
+				barcodeRow["订单编号"] = orderId;
+				barcodeRow["客户姓名"] = this.gridView3.GetDataRow(selectedRows[i])["xingming"].ToString();
+				barcodeRow["取件点"] = this.gridView3.GetDataRow(selectedRows[i])["take_takaddress"].ToString();
 				if (this.gridView3.GetDataRow(selectedRows[i])["shouldreturndate"].ToString() != "")
 				{
-					dataRow["应回件日"] = Convert.ToDateTime(this.gridView3.GetDataRow(selectedRows[i])["shouldreturndate"].ToString()).ToString("yyyyMMdd");
+					barcodeRow["应回件日"] = Convert.ToDateTime(this.gridView3.GetDataRow(selectedRows[i])["shouldreturndate"].ToString()).ToString("yyyyMMdd");
 				}
 				else
 				{
-					dataRow["应回件日"] = "";
+					barcodeRow["应回件日"] = "";
 				}
-				string text2 = this.gridView3.GetDataRow(selectedRows[i])["Sorting"].ToString();
-				if (text2.Length == 1)
+				string sorting = this.gridView3.GetDataRow(selectedRows[i])["Sorting"].ToString();
+				if (sorting.Length == 1)
 				{
-					text2 = "0" + text2;
+					sorting = "0" + sorting;
 				}
-				dataRow["条码编号"] = " " + text + text2 + " ";
-				dataRow["店名"] = this._thisShopCode;
-				dataTable.Rows.Add(dataRow);
+				barcodeRow["条码编号"] = " " + orderId + sorting + " ";
+				barcodeRow["店名"] = this._thisShopCode;
+				barcodeInfo.Rows.Add(barcodeRow);
 				DataSet dataSet = new DataSet();
-				dataTable.TableName = "条码信息";
-				dataSet.Tables.Add(dataTable.Copy());
+				barcodeInfo.TableName = "条码信息";
+				dataSet.Tables.Add(barcodeInfo.Copy());
 				Rpt_PrintNumTM rpt_PrintNumTM = new Rpt_PrintNumTM(dataSet);
 				rpt_PrintNumTM.ShowRibbonDesignerDialog();
 			}
