@@ -305,152 +305,152 @@ namespace FenlaRa.A_Dress
 
 		private string getshopcode()
 		{
-			string[] array = lb_code.Text.Split(new string[1]
+			string[] shopCodes = lb_code.Text.Split(new string[1]
 			{
 				","
 			}, StringSplitOptions.RemoveEmptyEntries);
-			string text = "";
-			for (int i = 0; i < array.Length; i++)
+			string quotedCodes = "";
+			for (int i = 0; i < shopCodes.Length; i++)
 			{
-				text = text + "'" + escapeSql(array[i]) + "',";
+				quotedCodes = quotedCodes + "'" + escapeSql(shopCodes[i]) + "',";
 			}
-			return text.Substring(0, text.Length - 1);
+			return quotedCodes.Substring(0, quotedCodes.Length - 1);
 		}
 
 		private void getcustomerdress(DateTime startdate, DateTime enddate, string condition)
 		{
-			StringBuilder stringBuilder = new StringBuilder();
-			stringBuilder.Append("select a.area,a.mname,a.mphone,a.wname,a.wphone,a.viptype,a.vipnum,a.weddingdate,\r\n                 b.order_type_name, b.dresstotal,b.dresspay,b.dressnonpay,\r\nb.targetdate,b.shop_name as shop_name2,b.shop_code as shop_code2,b.consumption_type,a.mwechat,a.wwechat,a.customerid,b.orderId,\r\n                CONCAT_WS(' ',a.mname, a.wname) as xingming,CONCAT_WS(' ',a.mphone, a.wphone) as shouji,c.*,d.lifubh  \r\nfrom c_customerinfo a inner join c_customerorder b on a.customerid = b.customerid left join c_customerdress c on c.customerid=b.customerid and c.orderId=b.orderId \r\nleft join (select PhotoIndex,GROUP_CONCAT(formaldressnum) as lifubh,orderId from c_formal_dress_lease group by orderId,PhotoIndex) d on c.orderId = d.orderId and c.id = d.PhotoIndex\r\n            where b.shop_code in (" + getshopcode() + ")  ");
+			StringBuilder sql = new StringBuilder();
+			sql.Append("select a.area,a.mname,a.mphone,a.wname,a.wphone,a.viptype,a.vipnum,a.weddingdate,\r\n                 b.order_type_name, b.dresstotal,b.dresspay,b.dressnonpay,\r\nb.targetdate,b.shop_name as shop_name2,b.shop_code as shop_code2,b.consumption_type,a.mwechat,a.wwechat,a.customerid,b.orderId,\r\n                CONCAT_WS(' ',a.mname, a.wname) as xingming,CONCAT_WS(' ',a.mphone, a.wphone) as shouji,c.*,d.lifubh  \r\nfrom c_customerinfo a inner join c_customerorder b on a.customerid = b.customerid left join c_customerdress c on c.customerid=b.customerid and c.orderId=b.orderId \r\nleft join (select PhotoIndex,GROUP_CONCAT(formaldressnum) as lifubh,orderId from c_formal_dress_lease group by orderId,PhotoIndex) d on c.orderId = d.orderId and c.id = d.PhotoIndex\r\n            where b.shop_code in (" + getshopcode() + ")  ");
 			if (condition != "")
 			{
 				_issigle = true;
-				stringBuilder.AppendFormat(" and (b.orderId like '%{0}%' or a.mname like '%{0}%' or a.mphone like '%{0}%' or a.wname like '%{0}%' or a.wphone like '%{0}%')", escapeSql(condition));
+				sql.AppendFormat(" and (b.orderId like '%{0}%' or a.mname like '%{0}%' or a.mphone like '%{0}%' or a.wname like '%{0}%' or a.wphone like '%{0}%')", escapeSql(condition));
 			}
 			else
 			{
 				_startDate = startdate;
 				_endTime = enddate;
 				_issigle = false;
-				stringBuilder.AppendFormat(" and ((b.targetdate >= '{0}' and b.targetdate <= '{1}') or (c.returndate >= '{0}' and c.returndate <= '{1}') or (c.getdate >= '{0}' and c.getdate <= '{1}') or (c.choosedate >= '{0}' and c.choosedate <= '{1}') or (a.weddingdate >= '{0}' and a.weddingdate <= '{1}') ) ", startdate.ToString("yyyyMMdd"), enddate.ToString("yyyyMMdd"));
+				sql.AppendFormat(" and ((b.targetdate >= '{0}' and b.targetdate <= '{1}') or (c.returndate >= '{0}' and c.returndate <= '{1}') or (c.getdate >= '{0}' and c.getdate <= '{1}') or (c.choosedate >= '{0}' and c.choosedate <= '{1}') or (a.weddingdate >= '{0}' and a.weddingdate <= '{1}') ) ", startdate.ToString("yyyyMMdd"), enddate.ToString("yyyyMMdd"));
 			}
-			_allTb = Client.Instance.exeSql(stringBuilder.ToString()).Tables[0];
+			_allTb = Client.Instance.exeSql(sql.ToString()).Tables[0];
 			gridControl2.DataSource = _allTb;
-			DataTable dataTable = gridControl2.DataSource as DataTable;
-			dv = dataTable.DefaultView;
+			DataTable customerTable = gridControl2.DataSource as DataTable;
+			dv = customerTable.DefaultView;
 			if (_issigle)
 			{
-				DataRow[] array = dataTable.Select("choosedate <> '' ");
-				DataRow[] array2 = dataTable.Select("getdate <> ''");
-				DataRow[] array3 = dataTable.Select("returndate <> '' ");
-				DataRow[] array4 = dataTable.Select("weddingdate <> '' ");
-				DataRow[] array5 = dataTable.Select("choosedate is null and getdate is null and returndate is null");
-				DataTable dataTable2 = dataTable.Clone();
-				DataRow[] array6 = array;
-				foreach (DataRow row in array6)
+				DataRow[] chooseRows = customerTable.Select("choosedate <> '' ");
+				DataRow[] pickupRows = customerTable.Select("getdate <> ''");
+				DataRow[] returnRows = customerTable.Select("returndate <> '' ");
+				DataRow[] weddingRows = customerTable.Select("weddingdate <> '' ");
+				DataRow[] unchosenRows = customerTable.Select("choosedate is null and getdate is null and returndate is null");
+				DataTable orderTable = customerTable.Clone();
+				DataRow[] tabRows = chooseRows;
+				foreach (DataRow row in tabRows)
 				{
-					dataTable2.ImportRow(row);
+					orderTable.ImportRow(row);
 				}
-				DataView dataView = new DataView(dataTable2);
-				dataTable2 = dataView.ToTable(true, "orderId");
-				xtraTabPage1.Text = "挑选客户 [" + dataTable2.Rows.Count + "/" + array.Length + "]";
-				dataTable2.Clear();
-				array6 = array2;
-				foreach (DataRow row2 in array6)
+				DataView dataView = new DataView(orderTable);
+				orderTable = dataView.ToTable(true, "orderId");
+				xtraTabPage1.Text = "挑选客户 [" + orderTable.Rows.Count + "/" + chooseRows.Length + "]";
+				orderTable.Clear();
+				tabRows = pickupRows;
+				foreach (DataRow row in tabRows)
 				{
-					dataTable2.ImportRow(row2);
+					orderTable.ImportRow(row);
 				}
-				dataView = new DataView(dataTable2);
-				dataTable2 = dataView.ToTable(true, "orderId");
-				xtraTabPage2.Text = "取件客户 [" + dataTable2.Rows.Count + "/" + array2.Length + "]";
-				dataTable2.Clear();
-				array6 = array3;
-				foreach (DataRow row3 in array6)
+				dataView = new DataView(orderTable);
+				orderTable = dataView.ToTable(true, "orderId");
+				xtraTabPage2.Text = "取件客户 [" + orderTable.Rows.Count + "/" + pickupRows.Length + "]";
+				orderTable.Clear();
+				tabRows = returnRows;
+				foreach (DataRow row in tabRows)
 				{
-					dataTable2.ImportRow(row3);
+					orderTable.ImportRow(row);
 				}
-				dataView = new DataView(dataTable2);
-				dataTable2 = dataView.ToTable(true, "orderId");
-				xtraTabPage3.Text = "归还客户 [" + dataTable2.Rows.Count + "/" + array3.Length + "]";
-				dataTable2.Clear();
-				array6 = array5;
-				foreach (DataRow row4 in array6)
+				dataView = new DataView(orderTable);
+				orderTable = dataView.ToTable(true, "orderId");
+				xtraTabPage3.Text = "归还客户 [" + orderTable.Rows.Count + "/" + returnRows.Length + "]";
+				orderTable.Clear();
+				tabRows = unchosenRows;
+				foreach (DataRow row in tabRows)
 				{
-					dataTable2.ImportRow(row4);
+					orderTable.ImportRow(row);
 				}
-				dataView = new DataView(dataTable2);
-				dataTable2 = dataView.ToTable(true, "orderId");
-				xtraTabPage4.Text = "未选礼服客户 [" + dataTable2.Rows.Count + "/" + array5.Length + "]";
-				dataTable2.Clear();
-				array6 = array4;
-				foreach (DataRow row5 in array6)
+				dataView = new DataView(orderTable);
+				orderTable = dataView.ToTable(true, "orderId");
+				xtraTabPage4.Text = "未选礼服客户 [" + orderTable.Rows.Count + "/" + unchosenRows.Length + "]";
+				orderTable.Clear();
+				tabRows = weddingRows;
+				foreach (DataRow row in tabRows)
 				{
-					dataTable2.ImportRow(row5);
+					orderTable.ImportRow(row);
 				}
-				dataView = new DataView(dataTable2);
-				dataTable2 = dataView.ToTable(true, "orderId");
-				Tab_jhkh.Text = "结婚客户 [" + dataTable2.Rows.Count + "/" + array4.Length + "]";
-				dataTable2.Clear();
-				dataView = new DataView(dataTable);
-				dataTable2 = dataView.ToTable(true, "orderId");
-				Tab_Alllf.Text = "礼服全部客户 [" + dataTable2.Rows.Count + "/" + dataTable.Rows.Count + "]";
+				dataView = new DataView(orderTable);
+				orderTable = dataView.ToTable(true, "orderId");
+				Tab_jhkh.Text = "结婚客户 [" + orderTable.Rows.Count + "/" + weddingRows.Length + "]";
+				orderTable.Clear();
+				dataView = new DataView(customerTable);
+				orderTable = dataView.ToTable(true, "orderId");
+				Tab_Alllf.Text = "礼服全部客户 [" + orderTable.Rows.Count + "/" + customerTable.Rows.Count + "]";
 			}
 			else
 			{
-				DataRow[] array7 = dataTable.Select("choosedate >= '" + startdate.ToString("yyyyMMdd") + "' and choosedate <= '" + enddate.ToString("yyyyMMdd") + "' ", "choosedate");
-				DataRow[] array8 = dataTable.Select("getdate >= '" + startdate.ToString("yyyyMMdd") + "' and getdate <= '" + enddate.ToString("yyyyMMdd") + "' ", "getdate");
-				DataRow[] array9 = dataTable.Select("returndate >= '" + startdate.ToString("yyyyMMdd") + "' and returndate <= '" + enddate.ToString("yyyyMMdd") + "' ", "returndate");
-				DataRow[] array10 = dataTable.Select("weddingdate >= '" + startdate.ToString("yyyyMMdd") + "' and weddingdate <= '" + enddate.ToString("yyyyMMdd") + "' ", "returndate");
-				DataRow[] array11 = dataTable.Select("choosedate is null and getdate is null and returndate is null", "targetdate");
-				DataTable dataTable3 = dataTable.Clone();
-				DataRow[] array12 = array7;
-				foreach (DataRow row6 in array12)
+				DataRow[] chooseRows = customerTable.Select("choosedate >= '" + startdate.ToString("yyyyMMdd") + "' and choosedate <= '" + enddate.ToString("yyyyMMdd") + "' ", "choosedate");
+				DataRow[] pickupRows = customerTable.Select("getdate >= '" + startdate.ToString("yyyyMMdd") + "' and getdate <= '" + enddate.ToString("yyyyMMdd") + "' ", "getdate");
+				DataRow[] returnRows = customerTable.Select("returndate >= '" + startdate.ToString("yyyyMMdd") + "' and returndate <= '" + enddate.ToString("yyyyMMdd") + "' ", "returndate");
+				DataRow[] weddingRows = customerTable.Select("weddingdate >= '" + startdate.ToString("yyyyMMdd") + "' and weddingdate <= '" + enddate.ToString("yyyyMMdd") + "' ", "returndate");
+				DataRow[] unchosenRows = customerTable.Select("choosedate is null and getdate is null and returndate is null", "targetdate");
+				DataTable orderTable = customerTable.Clone();
+				DataRow[] tabRows = chooseRows;
+				foreach (DataRow row in tabRows)
 				{
-					dataTable3.ImportRow(row6);
+					orderTable.ImportRow(row);
 				}
-				DataView dataView = new DataView(dataTable3);
-				dataTable3 = dataView.ToTable(true, "orderId");
-				xtraTabPage1.Text = "挑选客户 [" + dataTable3.Rows.Count + "/" + array7.Length + "]";
-				dataTable3.Clear();
-				array12 = array8;
-				foreach (DataRow row7 in array12)
+				DataView dataView = new DataView(orderTable);
+				orderTable = dataView.ToTable(true, "orderId");
+				xtraTabPage1.Text = "挑选客户 [" + orderTable.Rows.Count + "/" + chooseRows.Length + "]";
+				orderTable.Clear();
+				tabRows = pickupRows;
+				foreach (DataRow row in tabRows)
 				{
-					dataTable3.ImportRow(row7);
+					orderTable.ImportRow(row);
 				}
-				dataView = new DataView(dataTable3);
-				dataTable3 = dataView.ToTable(true, "orderId");
-				xtraTabPage2.Text = "取件客户 [" + dataTable3.Rows.Count + "/" + array8.Length + "]";
-				dataTable3.Clear();
-				array12 = array9;
-				foreach (DataRow row8 in array12)
+				dataView = new DataView(orderTable);
+				orderTable = dataView.ToTable(true, "orderId");
+				xtraTabPage2.Text = "取件客户 [" + orderTable.Rows.Count + "/" + pickupRows.Length + "]";
+				orderTable.Clear();
+				tabRows = returnRows;
+				foreach (DataRow row in tabRows)
 				{
-					dataTable3.ImportRow(row8);
+					orderTable.ImportRow(row);
 				}
-				dataView = new DataView(dataTable3);
-				dataTable3 = dataView.ToTable(true, "orderId");
-				xtraTabPage3.Text = "归还客户 [" + dataTable3.Rows.Count + "/" + array9.Length + "]";
-				dataTable3.Clear();
-				array12 = array11;
-				foreach (DataRow row9 in array12)
+				dataView = new DataView(orderTable);
+				orderTable = dataView.ToTable(true, "orderId");
+				xtraTabPage3.Text = "归还客户 [" + orderTable.Rows.Count + "/" + returnRows.Length + "]";
+				orderTable.Clear();
+				tabRows = unchosenRows;
+				foreach (DataRow row in tabRows)
 				{
-					dataTable3.ImportRow(row9);
+					orderTable.ImportRow(row);
 				}
-				dataView = new DataView(dataTable3);
-				dataTable3 = dataView.ToTable(true, "orderId");
-				xtraTabPage4.Text = "未选礼服客户 [" + dataTable3.Rows.Count + "/" + array11.Length + "]";
-				dataTable3.Clear();
-				array12 = array10;
-				foreach (DataRow row10 in array12)
+				dataView = new DataView(orderTable);
+				orderTable = dataView.ToTable(true, "orderId");
+				xtraTabPage4.Text = "未选礼服客户 [" + orderTable.Rows.Count + "/" + unchosenRows.Length + "]";
+				orderTable.Clear();
+				tabRows = weddingRows;
+				foreach (DataRow row in tabRows)
 				{
-					dataTable3.ImportRow(row10);
+					orderTable.ImportRow(row);
 				}
-				dataView = new DataView(dataTable3);
-				dataTable3 = dataView.ToTable(true, "orderId");
-				Tab_jhkh.Text = "结婚客户 [" + dataTable3.Rows.Count + "/" + array10.Length + "]";
-				dataTable3.Clear();
-				dataView = new DataView(dataTable);
-				dataTable3 = dataView.ToTable(true, "orderId");
-				Tab_Alllf.Text = "礼服全部客户 [" + dataTable3.Rows.Count + "/" + dataTable.Rows.Count + "]";
-				setChar(dataTable, startdate, enddate, array7, array8, array9, array11);
+				dataView = new DataView(orderTable);
+				orderTable = dataView.ToTable(true, "orderId");
+				Tab_jhkh.Text = "结婚客户 [" + orderTable.Rows.Count + "/" + weddingRows.Length + "]";
+				orderTable.Clear();
+				dataView = new DataView(customerTable);
+				orderTable = dataView.ToTable(true, "orderId");
+				Tab_Alllf.Text = "礼服全部客户 [" + orderTable.Rows.Count + "/" + customerTable.Rows.Count + "]";
+				setChar(customerTable, startdate, enddate, chooseRows, pickupRows, returnRows, unchosenRows);
 			}
 			xtraTabControl1_SelectedPageChanged(null, null);
 		}
