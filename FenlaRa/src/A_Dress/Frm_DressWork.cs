@@ -539,119 +539,119 @@ namespace FenlaRa.A_Dress
 
 		private void bt_currentWeek_Click(object sender, EventArgs e)
 		{
-			DateTime dateTime = default(DateTime);
-			DateTime dateTime2 = default(DateTime);
-			dateTime2 = Client.Instance.ServerTime;
-			dateTime = dateTime2.AddDays(1 - DorvaTixCommon.Util.validateClass.dayofweek(Client.Instance.ServerTime.DayOfWeek.ToString("d")));
-			DateTime enddate = dateTime.AddDays(6.0);
-			getcustomerdress(dateTime, enddate, "");
+			DateTime weekStart = default(DateTime);
+			DateTime serverTime = default(DateTime);
+			serverTime = Client.Instance.ServerTime;
+			weekStart = serverTime.AddDays(1 - DorvaTixCommon.Util.validateClass.dayofweek(Client.Instance.ServerTime.DayOfWeek.ToString("d")));
+			DateTime enddate = weekStart.AddDays(6.0);
+			getcustomerdress(weekStart, enddate, "");
 			getcustomerphoto();
 		}
 
 		private void bt_currentMonth_Click(object sender, EventArgs e)
 		{
-			DateTime dateTime = DateTime.Parse(Client.Instance.ServerTime.Year.ToString() + "-" + Client.Instance.ServerTime.Month.ToString().PadLeft(2, '0') + "-01");
-			DateTime enddate = dateTime.AddMonths(1).AddDays(-1.0);
-			getcustomerdress(dateTime, enddate, "");
+			DateTime monthStart = DateTime.Parse(Client.Instance.ServerTime.Year.ToString() + "-" + Client.Instance.ServerTime.Month.ToString().PadLeft(2, '0') + "-01");
+			DateTime enddate = monthStart.AddMonths(1).AddDays(-1.0);
+			getcustomerdress(monthStart, enddate, "");
 			getcustomerphoto();
 		}
 
 		private void bt_upMonth_Click(object sender, EventArgs e)
 		{
-			DateTime dateTime = DateTime.Parse(Client.Instance.ServerTime.Year.ToString() + "-" + Client.Instance.ServerTime.Month.ToString().PadLeft(2, '0') + "-01").AddMonths(-1);
-			DateTime enddate = dateTime.AddMonths(1).AddDays(-1.0);
-			getcustomerdress(dateTime, enddate, "");
+			DateTime monthStart = DateTime.Parse(Client.Instance.ServerTime.Year.ToString() + "-" + Client.Instance.ServerTime.Month.ToString().PadLeft(2, '0') + "-01").AddMonths(-1);
+			DateTime enddate = monthStart.AddMonths(1).AddDays(-1.0);
+			getcustomerdress(monthStart, enddate, "");
 			getcustomerphoto();
 		}
 
 		private void bt_nextMonth_Click(object sender, EventArgs e)
 		{
-			DateTime dateTime = DateTime.Parse(Client.Instance.ServerTime.Year.ToString() + "-" + Client.Instance.ServerTime.Month.ToString().PadLeft(2, '0') + "-01").AddMonths(1);
-			DateTime enddate = dateTime.AddMonths(1).AddDays(-1.0);
-			getcustomerdress(dateTime, enddate, "");
+			DateTime monthStart = DateTime.Parse(Client.Instance.ServerTime.Year.ToString() + "-" + Client.Instance.ServerTime.Month.ToString().PadLeft(2, '0') + "-01").AddMonths(1);
+			DateTime enddate = monthStart.AddMonths(1).AddDays(-1.0);
+			getcustomerdress(monthStart, enddate, "");
 			getcustomerphoto();
 		}
 
 		private void setChar(DataTable temp, DateTime start, DateTime end, DataRow[] choRow, DataRow[] getRow, DataRow[] retRow, DataRow[] chRow)
 		{
-			DataTable dataTable = new DataTable();
-			dataTable.Columns.Add("type");
-			dataTable.Columns.Add("value", Type.GetType("System.Int32"));
-			DataRow dataRow = dataTable.NewRow();
-			dataRow["type"] = "挑选";
-			dataRow["value"] = choRow.Length;
-			dataTable.Rows.Add(dataRow);
-			DataRow dataRow2 = dataTable.NewRow();
-			dataRow2["type"] = "取件";
-			dataRow2["value"] = getRow.Length;
-			dataTable.Rows.Add(dataRow2);
-			DataRow dataRow3 = dataTable.NewRow();
-			dataRow3["type"] = "归还";
-			dataRow3["value"] = retRow.Length;
-			dataTable.Rows.Add(dataRow3);
-			DataRow dataRow4 = dataTable.NewRow();
-			dataRow4["type"] = "未排";
-			dataRow4["value"] = chRow.Length;
-			dataTable.Rows.Add(dataRow4);
-			DataTable dataTable2 = new DataTable();
-			dataTable2.Columns.Add("riqi");
-			dataTable2.Columns.Add("value", Type.GetType("System.Int32"));
-			dataTable2.Columns.Add("type");
+			DataTable totalTable = new DataTable();
+			totalTable.Columns.Add("type");
+			totalTable.Columns.Add("value", Type.GetType("System.Int32"));
+			DataRow chooseTotalRow = totalTable.NewRow();
+			chooseTotalRow["type"] = "挑选";
+			chooseTotalRow["value"] = choRow.Length;
+			totalTable.Rows.Add(chooseTotalRow);
+			DataRow pickupTotalRow = totalTable.NewRow();
+			pickupTotalRow["type"] = "取件";
+			pickupTotalRow["value"] = getRow.Length;
+			totalTable.Rows.Add(pickupTotalRow);
+			DataRow returnTotalRow = totalTable.NewRow();
+			returnTotalRow["type"] = "归还";
+			returnTotalRow["value"] = retRow.Length;
+			totalTable.Rows.Add(returnTotalRow);
+			DataRow unchosenTotalRow = totalTable.NewRow();
+			unchosenTotalRow["type"] = "未排";
+			unchosenTotalRow["value"] = chRow.Length;
+			totalTable.Rows.Add(unchosenTotalRow);
+			DataTable dailyTable = new DataTable();
+			dailyTable.Columns.Add("riqi");
+			dailyTable.Columns.Add("value", Type.GetType("System.Int32"));
+			dailyTable.Columns.Add("type");
 			for (; start <= end; start = start.AddDays(1.0))
 			{
-				DataRow dataRow5 = dataTable2.NewRow();
-				dataRow5["riqi"] = start.ToString("MMdd");
-				dataRow5["value"] = 0;
+				DataRow chooseDayRow = dailyTable.NewRow();
+				chooseDayRow["riqi"] = start.ToString("MMdd");
+				chooseDayRow["value"] = 0;
 				for (int i = 0; i < choRow.Length; i++)
 				{
 					if (choRow[i]["choosedate"].ToString() == start.ToString("yyyyMMdd"))
 					{
-						dataRow5["value"] = Convert.ToInt32(dataRow5["value"]) + 1;
+						chooseDayRow["value"] = Convert.ToInt32(chooseDayRow["value"]) + 1;
 					}
 				}
-				dataRow5["type"] = "1";
-				dataTable2.Rows.Add(dataRow5);
-				DataRow dataRow6 = dataTable2.NewRow();
-				dataRow6["riqi"] = start.ToString("MMdd");
-				dataRow6["value"] = 0;
+				chooseDayRow["type"] = "1";
+				dailyTable.Rows.Add(chooseDayRow);
+				DataRow pickupDayRow = dailyTable.NewRow();
+				pickupDayRow["riqi"] = start.ToString("MMdd");
+				pickupDayRow["value"] = 0;
 				for (int j = 0; j < getRow.Length; j++)
 				{
 					if (getRow[j]["getdate"].ToString() == start.ToString("yyyyMMdd"))
 					{
-						dataRow6["value"] = Convert.ToInt32(dataRow6["value"]) + 1;
+						pickupDayRow["value"] = Convert.ToInt32(pickupDayRow["value"]) + 1;
 					}
 				}
-				dataRow6["type"] = "2";
-				dataTable2.Rows.Add(dataRow6);
-				DataRow dataRow7 = dataTable2.NewRow();
-				dataRow7["riqi"] = start.ToString("MMdd");
-				dataRow7["value"] = 0;
+				pickupDayRow["type"] = "2";
+				dailyTable.Rows.Add(pickupDayRow);
+				DataRow returnDayRow = dailyTable.NewRow();
+				returnDayRow["riqi"] = start.ToString("MMdd");
+				returnDayRow["value"] = 0;
 				for (int k = 0; k < retRow.Length; k++)
 				{
 					if (retRow[k]["returndate"].ToString() == start.ToString("yyyyMMdd"))
 					{
-						dataRow7["value"] = Convert.ToInt32(dataRow7["value"]) + 1;
+						returnDayRow["value"] = Convert.ToInt32(returnDayRow["value"]) + 1;
 					}
 				}
-				dataRow7["type"] = "3";
-				dataTable2.Rows.Add(dataRow7);
-				DataRow dataRow8 = dataTable2.NewRow();
-				dataRow8["riqi"] = start.ToString("MMdd");
-				dataRow8["value"] = 0;
+				returnDayRow["type"] = "3";
+				dailyTable.Rows.Add(returnDayRow);
+				DataRow unchosenDayRow = dailyTable.NewRow();
+				unchosenDayRow["riqi"] = start.ToString("MMdd");
+				unchosenDayRow["value"] = 0;
 				for (int l = 0; l < chRow.Length; l++)
 				{
 					if (chRow[l]["targetdate"].ToString() == start.ToString("yyyyMMdd"))
 					{
-						dataRow8["value"] = Convert.ToInt32(dataRow8["value"]) + 1;
+						unchosenDayRow["value"] = Convert.ToInt32(unchosenDayRow["value"]) + 1;
 					}
 				}
-				dataRow8["type"] = "4";
-				dataTable2.Rows.Add(dataRow8);
+				unchosenDayRow["type"] = "4";
+				dailyTable.Rows.Add(unchosenDayRow);
 			}
-			chartControl1.DataSource = dataTable2;
+			chartControl1.DataSource = dailyTable;
 			chartControl2.Series[0].ArgumentDataMember = "type";
 			chartControl2.Series[0].ValueDataMembers.AddRange("value");
-			chartControl2.DataSource = dataTable;
+			chartControl2.DataSource = totalTable;
 			foreach (DevExpress.XtraCharts.SeriesPoint point in chartControl2.Series[0].Points)
 			{
 				DevExpress.XtraCharts.SeriesPointAnchorPoint anchorPoint = new DevExpress.XtraCharts.SeriesPointAnchorPoint();
