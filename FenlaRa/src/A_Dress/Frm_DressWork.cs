@@ -715,16 +715,16 @@ namespace FenlaRa.A_Dress
 				lb_info.Text = "可以使用！";
 				return;
 			}
-			string text = "";
+			string conflictText = "";
 			foreach (DataRow row in useTable.Rows)
 			{
-				if (text != "")
+				if (conflictText != "")
 				{
-					text += "\r\n";
+					conflictText += "\r\n";
 				}
-				text += string.Format("与单号:{0} 单据({1}) 使用范围 {2} -- {3} 相冲突!", row["orderId"].ToString(), row["leasetype"].ToString(), row["lease_date"].ToString(), row["return_date"].ToString());
+				conflictText += string.Format("与单号:{0} 单据({1}) 使用范围 {2} -- {3} 相冲突!", row["orderId"].ToString(), row["leasetype"].ToString(), row["lease_date"].ToString(), row["return_date"].ToString());
 			}
-			lb_info.Text = text;
+			lb_info.Text = conflictText;
 		}
 
 		private void gridView2_CustomDrawRowIndicator(object sender, RowIndicatorCustomDrawEventArgs e)
@@ -758,17 +758,17 @@ namespace FenlaRa.A_Dress
 			}
 			else if (gridView2.DataRowCount > 0)
 			{
-				SaveFileDialog saveFileDialog2 = new SaveFileDialog();
-				saveFileDialog2.Title = "导出Excel";
-				saveFileDialog2.Filter = "Excel文件(*.xls)|*.xls";
-				saveFileDialog2.FileName = "礼服客户";
-				DialogResult dialogResult2 = saveFileDialog2.ShowDialog(this);
-				if (dialogResult2 == DialogResult.OK)
+				SaveFileDialog saveFileDialog = new SaveFileDialog();
+				saveFileDialog.Title = "导出Excel";
+				saveFileDialog.Filter = "Excel文件(*.xls)|*.xls";
+				saveFileDialog.FileName = "礼服客户";
+				DialogResult dialogResult = saveFileDialog.ShowDialog(this);
+				if (dialogResult == DialogResult.OK)
 				{
-					gridControl2.ExportToXls(saveFileDialog2.FileName);
+					gridControl2.ExportToXls(saveFileDialog.FileName);
 					if (DevExpress.XtraEditors.XtraMessageBox.Show("导出成功！是否打开文件？", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
 					{
-						Process.Start(saveFileDialog2.FileName);
+						Process.Start(saveFileDialog.FileName);
 					}
 				}
 			}
@@ -788,22 +788,22 @@ namespace FenlaRa.A_Dress
 
 		private void getcustomerphoto()
 		{
-			StringBuilder stringBuilder = new StringBuilder();
-			stringBuilder.Append("select a.area,a.mname,a.mphone,a.wname,a.wphone,a.viptype,a.vipnum,b.targetdate,b.shop_name as shop_name2,b.shop_code as shop_code2,b.consumption_type,a.mwechat,a.wwechat,a.customerid,b.orderId,\r\n  b.order_type_name, b.dresstotal,b.dresspay,b.dressnonpay,\r\n                 CASE  b.server1 when 0 then '未开始'when 1 then '进行中'when 2 then '已完成' else '' end as dingdan ,b.server1\r\n                 ,case b.server2 when 0 then '未开始'when 1 then '进行中'when 2 then '已完成' else '' end as lifu ,b.server2\r\n                 ,case b.server3 when 0 then '未开始'when 1 then '进行中'when 2 then '已完成' else '' end as huazhuang, b.server3\r\n                 ,case b.server4 when 0 then '未开始'when 1 then '进行中'when 2 then '已完成' else '' end as sheying, b.server4\r\n                 ,case b.server5 when 0 then '未开始'when 1 then '进行中'when 2 then '已完成' else '' end as xuanpian,b.server5\r\n                 ,case b.server6 when 0 then '未开始'when 1 then '进行中'when 2 then '已完成' else '' end as zhizuo,b.server6\r\n                 ,case b.server7 when 0 then '未开始'when 1 then '进行中'when 2 then '已完成' else '' end as qujian,b.server7,\r\nCONCAT_WS(' ', a.mname, a.wname) as xingming,CONCAT_WS(' ', a.mphone, a.wphone) as shouji,c.*,c.getdate as getdate1,d.lifubh \r\nfrom c_customerinfo a inner join c_customerorder b on a.customerid = b.customerid left join c_customerphoto c on c.customerid=b.customerid and c.orderId=b.orderId \r\nleft join (select PhotoIndex,GROUP_CONCAT(formaldressnum) as lifubh,orderId from c_formal_dress_lease group by orderId,PhotoIndex) d on c.orderId = d.orderId and c.id = d.PhotoIndex\r\n where b.shop_code in (" + getshopcode() + ")  ");
+			StringBuilder sql = new StringBuilder();
+			sql.Append("select a.area,a.mname,a.mphone,a.wname,a.wphone,a.viptype,a.vipnum,b.targetdate,b.shop_name as shop_name2,b.shop_code as shop_code2,b.consumption_type,a.mwechat,a.wwechat,a.customerid,b.orderId,\r\n  b.order_type_name, b.dresstotal,b.dresspay,b.dressnonpay,\r\n                 CASE  b.server1 when 0 then '未开始'when 1 then '进行中'when 2 then '已完成' else '' end as dingdan ,b.server1\r\n                 ,case b.server2 when 0 then '未开始'when 1 then '进行中'when 2 then '已完成' else '' end as lifu ,b.server2\r\n                 ,case b.server3 when 0 then '未开始'when 1 then '进行中'when 2 then '已完成' else '' end as huazhuang, b.server3\r\n                 ,case b.server4 when 0 then '未开始'when 1 then '进行中'when 2 then '已完成' else '' end as sheying, b.server4\r\n                 ,case b.server5 when 0 then '未开始'when 1 then '进行中'when 2 then '已完成' else '' end as xuanpian,b.server5\r\n                 ,case b.server6 when 0 then '未开始'when 1 then '进行中'when 2 then '已完成' else '' end as zhizuo,b.server6\r\n                 ,case b.server7 when 0 then '未开始'when 1 then '进行中'when 2 then '已完成' else '' end as qujian,b.server7,\r\nCONCAT_WS(' ', a.mname, a.wname) as xingming,CONCAT_WS(' ', a.mphone, a.wphone) as shouji,c.*,c.getdate as getdate1,d.lifubh \r\nfrom c_customerinfo a inner join c_customerorder b on a.customerid = b.customerid left join c_customerphoto c on c.customerid=b.customerid and c.orderId=b.orderId \r\nleft join (select PhotoIndex,GROUP_CONCAT(formaldressnum) as lifubh,orderId from c_formal_dress_lease group by orderId,PhotoIndex) d on c.orderId = d.orderId and c.id = d.PhotoIndex\r\n where b.shop_code in (" + getshopcode() + ")  ");
 			if (!string.IsNullOrEmpty(textEdit2.Text))
 			{
-				stringBuilder.AppendFormat(" and (b.orderId like '%{0}%' or a.mname like '%{0}%' or a.mphone like '%{0}%' or a.wname like '%{0}%' or a.wphone like '%{0}%')", escapeSql(textEdit2.Text));
+				sql.AppendFormat(" and (b.orderId like '%{0}%' or a.mname like '%{0}%' or a.mphone like '%{0}%' or a.wname like '%{0}%' or a.wphone like '%{0}%')", escapeSql(textEdit2.Text));
 			}
 			else
 			{
-				stringBuilder.AppendFormat(" and photodate between '" + _startDate.ToString("yyyy-MM-dd 00:00:00") + "'  and '" + _endTime.ToString("yyyy-MM-dd 23:59:59") + "' ");
+				sql.AppendFormat(" and photodate between '" + _startDate.ToString("yyyy-MM-dd 00:00:00") + "'  and '" + _endTime.ToString("yyyy-MM-dd 23:59:59") + "' ");
 			}
-			DataTable dataTable = Client.Instance.exeSql(stringBuilder.ToString()).Tables[0];
-			gvphoto.DataSource = dataTable;
-			DataTable dataTable2 = new DataTable();
-			DataView dataView = new DataView(dataTable);
-			dataTable2 = dataView.ToTable(true, "orderId");
-			xtraTabPage5.Text = "拍照礼服客户 [" + dataTable2.Rows.Count + "/" + dataTable.Rows.Count + "]";
+			DataTable photoTable = Client.Instance.exeSql(sql.ToString()).Tables[0];
+			gvphoto.DataSource = photoTable;
+			DataTable orderTable = new DataTable();
+			DataView dataView = new DataView(photoTable);
+			orderTable = dataView.ToTable(true, "orderId");
+			xtraTabPage5.Text = "拍照礼服客户 [" + orderTable.Rows.Count + "/" + photoTable.Rows.Count + "]";
 		}
 
 		private void dgvphoto_CustomDrawRowIndicator(object sender, RowIndicatorCustomDrawEventArgs e)
@@ -891,10 +891,10 @@ namespace FenlaRa.A_Dress
 		private void ShowPicture(string FDID)
 		{
 			dispose();
-			string text = Client.Instance.Config.DressPath + FDID + ".jpg";
-			if (File.Exists(text))
+			string picturePath = Client.Instance.Config.DressPath + FDID + ".jpg";
+			if (File.Exists(picturePath))
 			{
-				pictureBox1.Image = ClassFilePic.imageInput(text);
+				pictureBox1.Image = ClassFilePic.imageInput(picturePath);
 			}
 		}
 
