@@ -209,16 +209,16 @@ namespace FenlaRa.A_Statistics
 			this.super_EndDate.DateTime=System.DateTime.Now;
 			this._thisShopCode=Client.Instance.Operater.Shopcode;
 			this._thisShopName=Client.Instance.Operater.Shopname;
-			DataTable dataTable=Client.Instance.Operater.OpertionShop.DefaultView.ToTable(true, new string[]
+			DataTable brandTable=Client.Instance.Operater.OpertionShop.DefaultView.ToTable(true, new string[]
 			{
 				"brandclass",
 				"brandclass_id"
 			});
-			DataRow dataRow=dataTable.NewRow();
-			dataRow["brandclass_id"]="-1";
-			dataRow["brandclass"]="全部";
-			dataTable.Rows.InsertAt(dataRow, 0);
-			this.lookUpEdit1.Properties.DataSource=dataTable;
+			DataRow allRow=brandTable.NewRow();
+			allRow["brandclass_id"]="-1";
+			allRow["brandclass"]="全部";
+			brandTable.Rows.InsertAt(allRow, 0);
+			this.lookUpEdit1.Properties.DataSource=brandTable;
 			this.lookUpEdit1.Properties.DisplayMember="brandclass";
 			this.lookUpEdit1.Properties.ValueMember="brandclass_id";
 			this.lookUpEdit1.EditValue="-1";
@@ -251,30 +251,30 @@ namespace FenlaRa.A_Statistics
 		{
 			if (_business=="")
 			{
-				DataTable dataTable=new DataTable();
-				dataTable.Columns.Add("shop_name");
-				dataTable.Columns.Add("shop_code");
-				DataRow dataRow=dataTable.NewRow();
-				dataRow["shop_name"]="全部";
-				dataRow["shop_code"]="all";
-				dataTable.Rows.Add(dataRow);
-				this.look_ShopName.Properties.DataSource=dataTable;
+				DataTable allShopTable=new DataTable();
+				allShopTable.Columns.Add("shop_name");
+				allShopTable.Columns.Add("shop_code");
+				DataRow allShopRow=allShopTable.NewRow();
+				allShopRow["shop_name"]="全部";
+				allShopRow["shop_code"]="all";
+				allShopTable.Rows.Add(allShopRow);
+				this.look_ShopName.Properties.DataSource=allShopTable;
 				this.look_ShopName.Properties.DisplayMember="shop_name";
 				this.look_ShopName.Properties.ValueMember="shop_code";
 				this.look_ShopName.EditValue="all";
 				return;
 			}
-			DataTable dataTable2=Client.Instance.Operater.OpertionShop.Clone();
-			DataRow[] array=Client.Instance.Operater.OpertionShop.Select(" brandclass = '"+_business+"' ");
-			for (int i=0; i<array.Length; i++)
+			DataTable brandShopTable=Client.Instance.Operater.OpertionShop.Clone();
+			DataRow[] brandShopRows=Client.Instance.Operater.OpertionShop.Select(" brandclass = '"+_business+"' ");
+			for (int i=0; i<brandShopRows.Length; i++)
 			{
-				dataTable2.ImportRow(array[i]);
+				brandShopTable.ImportRow(brandShopRows[i]);
 			}
-			DataRow dataRow2=dataTable2.NewRow();
-			dataRow2["shop_name"]="全部";
-			dataRow2["shop_code"]="all";
-			dataTable2.Rows.InsertAt(dataRow2, 0);
-			this.look_ShopName.Properties.DataSource=dataTable2;
+			DataRow allRow=brandShopTable.NewRow();
+			allRow["shop_name"]="全部";
+			allRow["shop_code"]="all";
+			brandShopTable.Rows.InsertAt(allRow, 0);
+			this.look_ShopName.Properties.DataSource=brandShopTable;
 			this.look_ShopName.Properties.DisplayMember="shop_name";
 			this.look_ShopName.Properties.ValueMember="shop_code";
 			this.look_ShopName.EditValue="all";
@@ -302,12 +302,12 @@ namespace FenlaRa.A_Statistics
 		{
 			if (!string.IsNullOrEmpty(shopid))
 			{
-				string text="";
+				string whereSql="";
 				if (shopid!="all")
 				{
-					text=" where shop_code='"+EscapeSql(shopid)+"' ";
+					whereSql=" where shop_code='"+EscapeSql(shopid)+"' ";
 				}
-				this.cm_taktable.Properties.DataSource=Client.Instance.exeSql("select takaddress, id from s_taktable "+text+" group by takaddress ").Tables[0];
+				this.cm_taktable.Properties.DataSource=Client.Instance.exeSql("select takaddress, id from s_taktable "+whereSql+" group by takaddress ").Tables[0];
 				this.cm_taktable.Properties.DisplayMember="takaddress";
 				this.cm_taktable.Properties.ValueMember="id";
 				this.cm_taktable.Properties.NullText="--取 件 点--";
@@ -316,115 +316,115 @@ namespace FenlaRa.A_Statistics
 
 		private void btn_sel_Click(object sender, EventArgs e)
 		{
-			string text="";
+			string whereSql="";
 			if (this.cm_datatype.EditValue!=null)
 			{
-				string text2=this.cm_datatype.Text;
-				if (text2!=null)
+				string dateType=this.cm_datatype.Text;
+				if (dateType!=null)
 				{
-					if (!(text2=="未回件"))
+					if (!(dateType=="未回件"))
 					{
-						if (!(text2=="未回逾期件"))
+						if (!(dateType=="未回逾期件"))
 						{
-							if (!(text2=="已回逾期件"))
+							if (!(dateType=="已回逾期件"))
 							{
-								if (!(text2=="准时回件"))
+								if (!(dateType=="准时回件"))
 								{
-									if (!(text2=="应回件日"))
+									if (!(dateType=="应回件日"))
 									{
-										if (!(text2=="退件数"))
+										if (!(dateType=="退件数"))
 										{
-											if (!(text2=="应回整件完成"))
+											if (!(dateType=="应回整件完成"))
 											{
-												if (!(text2=="送件日期"))
+												if (!(dateType=="送件日期"))
 												{
-													if (!(text2=="订单日期"))
+													if (!(dateType=="订单日期"))
 													{
-														if (text2=="回件日期")
+														if (dateType=="回件日期")
 														{
-															text=text+" and c.ReturnDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' ";
+															whereSql=whereSql+" and c.ReturnDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' ";
 														}
 													}
 													else
 													{
-														text=text+" and b.targetdate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' ";
+														whereSql=whereSql+" and b.targetdate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' ";
 													}
 												}
 												else
 												{
-													text=text+" and c.ReferredDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' ";
+													whereSql=whereSql+" and c.ReferredDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' ";
 												}
 											}
 											else
 											{
-												text=text+" and c.ShouldReturnDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' and iswhethercantake=1 ";
+												whereSql=whereSql+" and c.ShouldReturnDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' and iswhethercantake=1 ";
 											}
 										}
 										else
 										{
-											text=text+" and c.ShouldReturnDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' and (c.Reject=1)  ";
+											whereSql=whereSql+" and c.ShouldReturnDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' and (c.Reject=1)  ";
 										}
 									}
 									else
 									{
-										text=text+" and c.ShouldReturnDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"'  ";
+										whereSql=whereSql+" and c.ShouldReturnDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"'  ";
 									}
 								}
 								else
 								{
-									text=text+" and c.ShouldReturnDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' and (c.ReturnDate!='' and c.ReturnDate is not null) and (c.Reject=0) and (c.ShouldReturnDate!='')and(c.ShouldReturnDate is not null) and (c.ReturnDate<=c.ShouldReturnDate) ";
+									whereSql=whereSql+" and c.ShouldReturnDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' and (c.ReturnDate!='' and c.ReturnDate is not null) and (c.Reject=0) and (c.ShouldReturnDate!='')and(c.ShouldReturnDate is not null) and (c.ReturnDate<=c.ShouldReturnDate) ";
 								}
 							}
 							else
 							{
-								text=text+" and c.ShouldReturnDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' and (c.ReturnDate!='' and c.ReturnDate is not null) and (c.Reject=0) and (c.ShouldReturnDate!='')and(c.ShouldReturnDate is not null) and (c.ReturnDate>c.ShouldReturnDate) ";
+								whereSql=whereSql+" and c.ShouldReturnDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' and (c.ReturnDate!='' and c.ReturnDate is not null) and (c.Reject=0) and (c.ShouldReturnDate!='')and(c.ShouldReturnDate is not null) and (c.ReturnDate>c.ShouldReturnDate) ";
 							}
 						}
 						else
 						{
-							text=text+" and c.ShouldReturnDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' and (c.ReturnDate is null) and (c.Reject=0) and (c.ShouldReturnDate!='')and(c.ShouldReturnDate is not null) and (c.ShouldReturnDate<'"+System.DateTime.Now.ToString("yyyyMMdd")+"') ";
+							whereSql=whereSql+" and c.ShouldReturnDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' and (c.ReturnDate is null) and (c.Reject=0) and (c.ShouldReturnDate!='')and(c.ShouldReturnDate is not null) and (c.ShouldReturnDate<'"+System.DateTime.Now.ToString("yyyyMMdd")+"') ";
 						}
 					}
 					else
 					{
-						text=text+" and c.ShouldReturnDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' and (c.ReturnDate is null) and (c.Reject=0)  ";
+						whereSql=whereSql+" and c.ShouldReturnDate between '"+this.super_StartDate.DateTime.ToString("yyyyMMdd")+"' and '"+this.super_EndDate.DateTime.ToString("yyyyMMdd")+"' and (c.ReturnDate is null) and (c.Reject=0)  ";
 					}
 				}
 			}
 			if (this.cmb_ManuName.EditValue!=null)
 			{
-				text=text+"  and manufacturersname='"+EscapeSql(this.cmb_ManuName.Text.Trim())+"' ";
+				whereSql=whereSql+"  and manufacturersname='"+EscapeSql(this.cmb_ManuName.Text.Trim())+"' ";
 			}
 			if (this.cmb_goodsName.EditValue!=null)
 			{
-				text=text+"  and projectsname='"+EscapeSql(this.cmb_goodsName.Text.Trim())+"' ";
+				whereSql=whereSql+"  and projectsname='"+EscapeSql(this.cmb_goodsName.Text.Trim())+"' ";
 			}
 			if (this.cm_taktable.EditValue!=null)
 			{
-				text=text+"  and b.take_takaddress='"+EscapeSql(this.cm_taktable.Text.Trim())+"' ";
+				whereSql=whereSql+"  and b.take_takaddress='"+EscapeSql(this.cm_taktable.Text.Trim())+"' ";
 			}
 			if (this.txt_Search.EditValue!=null && this.txt_Search.Text.Trim().Length>0)
 			{
-				text=text+" and (b.orderId like '%"+EscapeSql(this.txt_Search.Text.Trim())+"%' or a.mname like '%"+EscapeSql(this.txt_Search.Text.Trim())+"%' or a.mphone like '%"+EscapeSql(this.txt_Search.Text.Trim())+"%' or a.wname like '%"+EscapeSql(this.txt_Search.Text.Trim())+"%' or a.wphone like '%"+EscapeSql(this.txt_Search.Text.Trim())+"%')";
+				whereSql=whereSql+" and (b.orderId like '%"+EscapeSql(this.txt_Search.Text.Trim())+"%' or a.mname like '%"+EscapeSql(this.txt_Search.Text.Trim())+"%' or a.mphone like '%"+EscapeSql(this.txt_Search.Text.Trim())+"%' or a.wname like '%"+EscapeSql(this.txt_Search.Text.Trim())+"%' or a.wphone like '%"+EscapeSql(this.txt_Search.Text.Trim())+"%')";
 			}
 			if (this.lookUpEdit1.EditValue.ToString()!="-1")
 			{
 				if (this.look_ShopName.EditValue.ToString()!="all")
 				{
-					text=text+" and a.shop_code='"+EscapeSql(this.look_ShopName.EditValue.ToString())+"' ";
+					whereSql=whereSql+" and a.shop_code='"+EscapeSql(this.look_ShopName.EditValue.ToString())+"' ";
 				}
 				else
 				{
-					text=text+" and a.shop_code in ("+this.getwhere(this.lookUpEdit1.EditValue.ToString())+") ";
+					whereSql=whereSql+" and a.shop_code in ("+this.getwhere(this.lookUpEdit1.EditValue.ToString())+") ";
 				}
 			}
 			else
 			{
-				text=text+" and b.shop_code in ("+this.getwhere("")+") ";
+				whereSql=whereSql+" and b.shop_code in ("+this.getwhere("")+") ";
 			}
-			if (text.Length>0)
+			if (whereSql.Length>0)
 			{
-				this.BindGridview(text);
+				this.BindGridview(whereSql);
 				this.SetDgv3BtnNum();
 				return;
 			}
@@ -436,124 +436,124 @@ namespace FenlaRa.A_Statistics
 
 		private void BindGridview(string wherestr)
 		{
-			string text="";
-			text="select b.orderId,b.targetdate,b.package_name,a.customerid,a.mphone, a.wphone,a.bbname,a.bbithdate,a.bbsex,a.yc_day,a.bb_hospital,b.shop_name,\r\nb.shop_code,\r\nCONCAT_WS('/',a.mname, a.wname) as xingming,CONCAT_WS('/',a.mphone, a.wphone) as shouji,b.take_takaddress,a.mname, a.wname, c.fdid,   c.itemnum, c.itemname, c.itemsize, c.mfsid, c.manufacturersname, c.projectnum, c.projectsname, c.projectcount, c.projectprice, c.subtotal, c.referreddate, c.shouldreturndate, c.returndate, c.Remark, CASE c.Reject WHEN 1 THEN '退件' else  '' END AS Reject,c.urgencyflag, c.shopcode, c.sorting, c.pcout, c.addp, c.sendman, c.sendtime,c.backman, c.backtime, c.dutier, c.location, c.tranphoto,c.prosize, c.proprice, c.flowwater, case whethercantake  when 1 then '完成' else '' end as whethercantake, case whether_already_take  when 1 then '已取' else '' end as whether_already_take,d.id,c.shop_code as Sshop_code,c.shop_name  as Sshop_name \r\nFROM c_foundryprojecttable c  inner join c_customerorder b on c.orderId = b.orderId  inner join  c_customerinfo a on b.customerid = a.customerid  left join c_consumptioncontent d on  c.orderId=d.orderId and c.itemnum=d.id  \r\nwhere 1=1   ";
+			string sql="";
+			sql="select b.orderId,b.targetdate,b.package_name,a.customerid,a.mphone, a.wphone,a.bbname,a.bbithdate,a.bbsex,a.yc_day,a.bb_hospital,b.shop_name,\r\nb.shop_code,\r\nCONCAT_WS('/',a.mname, a.wname) as xingming,CONCAT_WS('/',a.mphone, a.wphone) as shouji,b.take_takaddress,a.mname, a.wname, c.fdid,   c.itemnum, c.itemname, c.itemsize, c.mfsid, c.manufacturersname, c.projectnum, c.projectsname, c.projectcount, c.projectprice, c.subtotal, c.referreddate, c.shouldreturndate, c.returndate, c.Remark, CASE c.Reject WHEN 1 THEN '退件' else  '' END AS Reject,c.urgencyflag, c.shopcode, c.sorting, c.pcout, c.addp, c.sendman, c.sendtime,c.backman, c.backtime, c.dutier, c.location, c.tranphoto,c.prosize, c.proprice, c.flowwater, case whethercantake  when 1 then '完成' else '' end as whethercantake, case whether_already_take  when 1 then '已取' else '' end as whether_already_take,d.id,c.shop_code as Sshop_code,c.shop_name  as Sshop_name \r\nFROM c_foundryprojecttable c  inner join c_customerorder b on c.orderId = b.orderId  inner join  c_customerinfo a on b.customerid = a.customerid  left join c_consumptioncontent d on  c.orderId=d.orderId and c.itemnum=d.id  \r\nwhere 1=1   ";
 			if (!string.IsNullOrEmpty(wherestr))
 			{
-				text=text+" "+wherestr;
+				sql=sql+" "+wherestr;
 			}
-			this.DtF=Client.Instance.exeSql(text).Tables[0];
+			this.DtF=Client.Instance.exeSql(sql).Tables[0];
 			this.gridControl3.DataSource=this.DtF;
 			SetShuChu();
 		}
 
-		private string getwhere(string flag)
+		private string getwhere(string brandclassId)
 		{
-			string text=" ";
+			string shopCodes=" ";
 			for (int i=0; i<Client.Instance.Operater.OpertionShop.Rows.Count; i++)
 			{
-				if (flag=="")
+				if (brandclassId=="")
 				{
-					text=text+"'"+EscapeSql(Client.Instance.Operater.OpertionShop.Rows[i]["shop_code"].ToString())+"',";
+					shopCodes=shopCodes+"'"+EscapeSql(Client.Instance.Operater.OpertionShop.Rows[i]["shop_code"].ToString())+"',";
 				}
 				else
 				{
-					if (Client.Instance.Operater.OpertionShop.Rows[i]["brandclass_id"].ToString()==flag)
+					if (Client.Instance.Operater.OpertionShop.Rows[i]["brandclass_id"].ToString()==brandclassId)
 					{
-						text=text+"'"+EscapeSql(Client.Instance.Operater.OpertionShop.Rows[i]["shop_code"].ToString())+"',";
+						shopCodes=shopCodes+"'"+EscapeSql(Client.Instance.Operater.OpertionShop.Rows[i]["shop_code"].ToString())+"',";
 					}
 				}
 			}
-			return text.Substring(0, text.Length-1);
+			return shopCodes.Substring(0, shopCodes.Length-1);
 		}
 
 		private string strwpddd(string _business)
 		{
-			string text="";
+			string shopWhere="";
 			Dictionary<string, string> dictionary=new Dictionary<string, string>();
 			dictionary.Add("brandclass", _business);
-			DataTable dataTable=Client.Instance.getBaseSet(BaseAddress.获得分店代码, dictionary).Tables[0];
-			if (dataTable.Rows.Count>0)
+			DataTable shopTable=Client.Instance.getBaseSet(BaseAddress.获得分店代码, dictionary).Tables[0];
+			if (shopTable.Rows.Count>0)
 			{
-				text+=" and (";
-				for (int i=0; i<dataTable.Rows.Count; i++)
+				shopWhere+=" and (";
+				for (int i=0; i<shopTable.Rows.Count; i++)
 				{
-					if (i+1==dataTable.Rows.Count)
+					if (i+1==shopTable.Rows.Count)
 					{
-						text=text+" a.shop_code='"+EscapeSql(dataTable.Rows[i]["shop_code"].ToString())+"' ";
+						shopWhere=shopWhere+" a.shop_code='"+EscapeSql(shopTable.Rows[i]["shop_code"].ToString())+"' ";
 					}
 					else
 					{
-						text=text+" a.shop_code='"+EscapeSql(dataTable.Rows[i]["shop_code"].ToString())+"' or ";
+						shopWhere=shopWhere+" a.shop_code='"+EscapeSql(shopTable.Rows[i]["shop_code"].ToString())+"' or ";
 					}
 				}
-				return text+") ";
+				return shopWhere+") ";
 			}
 			return " and 1=2 ";
 		}
 
 		public void SetDgv3BtnNum()
 		{
-			int num=0;
-			int num2=0;
-			int num3=0;
-			int num4=0;
-			int num5=0;
-			string value=System.DateTime.Now.ToString("yyyyMMdd");
+			int rejectCount=0;
+			int inProductionCount=0;
+			int timeoutCount=0;
+			int ontimeCount=0;
+			int passBackCount=0;
+			string today=System.DateTime.Now.ToString("yyyyMMdd");
 			try
 			{
 				for (int i=0; i<this.gridView3.DataRowCount; i++)
 				{
-					string text=this.gridView3.GetDataRow(i)["Reject"].ToString();
-					string value2="";
+					string reject=this.gridView3.GetDataRow(i)["Reject"].ToString();
+					string returnDate="";
 					if (this.gridView3.GetDataRow(i)["returndate"].ToString()!="")
 					{
-						value2=System.Convert.ToDateTime(this.gridView3.GetDataRow(i)["returndate"].ToString()).ToString("yyyyMMdd");
+						returnDate=System.Convert.ToDateTime(this.gridView3.GetDataRow(i)["returndate"].ToString()).ToString("yyyyMMdd");
 					}
-					string value3="";
+					string shouldReturnDate="";
 					if (this.gridView3.GetDataRow(i)["shouldreturndate"].ToString()!="")
 					{
-						value3=System.Convert.ToDateTime(this.gridView3.GetDataRow(i)["shouldreturndate"].ToString()).ToString("yyyyMMdd");
+						shouldReturnDate=System.Convert.ToDateTime(this.gridView3.GetDataRow(i)["shouldreturndate"].ToString()).ToString("yyyyMMdd");
 					}
-					if (text=="退件")
+					if (reject=="退件")
 					{
-						num++;
+						rejectCount++;
 					}
 					else
 					{
-						if (value2=="")
+						if (returnDate=="")
 						{
-							if (value3=="")
+							if (shouldReturnDate=="")
 							{
-								num2++;
+								inProductionCount++;
 							}
 							else
 							{
-								if (long.Parse(value3)>long.Parse(value))
+								if (long.Parse(shouldReturnDate)>long.Parse(today))
 								{
-									num2++;
+									inProductionCount++;
 								}
 								else
 								{
-									num3++;
+									timeoutCount++;
 								}
 							}
 						}
 						else
 						{
-							if (value3=="")
+							if (shouldReturnDate=="")
 							{
-								num4++;
+								ontimeCount++;
 							}
 							else
 							{
-								if (long.Parse(value2)>long.Parse(value3))
+								if (long.Parse(returnDate)>long.Parse(shouldReturnDate))
 								{
-									num5++;
+									passBackCount++;
 								}
 								else
 								{
-									num4++;
+									ontimeCount++;
 								}
 							}
 						}
@@ -564,88 +564,88 @@ namespace FenlaRa.A_Statistics
 			{
 				MessageBox.Show("添加客户状态失败"+ex.ToString(), "提示");
 			}
-			this.txt_TimeoutCount.Text=num3.ToString();
-			this.txt_OntimeCount.Text=num4.ToString();
-			this.txt_PassBackCount.Text=num5.ToString();
-			this.txt_RejectCount.Text=num.ToString();
-			this.label2.Text="制作中 "+num2.ToString()+" 件";
+			this.txt_TimeoutCount.Text=timeoutCount.ToString();
+			this.txt_OntimeCount.Text=ontimeCount.ToString();
+			this.txt_PassBackCount.Text=passBackCount.ToString();
+			this.txt_RejectCount.Text=rejectCount.ToString();
+			this.label2.Text="制作中 "+inProductionCount.ToString()+" 件";
 			this.txt_AllCount.Text="共 "+this.gridView3.DataRowCount+" 件";
 		}
 
 		private void SetShuChu()
 		{
-			int num=0;
-			float num2=0f;
-			float num3=0f;
-			float num4=0f;
-			ArrayList arrayList=new System.Collections.ArrayList();
+			int pieceCount=0;
+			float sumProSize=0f;
+			float sumProPrice=0f;
+			float sumSubtotal=0f;
+			ArrayList orderIds=new System.Collections.ArrayList();
 			for (int i=0; i<this.gridView3.DataRowCount; i++)
 			{
-				if (!arrayList.Contains(this.gridView3.GetDataRow(i)["orderId"].ToString()))
+				if (!orderIds.Contains(this.gridView3.GetDataRow(i)["orderId"].ToString()))
 				{
-					arrayList.Add(this.gridView3.GetDataRow(i)["orderId"].ToString());
+					orderIds.Add(this.gridView3.GetDataRow(i)["orderId"].ToString());
 				}
-				int num5=(!(this.gridView3.GetDataRow(i)["Pcout"].ToString()=="")) ? System.Convert.ToInt32(this.gridView3.GetDataRow(i)["Pcout"].ToString()) : 0;
-				int num6=(!(this.gridView3.GetDataRow(i)["AddP"].ToString()=="")) ? System.Convert.ToInt32(this.gridView3.GetDataRow(i)["AddP"].ToString()) : 0;
-				num=num5+num6;
+				int pcoutCount=(!(this.gridView3.GetDataRow(i)["Pcout"].ToString()=="")) ? System.Convert.ToInt32(this.gridView3.GetDataRow(i)["Pcout"].ToString()) : 0;
+				int addPCount=(!(this.gridView3.GetDataRow(i)["AddP"].ToString()=="")) ? System.Convert.ToInt32(this.gridView3.GetDataRow(i)["AddP"].ToString()) : 0;
+				pieceCount=pcoutCount+addPCount;
 				try
 				{
-					num2+=System.Convert.ToSingle(this.gridView3.GetDataRow(i)["ProSize"].ToString())*System.Convert.ToSingle(num.ToString());
+					sumProSize+=System.Convert.ToSingle(this.gridView3.GetDataRow(i)["ProSize"].ToString())*System.Convert.ToSingle(pieceCount.ToString());
 				}
 				catch
 				{
 				}
 				try
 				{
-					num3+=System.Convert.ToSingle(this.gridView3.GetDataRow(i)["ProPrice"].ToString())*System.Convert.ToSingle(num.ToString());
+					sumProPrice+=System.Convert.ToSingle(this.gridView3.GetDataRow(i)["ProPrice"].ToString())*System.Convert.ToSingle(pieceCount.ToString());
 				}
 				catch
 				{
 				}
 				try
 				{
-					num4+=System.Convert.ToSingle(this.gridView3.GetDataRow(i)["Subtotal"].ToString());
+					sumSubtotal+=System.Convert.ToSingle(this.gridView3.GetDataRow(i)["Subtotal"].ToString());
 				}
 				catch
 				{
 				}
 			}
-			this.txt_SumProSize.Text="总输出面积： "+num2.ToString();
-			this.txt_SumProPrice.Text="总输出价格： "+num3.ToString();
-			this.txt_sumSubtotal.Text="产品价格： "+num4.ToString();
-			this.lab_khs.Text="客户数："+arrayList.Count.ToString()+" 笔";
+			this.txt_SumProSize.Text="总输出面积： "+sumProSize.ToString();
+			this.txt_SumProPrice.Text="总输出价格： "+sumProPrice.ToString();
+			this.txt_sumSubtotal.Text="产品价格： "+sumSubtotal.ToString();
+			this.lab_khs.Text="客户数："+orderIds.Count.ToString()+" 笔";
 		}
 
 		private void gridView3_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
 		{
-			string value=System.DateTime.Now.ToString("yyyyMMdd");
-			string rowCellDisplayText=this.gridView3.GetRowCellDisplayText(e.RowHandle, this.gridView3.Columns["Reject"]);
-			string rowCellDisplayText2=this.gridView3.GetRowCellDisplayText(e.RowHandle, this.gridView3.Columns["returndate"]);
-			string rowCellDisplayText3=this.gridView3.GetRowCellDisplayText(e.RowHandle, this.gridView3.Columns["shouldreturndate"]);
+			string today=System.DateTime.Now.ToString("yyyyMMdd");
+			string reject=this.gridView3.GetRowCellDisplayText(e.RowHandle, this.gridView3.Columns["Reject"]);
+			string returnDate=this.gridView3.GetRowCellDisplayText(e.RowHandle, this.gridView3.Columns["returndate"]);
+			string shouldReturnDate=this.gridView3.GetRowCellDisplayText(e.RowHandle, this.gridView3.Columns["shouldreturndate"]);
 			if (e.Column.FieldName=="rownum")
 			{
-				if (rowCellDisplayText=="退件")
+				if (reject=="退件")
 				{
 					e.Appearance.BackColor=this.txt_RejectCount.BackColor;
 				}
 				else
 				{
-					if (rowCellDisplayText2=="")
+					if (returnDate=="")
 					{
-						if (rowCellDisplayText3!="" && long.Parse(rowCellDisplayText3)<=long.Parse(value))
+						if (shouldReturnDate!="" && long.Parse(shouldReturnDate)<=long.Parse(today))
 						{
 							e.Appearance.BackColor=this.txt_TimeoutCount.BackColor;
 						}
 					}
 					else
 					{
-						if (rowCellDisplayText3=="")
+						if (shouldReturnDate=="")
 						{
 							e.Appearance.BackColor=this.txt_OntimeCount.BackColor;
 						}
 						else
 						{
-							if (long.Parse(rowCellDisplayText2)>long.Parse(rowCellDisplayText3))
+							if (long.Parse(returnDate)>long.Parse(shouldReturnDate))
 							{
 								e.Appearance.BackColor=this.txt_PassBackCount.BackColor;
 							}
@@ -710,8 +710,8 @@ namespace FenlaRa.A_Statistics
 			if (dialogResult==System.Windows.Forms.DialogResult.OK)
 			{
 				this.gridControl3.ExportToXls(saveFileDialog.FileName);
-				System.Windows.Forms.DialogResult dialogResult2=XtraMessageBox.Show("导出成功！是否打开文件？", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
-				if (dialogResult2==System.Windows.Forms.DialogResult.Yes)
+				System.Windows.Forms.DialogResult openResult=XtraMessageBox.Show("导出成功！是否打开文件？", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1);
+				if (openResult==System.Windows.Forms.DialogResult.Yes)
 				{
 					Process.Start(saveFileDialog.FileName);
 				}
