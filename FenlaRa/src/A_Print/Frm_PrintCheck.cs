@@ -157,23 +157,23 @@ namespace FenlaRa.A_Print
 				}
 				if (this.Flag == "2")
 				{
-					int num = 1;
+					int slot = 1;
 					int[] selectedRows = this.gridView3.GetSelectedRows();
 					for (int i = 0; i < selectedRows.Length; i++)
 					{
 						// Slot columns S1, I1, … must exist in drcp for as many rows as can be
 						// ticked. Ticking more rows than drcp has columns throws on the first
 						// missing name.
-						this.drcp["S" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["categories"].ToString();
-						this.drcp["I" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["consumption_name"].ToString();
-						this.drcp["N" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["amount"].ToString();
+						this.drcp["S" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["categories"].ToString();
+						this.drcp["I" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["consumption_name"].ToString();
+						this.drcp["N" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["amount"].ToString();
 						// Line cost is price times amount, for example 25.5 × 2 gives "51".
 						// float.Parse uses the current culture and throws on an empty or
 						// non-numeric cell, which aborts the whole print.
-						this.drcp["Cost" + num.ToString()] = (float.Parse(this.gridView3.GetDataRow(selectedRows[i])["price"].ToString()) * float.Parse(this.gridView3.GetDataRow(selectedRows[i])["amount"].ToString())).ToString();
-						this.drcp["BZ" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["remarks"].ToString();
-						this.drcp["P" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["item_pagecount"].ToString();
-						num++;
+						this.drcp["Cost" + slot.ToString()] = (float.Parse(this.gridView3.GetDataRow(selectedRows[i])["price"].ToString()) * float.Parse(this.gridView3.GetDataRow(selectedRows[i])["amount"].ToString())).ToString();
+						this.drcp["BZ" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["remarks"].ToString();
+						this.drcp["P" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["item_pagecount"].ToString();
+						slot++;
 					}
 				}
 				this.payfuz();
@@ -212,20 +212,20 @@ namespace FenlaRa.A_Print
 				}
 				if (this.Flag == "1")
 				{
-					int num = 1;
+					int slot = 1;
 					int[] selectedRows = this.gridView3.GetSelectedRows();
 					for (int i = 0; i < selectedRows.Length; i++)
 					{
-						this.drcp["挑选日期" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["addsec"].ToString();
-						this.drcp["取件日期" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["categories"].ToString();
-						this.drcp["单据类型" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["consumption_name"].ToString();
-						this.drcp["套数" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["amount"].ToString();
-						this.drcp["价格" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["price"].ToString();
-						this.drcp["备注" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["remarks"].ToString();
-						this.drcp["归还日期" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["item_pagecount"].ToString();
-						this.drcp["礼服秘书" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["item_sheetscount"].ToString();
-						this.drcp["礼服编号" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["bianhao"].ToString();
-						num++;
+						this.drcp["挑选日期" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["addsec"].ToString();
+						this.drcp["取件日期" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["categories"].ToString();
+						this.drcp["单据类型" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["consumption_name"].ToString();
+						this.drcp["套数" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["amount"].ToString();
+						this.drcp["价格" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["price"].ToString();
+						this.drcp["备注" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["remarks"].ToString();
+						this.drcp["归还日期" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["item_pagecount"].ToString();
+						this.drcp["礼服秘书" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["item_sheetscount"].ToString();
+						this.drcp["礼服编号" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["bianhao"].ToString();
+						slot++;
 					}
 				}
 				this.payfuz();
@@ -259,15 +259,15 @@ namespace FenlaRa.A_Print
 				}
 				if (this.Flag == "1")
 				{
-					int num = 1;
+					int slot = 1;
 					int[] selectedRows = this.gridView3.GetSelectedRows();
 					for (int i = 0; i < selectedRows.Length; i++)
 					{
-						this.drcp["项目类型" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["addsec"].ToString();
-						this.drcp["化妆项目" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["consumption_name"].ToString();
-						this.drcp["数量" + num.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["amount"].ToString();
-						this.drcp["小计" + num.ToString()] = (float.Parse(this.gridView3.GetDataRow(selectedRows[i])["price"].ToString()) * float.Parse(this.gridView3.GetDataRow(selectedRows[i])["amount"].ToString())).ToString();
-						num++;
+						this.drcp["项目类型" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["addsec"].ToString();
+						this.drcp["化妆项目" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["consumption_name"].ToString();
+						this.drcp["数量" + slot.ToString()] = this.gridView3.GetDataRow(selectedRows[i])["amount"].ToString();
+						this.drcp["小计" + slot.ToString()] = (float.Parse(this.gridView3.GetDataRow(selectedRows[i])["price"].ToString()) * float.Parse(this.gridView3.GetDataRow(selectedRows[i])["amount"].ToString())).ToString();
+						slot++;
 					}
 				}
 				this.payfuz();
@@ -302,25 +302,25 @@ namespace FenlaRa.A_Print
 		/// </summary>
 		private void payfuz()
 		{
-			int num = 1;
+			int slot = 1;
 			int[] selectedRows = this.gridView1.GetSelectedRows();
 			for (int i = 0; i < selectedRows.Length; i++)
 			{
-				// num only increases while it is below 10, so once it reaches 10 the remaining
+				// slot only increases while it is below 10, so once it reaches 10 the remaining
 				// rows are read but not written.
-				if (num < 10)
+				if (slot < 10)
 				{
-					this.drsk["PayName" + num.ToString()] = this.gridView1.GetDataRow(selectedRows[i])["fundname"].ToString().Trim() + "-" + this.gridView1.GetDataRow(selectedRows[i])["paytype"].ToString().Trim();
-					this.drsk["PayDay" + num.ToString()] = this.gridView1.GetDataRow(selectedRows[i])["paymentdate"].ToString().Trim();
-					this.drsk["Payee" + num.ToString()] = this.gridView1.GetDataRow(selectedRows[i])["cashierman"].ToString().Trim();
-					this.drsk["Pay" + num.ToString()] = this.gridView1.GetDataRow(selectedRows[i])["payment_money"].ToString().Trim();
+					this.drsk["PayName" + slot.ToString()] = this.gridView1.GetDataRow(selectedRows[i])["fundname"].ToString().Trim() + "-" + this.gridView1.GetDataRow(selectedRows[i])["paytype"].ToString().Trim();
+					this.drsk["PayDay" + slot.ToString()] = this.gridView1.GetDataRow(selectedRows[i])["paymentdate"].ToString().Trim();
+					this.drsk["Payee" + slot.ToString()] = this.gridView1.GetDataRow(selectedRows[i])["cashierman"].ToString().Trim();
+					this.drsk["Pay" + slot.ToString()] = this.gridView1.GetDataRow(selectedRows[i])["payment_money"].ToString().Trim();
 					this.drsk["PayDay10"] = this.gridView1.GetDataRow(selectedRows[i])["paymentdate"].ToString().Trim();
 					this.drsk["PayName10"] = this.gridView1.GetDataRow(selectedRows[i])["fundname"].ToString().Trim() + "-" + this.gridView1.GetDataRow(selectedRows[i])["paytype"].ToString().Trim();
 					this.drsk["Payee10"] = this.gridView1.GetDataRow(selectedRows[i])["cashierman"].ToString().Trim();
 					this.drsk["Pay10"] = this.gridView1.GetDataRow(selectedRows[i])["payment_money"].ToString().Trim();
 					this.drsk["Paymark10"] = this.gridView1.GetDataRow(selectedRows[i])["remarks"].ToString().Trim();
-					this.drsk["Paymark" + num.ToString()] = this.gridView1.GetDataRow(selectedRows[i])["remarks"].ToString().Trim();
-					num++;
+					this.drsk["Paymark" + slot.ToString()] = this.gridView1.GetDataRow(selectedRows[i])["remarks"].ToString().Trim();
+					slot++;
 				}
 			}
 		}
@@ -332,12 +332,12 @@ namespace FenlaRa.A_Print
 		/// </summary>
 		private void PosPrint()
 		{
-			DataSet dataSet = new DataSet();
+			DataSet reportSet = new DataSet();
 			try
 			{
 				PrintDocument printDocument = new PrintDocument();
-				int num = 400;
-				int num2;
+				int posHeight = 400;
+				int paperHeight;
 				try
 				{
 					if (!File.Exists(Path.Combine(Application.StartupPath, "XPReportSet.xml")))
@@ -346,15 +346,15 @@ namespace FenlaRa.A_Print
 						base.Close();
 						return;
 					}
-					dataSet.ReadXml(Path.Combine(Application.StartupPath, "XPReportSet.xml"));
-					foreach (DataTable dataTable in dataSet.Tables)
+					reportSet.ReadXml(Path.Combine(Application.StartupPath, "XPReportSet.xml"));
+					foreach (DataTable settingTable in reportSet.Tables)
 					{
 						// Only the table whose name equals dtxmlName supplies settings. If none
 						// matches, dt_Set stays as it was, and the default height and default
 						// printer are used.
-						if (dataTable.TableName == this.dtxmlName)
+						if (settingTable.TableName == this.dtxmlName)
 						{
-							this.dt_Set = dataTable;
+							this.dt_Set = settingTable;
 							break;
 						}
 					}
@@ -364,18 +364,18 @@ namespace FenlaRa.A_Print
 						printDocument.PrinterSettings.PrinterName = this.dr_Setting["PrinterName"].ToString();
 						// Posheight must be an integer string. A parse failure falls into the
 						// catch, which resets the height to 400.
-						num = int.Parse(this.dr_Setting["Posheight"].ToString());
+						posHeight = int.Parse(this.dr_Setting["Posheight"].ToString());
 					}
 				}
 				catch (Exception)
 				{
-					num = 400;
+					posHeight = 400;
 					printDocument.PrinterSettings.PrinterName = this.dr_Setting["PrinterName"].ToString();
 				}
 				// Paper height grows by 30 per ticked product row, for example 400 + 3 × 30 = 490.
 				// PaperSize takes hundredths of an inch, so the width of 300 is 3 inches.
-				num2 = num + this.gridView3.SelectedRowsCount * 30;
-				printDocument.DefaultPageSettings.PaperSize = new PaperSize("mypage", 300, num2);
+				paperHeight = posHeight + this.gridView3.SelectedRowsCount * 30;
+				printDocument.DefaultPageSettings.PaperSize = new PaperSize("mypage", 300, paperHeight);
 				printDocument.PrintPage += new PrintPageEventHandler(this.PrintInOut);
 				printDocument.Print();
 			}
@@ -393,72 +393,72 @@ namespace FenlaRa.A_Print
 		private void PrintInOut(object sender, PrintPageEventArgs ev)
 		{
 			Font font;
-			float num = 0f;
-			int num2 = 0;
+			float y = 0f;
+			int lineIndex = 0;
 			float x = 10f;
-			float num3 = 0f;
+			float topMargin = 0f;
 			string shopname = this._thisShopName;
 			font = new Font("黑体", 12f);
-			string text = shopname + " " + this.type + "收款单   ";
+			string line = shopname + " " + this.type + "收款单   ";
 			// The title's row 0 is measured with the 12pt font. Every later row uses the 10pt
 			// font, and the index is bumped once more to leave a gap under the title.
-			num = num3 + (float)num2++ * font.GetHeight(ev.Graphics);
-			ev.Graphics.DrawString(text, font, Brushes.Black, x, num, new StringFormat());
-			num2++;
+			y = topMargin + (float)lineIndex++ * font.GetHeight(ev.Graphics);
+			ev.Graphics.DrawString(line, font, Brushes.Black, x, y, new StringFormat());
+			lineIndex++;
 			font = new Font("新宋体", 10f);
-			text = "=====================================";
-			num = num3 + (float)num2++ * font.GetHeight(ev.Graphics) + 5f;
-			ev.Graphics.DrawString(text, font, Brushes.Black, x, num, new StringFormat());
+			line = "=====================================";
+			y = topMargin + (float)lineIndex++ * font.GetHeight(ev.Graphics) + 5f;
+			ev.Graphics.DrawString(line, font, Brushes.Black, x, y, new StringFormat());
 			// dt_public must contain at least one row with these four columns, or the print
 			// handler throws.
-			text = "男士姓名：" + this.dt_public.Rows[0]["男士姓名"].ToString();
-			num = num3 + (float)num2++ * font.GetHeight(ev.Graphics);
-			ev.Graphics.DrawString(text, font, Brushes.Black, x, num, new StringFormat());
-			text = "男士手机：" + this.dt_public.Rows[0]["男士手机"].ToString();
-			num = num3 + (float)num2++ * font.GetHeight(ev.Graphics);
-			ev.Graphics.DrawString(text, font, Brushes.Black, x, num, new StringFormat());
-			text = "女士姓名：" + this.dt_public.Rows[0]["女士姓名"].ToString();
-			num = num3 + (float)num2++ * font.GetHeight(ev.Graphics);
-			ev.Graphics.DrawString(text, font, Brushes.Black, x, num, new StringFormat());
-			text = "女士手机：" + this.dt_public.Rows[0]["女士手机"].ToString();
-			num = num3 + (float)num2++ * font.GetHeight(ev.Graphics);
-			ev.Graphics.DrawString(text, font, Brushes.Black, x, num, new StringFormat());
+			line = "男士姓名：" + this.dt_public.Rows[0]["男士姓名"].ToString();
+			y = topMargin + (float)lineIndex++ * font.GetHeight(ev.Graphics);
+			ev.Graphics.DrawString(line, font, Brushes.Black, x, y, new StringFormat());
+			line = "男士手机：" + this.dt_public.Rows[0]["男士手机"].ToString();
+			y = topMargin + (float)lineIndex++ * font.GetHeight(ev.Graphics);
+			ev.Graphics.DrawString(line, font, Brushes.Black, x, y, new StringFormat());
+			line = "女士姓名：" + this.dt_public.Rows[0]["女士姓名"].ToString();
+			y = topMargin + (float)lineIndex++ * font.GetHeight(ev.Graphics);
+			ev.Graphics.DrawString(line, font, Brushes.Black, x, y, new StringFormat());
+			line = "女士手机：" + this.dt_public.Rows[0]["女士手机"].ToString();
+			y = topMargin + (float)lineIndex++ * font.GetHeight(ev.Graphics);
+			ev.Graphics.DrawString(line, font, Brushes.Black, x, y, new StringFormat());
 			// Each ticked payment becomes one line. The paper height above counts only product
 			// rows, so many payments can run past the bottom of the page.
 			int[] selectedRows = this.gridView1.GetSelectedRows();
 			for (int i = 0; i < selectedRows.Length; i++)
 			{
-				text = this.gridView1.GetDataRow(selectedRows[i])["fundname"].ToString() + "：" + this.gridView1.GetDataRow(selectedRows[i])["payment_money"].ToString() + "(" + this.gridView1.GetDataRow(selectedRows[i])["paytype"].ToString() + ")";
-				num = num3 + (float)num2++ * font.GetHeight(ev.Graphics);
-				ev.Graphics.DrawString(text, font, Brushes.Black, x, num, new StringFormat());
+				line = this.gridView1.GetDataRow(selectedRows[i])["fundname"].ToString() + "：" + this.gridView1.GetDataRow(selectedRows[i])["payment_money"].ToString() + "(" + this.gridView1.GetDataRow(selectedRows[i])["paytype"].ToString() + ")";
+				y = topMargin + (float)lineIndex++ * font.GetHeight(ev.Graphics);
+				ev.Graphics.DrawString(line, font, Brushes.Black, x, y, new StringFormat());
 			}
-			text = "操作员：" + Client.Instance.Operater.UserName;
-			num = num3 + (float)num2++ * font.GetHeight(ev.Graphics);
-			ev.Graphics.DrawString(text, font, Brushes.Black, x, num, new StringFormat());
-			num2++;
-			text = "打印日期：" + DateTime.Now.ToString();
-			num = num3 + (float)num2++ * font.GetHeight(ev.Graphics);
-			ev.Graphics.DrawString(text, font, Brushes.Black, x, num, new StringFormat());
-			text = "公司电话：";
-			num = num3 + (float)num2++ * font.GetHeight(ev.Graphics);
-			ev.Graphics.DrawString(text, font, Brushes.Black, x, num, new StringFormat());
-			text = "客户签名：";
-			num = num3 + (float)num2++ * font.GetHeight(ev.Graphics);
-			ev.Graphics.DrawString(text, font, Brushes.Black, x, num, new StringFormat());
-			text = "=====================================";
-			num = num3 + (float)num2++ * font.GetHeight(ev.Graphics);
-			ev.Graphics.DrawString(text, font, Brushes.Black, x, num, new StringFormat());
+			line = "操作员：" + Client.Instance.Operater.UserName;
+			y = topMargin + (float)lineIndex++ * font.GetHeight(ev.Graphics);
+			ev.Graphics.DrawString(line, font, Brushes.Black, x, y, new StringFormat());
+			lineIndex++;
+			line = "打印日期：" + DateTime.Now.ToString();
+			y = topMargin + (float)lineIndex++ * font.GetHeight(ev.Graphics);
+			ev.Graphics.DrawString(line, font, Brushes.Black, x, y, new StringFormat());
+			line = "公司电话：";
+			y = topMargin + (float)lineIndex++ * font.GetHeight(ev.Graphics);
+			ev.Graphics.DrawString(line, font, Brushes.Black, x, y, new StringFormat());
+			line = "客户签名：";
+			y = topMargin + (float)lineIndex++ * font.GetHeight(ev.Graphics);
+			ev.Graphics.DrawString(line, font, Brushes.Black, x, y, new StringFormat());
+			line = "=====================================";
+			y = topMargin + (float)lineIndex++ * font.GetHeight(ev.Graphics);
+			ev.Graphics.DrawString(line, font, Brushes.Black, x, y, new StringFormat());
 			// Five blank lines and a final "." extend the drawn content below the signature
 			// separator.
 			for (int j = 0; j < 5; j++)
 			{
-				text = "   ";
-				num = num3 + (float)num2++ * font.GetHeight(ev.Graphics);
-				ev.Graphics.DrawString(text, font, Brushes.Black, x, num, new StringFormat());
+				line = "   ";
+				y = topMargin + (float)lineIndex++ * font.GetHeight(ev.Graphics);
+				ev.Graphics.DrawString(line, font, Brushes.Black, x, y, new StringFormat());
 			}
-			text = ".";
-			num = num3 + (float)num2++ * font.GetHeight(ev.Graphics);
-			ev.Graphics.DrawString(text, font, Brushes.Black, x, num, new StringFormat());
+			line = ".";
+			y = topMargin + (float)lineIndex++ * font.GetHeight(ev.Graphics);
+			ev.Graphics.DrawString(line, font, Brushes.Black, x, y, new StringFormat());
 		}
 
 		protected override void Dispose(bool disposing)
