@@ -126,8 +126,8 @@ namespace FenlaRa.A_Receivables
         private void bindBrick(string shop_code)
         {
             panel3.Controls.Clear();
-            int num = 5;
-            for (int i = 0; i < num; i++)
+            int brickCount = 5;
+            for (int i = 0; i < brickCount; i++)
             {
                 Frm_BDControlYJ bdcontrol = new Frm_BDControlYJ(dp, staff,txt_money.Text);
                 bdcontrol.labNum.Text = (i + 1).ToString() + ".";
@@ -458,12 +458,12 @@ namespace FenlaRa.A_Receivables
                 if (id > 0)
                 {
                    //添加业绩划分
-                    List<string> list1 = new List<string>();
+                    List<string> sqlList = new List<string>();
                     if (YeJi.Rows.Count > 0)
                     {
                         for (int i = 0; i < YeJi.Rows.Count; i++)
                         {
-                            list1.Add(@"INSERT INTO c_jobscore
+                            sqlList.Add(@"INSERT INTO c_jobscore
     (customerid, orderId, yj_paytype, yj_payclass, yj_paymentdate, yj_money, yj_cashierman, yj_fundname, shop_code, shop_name, setkey, yj_create_time, yj_pyid, staffname, department_name,yj_paymenttime)
 
     VALUES('" + SqlText(_orderdr["customerid"].ToString()) + "', '" + SqlText(_orderid) + "', '" + Convert.ToInt32(this.cmb_payType.EditValue.ToString()) + "', '" + _payclass + "', '" + model.paymentdate + "','" + Convert.ToDecimal(YeJi.Rows[i]["qian"].ToString()) + "', '" + SqlText(cmb_shouyin.Text) + "', '" + SqlText(cmb_collectmoney.Text) + "', '" + SqlText(_shopid) + "', '" + SqlText(_shopname) + "', '" + SqlText(_shopid) + "','" + Client.Instance.ServerTime + "','" + id + "', '" + SqlText(YeJi.Rows[i]["yejiren"].ToString()) + "', '" + SqlText(YeJi.Rows[i]["bumen"].ToString()) + "', '" + Client.Instance.ServerTime.ToString("HHmm") + "')");
@@ -472,10 +472,10 @@ namespace FenlaRa.A_Receivables
                     if (cmb_payType.Text == "VIP卡")
                     {
                         decimal kye = Client.Instance.MoneyRestVip(txt_vipcard.Text);
-                        list1.Add(" update c_vipcardinfo set cardmoney='" + kye + "' where cardid='" + SqlText(txt_vipcard.Text) + "'");
+                        sqlList.Add(" update c_vipcardinfo set cardmoney='" + kye + "' where cardid='" + SqlText(txt_vipcard.Text) + "'");
                     }
 
-                    Client.Instance.bill(list1);
+                    Client.Instance.bill(sqlList);
                     string _fcnames = "";
                     switch (_payclass.ToString())
                     {
@@ -581,19 +581,19 @@ namespace FenlaRa.A_Receivables
                 if (Client.Instance.Updatec_paymentcontent(model))
                 {
                     //添加业绩划分
-                    List<string> list1 = new List<string>();
-                    list1.Add("delete from c_jobscore where yj_pyid='" + model.id + "' and yj_payclass='" + model.payclass + "'");
+                    List<string> sqlList = new List<string>();
+                    sqlList.Add("delete from c_jobscore where yj_pyid='" + model.id + "' and yj_payclass='" + model.payclass + "'");
                     if (YeJi.Rows.Count > 0)
                     {
                         for (int i = 0; i < YeJi.Rows.Count; i++)
                         {
-                            list1.Add(@"INSERT INTO c_jobscore
+                            sqlList.Add(@"INSERT INTO c_jobscore
     (customerid, orderId, yj_paytype, yj_payclass, yj_paymentdate, yj_money, yj_cashierman, yj_fundname, shop_code, shop_name, setkey, yj_create_time, yj_pyid, staffname, department_name,yj_paymenttime)
 
     VALUES('" + SqlText(model.customerid) + "', '" + SqlText(model.orderId) + "', '" + model.paytype + "', '" + model.payclass + "', '" + model.paymentdate + "','" + Convert.ToDecimal(YeJi.Rows[i]["qian"].ToString()) + "', '" + SqlText(model.cashierman) + "', '" + SqlText(model.fundname) + "', '" + SqlText(_shopid) + "', '" + SqlText(_shopname) + "', '" + SqlText(_shopid) + "','" + Client.Instance.ServerTime + "','" + model.id + "', '" + SqlText(YeJi.Rows[i]["yejiren"].ToString()) + "', '" + SqlText(YeJi.Rows[i]["bumen"].ToString()) + "', '" + model.paymenttime + "')");
                         }
                     }
-                    Client.Instance.bill(list1);
+                    Client.Instance.bill(sqlList);
                     string _fcname = "";
                     switch (_payclass.ToString())
                     {
@@ -612,40 +612,40 @@ namespace FenlaRa.A_Receivables
                         default:
                             break;
                     }
-                    List<string> list12 = new List<string>();
+                    List<string> changeNotes = new List<string>();
                     if (this._paydr["fundname"].ToString() != this.cmb_collectmoney.Text)
                     {
-                        list12.Add("[修改款项名称原为：" + this._paydr["fundname"].ToString() + "；现为：" + this.cmb_collectmoney.Text + "。]");
+                        changeNotes.Add("[修改款项名称原为：" + this._paydr["fundname"].ToString() + "；现为：" + this.cmb_collectmoney.Text + "。]");
                     }
                     if (this._paydr["paytype"].ToString() != this.cmb_payType.Text)
                     {
-                        list12.Add("[修改收款方式原为：" + this._paydr["paytype"].ToString() + "；现为：" + this.cmb_payType.Text + "。]");
+                        changeNotes.Add("[修改收款方式原为：" + this._paydr["paytype"].ToString() + "；现为：" + this.cmb_payType.Text + "。]");
                     }
                     if (this._paydr["paymentdate"].ToString() != this.dateEdit1.DateTime.ToString("yyyyMMdd"))
                     {
-                        list12.Add("[修改收款日期原为：" + this._paydr["paymentdate"].ToString() + "；现为：" + this.dateEdit1.DateTime.ToString("yyyyMMdd") + "。]");
+                        changeNotes.Add("[修改收款日期原为：" + this._paydr["paymentdate"].ToString() + "；现为：" + this.dateEdit1.DateTime.ToString("yyyyMMdd") + "。]");
                     }
                     if (this._paydr["payment_money"].ToString() != this.txt_money.Text.Trim())
                     {
-                        list12.Add("[修改收款金额原为：" + this._paydr["payment_money"].ToString() + "；现为：" + this.txt_money.Text.Trim() + "。]");
+                        changeNotes.Add("[修改收款金额原为：" + this._paydr["payment_money"].ToString() + "；现为：" + this.txt_money.Text.Trim() + "。]");
                     }
                     if (this._paydr["cashierman"].ToString() != this.cmb_shouyin.Text)
                     {
-                        list12.Add("[修改收银人员原为：" + this._paydr["cashierman"].ToString() + "；现为：" + this.cmb_shouyin.Text + "。]");
+                        changeNotes.Add("[修改收银人员原为：" + this._paydr["cashierman"].ToString() + "；现为：" + this.cmb_shouyin.Text + "。]");
                     }
                     if (this._paydr["Isshow"].ToString() != this.txt_isshow.Text)
                     {
-                        list12.Add("[修改发票号原为：" + this._paydr["Isshow"].ToString() + "；现为：" + this.txt_isshow.Text + "。]");
+                        changeNotes.Add("[修改发票号原为：" + this._paydr["Isshow"].ToString() + "；现为：" + this.txt_isshow.Text + "。]");
                     }
                     if (this._paydr["remarks"].ToString() != this.txt_remark.Text)
                     {
-                        list12.Add("[修改收款备注原为：" + this._paydr["remarks"].ToString() + "；现为：" + this.txt_remark.Text + "。]");
+                        changeNotes.Add("[修改收款备注原为：" + this._paydr["remarks"].ToString() + "；现为：" + this.txt_remark.Text + "。]");
                     }
                     this._op.OperationType = OpType.Modify;
                     string shuGaiNeiRong = "";
-                    for (int i = 0; i < list12.Count; i++)
+                    for (int i = 0; i < changeNotes.Count; i++)
                     {
-                        shuGaiNeiRong += list12[i].ToString();
+                        shuGaiNeiRong += changeNotes[i].ToString();
                     }
                     if (shuGaiNeiRong != "")
                     {
