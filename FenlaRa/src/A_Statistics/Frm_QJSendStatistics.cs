@@ -95,16 +95,16 @@ namespace FenlaRa.A_Statistics
             this.super_EndDate.DateTime = System.DateTime.Now;
             this._thisShopCode = ContractClient.Client.Instance.Operater.Shopcode;
             this._thisShopName = ContractClient.Client.Instance.Operater.Shopname;
-            System.Data.DataTable dataTable = ContractClient.Client.Instance.Operater.OpertionShop.DefaultView.ToTable(true, new string[]
+            System.Data.DataTable brandTable = ContractClient.Client.Instance.Operater.OpertionShop.DefaultView.ToTable(true, new string[]
             {
                 "brandclass",
                 "brandclass_id"
             });
-            System.Data.DataRow dataRow = dataTable.NewRow();
-            dataRow["brandclass_id"] = "-1";
-            dataRow["brandclass"] = "全部";
-            dataTable.Rows.InsertAt(dataRow, 0);
-            this.lookUpEdit1.Properties.DataSource = dataTable;
+            System.Data.DataRow allRow = brandTable.NewRow();
+            allRow["brandclass_id"] = "-1";
+            allRow["brandclass"] = "全部";
+            brandTable.Rows.InsertAt(allRow, 0);
+            this.lookUpEdit1.Properties.DataSource = brandTable;
             this.lookUpEdit1.Properties.DisplayMember = "brandclass";
             this.lookUpEdit1.Properties.ValueMember = "brandclass_id";
             this.lookUpEdit1.EditValue = "-1";
@@ -136,32 +136,32 @@ namespace FenlaRa.A_Statistics
         {
             if (_business == "")
             {
-                System.Data.DataTable dataTable = new System.Data.DataTable();
-                dataTable.Columns.Add("shop_name");
-                dataTable.Columns.Add("shop_code");
-                System.Data.DataRow dataRow = dataTable.NewRow();
-                dataRow["shop_name"] = "全部";
-                dataRow["shop_code"] = "all";
-                dataTable.Rows.Add(dataRow);
-                this.look_ShopName.Properties.DataSource = dataTable;
+                System.Data.DataTable allShopTable = new System.Data.DataTable();
+                allShopTable.Columns.Add("shop_name");
+                allShopTable.Columns.Add("shop_code");
+                System.Data.DataRow allShopRow = allShopTable.NewRow();
+                allShopRow["shop_name"] = "全部";
+                allShopRow["shop_code"] = "all";
+                allShopTable.Rows.Add(allShopRow);
+                this.look_ShopName.Properties.DataSource = allShopTable;
                 this.look_ShopName.Properties.DisplayMember = "shop_name";
                 this.look_ShopName.Properties.ValueMember = "shop_code";
                 this.look_ShopName.EditValue = "all";
             }
             else
             {
-                System.Data.DataTable dataTable2 = ContractClient.Client.Instance.Operater.OpertionShop.Clone();
-                System.Data.DataRow[] array = ContractClient.Client.Instance.Operater.OpertionShop.Select(" brandclass = '" + _business + "' ");
-                for (int i = 0; i < array.Length; i++)
+                System.Data.DataTable brandShopTable = ContractClient.Client.Instance.Operater.OpertionShop.Clone();
+                System.Data.DataRow[] brandShopRows = ContractClient.Client.Instance.Operater.OpertionShop.Select(" brandclass = '" + _business + "' ");
+                for (int i = 0; i < brandShopRows.Length; i++)
                 {
-                    System.Data.DataRow dr = array[i];
-                    dataTable2.ImportRow(dr);
+                    System.Data.DataRow dr = brandShopRows[i];
+                    brandShopTable.ImportRow(dr);
                 }
-                System.Data.DataRow dataRow2 = dataTable2.NewRow();
-                dataRow2["shop_name"] = "全部";
-                dataRow2["shop_code"] = "all";
-                dataTable2.Rows.InsertAt(dataRow2, 0);
-                this.look_ShopName.Properties.DataSource = dataTable2;
+                System.Data.DataRow allRow = brandShopTable.NewRow();
+                allRow["shop_name"] = "全部";
+                allRow["shop_code"] = "all";
+                brandShopTable.Rows.InsertAt(allRow, 0);
+                this.look_ShopName.Properties.DataSource = brandShopTable;
                 this.look_ShopName.Properties.DisplayMember = "shop_name";
                 this.look_ShopName.Properties.ValueMember = "shop_code";
                 this.look_ShopName.EditValue = "all";
@@ -232,7 +232,7 @@ namespace FenlaRa.A_Statistics
         /// </summary>
         private void BindGridview()
         {
-            string text = "";
+            string whereSql = "";
             if (this.cmb_DateType.EditValue != null)
             {
                 if (this.super_StartDate.Text == "" || this.super_EndDate.Text == "")
@@ -243,30 +243,30 @@ namespace FenlaRa.A_Statistics
                 switch (this.cmb_DateType.Text.ToString())
                 {
                     case "订单日期":
-                        text = text + " and  b.targetdate between '" + this.super_StartDate.DateTime.ToString("yyyyMMdd") + "' and '" + this.super_EndDate.DateTime.ToString("yyyyMMdd") + "' ";
+                        whereSql = whereSql + " and  b.targetdate between '" + this.super_StartDate.DateTime.ToString("yyyyMMdd") + "' and '" + this.super_EndDate.DateTime.ToString("yyyyMMdd") + "' ";
                         break;
                     case "送件日期":
-                        text = text + " and  a.sj_senddate between '" + this.super_StartDate.DateTime.ToString("yyyyMMdd") + "' and '" + this.super_EndDate.DateTime.ToString("yyyyMMdd") + "' ";
+                        whereSql = whereSql + " and  a.sj_senddate between '" + this.super_StartDate.DateTime.ToString("yyyyMMdd") + "' and '" + this.super_EndDate.DateTime.ToString("yyyyMMdd") + "' ";
                         break;
                     case "预约取件日期":
-                        text = text + " and  b.getDate between '" + this.super_StartDate.DateTime.ToString("yyyyMMdd") + "' and '" + this.super_EndDate.DateTime.ToString("yyyyMMdd") + "' ";
+                        whereSql = whereSql + " and  b.getDate between '" + this.super_StartDate.DateTime.ToString("yyyyMMdd") + "' and '" + this.super_EndDate.DateTime.ToString("yyyyMMdd") + "' ";
                         break;
                     case "实际取送件日":
-                        text = text + " and  b.qj_sjgetDate between '" + this.super_StartDate.DateTime.ToString("yyyyMMdd") + "' and '" + this.super_EndDate.DateTime.ToString("yyyyMMdd") + "' ";
+                        whereSql = whereSql + " and  b.qj_sjgetDate between '" + this.super_StartDate.DateTime.ToString("yyyyMMdd") + "' and '" + this.super_EndDate.DateTime.ToString("yyyyMMdd") + "' ";
                         break;
                 }
             }
             if (this.cmb_sendname.EditValue != null)
             {
-                text = text + " and a.sj_sendname='" + EscapeSql(this.cmb_sendname.Text) + "' ";
+                whereSql = whereSql + " and a.sj_sendname='" + EscapeSql(this.cmb_sendname.Text) + "' ";
             }
             if (this.txt_Search.EditValue != null)
             {
                 if (this.txt_Search.Text.Trim().Length > 0)
                 {
-                    text = string.Concat(new string[]
+                    whereSql = string.Concat(new string[]
                     {
-                        text,
+                        whereSql,
                         " and (b.orderId like '%",
                         EscapeSql(this.txt_Search.Text.Trim()),
                         "%' or c.mname like '%",
@@ -285,9 +285,9 @@ namespace FenlaRa.A_Statistics
             {
                 if (this.txt_sendinfo.Text.Trim().Length > 0)
                 {
-                    text = string.Concat(new string[]
+                    whereSql = string.Concat(new string[]
                     {
-                        text,
+                        whereSql,
                         " and (a.sj_sendnumberplate like '%",
                         EscapeSql(this.txt_sendinfo.Text.Trim()),
                         "%' or a.sj_sendphone like '%",
@@ -300,31 +300,31 @@ namespace FenlaRa.A_Statistics
             {
                 if (this.look_ShopName.EditValue.ToString() != "all")
                 {
-                    text = text + " and b.shop_code='" + this.look_ShopName.EditValue + "' ";
+                    whereSql = whereSql + " and b.shop_code='" + this.look_ShopName.EditValue + "' ";
                 }
                 else
                 {
-                    text = text + " and b.shop_code in (" + this.getwhere(this.lookUpEdit1.EditValue.ToString()) + ") ";
+                    whereSql = whereSql + " and b.shop_code in (" + this.getwhere(this.lookUpEdit1.EditValue.ToString()) + ") ";
                 }
             }
             else
             {
-                text = text + " and b.shop_code in (" + this.getwhere("") + ") ";
+                whereSql = whereSql + " and b.shop_code in (" + this.getwhere("") + ") ";
             }
-            System.Data.DataTable dataTable = ContractClient.Client.Instance.exeSql("\r\nSELECT  distinct c.mname, c.wname,c.mphone, c.wphone, a.orderId, a.customerid, a.sj_sendnumber, a.sj_sendname, b.sj_sendnumber as fc,\r\na.sj_sendnumberplate, a.sj_sendphone, a.sj_sendaddress, a.sj_sendremarks, a.sj_senddate, b.shop_code, b.shop_name,\r\nb.bargain_money,b.supplementary_money,b.total_money,b.payment_money,b.nopayment_money,sj_sendtype,sj_area  \r\nFROM qj_sendrecord a left join  c_customerorder b on a.orderId = b.orderId  \r\ninner join c_customerinfo c on c.customerid = b.customerid where 1=1" + text + " order by c.customerid,b.orderId,a.sj_sendnumber ").Tables[0];
-            this.gridControl1.DataSource = dataTable;
+            System.Data.DataTable sendTable = ContractClient.Client.Instance.exeSql("\r\nSELECT  distinct c.mname, c.wname,c.mphone, c.wphone, a.orderId, a.customerid, a.sj_sendnumber, a.sj_sendname, b.sj_sendnumber as fc,\r\na.sj_sendnumberplate, a.sj_sendphone, a.sj_sendaddress, a.sj_sendremarks, a.sj_senddate, b.shop_code, b.shop_name,\r\nb.bargain_money,b.supplementary_money,b.total_money,b.payment_money,b.nopayment_money,sj_sendtype,sj_area  \r\nFROM qj_sendrecord a left join  c_customerorder b on a.orderId = b.orderId  \r\ninner join c_customerinfo c on c.customerid = b.customerid where 1=1" + whereSql + " order by c.customerid,b.orderId,a.sj_sendnumber ").Tables[0];
+            this.gridControl1.DataSource = sendTable;
             this.lab_zs.Text = this.gridView1.DataRowCount.ToString();
-            if (dataTable.Rows.Count > 0)
+            if (sendTable.Rows.Count > 0)
             {
-                ArrayList arrayList = new ArrayList();
-                for (int i = 0; i < dataTable.Rows.Count; i++)
+                ArrayList orderIds = new ArrayList();
+                for (int i = 0; i < sendTable.Rows.Count; i++)
                 {
-                    if (!arrayList.Contains(dataTable.Rows[i]["orderId"].ToString()))
+                    if (!orderIds.Contains(sendTable.Rows[i]["orderId"].ToString()))
                     {
-                        arrayList.Add(dataTable.Rows[i]["orderId"].ToString());
+                        orderIds.Add(sendTable.Rows[i]["orderId"].ToString());
                     }
                 }
-                this.label2.Text = arrayList.Count.ToString();
+                this.label2.Text = orderIds.Count.ToString();
             }
             else
             {
@@ -335,24 +335,24 @@ namespace FenlaRa.A_Statistics
         /// 获取组织机构
         /// </summary>
         /// <returns></returns>
-        private string getwhere(string flag)
+        private string getwhere(string brandclassId)
         {
-            string text = " ";
+            string shopCodes = " ";
             for (int i = 0; i < ContractClient.Client.Instance.Operater.OpertionShop.Rows.Count; i++)
             {
-                if (flag == "")
+                if (brandclassId == "")
                 {
-                    text = text + "'" + ContractClient.Client.Instance.Operater.OpertionShop.Rows[i]["shop_code"].ToString() + "',";
+                    shopCodes = shopCodes + "'" + ContractClient.Client.Instance.Operater.OpertionShop.Rows[i]["shop_code"].ToString() + "',";
                 }
                 else
                 {
-                    if (ContractClient.Client.Instance.Operater.OpertionShop.Rows[i]["brandclass_id"].ToString() == flag)
+                    if (ContractClient.Client.Instance.Operater.OpertionShop.Rows[i]["brandclass_id"].ToString() == brandclassId)
                     {
-                        text = text + "'" + ContractClient.Client.Instance.Operater.OpertionShop.Rows[i]["shop_code"].ToString() + "',";
+                        shopCodes = shopCodes + "'" + ContractClient.Client.Instance.Operater.OpertionShop.Rows[i]["shop_code"].ToString() + "',";
                     }
                 }
             }
-            return text.Substring(0, text.Length - 1);
+            return shopCodes.Substring(0, shopCodes.Length - 1);
         }
         /// <summary>
         /// 指定品牌店铺
@@ -361,7 +361,7 @@ namespace FenlaRa.A_Statistics
         /// <returns></returns>
         private string strwpddd(string _business)
         {
-            string text = "";
+            string shopWhere = "";
             System.Collections.Generic.Dictionary<string, string> parm = new System.Collections.Generic.Dictionary<string, string>
             {
 
@@ -370,22 +370,22 @@ namespace FenlaRa.A_Statistics
                     _business
                 }
             };
-            System.Data.DataTable dataTable = ContractClient.Client.Instance.getBaseSet(BaseAddress.品牌店铺微网关系表, parm).Tables[0];
-            if (dataTable.Rows.Count > 0)
+            System.Data.DataTable shopTable = ContractClient.Client.Instance.getBaseSet(BaseAddress.品牌店铺微网关系表, parm).Tables[0];
+            if (shopTable.Rows.Count > 0)
             {
-                text += " and (";
-                for (int i = 0; i < dataTable.Rows.Count; i++)
+                shopWhere += " and (";
+                for (int i = 0; i < shopTable.Rows.Count; i++)
                 {
-                    if (i + 1 == dataTable.Rows.Count)
+                    if (i + 1 == shopTable.Rows.Count)
                     {
-                        text = text + " a.shop_code='" + dataTable.Rows[i]["shop_code"].ToString() + "' ";
+                        shopWhere = shopWhere + " a.shop_code='" + shopTable.Rows[i]["shop_code"].ToString() + "' ";
                     }
                     else
                     {
-                        text = text + " a.shop_code='" + dataTable.Rows[i]["shop_code"].ToString() + "' or ";
+                        shopWhere = shopWhere + " a.shop_code='" + shopTable.Rows[i]["shop_code"].ToString() + "' or ";
                     }
                 }
-                return text += ") ";
+                return shopWhere += ") ";
             }
             return " and 1=2 ";
         }
