@@ -86,19 +86,19 @@ namespace FenlaRa.A_ShuMa
 
         private void BandData()
         {
-            DataTable dataTable = Client.Instance.getBaseSet(BaseAddress.BrandClass, null).Tables[0];
-            this.lookUpEdit1.Properties.DataSource = dataTable;
+            DataTable brandTable = Client.Instance.getBaseSet(BaseAddress.BrandClass, null).Tables[0];
+            this.lookUpEdit1.Properties.DataSource = brandTable;
             this.lookUpEdit1.Properties.DisplayMember = "brandclass";
             this.lookUpEdit1.Properties.ValueMember = "id";
             this.lookUpEdit1.EditValue = Client.Instance.Operater.Brandclass_id;
             // The handler is attached after EditValue is set, so the initial assignment does not
             // reload shops. Frm_SmGJinfo_Load then loads them itself.
             this.lookUpEdit1.EditValueChanged += new EventHandler(this.LookUpEdit1_EditValueChanged);
-            MyDataTable dataTable2 = new MyDataTable();
-            dataTable2.Add("订单日期", "订单日期");
-            dataTable2.Add("拍照日期", "拍照日期");
-            dataTable2.Add("过件日期", "过件日期");
-            this.cm_datatype.Properties.DataSource = dataTable2.Dt;
+            MyDataTable dateTypes = new MyDataTable();
+            dateTypes.Add("订单日期", "订单日期");
+            dateTypes.Add("拍照日期", "拍照日期");
+            dateTypes.Add("过件日期", "过件日期");
+            this.cm_datatype.Properties.DataSource = dateTypes.Dt;
             this.cm_datatype.Properties.DisplayMember = "value";
             this.cm_datatype.Properties.ValueMember = "key";
             this.cm_datatype.EditValue = "拍照日期";
@@ -113,18 +113,18 @@ namespace FenlaRa.A_ShuMa
             Dictionary<string, string> ht = default(Dictionary<string, string>);
             ht = new Dictionary<string, string>();
             ht.Add("brandclass", _business);
-            DataTable dataTable = Client.Instance.getBaseSet(BaseAddress.Shop, ht).Tables[0];
-            DataRow dataRow = dataTable.NewRow();
-            dataRow["id"] = "0";
-            dataRow["shop_code"] = "0000";
-            dataRow["shop_name"] = "全部";
-            dataRow["brandclass"] = "0000";
+            DataTable shopTable = Client.Instance.getBaseSet(BaseAddress.Shop, ht).Tables[0];
+            DataRow allRow = shopTable.NewRow();
+            allRow["id"] = "0";
+            allRow["shop_code"] = "0000";
+            allRow["shop_name"] = "全部";
+            allRow["brandclass"] = "0000";
             // Every shop list gets an extra row with code "0000" as its "all shops" choice. After
             // this add the row count is at least one, so the else branch below does not run.
-            dataTable.Rows.Add(dataRow);
-            if (dataTable.Rows.Count > 0)
+            shopTable.Rows.Add(allRow);
+            if (shopTable.Rows.Count > 0)
             {
-                this.cm_shop.Properties.DataSource = dataTable;
+                this.cm_shop.Properties.DataSource = shopTable;
                 this.cm_shop.Properties.DisplayMember = "shop_name";
                 this.cm_shop.Properties.ValueMember = "shop_code";
                 // This preselects the operator's own shop. If that code is not in the list for the
@@ -157,16 +157,16 @@ namespace FenlaRa.A_ShuMa
 
         private void SMGJB_orderinfo()
         {
-            string text = "";
+            string whereSql = "";
             // The "全部" entry is the row appended in bangdingShopName. Choosing it widens the query
             // from one shop to every shop in the selected division, matched on a.brandid.
             if (this.cm_shop.Text != "全部")
             {
-                text = text + " and b.shop_code='" + SqlLiteral(Convert.ToString(this.cm_shop.EditValue)) + "'";
+                whereSql = whereSql + " and b.shop_code='" + SqlLiteral(Convert.ToString(this.cm_shop.EditValue)) + "'";
             }
             else
             {
-                text = text + " and a.brandid='" + SqlLiteral(this.lookUpEdit1.EditValue.ToString()) + "'";
+                whereSql = whereSql + " and a.brandid='" + SqlLiteral(this.lookUpEdit1.EditValue.ToString()) + "'";
             }
             if (string.IsNullOrEmpty(this.txt_order.Text))
             {
@@ -175,21 +175,21 @@ namespace FenlaRa.A_ShuMa
                     case "订单日期":
                         // targetdate and photodate are compared as yyyyMMdd strings, for example
                         // '20240105'; guojianday as yyyy-MM-dd, the form it is written in.
-                        text = text + " and b.targetdate between '" + Convert.ToDateTime(this.superTimeDay1.Text).ToString("yyyyMMdd") + "' and '" +
+                        whereSql = whereSql + " and b.targetdate between '" + Convert.ToDateTime(this.superTimeDay1.Text).ToString("yyyyMMdd") + "' and '" +
                                Convert.ToDateTime(this.superTimeDay2.Text).ToString("yyyyMMdd") + "'";
                         break;
                     case "拍照日期":
-                        text = text + " and  p.photodate between '" + Convert.ToDateTime(this.superTimeDay1.Text).ToString("yyyyMMdd") +
+                        whereSql = whereSql + " and  p.photodate between '" + Convert.ToDateTime(this.superTimeDay1.Text).ToString("yyyyMMdd") +
                                "' and '" + Convert.ToDateTime(this.superTimeDay2.Text).ToString("yyyyMMdd") + "'  ";
                         break;
                     case "过件日期":
-                        text = text + " and c.guojianday between '" + Convert.ToDateTime(this.superTimeDay1.Text).ToString("yyyy-MM-dd") + "' and '" +
+                        whereSql = whereSql + " and c.guojianday between '" + Convert.ToDateTime(this.superTimeDay1.Text).ToString("yyyy-MM-dd") + "' and '" +
                                Convert.ToDateTime(this.superTimeDay2.Text).ToString("yyyy-MM-dd") + "'  ";
                         break;
                 }
                 if (!string.IsNullOrEmpty(this.cm_selstaff.Text))
                 {
-                    text = text + " and c.guojianstaff='" + SqlLiteral(this.cm_selstaff.Text) + "'";
+                    whereSql = whereSql + " and c.guojianstaff='" + SqlLiteral(this.cm_selstaff.Text) + "'";
                 }
             }
             else
@@ -197,21 +197,21 @@ namespace FenlaRa.A_ShuMa
                 // An order number search replaces the whole filter with assignment rather than
                 // appending, so the shop, division, date and receiver filters are all ignored
                 // while the box has text.
-                text = " and b.orderId like '%" + SqlLiteral(this.txt_order.Text) + "%'";
+                whereSql = " and b.orderId like '%" + SqlLiteral(this.txt_order.Text) + "%'";
             }
-            string text2 = " select a.customerid,a.mname,a.mphone,a.wname,a.wphone,CONCAT_WS(' ', a.mphone, a.wphone) as shouji,CONCAT_WS(' ', a.mname, a.wname) as ordername,a.bbname,a.bbithdate,a.bbsex,a.yc_day,a.bb_hospital,CONCAT_WS('/',b.wancheng, b.servicenumber) as FC,    a.area, b.orderId,b.consumption_type,p.photodate,p.phototype,p.photostate,p.id as pid,p.photocount as pzhangshu,p.dress_count as pdressshu,  c.id as yqmxid ,c.mxstate,c.xpstaff,c.xpwcday,c.xpcount,c.texiaocount, c.zxpcount,c.xpremarks,c.guojianday,c.guojianstate,c.guojianstaff,c.filesizes      from c_customerinfo a join c_customerorder b on a.customerid=b.customerid    left join c_customerphoto p on  a.customerid=p.customerid and b.orderId=p.orderId   left join sm_yqmxinfo c on b.orderId=c.orderId and p.id=c.photoid  where 1=1  ";
+            string selectSql = " select a.customerid,a.mname,a.mphone,a.wname,a.wphone,CONCAT_WS(' ', a.mphone, a.wphone) as shouji,CONCAT_WS(' ', a.mname, a.wname) as ordername,a.bbname,a.bbithdate,a.bbsex,a.yc_day,a.bb_hospital,CONCAT_WS('/',b.wancheng, b.servicenumber) as FC,    a.area, b.orderId,b.consumption_type,p.photodate,p.phototype,p.photostate,p.id as pid,p.photocount as pzhangshu,p.dress_count as pdressshu,  c.id as yqmxid ,c.mxstate,c.xpstaff,c.xpwcday,c.xpcount,c.texiaocount, c.zxpcount,c.xpremarks,c.guojianday,c.guojianstate,c.guojianstaff,c.filesizes      from c_customerinfo a join c_customerorder b on a.customerid=b.customerid    left join c_customerphoto p on  a.customerid=p.customerid and b.orderId=p.orderId   left join sm_yqmxinfo c on b.orderId=c.orderId and p.id=c.photoid  where 1=1  ";
             // Rows are ordered by order, then by photo date and photo id, so the several photo
             // rows of one order stay together.
-            DataTable dataTable = Client.Instance.exeSql(text2 + text + " order by b.orderId, p.photodate,p.id  asc ").Tables[0];
-            this.dgv_smgj.DataSource = dataTable;
-            this.lab_allscount.Text = dataTable.Rows.Count.ToString();
+            DataTable orderTable = Client.Instance.exeSql(selectSql + whereSql + " order by b.orderId, p.photodate,p.id  asc ").Tables[0];
+            this.dgv_smgj.DataSource = orderTable;
+            this.lab_allscount.Text = orderTable.Rows.Count.ToString();
             // Rows that are not yet handed over are counted here. A null state counts too, because
             // the left join yields null for photos that have no sm_yqmxinfo row. Undone records
             // hold an empty string, so they are also counted.
-            DataRow[] array = dataTable.Select(" guojianstate <>'已过件' or  guojianstate is null  ");
-            if (array.Length != 0)
+            DataRow[] pendingRows = orderTable.Select(" guojianstate <>'已过件' or  guojianstate is null  ");
+            if (pendingRows.Length != 0)
             {
-                this.lab_gjcount.Text = array.Length.ToString();
+                this.lab_gjcount.Text = pendingRows.Length.ToString();
             }
             else
             {
@@ -242,25 +242,25 @@ namespace FenlaRa.A_ShuMa
             if (XtraMessageBox.Show("您选择了：" + this.grid_smgj.SelectedRowsCount.ToString() + " 笔确认过件吗？", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 int[] selectedRows = this.grid_smgj.GetSelectedRows();
-                string value = "";
-                List<string> list = new List<string>();
-                list.Clear();
+                string yqmxId = "";
+                List<string> updateSqls = new List<string>();
+                updateSqls.Clear();
                 for (int i = 0; i < selectedRows.Length; i++)
                 {
                     // Selected rows without a yqmxid are skipped. These are photos with no
                     // sm_yqmxinfo row. If every selected row is skipped, nothing is sent and no
                     // message appears.
-                    value = this.grid_smgj.GetDataRow(selectedRows[i])["yqmxid"].ToString();
-                    if (!string.IsNullOrEmpty(value))
+                    yqmxId = this.grid_smgj.GetDataRow(selectedRows[i])["yqmxid"].ToString();
+                    if (!string.IsNullOrEmpty(yqmxId))
                     {
-                        list.Add("update sm_yqmxinfo set guojianday='" + DateTime.Now.ToString("yyyy-MM-dd") + "', guojianstate='已过件',guojianstaff='" + SqlLiteral(Client.Instance.Operater.UserName) + "' where id='" + SqlLiteral(value) + "' ");
+                        updateSqls.Add("update sm_yqmxinfo set guojianday='" + DateTime.Now.ToString("yyyy-MM-dd") + "', guojianstate='已过件',guojianstaff='" + SqlLiteral(Client.Instance.Operater.UserName) + "' where id='" + SqlLiteral(yqmxId) + "' ");
                     }
                 }
-                if (list.Count > 0)
+                if (updateSqls.Count > 0)
                 {
                     // The grid is reloaded only when bill reports success. After a failure the
                     // grid still shows the old states.
-                    if (Client.Instance.bill(list))
+                    if (Client.Instance.bill(updateSqls))
                     {
                         this.SMGJB_orderinfo();
                         XtraMessageBox.Show("过件成功", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -278,22 +278,22 @@ namespace FenlaRa.A_ShuMa
             if (XtraMessageBox.Show("您选择了：" + this.grid_smgj.SelectedRowsCount.ToString() + " 笔确认取消过件吗？", "系统提示", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 int[] selectedRows = this.grid_smgj.GetSelectedRows();
-                string value = "";
-                List<string> list = new List<string>();
-                list.Clear();
+                string yqmxId = "";
+                List<string> updateSqls = new List<string>();
+                updateSqls.Clear();
                 for (int i = 0; i < selectedRows.Length; i++)
                 {
-                    value = this.grid_smgj.GetDataRow(selectedRows[i])["yqmxid"].ToString();
-                    if (!string.IsNullOrEmpty(value))
+                    yqmxId = this.grid_smgj.GetDataRow(selectedRows[i])["yqmxid"].ToString();
+                    if (!string.IsNullOrEmpty(yqmxId))
                     {
                         // Undoing sets the state to an empty string rather than null. The pending
                         // filter in SMGJB_orderinfo accepts both.
-                        list.Add("update sm_yqmxinfo set guojianday =null, guojianstate='',guojianstaff='' where id='" + SqlLiteral(value) + "' ");
+                        updateSqls.Add("update sm_yqmxinfo set guojianday =null, guojianstate='',guojianstaff='' where id='" + SqlLiteral(yqmxId) + "' ");
                     }
                 }
-                if (list.Count > 0)
+                if (updateSqls.Count > 0)
                 {
-                    if (Client.Instance.bill(list))
+                    if (Client.Instance.bill(updateSqls))
                     {
                         this.SMGJB_orderinfo();
                         XtraMessageBox.Show("取消成功", "系统提示", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
