@@ -23,22 +23,22 @@ namespace FenlaRa.A_AOrderFC
         {
             // Status keys 0, 1 and 2 are what photostate stores; setControlValue converts the
             // chosen key to a number.
-            var myDataTable = new MyDataTable();
+            var photoStates = new MyDataTable();
             {
-                myDataTable.Add("0", "全未拍");
-                myDataTable.Add("1", "未拍完");
-                myDataTable.Add("2", "已拍完");
-                cmd_photostate.Properties.DataSource = myDataTable.Dt;
+                photoStates.Add("0", "全未拍");
+                photoStates.Add("1", "未拍完");
+                photoStates.Add("2", "已拍完");
+                cmd_photostate.Properties.DataSource = photoStates.Dt;
                 cmd_photostate.Properties.DisplayMember = "value";
                 cmd_photostate.Properties.ValueMember = "key";
                 cmd_photostate.Properties.NullText = "";
             }
-            var myDataTable2 = new MyDataTable();
+            var noticeStates = new MyDataTable();
             {
-                myDataTable2.Add("未通知", "未通知");
-                myDataTable2.Add("已通知", "已通知");
-                myDataTable2.Add("未联络到", "未联络到");
-                cm_tzstate.Properties.DataSource = myDataTable2.Dt;
+                noticeStates.Add("未通知", "未通知");
+                noticeStates.Add("已通知", "已通知");
+                noticeStates.Add("未联络到", "未联络到");
+                cm_tzstate.Properties.DataSource = noticeStates.Dt;
                 cm_tzstate.Properties.DisplayMember = "value";
                 cm_tzstate.Properties.ValueMember = "key";
                 cm_tzstate.Properties.NullText = "";
@@ -149,34 +149,34 @@ namespace FenlaRa.A_AOrderFC
             cm_kbman.Properties.DisplayMember = "StaffName";
             cm_kbman.Properties.ValueMember = "StaffID";
             cm_kbman.Properties.NullText = "";
-            var myDataTable = new MyDataTable();
+            var spNoticeStates = new MyDataTable();
             {
-                myDataTable.Add("未通知", "未通知");
-                myDataTable.Add("已通知", "已通知");
-                myDataTable.Add("未联络到", "未联络到");
-                cm_sptzstate.Properties.DataSource = myDataTable.Dt;
+                spNoticeStates.Add("未通知", "未通知");
+                spNoticeStates.Add("已通知", "已通知");
+                spNoticeStates.Add("未联络到", "未联络到");
+                cm_sptzstate.Properties.DataSource = spNoticeStates.Dt;
                 cm_sptzstate.Properties.DisplayMember = "value";
                 cm_sptzstate.Properties.ValueMember = "key";
                 cm_sptzstate.Properties.NullText = "";
             }
-            var myDataTable2 = new MyDataTable();
+            var selectStates = new MyDataTable();
             {
                 // Key order here differs from the shoot list: 2 means none picked, while 0 means
                 // not finished.
-                myDataTable2.Add("0", "未选完");
-                myDataTable2.Add("1", "已选完");
-                myDataTable2.Add("2", "未选");
-                look_sptstate.Properties.DataSource = myDataTable2.Dt;
+                selectStates.Add("0", "未选完");
+                selectStates.Add("1", "已选完");
+                selectStates.Add("2", "未选");
+                look_sptstate.Properties.DataSource = selectStates.Dt;
                 look_sptstate.Properties.DisplayMember = "value";
                 look_sptstate.Properties.ValueMember = "key";
                 look_sptstate.Properties.NullText = "";
             }
-            var myDataTable3 = new MyDataTable();
+            var viewStates = new MyDataTable();
             {
-                myDataTable3.Add("0", "未看完");
-                myDataTable3.Add("1", "已看完");
-                myDataTable3.Add("2", "全未看");
-                cm_kbstate.Properties.DataSource = myDataTable3.Dt;
+                viewStates.Add("0", "未看完");
+                viewStates.Add("1", "已看完");
+                viewStates.Add("2", "全未看");
+                cm_kbstate.Properties.DataSource = viewStates.Dt;
                 cm_kbstate.Properties.DisplayMember = "value";
                 cm_kbstate.Properties.ValueMember = "key";
                 cm_kbstate.Properties.NullText = "";
@@ -274,53 +274,53 @@ namespace FenlaRa.A_AOrderFC
         /// </summary>
         private void GetServiceFC()
         {
-            var text = " select id,currentfc,allfc,islastfc,customerid,orderId,fcstate,fcoverday,isfccheck,fccheckstaff  from c_customerorder_servicefc where orderId='" +
+            var sql = " select id,currentfc,allfc,islastfc,customerid,orderId,fcstate,fcoverday,isfccheck,fccheckstaff  from c_customerorder_servicefc where orderId='" +
                        SqlText(_orderid) + "' order by  currentfc ASC ";
-            var dataTable = Client.Instance.exeSql(text).Tables[0];
-            dgv_FC.DataSource = dataTable;
+            var fcTable = Client.Instance.exeSql(sql).Tables[0];
+            dgv_FC.DataSource = fcTable;
             // The grid row is picked by position, so the fc-th stage is assumed to be the fc-th
             // row of the currentfc-ascending result; if _fc exceeds the row count, indexing
             // throws.
-            if (dataTable.Rows.Count > 0 && _fc > 0) dgv_FC.Rows[_fc - 1].Selected = true;
+            if (fcTable.Rows.Count > 0 && _fc > 0) dgv_FC.Rows[_fc - 1].Selected = true;
         }
 
         private void GetPhotoInfo(string fc)
         {
-            var text = string.Concat(
+            var sql = string.Concat(
                 "select * from c_customerphoto where orderId='" + SqlText(_orderid) + "' and currentfc='" + SqlText(fc) + "'  ");
-            text += "order by  id asc  ";
-            var dataTable = Client.Instance.exeSql(text).Tables[0];
-            gridphoto.DataSource = dataTable;
+            sql += "order by  id asc  ";
+            var photoTable = Client.Instance.exeSql(sql).Tables[0];
+            gridphoto.DataSource = photoTable;
             // Focus goes to the newest record, since rows are ordered by id ascending and the last
             // row has the highest id. With 3 rows, handle 2 is focused.
-            if (dataTable.Rows.Count > 0) gv_photo.FocusedRowHandle = dataTable.Rows.Count - 1;
+            if (photoTable.Rows.Count > 0) gv_photo.FocusedRowHandle = photoTable.Rows.Count - 1;
         }
 
         private void GetSpInfo(string fc)
         {
-            string text2;
-            var text = text2 = string.Concat("select * from c_customersp where orderId='" + SqlText(_orderid) +
+            string sql;
+            var baseSql = sql = string.Concat("select * from c_customersp where orderId='" + SqlText(_orderid) +
                                              "' and currentfc='" + SqlText(fc) + "'  ");
-            text2 = text + "order by  id asc  ";
-            var dataTable = Client.Instance.exeSql(text2).Tables[0];
-            gridsp.DataSource = dataTable;
+            sql = baseSql + "order by  id asc  ";
+            var spTable = Client.Instance.exeSql(sql).Tables[0];
+            gridsp.DataSource = spTable;
             // As with the photo grid, the last row in id order, the most recent selection record,
             // takes focus.
-            if (dataTable.Rows.Count > 0) gv_sp.FocusedRowHandle = dataTable.Rows.Count - 1;
+            if (spTable.Rows.Count > 0) gv_sp.FocusedRowHandle = spTable.Rows.Count - 1;
         }
 
         private void GetPhotoDressInfo(DataRow dr)
         {
             // With no photo row given, the query asks for PhotoIndex=0, so the grid is bound to
             // the table's column layout instead of being left without a source.
-            var text = "select * from c_formal_dress_lease where  formaldresstype='1' and PhotoIndex=0";
+            var sql = "select * from c_formal_dress_lease where  formaldresstype='1' and PhotoIndex=0";
             if (dr != null)
-                text = string.Concat(new[]
+                sql = string.Concat(new[]
                 {
                     "select * from c_formal_dress_lease where  formaldresstype='1' and PhotoIndex = '", SqlText(dr["id"]),
                     "'  and orderId =  '", SqlText(dr["orderId"]), "'"
                 });
-            gridControl2.DataSource = Client.Instance.exeSql(text).Tables[0];
+            gridControl2.DataSource = Client.Instance.exeSql(sql).Tables[0];
         }
 
         /// <summary>
@@ -329,18 +329,18 @@ namespace FenlaRa.A_AOrderFC
         /// </summary>
         private bool yanzheng()
         {
-            var dataTable =
+            var orderTable =
                 Client.Instance.exeSql("select blankoutannal,order_type,allfinishfate from c_customerorder where orderId='" +
                                        SqlText(_dr["orderId"]) + "'").Tables[0];
             // Only row 0 is read; if the order id matches no row, this indexing throws rather than
             // returning false.
-            if (dataTable.Rows[0]["blankoutannal"].ToString() == "1")
+            if (orderTable.Rows[0]["blankoutannal"].ToString() == "1")
             {
                 MessageBox.Show("该客户资料已作废！", "系统提示");
                 return false;
             }
             // Any non-empty finish value counts as finished, whatever its content.
-            if (!string.IsNullOrEmpty(dataTable.Rows[0]["allfinishfate"].ToString()))
+            if (!string.IsNullOrEmpty(orderTable.Rows[0]["allfinishfate"].ToString()))
             {
                 MessageBox.Show("该客户资料已完成！", "系统提示");
                 return false;
