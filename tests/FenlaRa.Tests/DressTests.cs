@@ -451,6 +451,32 @@ namespace FenlaRa.Tests
             Assert.Equal(800m, voucher["nonpaymen_moneyt"]);
         }
 
+        /// <summary>修改一行化妆项目不改动就保存：项目类型的第二个项目不被换成第一个，单价小计不变</summary>
+        [Fact]
+        public void MakeupItems_EditWithoutChange_KeepsTheStoredItem()
+        {
+            string order; int doc;
+            Seed(out order, out doc);
+            Exec("insert into c_customermakeup(orderId, customerid, voucher_name, shop_code, shop_name, makeup_money, havepaymen_moneyt, nonpaymen_moneyt) values(@p0, @p1, '新娘妆', @p2, @p3, 300, 0, 300)", order, "C" + order, Shop, "门店" + fx.Tag);
+            string voucher = Query("select max(id) from c_customermakeup where orderId = @p0", order).Rows[0][0].ToString();
+            Exec("insert into s_consumptionitem_subtype(category, ckssubtype, shop_code) values('化妆', @p0, @p1), ('化妆', @p2, @p1)", "发型" + fx.Tag, Shop, "造型" + fx.Tag);
+            Exec("insert into s_consumptionitem(category, ckssubtype, item_name, item_price, shop_code) values('化妆', @p0, @p1, 100, @p2), ('化妆', @p3, @p4, 200, @p2), ('化妆', @p3, @p5, 150, @p2)",
+                "发型" + fx.Tag, "盘发" + fx.Tag, Shop, "造型" + fx.Tag, "韩式造型" + fx.Tag, "森系造型" + fx.Tag);
+            Exec("insert into c_customermakeupitems(orderId, customerid, makeupid, makeupItems, makeuptype, amount, makeup_price, makeup_total, sellman, makeupman, shop_code, shop_name) values(@p0, @p1, @p2, @p3, @p4, 2, 150, 300, '', '', @p5, @p6)",
+                order, "C" + order, voucher, "森系造型" + fx.Tag, "造型" + fx.Tag, Shop, "门店" + fx.Tag);
+            InMakeup(order, screen =>
+            {
+                fx.Ui(() => F<DevExpress.XtraGrid.Views.Grid.GridView>(screen, "gv_item").FocusedRowHandle = 0);
+                Click(screen, "btn_edititem_Click", f => { Save(f, "btn_add_c_Click"); return true; });
+            });
+            DataRow item = Query("select makeupItems, makeuptype, amount, makeup_price, makeup_total from c_customermakeupitems where orderId = @p0", order).Rows[0];
+            Assert.Equal("森系造型" + fx.Tag, item["makeupItems"]);
+            Assert.Equal("造型" + fx.Tag, item["makeuptype"]);
+            Assert.Equal(2, Convert.ToInt32(item["amount"]));
+            Assert.Equal(150m, item["makeup_price"]);
+            Assert.Equal(300m, item["makeup_total"]);
+        }
+
         [Fact]
         public void DressWork_Export_WritesTheListedOrders()
         {

@@ -100,9 +100,10 @@ namespace FenlaRa.A_Makeup
                 this.txt_makeup_price.Text = _dr["makeup_price"].ToString();
                 this.txt_makeup_total.Text = _dr["makeup_total"].ToString();
                 // The lookups are filled by display text, not by id, so a stored name missing from
-                // the current list still shows as text.
-                this.look_makeupItems.Text = _dr["makeupItems"].ToString();
+                // the current list still shows as text. The type goes first: its TextChanged reloads
+                // the item list and selects the first item, so the stored item is picked after it.
                 this.look_makeuptype.Text = _dr["makeuptype"].ToString();
+                this.look_makeupItems.Text = _dr["makeupItems"].ToString();
                 this.look_sellman.Text = _dr["sellman"].ToString();
                 this.look_makeupman.Text = _dr["makeupman"].ToString();
             }
