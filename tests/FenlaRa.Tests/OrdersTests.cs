@@ -702,6 +702,24 @@ namespace FenlaRa.Tests
             }
         }
 
+        /// <summary>拍照记录没有取件日期：登记礼服提示“取件日期不能为空！”，不抛异常、不登记</summary>
+        [Fact]
+        public void OrderFC_DressRegister_PhotoWithoutPickupDate_AsksForIt()
+        {
+            string id = NewOrder(fx.Staff, 100m, 0m);
+            Exec("insert into c_customerphoto(orderId, customerid, currentfc, phototype, photodate, getdate, returndate, shop_code, shop_name) values(@p0, @p1, 1, '内景', @p2, '', '', @p3, @p4)",
+                id, OrderField(id, "customerid"), Today, Shop, "门店" + fx.Tag);
+            Exec("insert into s_dress_infoset(fdid, shop_code) values(@p0, @p1)", "LN" + fx.Tag, Shop);
+            InOrderFC(id, fc =>
+            {
+                FcRow(fc, 0);
+                fx.Ui(() => { F<DevExpress.XtraGrid.Views.Grid.GridView>(fc, "gv_photo").FocusedRowHandle = 0; F<Control>(fc, "textEdit4").Text = "LN" + fx.Tag; });
+                Assert.Equal("", Press(fc, "bt_lifusearh_Click"));
+                Assert.Contains("取件日期不能为空！", Press(fc, "simpleButton2_Click"));
+                Assert.Equal(0, Count("select count(*) from c_formal_dress_lease where orderId = @p0", id));
+            });
+        }
+
         static IEnumerable<Control> All_(Control c)
         {
             foreach (Control k in c.Controls) { yield return k; foreach (Control d in All_(k)) yield return d; }

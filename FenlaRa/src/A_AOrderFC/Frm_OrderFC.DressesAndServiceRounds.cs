@@ -57,16 +57,16 @@ namespace FenlaRa.A_AOrderFC
                     returndate = dr["getdate"].ToString();
                 }
 
-                // The stored dates are read as yyyyMMdd text of at least 8 characters and reshaped
-                // to yyyy-MM-dd so Convert.ToDateTime can parse them.
-                getdate = getdate.Substring(0, 4) + "-" + getdate.Substring(4, 2) + "-" + getdate.Substring(6, 2);
-                returndate = returndate.Substring(0, 4) + "-" + returndate.Substring(4, 2) + "-" + returndate.Substring(6, 2);
-                
                 if (dr["getdate"].ToString() == "")
                 {
                     XtraMessageBox.Show("取件日期不能为空！", "系统提示");
                     return;
                 }
+                // The stored dates are read as yyyyMMdd text of at least 8 characters and reshaped
+                // to yyyy-MM-dd so Convert.ToDateTime can parse them.
+                getdate = getdate.Substring(0, 4) + "-" + getdate.Substring(4, 2) + "-" + getdate.Substring(6, 2);
+                returndate = returndate.Substring(0, 4) + "-" + returndate.Substring(4, 2) + "-" + returndate.Substring(6, 2);
+                
 
 
                 // Conflict check runs before anything is written. On false, IsZhuangQi has already
