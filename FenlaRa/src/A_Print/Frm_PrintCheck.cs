@@ -127,6 +127,7 @@ namespace FenlaRa.A_Print
 			this.drsk = drrsk;
 			this.ds = dss;
 			this.type = ty;
+			this.dtxmlName = ty;
 			this.dt_public = dt_pub;
 			// Calling ShowDialog here means every field above must be assigned first, because Load
 			// reads dt_Cons and dt_Pay.
