@@ -77,17 +77,17 @@ namespace FenlaRa.A_Sale
             {
                 "insert into c_customerinfo (customer_from_index,customerid,address,email,cssname,area,weddingdate,wname,wphone,mname,mphone,mwechat,wwechat,shop_code,shop_name,create_time,vipdiscount ,vipnum,viptype,vippercents,brandid,wbirthdate,mbirthdate,bbname, bbsex, bbithdate, bb_hospital, yc_day,familytel ) values ('"+from_index+"','"
                 +txt_customernumber.Text+"','"
-                +txt_address.Text+"','"
-                +txt_email.Text+"','"
-                +cm_cussource.Text+"','"
-                +cm_area.Text+"','"
+                +escapeSqlValue(txt_address.Text)+"','"
+                +escapeSqlValue(txt_email.Text)+"','"
+                +escapeSqlValue(cm_cussource.Text)+"','"
+                +escapeSqlValue(cm_area.Text)+"','"
                 +qishouri+"','"
-                +txt_maname.Text.Trim()+"','"
-                +txt_matel.Text+"','"
-                +txt_faname.Text.Trim()+"','"
-                +txt_fatel.Text+"','"
-                +txt_faweixin.Text+"','"
-                +txt_maweixin.Text+"','"
+                +escapeSqlValue(txt_maname.Text.Trim())+"','"
+                +escapeSqlValue(txt_matel.Text)+"','"
+                +escapeSqlValue(txt_faname.Text.Trim())+"','"
+                +escapeSqlValue(txt_fatel.Text)+"','"
+                +escapeSqlValue(txt_faweixin.Text)+"','"
+                +escapeSqlValue(txt_maweixin.Text)+"','"
                 +_thisShopCode+"','"
                 +_thisShopName+"','"
                 +BillDate+"','"
@@ -98,12 +98,12 @@ namespace FenlaRa.A_Sale
                 +Client.Instance.Operater.Brandclass_id + "','"
                 +maBirth+"','"
                 +faBirth+"','"
-                +txt_bbname.Text+"','"
+                +escapeSqlValue(txt_bbname.Text)+"','"
                 +cmb_bbsex.Text+"','"
                 +yuchanri+"','"
-                +cmb_bb_hospital.Text+"','"
+                +escapeSqlValue(cmb_bb_hospital.Text)+"','"
                 +xilier+"','"
-                +txt_familytel.Text+
+                +escapeSqlValue(txt_familytel.Text)+
                 "')",
                 "insert into c_customerorder (acceptor_address,package_name,orderId,customerid,oeder_newclass,targetdate,storeconsuitant1,storeconsuitant2,consumption_type,shop_code,shop_name,shareshoplist,opershop,create_time,server1,ordernote,ordertopic,storeconsuitant3," +
                 "indoordresscount," +
@@ -115,32 +115,32 @@ namespace FenlaRa.A_Sale
                 "rucecount,"+
                 "jingxiucount"+
                 ") values ( '"
-                +cm_acceptoraddress.Text+"','"
-                +cm_packageset.Text+"','"
+                +escapeSqlValue(cm_acceptoraddress.Text)+"','"
+                +escapeSqlValue(cm_packageset.Text)+"','"
                 +txt_orderid.Text.Trim()+"','"
                 +txt_customernumber.Text+"','"
-                +cm_orderType.Text+"','"
+                +escapeSqlValue(cm_orderType.Text)+"','"
                 +std_targetdate.Text+"','"
-                +cm_menshi.Text+"','"
-                +cm_wangxiao.Text+"','"
-                +cm_consumptiontype.Text+"','"
+                +escapeSqlValue(cm_menshi.Text)+"','"
+                +escapeSqlValue(cm_wangxiao.Text)+"','"
+                +escapeSqlValue(cm_consumptiontype.Text)+"','"
                 +_thisShopCode+"','"
                 +_thisShopName+"','"
                 +shareshoplist+"','" 
                 +Client.Instance.Operater.Shopcode+"','"
                 +BillDate+"',"
                 +"2,'"
-                +txt_ordernote.Text+"','"
+                +escapeSqlValue(txt_ordernote.Text)+"','"
                 +zhutiPic1Value+"','"
-                +cmb_mszhuguan.Text+"','"
-                +txt_indoordresscount.Text+"','"
-                +txt_outerdresscount.Text + "','"
-                +txt_seadresscount.Text + "','"
-                +txt_travelresscount.Text + "','"
+                +escapeSqlValue(cmb_mszhuguan.Text)+"','"
+                +escapeSqlValue(txt_indoordresscount.Text)+"','"
+                +escapeSqlValue(txt_outerdresscount.Text) + "','"
+                +escapeSqlValue(txt_seadresscount.Text) + "','"
+                +escapeSqlValue(txt_travelresscount.Text) + "','"
                 +zhutiPic2Value+"','"
-                +txt_paizhaocount.Text + "','"
-                +txt_rucecount.Text + "','"
-                +txt_jingxiucount.Text+"'"+")"
+                +escapeSqlValue(txt_paizhaocount.Text) + "','"
+                +escapeSqlValue(txt_rucecount.Text) + "','"
+                +escapeSqlValue(txt_jingxiucount.Text)+"'"+")"
             };
                 if (ty == 1)//线上订单
                 { 
@@ -155,7 +155,7 @@ namespace FenlaRa.A_Sale
                     DataRowView drv = (DataRowView)cm_packageset.Properties.GetDataSourceRowByKeyValue(cm_packageset.EditValue);
                     fucishu = Convert.ToInt32(drv["package_count"].ToString());
                     lab_fuci.Text = "1/" + fucishu;
-                    sqllist.Add(" insert into c_consumptioncontent(servicenumber,orderId,customerid,sorting,categories,consumption_name,amount,transfer_certificate,price,cost,total,item_pagecount,item_sheetscount,package_per,shop_code,shop_name,issources,lockd )  values ('" + fucishu + "','" + txt_orderid.Text.Trim() + "','" + txt_customernumber.Text + "',0,'套系','" + cm_packageset.Text + "',1,0, '" + txt_TXjiage.Text + "','" + drv["package_cost"].ToString() + "','" + txt_TXjiage.Text + "','0','" + drv["ruceshu"].ToString() + "','" + drv["package_per"].ToString() + "','" + _thisShopCode + "','" + _thisShopName + "',0,0 )");
+                    sqllist.Add(" insert into c_consumptioncontent(servicenumber,orderId,customerid,sorting,categories,consumption_name,amount,transfer_certificate,price,cost,total,item_pagecount,item_sheetscount,package_per,shop_code,shop_name,issources,lockd )  values ('" + fucishu + "','" + txt_orderid.Text.Trim() + "','" + txt_customernumber.Text + "',0,'套系','" + escapeSqlValue(cm_packageset.Text) + "',1,0, '" + txt_TXjiage.Text + "','" + drv["package_cost"].ToString() + "','" + txt_TXjiage.Text + "','0','" + drv["ruceshu"].ToString() + "','" + drv["package_per"].ToString() + "','" + _thisShopCode + "','" + _thisShopName + "',0,0 )");
                     for (int i = 1; i < fucishu + 1; i++)
                     {
                         sqllist.Add("insert into c_customerorder_servicefc(customerid,orderId,currentfc,allfc,islastfc) values ('" + txt_customernumber.Text + "','" + txt_orderid.Text.Trim() + "','" + i + "','" + fucishu + "','0')");
@@ -177,7 +177,7 @@ namespace FenlaRa.A_Sale
                     {
                         sqllist.Add("insert into c_customerphoto(currentfc,phototype,photostate,orderId,customerid,photodate,phototime,shop_name,shop_code,create_time,photo_shop_code,setkey,islast,photonote) values( '1'," +
                     "'拍照', " +
-                    "5, '" + txt_orderid.Text.Trim() + "','" + txt_customernumber.Text + "',null,'','" + cm_phtotDian1.Text + "','" + cm_phtotDian1.EditValue.ToString() + "','" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" + cm_phtotDian1.EditValue.ToString() + "','" + cm_phtotDian1.EditValue.ToString() + "',1,'" + txt_ordernote.Text + "') ");
+                    "5, '" + txt_orderid.Text.Trim() + "','" + txt_customernumber.Text + "',null,'','" + cm_phtotDian1.Text + "','" + cm_phtotDian1.EditValue.ToString() + "','" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" + cm_phtotDian1.EditValue.ToString() + "','" + cm_phtotDian1.EditValue.ToString() + "',1,'" + escapeSqlValue(txt_ordernote.Text) + "') ");
                     }
                 }
                 if (cm_phtotDian2.EditValue != null)
@@ -186,7 +186,7 @@ namespace FenlaRa.A_Sale
                     {
                         sqllist.Add("insert into c_customerphoto(currentfc,phototype,photostate,orderId,customerid,photodate,phototime,shop_name,shop_code,create_time,photo_shop_code,setkey,islast,photonote ) values( '1', " +
                                                                        "'拍照'," +
-                                                                       "5, '" + txt_orderid.Text.Trim() + "','" + txt_customernumber.Text + "',null,'','" + cm_phtotDian2.Text + "','" + cm_phtotDian2.EditValue.ToString() + "','" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" + cm_phtotDian2.EditValue.ToString() + "','" + cm_phtotDian2.EditValue.ToString() + "',0,'" + txt_ordernote.Text + "') ");
+                                                                       "5, '" + txt_orderid.Text.Trim() + "','" + txt_customernumber.Text + "',null,'','" + cm_phtotDian2.Text + "','" + cm_phtotDian2.EditValue.ToString() + "','" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "','" + cm_phtotDian2.EditValue.ToString() + "','" + cm_phtotDian2.EditValue.ToString() + "',0,'" + escapeSqlValue(txt_ordernote.Text) + "') ");
                     }
                 }
                 #endregion
@@ -219,7 +219,7 @@ namespace FenlaRa.A_Sale
                 if (!string.IsNullOrEmpty(cm_packageset.Text))
                 {
                     List<string> sqllistxm = new List<string>();
-                    DataTable dt_xiangmu = Client.Instance.exeSql("select * from s_package_portfolio  where  package_name='" + cm_packageset.Text + "' and shop_code='" + this._thisShopCode + "'  ").Tables[0];
+                    DataTable dt_xiangmu = Client.Instance.exeSql("select * from s_package_portfolio  where  package_name='" + escapeSqlValue(cm_packageset.Text) + "' and shop_code='" + this._thisShopCode + "'  ").Tables[0];
                     if (dt_xiangmu.Rows.Count > 0)
                     {
                         sqllistxm.Clear();
@@ -271,8 +271,8 @@ namespace FenlaRa.A_Sale
                     else
                     {
                         //绑定会员:更改会员卡表，更改绑定的客户
-                        sqllisthy.Add("update c_customerinfo set vipnum='" + vipcard + "',viptype='" + viptype + "',vipdiscount='" + zhekou + "' where customerid='" + txt_customernumber.Text + "'");
-                        sqllisthy.Add("update c_vipcardinfo set orderId='" + txt_orderid.Text.Trim() + "',cardstate=2,givetime='" + System.DateTime.Now.ToString("yyyyMMdd") + "' where cardid='" + vipcard + "'");
+                        sqllisthy.Add("update c_customerinfo set vipnum='" + escapeSqlValue(vipcard) + "',viptype='" + escapeSqlValue(viptype) + "',vipdiscount='" + zhekou + "' where customerid='" + txt_customernumber.Text + "'");
+                        sqllisthy.Add("update c_vipcardinfo set orderId='" + txt_orderid.Text.Trim() + "',cardstate=2,givetime='" + System.DateTime.Now.ToString("yyyyMMdd") + "' where cardid='" + escapeSqlValue(vipcard) + "'");
 
                         //判断SQL语句是否成功
                         bool isvip = Client.Instance.bill(sqllisthy);
