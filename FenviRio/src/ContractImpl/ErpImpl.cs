@@ -8,6 +8,7 @@ using FenviRio;
 using FenviRio.DBUtility;
 using FenviRio.MySqlDal;
 using FenviRio.Service;
+using MySql.Data.MySqlClient;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -379,13 +380,22 @@ namespace FenviRio.ContractImpl
         public bool addconsumptioncontent(DataSet content)
         {
             List<string> list = new List<string>();
+            List<MySqlParameter[]> parms = new List<MySqlParameter[]>();
             DataTable dt = content.Tables[0];
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                string sql = "INSERT INTO c_consumptioncontent (orderId, customerid, sorting, categories, consumption_name, amount, remarks, transfer_certificate,\r\n                item_pagecount, item_sheetscount, size,  price, cost, total, shop_code,shop_name, issources,package_per,create_time,servicenumber ) VALUES('" + dt.Rows[i]["orderId"] + "', '" + dt.Rows[i]["customerid"] + "', " + dt.Rows[i]["sorting"] + ", '" + dt.Rows[i]["categories"] + "', '" + dt.Rows[i]["consumption_name"] + "'," + dt.Rows[i]["amount"] + ", '" + dt.Rows[i]["remarks"] + "', '" + dt.Rows[i]["transfer_certificate"] + "', " + dt.Rows[i]["item_pagecount"] + ", " + dt.Rows[i]["item_sheetscount"] + ", '" + dt.Rows[i]["size"] + "'," + dt.Rows[i]["price"] + ", " + dt.Rows[i]["cost"] + ", " + dt.Rows[i]["total"] + ", '" + dt.Rows[i]["shop_code"] + "', '" + dt.Rows[i]["shop_name"] + "', " + dt.Rows[i]["issources"] + "," + (dt.Rows[i]["package_per"].ToString() == "" ? "0" : dt.Rows[i]["package_per"].ToString()) + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "'," + dt.Rows[i]["servicenumber"] + ")";
+                string sql = "INSERT INTO c_consumptioncontent (orderId, customerid, sorting, categories, consumption_name, amount, remarks, transfer_certificate,\r\n                item_pagecount, item_sheetscount, size,  price, cost, total, shop_code,shop_name, issources,package_per,create_time,servicenumber ) VALUES(@orderId, @customerid, " + dt.Rows[i]["sorting"] + ", @categories, @consumption_name," + dt.Rows[i]["amount"] + ", @remarks, @transfer_certificate, " + dt.Rows[i]["item_pagecount"] + ", " + dt.Rows[i]["item_sheetscount"] + ", @size," + dt.Rows[i]["price"] + ", " + dt.Rows[i]["cost"] + ", " + dt.Rows[i]["total"] + ", @shop_code, @shop_name, " + dt.Rows[i]["issources"] + "," + (dt.Rows[i]["package_per"].ToString() == "" ? "0" : dt.Rows[i]["package_per"].ToString()) + ",'" + DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") + "'," + dt.Rows[i]["servicenumber"] + ")";
                 list.Add(sql);
+                parms.Add(RowParams(dt.Rows[i], "orderId", "customerid", "categories", "consumption_name", "remarks", "transfer_certificate", "size", "shop_code", "shop_name"));
             }
-            return ExeSqlDal.Instance.ExecuteSqlTran(list) > 0;
+            return DbHelperMySQL.ExecuteSqlTran(list, parms) > 0;
+        }
+        /// <summary>
+        /// 行中各列的值(按原样的文本)作为同名参数
+        /// </summary>
+        private static MySqlParameter[] RowParams(DataRow row, params string[] columns)
+        {
+            return columns.Select(c => new MySqlParameter("@" + c, row[c].ToString())).ToArray();
         }
         /// <summary>
         /// 修改消费内容
@@ -395,13 +405,15 @@ namespace FenviRio.ContractImpl
         public bool alertconsumptioncontent(DataSet content)
         {
             List<string> list = new List<string>();
+            List<MySqlParameter[]> parms = new List<MySqlParameter[]>();
             DataTable dt = content.Tables[0];
             for (int i = 0; i < dt.Rows.Count; i++)
             {
-                string sql = "UPDATE c_consumptioncontent SET amount=" + dt.Rows[i]["amount"] + ",transfer_certificate= '" + dt.Rows[i]["transfer_certificate"] + "',item_pagecount = " + dt.Rows[i]["item_pagecount"] + ",item_sheetscount = " + dt.Rows[i]["item_sheetscount"] + ",size = '" + dt.Rows[i]["size"] + "',price = " + dt.Rows[i]["price"] + ",total = " + dt.Rows[i]["total"] + ",remarks = '" + dt.Rows[i]["remarks"] + "',servicenumber = " + dt.Rows[i]["servicenumber"] + "  WHERE orderId = '" + dt.Rows[i]["orderId"] + "' and sorting = " + dt.Rows[i]["sorting"] + " and consumption_name = '" + dt.Rows[i]["consumption_name"] + "' and issources = " + dt.Rows[i]["issources"] + "";
+                string sql = "UPDATE c_consumptioncontent SET amount=" + dt.Rows[i]["amount"] + ",transfer_certificate= @transfer_certificate,item_pagecount = " + dt.Rows[i]["item_pagecount"] + ",item_sheetscount = " + dt.Rows[i]["item_sheetscount"] + ",size = @size,price = " + dt.Rows[i]["price"] + ",total = " + dt.Rows[i]["total"] + ",remarks = @remarks,servicenumber = " + dt.Rows[i]["servicenumber"] + "  WHERE orderId = @orderId and sorting = " + dt.Rows[i]["sorting"] + " and consumption_name = @consumption_name and issources = " + dt.Rows[i]["issources"] + "";
                 list.Add(sql);
+                parms.Add(RowParams(dt.Rows[i], "transfer_certificate", "size", "remarks", "orderId", "consumption_name"));
             }
-            return ExeSqlDal.Instance.ExecuteSqlTran(list) > 0;
+            return DbHelperMySQL.ExecuteSqlTran(list, parms) > 0;
         }
         /// <summary>
         /// 获取人员的职能
@@ -454,9 +466,9 @@ namespace FenviRio.ContractImpl
         public string getorderID(string shopCode, string sn)
         {
 
-            string sql = "select orderId from c_customerorder where shop_code = '" + shopCode + "' order by id desc limit 1";
+            string sql = "select orderId from c_customerorder where shop_code = @shopCode order by id desc limit 1";
 
-            DataTable dt = ExeSqlDal.Instance.GetList(sql).Tables[0];
+            DataTable dt = DbHelperMySQL.Query(sql, new MySqlParameter("@shopCode", shopCode)).Tables[0];
             string orderid = "";
             if (dt.Rows.Count > 0)
             {
@@ -488,8 +500,8 @@ namespace FenviRio.ContractImpl
         /// <returns></returns>
         public System.Data.DataSet getConsumeType(string shopCode)
         {
-            string sql = "select distinct category,ckssubtype from s_consumptionitem_subtype where shop_code = '" + shopCode + "'";
-            return ExeSqlDal.Instance.GetList(sql);
+            string sql = "select distinct category,ckssubtype from s_consumptionitem_subtype where shop_code = @shopCode";
+            return DbHelperMySQL.Query(sql, new MySqlParameter("@shopCode", shopCode));
         }
         /// <summary>
         /// 基础表单获取通用
@@ -504,13 +516,13 @@ namespace FenviRio.ContractImpl
             sqlBuilder.AppendFormat("select * from {0} where 1=1 ", tableName);
             if (!string.IsNullOrEmpty(shopID))
             {
-                sqlBuilder.AppendFormat("and shop_code = '{0}'", shopID);
+                sqlBuilder.Append("and shop_code = @shopID ");
             }
             if (!string.IsNullOrEmpty(where))
             {
                 sqlBuilder.Append("and " + where);
             }
-            return ExeSqlDal.Instance.GetList(sqlBuilder.ToString());
+            return DbHelperMySQL.Query(sqlBuilder.ToString(), new MySqlParameter("@shopID", shopID));
         }
         /// <summary>
         /// 删除基础表单中的数据
@@ -525,7 +537,7 @@ namespace FenviRio.ContractImpl
             sqlBuilder.AppendFormat("delete from {0} where 1=1 ", tableName);
             if (!string.IsNullOrEmpty(shopID))
             {
-                sqlBuilder.AppendFormat("and shop_code = '{0}'", shopID);
+                sqlBuilder.Append("and shop_code = @shopID");
             }
             if (!string.IsNullOrEmpty(where))
             {
@@ -537,13 +549,13 @@ namespace FenviRio.ContractImpl
             }
             if (tableName == "s_packageset")
             {
-                string sql = "delete from s_package_portfolio where shop_code = '" + shopID + "' and " + where;
+                string sql = "delete from s_package_portfolio where shop_code = @shopID and " + where;
                 List<string> list = new List<string>();
                 list.Add(sqlBuilder.ToString());
                 list.Add(sql);
-                return ExeSqlDal.Instance.ExecuteSqlTran(list) > 0;
+                return DbHelperMySQL.ExecuteSqlTran(list, new List<MySqlParameter[]> { new[] { new MySqlParameter("@shopID", shopID) }, new[] { new MySqlParameter("@shopID", shopID) } }) > 0;
             }
-            return ExeSqlDal.Instance.ExecuteSql(sqlBuilder.ToString()) > 0;
+            return DbHelperMySQL.ExecuteSql(sqlBuilder.ToString(), new MySqlParameter("@shopID", shopID)) > 0;
         }
         /// <summary>
         /// 添加级联基础表单
@@ -659,8 +671,8 @@ namespace FenviRio.ContractImpl
         /// <returns></returns>
         public bool alertbaseSet(string tablename, string oldname, string newname, string columes, string shopid)
         {
-            string sql = "update " + tablename + " set " + columes + " = '" + newname + "' where shop_code = '" + shopid + "' and " + columes + " = '" + oldname + "'";
-            return ExeSqlDal.Instance.ExecuteSql(sql) > 0;
+            string sql = "update " + tablename + " set " + columes + " = @newname where shop_code = @shopid and " + columes + " = @oldname";
+            return DbHelperMySQL.ExecuteSql(sql, new MySqlParameter("@newname", newname), new MySqlParameter("@shopid", shopid), new MySqlParameter("@oldname", oldname)) > 0;
         }
         /// <summary>
         /// 联动修改项目类型表
@@ -796,15 +808,17 @@ CASE is_success WHEN 1 THEN '成交' else  '' END AS is_success,CASE is_valid WH
         public bool addMessageRemind(MessageMind sms)
         {
             List<string> list = new List<string>();
+            List<MySqlParameter[]> parms = new List<MySqlParameter[]>();
             string[] staffnumberlist = sms.Staffnumber.Split(new string[] { "," }, System.StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < staffnumberlist.Length; i++)
             {
-                string sql = "INSERT INTO z_message_remind (staffnumber, title, info, senddate, state, operrecord) VALUES('" + staffnumberlist[i] + "', '" + sms.Title + "', '" + sms.Info + "', '" + sms.Senddate + "', 0, 0)";
+                string sql = "INSERT INTO z_message_remind (staffnumber, title, info, senddate, state, operrecord) VALUES(@staffnumber, @title, @info, @senddate, 0, 0)";
                 list.Add(sql);
+                parms.Add(new[] { new MySqlParameter("@staffnumber", staffnumberlist[i]), new MySqlParameter("@title", sms.Title), new MySqlParameter("@info", sms.Info), new MySqlParameter("@senddate", sms.Senddate.ToString()) });
             }
             if (list.Count > 0)
             {
-                return ExeSqlDal.Instance.ExecuteSqlTran(list) > 0;
+                return DbHelperMySQL.ExecuteSqlTran(list, parms) > 0;
             }
             else
             {

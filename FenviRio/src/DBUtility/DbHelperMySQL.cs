@@ -94,6 +94,14 @@ namespace FenviRio.DBUtility
         }
 
         /// <summary>
+        /// 多条带参数的SQL在一个事务中执行,cmdParmsList 依次为各条SQL的参数
+        /// </summary>
+        public static int ExecuteSqlTran(List<string> SQLStringList, List<MySqlParameter[]> cmdParmsList)
+        {
+            return ExecuteTran(connectionString, SQLStringList, cmdParmsList);
+        }
+
+        /// <summary>
         /// 在日志库以事务执行多条SQL
         /// </summary>
         public static int ExecuteSqlTranLog(List<string> SQLStringList)
@@ -141,7 +149,7 @@ namespace FenviRio.DBUtility
             }
         }
 
-        internal static int ExecuteTran(string connString, List<string> SQLStringList)
+        internal static int ExecuteTran(string connString, List<string> SQLStringList, List<MySqlParameter[]> cmdParmsList = null)
         {
             using (MySqlConnection connection = new MySqlConnection(connString))
             {
@@ -151,13 +159,15 @@ namespace FenviRio.DBUtility
                 {
                     connection.Open();
                     tx = connection.BeginTransaction();
-                    int count = 0;
+                    int count = 0, index = -1;
                     foreach (string sql in SQLStringList)
                     {
+                        index++;
                         current = sql;
                         if (string.IsNullOrWhiteSpace(sql)) continue;
                         using (MySqlCommand cmd = new MySqlCommand(sql, connection, tx))
                         {
+                            if (cmdParmsList != null && cmdParmsList[index] != null) cmd.Parameters.AddRange(cmdParmsList[index]);
                             count += cmd.ExecuteNonQuery();
                         }
                     }
