@@ -124,6 +124,28 @@ namespace FenviRio.Tests
         }
 
         [Fact]
+        public void OrderItems_Reminders_AndSettingNames_WithAnApostrophe_AreStored()
+        {
+            var erp = ServerFixture.Open<IErpContract>(new JobCallback(), "Erp");
+            var items = new DataTable("c_consumptioncontent");
+            foreach (string c in "orderId customerid sorting categories consumption_name amount remarks transfer_certificate item_pagecount item_sheetscount size price cost total shop_code shop_name issources package_per servicenumber".Split(' ')) items.Columns.Add(c);
+            items.Rows.Add("O" + tag, "C" + tag, 1, "摄影", "Kate's album", 1, "for O'Brien", 1, 10, 10, "10寸", 300, 50, 300, tag, "Kate's Studio", 0, 0, 1);
+            var content = new DataSet();
+            content.Tables.Add(items);
+            Assert.True(erp.addconsumptioncontent(content));
+            items.Rows[0]["remarks"] = "O'Brien's frame";
+            Assert.True(erp.alertconsumptioncontent(content));
+            Assert.Equal("Kate's album|O'Brien's frame|Kate's Studio", One("select concat_ws('|', consumption_name, remarks, shop_name) from c_consumptioncontent where orderId='O" + tag + "'"));
+
+            Assert.True(erp.addMessageRemind(new MessageMind { Staffnumber = "M" + tag, Title = "Kate's fitting", Info = "call O'Brien", Senddate = DateTime.Now.AddDays(1) }));
+            Assert.Equal("Kate's fitting|call O'Brien", One("select concat_ws('|', title, info) from z_message_remind where staffnumber='M" + tag + "'"));
+
+            Sql("insert into s_topic (topic, shop_code) values ('Kate''s garden', '" + tag + "')");
+            Assert.True(erp.alertbaseSet("s_topic", "Kate's garden", "O'Brien's beach", "topic", tag));
+            Assert.Equal("O'Brien's beach", One("select topic from s_topic where shop_code='" + tag + "'"));
+        }
+
+        [Fact]
         public void Rights_Foundry_Introducer_AndCustomerQueries()
         {
             var f = new c_functiontable { gangwei_code = "G" + tag, Gangwei_name = "摄影师", Shop_code = tag, popedom1 = "A1" };
