@@ -143,6 +143,10 @@ namespace FenviRio.Tests
             Sql("insert into s_topic (topic, shop_code) values ('Kate''s garden', '" + tag + "')");
             Assert.True(erp.alertbaseSet("s_topic", "Kate's garden", "O'Brien's beach", "topic", tag));
             Assert.Equal("O'Brien's beach", One("select topic from s_topic where shop_code='" + tag + "'"));
+            var lawn = new Dictionary<string, object> { { "topic", "D'Arcy's lawn" }, { "shop_code", tag } };
+            Assert.Equal("", erp.addDateSetting("s_topic", tag, lawn, lawn, false));
+            Assert.Equal("数据已存在！", erp.addDateSetting("s_topic", tag, lawn, lawn, false));
+            Assert.Equal("D'Arcy's lawn|" + tag, One("select concat_ws('|', topic, setkey) from s_topic where shop_code='" + tag + "' and id = (select max(id) from s_topic)"));
         }
 
         [Fact]

@@ -571,6 +571,7 @@ namespace FenviRio.ContractImpl
                 if (dicCondition != null)
                 {
                     StringBuilder sqlbuilder = new StringBuilder();
+                    List<MySqlParameter> parms = new List<MySqlParameter>();
                     sqlbuilder.AppendFormat("select * from {0} where 1=1 ", tablename);
                     foreach (KeyValuePair<string, object> item in dicCondition)
                     {
@@ -580,10 +581,11 @@ namespace FenviRio.ContractImpl
                         }
                         else
                         {
-                            sqlbuilder.AppendFormat(" and {0} = '{1}'", item.Key, item.Value);
+                            sqlbuilder.AppendFormat(" and {0} = @c{1}", item.Key, parms.Count);
+                            parms.Add(new MySqlParameter("@c" + parms.Count, item.Value.ToString()));
                         }
                     }
-                    if (ExeSqlDal.Instance.GetList(sqlbuilder.ToString()).Tables[0].Rows.Count > 0)
+                    if (DbHelperMySQL.Query(sqlbuilder.ToString(), parms.ToArray()).Tables[0].Rows.Count > 0)
                     {
                         return "数据已存在！";
                     }
@@ -592,6 +594,7 @@ namespace FenviRio.ContractImpl
                 if (dicValue != null)
                 {
                     StringBuilder sqlbuilder = new StringBuilder();
+                    List<MySqlParameter> parms = new List<MySqlParameter>();
                     sqlbuilder.AppendFormat("insert into {0} (", tablename);
                     foreach (KeyValuePair<string, object> item in dicValue)
                     {
@@ -602,7 +605,8 @@ namespace FenviRio.ContractImpl
                     {
                         if (item.Value.ToString().Contains(":"))
                         {
-                            sqlbuilder.Append("'" + (item.Value is DateTime ? ((DateTime)item.Value).ToString("yyyy-MM-dd HH:mm:ss") : item.Value) + "',");
+                            sqlbuilder.Append("@v" + parms.Count + ",");
+                            parms.Add(new MySqlParameter("@v" + parms.Count, item.Value is DateTime ? ((DateTime)item.Value).ToString("yyyy-MM-dd HH:mm:ss") : item.Value.ToString()));
                         }
                         else if (item.Value.GetType().IsValueType)
                         {
@@ -610,17 +614,19 @@ namespace FenviRio.ContractImpl
                         }
                         else
                         {
-                            sqlbuilder.Append("'" + item.Value + "',");
+                            sqlbuilder.Append("@v" + parms.Count + ",");
+                            parms.Add(new MySqlParameter("@v" + parms.Count, item.Value.ToString()));
                         }
                     }
-                    sqlbuilder.Append("'" + shopID + "')");
+                    sqlbuilder.Append("@setkey)");
+                    parms.Add(new MySqlParameter("@setkey", shopID));
                     if (needID)
                     {
-                        return DbHelperMySQL.Query(sqlbuilder.ToString() + " ; select @@identity ").Tables[0].Rows[0][0].ToString();
+                        return DbHelperMySQL.Query(sqlbuilder.ToString() + " ; select @@identity ", parms.ToArray()).Tables[0].Rows[0][0].ToString();
                     }
                     else
                     {
-                        if (ExeSqlDal.Instance.ExecuteSql(sqlbuilder.ToString()) > 0)
+                        if (DbHelperMySQL.ExecuteSql(sqlbuilder.ToString(), parms.ToArray()) > 0)
                         {
                             return "";
                         }
