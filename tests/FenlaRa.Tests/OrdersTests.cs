@@ -638,7 +638,7 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
-        public void PrintCheck_StoreDressMakeupReceipts_ToPreview_TicketNeedsPrinterFile()
+        public void PrintCheck_StoreDressMakeupReceipts_ToPreview_TicketNeedsPrinterFile_AndTakesTheTableOfItsType()
         {
             string id = NewOrder(fx.Staff, 1000m, 300m);
             string cus = OrderField(id, "customerid");
@@ -668,37 +668,14 @@ namespace FenlaRa.Tests
                     Assert.Empty(previews);
                 }
             });
-        }
-
-        /// <summary>
-        /// 小票打印读 XPReportSet.xml 里与单据类型同名的表（打印机、Posheight）：每类取到自己那张表的设定。
-        /// 这里没有打印机，打印本身失败；表里的打印机名用默认打印机的名字
-        /// </summary>
-        [Fact]
-        public void PrintCheck_Ticket_TakesPrinterAndHeightFromTheTableOfItsType()
-        {
-            string id = NewOrder(fx.Staff, 1000m, 300m);
-            string cus = OrderField(id, "customerid");
-            Exec("insert into c_consumptioncontent(orderId, customerid, consumption_name, amount, price, total, categories, sorting) values(@p0, @p1, '相册', 1, 1000, 1000, '摄影', 1)", id, cus);
-            Exec("insert into c_customerdress(orderId, dress_type, dress_price, dress_count, choosedate, getdate, returndate, secretaireman, shop_code) values(@p0, '婚纱', 800, 1, @p1, @p1, @p1, '秘书', @p2)", id, Today, Shop);
-            Exec("insert into c_customermakeup(orderId, customerid, voucher_name, makeupdate, makeup_money, sellman, shop_code) values(@p0, @p1, '新娘妆', @p2, 300, '化妆师', @p3)", id, cus, Today, Shop);
-            string makeup = Scalar("select id from c_customermakeup where orderId = @p0", id);
-            Exec("insert into c_customermakeupitems(orderId, makeupid, makeupItems, makeup_price, amount, makeuptype) values(@p0, @p1, '盘发', 300, 1, '新娘')", id, makeup);
-            for (int c = 0; c < 3; c++)
-                Exec("insert into c_paymentcontent(orderId, customerid, payclass, paytype, payment_money, fundname, paymentdate, cashierman, shop_code) values(@p0, @p1, @p2, 0, 100, '款', @p3, '收银', @p4)", id, cus, c, Today, Shop);
-            var kinds = new[]
-            {
-                new { type = "门市", payclass = 0, ticket = "4", height = "610", sql = "select * from c_consumptioncontent where orderId='" + id + "' order by sorting" },
-                new { type = "礼服", payclass = 1, ticket = "2", height = "620", sql = "select dress_type as consumption_name,dress_price as price,dress_count as amount,choosedate as addsec ,getdate as categories,returndate as item_pagecount,dressremark as remarks,secretaireman as item_sheetscount,id,'' as bianhao from c_customerdress where orderId='" + id + "'" },
-                new { type = "化妆", payclass = 2, ticket = "2", height = "630", sql = "select makeupItems as consumption_name,makeup_price as price,amount as amount,makeuptype as addsec,id,makeupid as bianhao from c_customermakeupitems where orderId='" + id + "' and makeupid='" + makeup + "'" },
-            };
+            // 有 XPReportSet.xml 时，小票取与单据类型同名的表（打印机、Posheight）；这里没有打印机，打印机名用默认打印机的名字
             DataSet set = new DataSet();
             foreach (var k in kinds)
             {
                 DataTable t = set.Tables.Add(k.type);
                 t.Columns.Add("PrinterName");
                 t.Columns.Add("Posheight");
-                t.Rows.Add(new System.Drawing.Printing.PrinterSettings().PrinterName, k.height);
+                t.Rows.Add(new System.Drawing.Printing.PrinterSettings().PrinterName, 610 + k.payclass);
             }
             string file = System.IO.Path.Combine(Application.StartupPath, "XPReportSet.xml");
             set.WriteXml(file);
@@ -713,7 +690,7 @@ namespace FenlaRa.Tests
                         DataRow used = F<DataRow>(checks.Single(), "dr_Setting");
                         Assert.NotNull(used);
                         Assert.Equal(k.type, used.Table.TableName);
-                        Assert.Equal(k.height, used["Posheight"].ToString());
+                        Assert.Equal((610 + k.payclass).ToString(), used["Posheight"].ToString());
                     }
                 });
             }

@@ -260,9 +260,10 @@ namespace FenlaRa.Tests
         }
 
         [Fact]
-        public void NewOrder_SendsEachParentsWechatToTheCrm()
+        public void NewOrder_SendsEachParentsWechatToTheCrm_AndKeepsAnApostropheInTheNoteAndTheName()
         {
             string tel = "137" + (Tag.GetHashCode() & 0xffff).ToString("00000") + "002";
+            string orderId = null;
             AsStaff(main =>
             {
                 Frm_AddSaleInfo sale = fx.Ui(() => { Frm_AddSaleInfo f = new Frm_AddSaleInfo(); f.Show(); return f; });
@@ -271,38 +272,20 @@ namespace FenlaRa.Tests
                 Value(sale, "cm_consumptiontype", Listed(DorvaTixCommon.Util.BaseAddress.CUMTYPE)["id"]);
                 Value(sale, "cm_menshi", fx.Number);
                 Value(sale, "cm_area", Listed(DorvaTixCommon.Util.BaseAddress.AREA)["id"]);
-                Text(sale, "txt_maname", "妈妈" + Tag);
+                Text(sale, "txt_maname", "O'Brien" + Tag);
                 Text(sale, "txt_matel", tel);
                 Text(sale, "txt_maweixin", "mawx" + Tag);
                 Text(sale, "txt_faname", "爸爸" + Tag);
                 Text(sale, "txt_faweixin", "fawx" + Tag);
-                Assert.Equal("", Press(sale, "btn_add_Click"));
-            });
-            string detail = PlatformQuery("select detail from crm_customer where customer_tel = @p0", tel).ToString();
-            Assert.Contains("\"wwechat\":\"mawx" + Tag + "\"", detail);
-            Assert.Contains("\"mwechat\":\"fawx" + Tag + "\"", detail);
-        }
-
-        [Fact]
-        public void NewOrder_KeepsAnApostropheInTheNoteAndTheName()
-        {
-            string tel = "135" + (Tag.GetHashCode() & 0xffff).ToString("00000") + "003";
-            string orderId = null;
-            AsStaff(main =>
-            {
-                Frm_AddSaleInfo sale = fx.Ui(() => { Frm_AddSaleInfo f = new Frm_AddSaleInfo(); f.Show(); return f; });
-                ClientStartFixture.WaitFor(() => fx.Ui(() => F<DevExpress.XtraEditors.LookUpEdit>(sale, "cm_packageset").Properties.DataSource != null));
-                Value(sale, "cm_consumptiontype", Listed(DorvaTixCommon.Util.BaseAddress.CUMTYPE)["id"]);
-                Value(sale, "cm_menshi", fx.Number);
-                Value(sale, "cm_area", Listed(DorvaTixCommon.Util.BaseAddress.AREA)["id"]);
-                Text(sale, "txt_maname", "O'Brien" + Tag);
-                Text(sale, "txt_matel", tel);
                 Text(sale, "txt_ordernote", "Mary's note " + Tag);
                 orderId = fx.Ui(() => F<Control>(sale, "txt_orderid").Text);
                 Assert.Equal("", Press(sale, "btn_add_Click"));
             });
             Assert.Equal("Mary's note " + Tag, Scalar("select ordernote from c_customerorder where orderId = @p0", orderId));
             Assert.Equal("O'Brien" + Tag, Scalar("select a.wname from c_customerinfo a join c_customerorder b on a.customerid = b.customerid where b.orderId = @p0", orderId));
+            string detail = PlatformQuery("select detail from crm_customer where customer_tel = @p0", tel).ToString();
+            Assert.Contains("\"wwechat\":\"mawx" + Tag + "\"", detail);
+            Assert.Contains("\"mwechat\":\"fawx" + Tag + "\"", detail);
         }
 
         [Fact]
