@@ -50,6 +50,9 @@ namespace FenlaRa.Tests
             Focus(o, view, fx.Ui(() => Enumerable.Range(0, gv.DataRowCount).First(i => gv.GetDataRow(i)[column].ToString() == text)));
         }
 
+        /// <summary>Press 最后打开的报表设计器里的报表</summary>
+        DevExpress.XtraReports.UI.XtraReport designed;
+
         /// <summary>在界面线程按下处理方法；依次回答它弹出的消息框（默认确定），返回各消息框的文字</summary>
         string Press(object target, string handler, params DialogResult[] answers)
         {
@@ -63,6 +66,7 @@ namespace FenlaRa.Tests
                 if (box.GetType().Name == "ReportDesignerForm")
                 {
                     texts.Add(fx.Ui(() => box.Text));
+                    designed = F<DevExpress.XtraReports.UI.XtraReport>(box, "report");
                     box.Invoke((Action)box.Close);
                     ClientStartFixture.WaitFor(() => box.IsDisposed || !box.Visible);
                     continue;
@@ -338,7 +342,12 @@ namespace FenlaRa.Tests
             {
                 Frm_PrintReportSet print = Page<Frm_PrintReportSet>(set, "labelX4_Click", "fprset");
                 foreach (string button in new[] { "btn_YuYue_Click", "btn_shoukuan_Click", "simpleButton1_Click", "simpleButton2_Click", "btn_hzsk_Click", "btn_qj_Click", "btn_weixiu_Click", "btn_VIPCZD_Click" })
+                {
                     Assert.Contains("报表设计", Press(print, button, DialogResult.Yes));
+                    // 化妆收款单的设计器拿到打印时交进来的 化妆信息 表（Frm_InputOption）
+                    if (button == "btn_hzsk_Click")
+                        Assert.Equal(new[] { "化妆日期", "化妆单据", "化妆金额", "化妆备注", "服务人员" }, ((DataSet)designed.DataSource).Tables["化妆信息"]?.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+                }
             });
         }
 

@@ -546,7 +546,7 @@ namespace FenlaRa.A_SetSystem
             setdtcolxp();
             setdtcolkb();
             // The makeup slot columns land in dt_chanping (客户信息). dt_makeup gets its five columns
-            // but is never added to the DataSet.
+            // and goes in as 化妆信息, as the print (Frm_InputOption) hands it in.
             setdtcolhz();
             System.Data.DataSet resultSet = new System.Data.DataSet();
             dt_public.TableName = "基本信息";
@@ -566,6 +566,9 @@ namespace FenlaRa.A_SetSystem
 
             dt_chanping.TableName = "客户信息";
             resultSet.Tables.Add(dt_chanping.Copy());
+
+            dt_makeup.TableName = "化妆信息";
+            resultSet.Tables.Add(dt_makeup.Copy());
             GalleLioReport.ErpReport.Rpt_ERPMakeup rpt = new GalleLioReport.ErpReport.Rpt_ERPMakeup(resultSet);
 
             if (System.IO.File.Exists(ContractClient.Client.Instance.Config.ReportPath + "\\化妆收款单.repx"))
