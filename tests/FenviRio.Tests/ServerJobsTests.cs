@@ -262,6 +262,25 @@ namespace FenviRio.Tests
             Run(ErpClientService.Instance, "AlertDb");
             Assert.Equal("1", One("select count(*) from information_schema.tables where table_schema=database() and table_name='uploadrecord'"));
             Assert.Contains("<DbVersion>0.0.2.6</DbVersion>", File.ReadAllText(ServerFixture.ConfigPath));
+            try
+            {
+                Sql("rename table s_vipdiscount to s_vipdiscount_away");
+                cfg.WeddingDB.DbVersion = "0.0.2.2";
+                Server.Instance.SaveConfig();
+                Run(ErpClientService.Instance, "AlertDb");
+                Assert.Equal("0.0.2.2", cfg.WeddingDB.DbVersion);
+                Assert.Contains("<DbVersion>0.0.2.2</DbVersion>", File.ReadAllText(ServerFixture.ConfigPath));
+                Sql("rename table s_vipdiscount_away to s_vipdiscount");
+                Sql("alter table s_vipdiscount drop column jsvalue");
+                Run(ErpClientService.Instance, "AlertDb");
+                Assert.Equal("1", One("select count(*) from information_schema.columns where table_schema=database() and table_name='s_vipdiscount' and column_name='jsvalue'"));
+                Assert.Contains("<DbVersion>0.0.2.6</DbVersion>", File.ReadAllText(ServerFixture.ConfigPath));
+            }
+            finally
+            {
+                Sql("rename table s_vipdiscount_away to s_vipdiscount");
+                Sql("alter table s_vipdiscount add column if not exists jsvalue DECIMAL(10,2) DEFAULT 0");
+            }
 
             var sp = FenviRio.ContractImpl.SpImpl.Instance;
             Assert.True(sp.runsql2("delete from x_shortkeys where keyname='HandleUpKey'"));

@@ -22,6 +22,8 @@ namespace FenviRio.Service
         private System.Threading.Thread Alert_Thread = null;
         private System.Threading.Thread Remind_Thread = null;
         private System.Threading.Thread AlertDb_Thread = null;
+        // Set by the upgrade helpers when a step fails, so AlertDb does not save the new version.
+        private bool m_UpgradeFailed = false;
         public ILog erpLogger = LogManager.GetLogger("ErpClientService");
 
         private ErpClientService()
@@ -93,6 +95,7 @@ namespace FenviRio.Service
                 {
                     Logger.Info("升级失败：" + ver + " 错误信息：" + ex.Message.ToString());
                     done = false;
+                    m_UpgradeFailed = true;
                 }
             }
             return done;
@@ -133,6 +136,7 @@ namespace FenviRio.Service
                 {
                     Logger.Info("升级失败：" + ver + " 错误信息：" + ex.Message.ToString());
                     done = false;
+                    m_UpgradeFailed = true;
                 }
             }
             return done;
@@ -147,11 +151,13 @@ namespace FenviRio.Service
                 try
                 {
                     done = ErpImpl.Instance.bill(list);
+                    m_UpgradeFailed = m_UpgradeFailed || !done;
                 }
                 catch (Exception ex)
                 {
                     Logger.Info("升级失败：" + ver + " 错误信息：" + ex.Message.ToString());
                     done = false;
+                    m_UpgradeFailed = true;
                 }
             }
             return done;
@@ -181,6 +187,7 @@ namespace FenviRio.Service
                 {
                     Logger.Info("升级失败：" + ver + " 错误信息：" + ex.Message.ToString());
                     done = false;
+                    m_UpgradeFailed = true;
                 }
             }
             return done;
@@ -191,6 +198,7 @@ namespace FenviRio.Service
         {
             try
             {
+                m_UpgradeFailed = false;
                 //标识最低服务器版本号(不要增加新功能，只能修补bug或者优化，因为更新后玩的功能就没了，只是收银等相关功能)
                 string ver = "0.0.0.4";
                 // The first assignment is overwritten immediately and has no effect.
@@ -209,9 +217,12 @@ namespace FenviRio.Service
                 ver = "0.0.2.6";
                 update0026(ver);
                 //升级成功后记录最新版本
-                Server.Instance.ServerConfig.WeddingDB.DbVersion = ver;
-                Server.Instance.SaveConfig();
-                Logger.Info("升级成功：" + ver);
+                if (!m_UpgradeFailed)
+                {
+                    Server.Instance.ServerConfig.WeddingDB.DbVersion = ver;
+                    Server.Instance.SaveConfig();
+                    Logger.Info("升级成功：" + ver);
+                }
             }
             catch (Exception ex)
             {
